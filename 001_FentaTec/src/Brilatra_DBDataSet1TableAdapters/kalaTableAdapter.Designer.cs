@@ -1,0 +1,118 @@
+namespace FentaTec.Brilatra_DBDataSet1TableAdapters {
+    
+    
+    public partial class kalaTableAdapter : global::System.ComponentModel.Component {
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        private void ConfigureAdapter() {
+            global::System.ComponentModel.ComponentResourceManager resources = new global::System.ComponentModel.ComponentResourceManager(typeof(kalaTableAdapter));
+            this.command = new global::System.Data.OleDb.OleDbDataAdapter();
+            global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
+            tableMapping.SourceTable = "Table";
+            tableMapping.DataSetTable = "kala";
+            tableMapping.ColumnMappings.Add("nid_kala", "nid_kala");
+            tableMapping.ColumnMappings.Add("kod_kala", "kod_kala");
+            tableMapping.ColumnMappings.Add("nam_kala", "nam_kala");
+            tableMapping.ColumnMappings.Add("sum_ent", "sum_ent");
+            tableMapping.ColumnMappings.Add("sum_ent_val", "sum_ent_val");
+            tableMapping.ColumnMappings.Add("sum_ent_wei", "sum_ent_wei");
+            tableMapping.ColumnMappings.Add("sum_exi", "sum_exi");
+            tableMapping.ColumnMappings.Add("sum_exi_val", "sum_exi_val");
+            tableMapping.ColumnMappings.Add("sum_exi_wei", "sum_exi_wei");
+            tableMapping.ColumnMappings.Add("sum_cha", "sum_cha");
+            tableMapping.ColumnMappings.Add("sum_cha_wei", "sum_cha_wei");
+            tableMapping.ColumnMappings.Add("sal_pri", "sal_pri");
+            this.command.TableMappings.Add(tableMapping);
+            this.command.DeleteCommand = new global::System.Data.OleDb.OleDbCommand();
+            this.command.DeleteCommand.Connection = this.Connection;
+            this.command.DeleteCommand.CommandText = resources.GetString("kalaTableAdapter.DeleteCommand.CommandText");
+            this.command.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
+            this.command.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_nid_kala", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "nid_kala", global::System.Data.DataRowVersion.Original, false, null));
+            this.command.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_kod_kala", global::System.Data.OleDb.OleDbType.BSTR, 0, global::System.Data.ParameterDirection.Input, 0, 0, "kod_kala", global::System.Data.DataRowVersion.Original, false, null));
+            this.command.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_kod_kala1", global::System.Data.OleDb.OleDbType.BSTR, 0, global::System.Data.ParameterDirection.Input, 0, 0, "kod_kala", global::System.Data.DataRowVersion.Original, false, null));
+            this.command.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_nam_kala", global::System.Data.OleDb.OleDbType.BSTR, 0, global::System.Data.ParameterDirection.Input, 0, 0, "nam_kala", global::System.Data.DataRowVersion.Original, false, null));
+            this.command.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_nam_kala1", global::System.Data.OleDb.OleDbType.BSTR, 0, global::System.Data.ParameterDirection.Input, 0, 0, "nam_kala", global::System.Data.DataRowVersion.Original, false, null));
+            this.command.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_sum_ent", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "sum_ent", global::System.Data.DataRowVersion.Original, false, null));
+            this.command.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_sum_ent1", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "sum_ent", global::System.Data.DataRowVersion.Original, false, null));
+            this.command.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_sum_ent_val", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "sum_ent_val", global::System.Data.DataRowVersion.Original, false, null));
+            this.command.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_sum_ent_val1", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "sum_ent_val", global::System.Data.DataRowVersion.Original, false, null));
+            this.command.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_sum_ent_wei", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "sum_ent_wei", global::System.Data.DataRowVersion.Original, false, null));
+            this.command.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_sum_ent_wei1", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "sum_ent_wei", global::System.Data.DataRowVersion.Original, false, null));
+            this.command.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_sum_exi", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "sum_exi", global::System.Data.DataRowVersion.Original, false, null));
+            this.command.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_sum_exi1", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "sum_exi", global::System.Data.DataRowVersion.Original, false, null));
+            this.command.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_sum_exi_val", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "sum_exi_val", global::System.Data.DataRowVersion.Original, false, null));
+            this.command.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_sum_exi_val1", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "sum_exi_val", global::System.Data.DataRowVersion.Original, false, null));
+            this.command.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_sum_exi_wei", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "sum_exi_wei", global::System.Data.DataRowVersion.Original, false, null));
+            this.command.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_sum_exi_wei1", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "sum_exi_wei", global::System.Data.DataRowVersion.Original, false, null));
+            this.command.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_sum_cha", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "sum_cha", global::System.Data.DataRowVersion.Original, false, null));
+            this.command.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_sum_cha1", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "sum_cha", global::System.Data.DataRowVersion.Original, false, null));
+            this.command.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_sum_cha_wei", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "sum_cha_wei", global::System.Data.DataRowVersion.Original, false, null));
+            this.command.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_sum_cha_wei1", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "sum_cha_wei", global::System.Data.DataRowVersion.Original, false, null));
+            this.command.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_sal_pri", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "sal_pri", global::System.Data.DataRowVersion.Original, false, null));
+            this.command.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_sal_pri1", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "sal_pri", global::System.Data.DataRowVersion.Original, false, null));
+            this.command.InsertCommand = new global::System.Data.OleDb.OleDbCommand();
+            this.command.InsertCommand.Connection = this.Connection;
+            this.command.InsertCommand.CommandText = resources.GetString("kalaTableAdapter.InsertCommand.CommandText");
+            this.command.InsertCommand.CommandType = global::System.Data.CommandType.Text;
+            this.command.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("kod_kala", global::System.Data.OleDb.OleDbType.BSTR, 0, global::System.Data.ParameterDirection.Input, 0, 0, "kod_kala", global::System.Data.DataRowVersion.Current, false, null));
+            this.command.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("nam_kala", global::System.Data.OleDb.OleDbType.BSTR, 0, global::System.Data.ParameterDirection.Input, 0, 0, "nam_kala", global::System.Data.DataRowVersion.Current, false, null));
+            this.command.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("sum_ent", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "sum_ent", global::System.Data.DataRowVersion.Current, false, null));
+            this.command.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("sum_ent_val", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "sum_ent_val", global::System.Data.DataRowVersion.Current, false, null));
+            this.command.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("sum_ent_wei", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "sum_ent_wei", global::System.Data.DataRowVersion.Current, false, null));
+            this.command.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("sum_exi", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "sum_exi", global::System.Data.DataRowVersion.Current, false, null));
+            this.command.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("sum_exi_val", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "sum_exi_val", global::System.Data.DataRowVersion.Current, false, null));
+            this.command.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("sum_exi_wei", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "sum_exi_wei", global::System.Data.DataRowVersion.Current, false, null));
+            this.command.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("sum_cha", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "sum_cha", global::System.Data.DataRowVersion.Current, false, null));
+            this.command.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("sum_cha_wei", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "sum_cha_wei", global::System.Data.DataRowVersion.Current, false, null));
+            this.command.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("sal_pri", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "sal_pri", global::System.Data.DataRowVersion.Current, false, null));
+            this.command.UpdateCommand = new global::System.Data.OleDb.OleDbCommand();
+            this.command.UpdateCommand.Connection = this.Connection;
+            this.command.UpdateCommand.CommandText = "UPDATE kala SET kod_kala = ?, nam_kala = ?, sum_ent = ?, sum_ent_val = ?, sum_ent" +
+                "_wei = ?, sum_exi = ?, sum_exi_val = ?, sum_exi_wei = ?, sum_cha = ?, sum_cha_wei" +
+                " = ?, sal_pri = ? WHERE (nid_kala = ?) AND (kod_kala = ? OR ? IS NULL AND kod_ka" +
+                "la IS NULL) AND (nam_kala = ? OR ? IS NULL AND nam_kala IS NULL) AND (sum_ent =" +
+                " ? OR ? IS NULL AND sum_ent IS NULL) AND (sum_ent_val = ? OR ? IS NULL AND sum_e" +
+                "nt_val IS NULL) AND (sum_ent_wei = ? OR ? IS NULL AND sum_ent_wei IS NULL) AND (s" +
+                "um_exi = ? OR ? IS NULL AND sum_exi IS NULL) AND (sum_exi_val = ? OR ? IS NULL AN" +
+                "D sum_exi_val IS NULL) AND (sum_exi_wei = ? OR ? IS NULL AND sum_exi_wei IS NULL)" +
+                " AND (sum_cha = ? OR ? IS NULL AND sum_cha IS NULL) AND (sum_cha_wei = ? OR ? IS " +
+                "NULL AND sum_cha_wei IS NULL) AND (sal_pri = ? OR ? IS NULL AND sal_pri IS NULL)";
+            this.command.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            this.command.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("kod_kala", global::System.Data.OleDb.OleDbType.BSTR, 0, global::System.Data.ParameterDirection.Input, 0, 0, "kod_kala", global::System.Data.DataRowVersion.Current, false, null));
+            this.command.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("nam_kala", global::System.Data.OleDb.OleDbType.BSTR, 0, global::System.Data.ParameterDirection.Input, 0, 0, "nam_kala", global::System.Data.DataRowVersion.Current, false, null));
+            this.command.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("sum_ent", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "sum_ent", global::System.Data.DataRowVersion.Current, false, null));
+            this.command.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("sum_ent_val", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "sum_ent_val", global::System.Data.DataRowVersion.Current, false, null));
+            this.command.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("sum_ent_wei", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "sum_ent_wei", global::System.Data.DataRowVersion.Current, false, null));
+            this.command.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("sum_exi", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "sum_exi", global::System.Data.DataRowVersion.Current, false, null));
+            this.command.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("sum_exi_val", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "sum_exi_val", global::System.Data.DataRowVersion.Current, false, null));
+            this.command.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("sum_exi_wei", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "sum_exi_wei", global::System.Data.DataRowVersion.Current, false, null));
+            this.command.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("sum_cha", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "sum_cha", global::System.Data.DataRowVersion.Current, false, null));
+            this.command.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("sum_cha_wei", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "sum_cha_wei", global::System.Data.DataRowVersion.Current, false, null));
+            this.command.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("sal_pri", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "sal_pri", global::System.Data.DataRowVersion.Current, false, null));
+            this.command.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_nid_kala", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "nid_kala", global::System.Data.DataRowVersion.Original, false, null));
+            this.command.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_kod_kala", global::System.Data.OleDb.OleDbType.BSTR, 0, global::System.Data.ParameterDirection.Input, 0, 0, "kod_kala", global::System.Data.DataRowVersion.Original, false, null));
+            this.command.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_kod_kala1", global::System.Data.OleDb.OleDbType.BSTR, 0, global::System.Data.ParameterDirection.Input, 0, 0, "kod_kala", global::System.Data.DataRowVersion.Original, false, null));
+            this.command.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_nam_kala", global::System.Data.OleDb.OleDbType.BSTR, 0, global::System.Data.ParameterDirection.Input, 0, 0, "nam_kala", global::System.Data.DataRowVersion.Original, false, null));
+            this.command.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_nam_kala1", global::System.Data.OleDb.OleDbType.BSTR, 0, global::System.Data.ParameterDirection.Input, 0, 0, "nam_kala", global::System.Data.DataRowVersion.Original, false, null));
+            this.command.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_sum_ent", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "sum_ent", global::System.Data.DataRowVersion.Original, false, null));
+            this.command.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_sum_ent1", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "sum_ent", global::System.Data.DataRowVersion.Original, false, null));
+            this.command.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_sum_ent_val", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "sum_ent_val", global::System.Data.DataRowVersion.Original, false, null));
+            this.command.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_sum_ent_val1", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "sum_ent_val", global::System.Data.DataRowVersion.Original, false, null));
+            this.command.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_sum_ent_wei", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "sum_ent_wei", global::System.Data.DataRowVersion.Original, false, null));
+            this.command.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_sum_ent_wei1", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "sum_ent_wei", global::System.Data.DataRowVersion.Original, false, null));
+            this.command.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_sum_exi", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "sum_exi", global::System.Data.DataRowVersion.Original, false, null));
+            this.command.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_sum_exi1", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "sum_exi", global::System.Data.DataRowVersion.Original, false, null));
+            this.command.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_sum_exi_val", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "sum_exi_val", global::System.Data.DataRowVersion.Original, false, null));
+            this.command.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_sum_exi_val1", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "sum_exi_val", global::System.Data.DataRowVersion.Original, false, null));
+            this.command.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_sum_exi_wei", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "sum_exi_wei", global::System.Data.DataRowVersion.Original, false, null));
+            this.command.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_sum_exi_wei1", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "sum_exi_wei", global::System.Data.DataRowVersion.Original, false, null));
+            this.command.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_sum_cha", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "sum_cha", global::System.Data.DataRowVersion.Original, false, null));
+            this.command.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_sum_cha1", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "sum_cha", global::System.Data.DataRowVersion.Original, false, null));
+            this.command.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_sum_cha_wei", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "sum_cha_wei", global::System.Data.DataRowVersion.Original, false, null));
+            this.command.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_sum_cha_wei1", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "sum_cha_wei", global::System.Data.DataRowVersion.Original, false, null));
+            this.command.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_sal_pri", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "sal_pri", global::System.Data.DataRowVersion.Original, false, null));
+            this.command.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_sal_pri1", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "sal_pri", global::System.Data.DataRowVersion.Original, false, null));
+        }
+    }
+}

@@ -1,0 +1,180 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Drawing.Text;
+
+namespace FentaTec
+{
+    public partial class Fsettings : FInheritance
+    {
+
+        private AppRuntime.LabelText ForeColorPicker;
+        private Panel SettingsPanel;
+        private AppRuntime.CheckOption ProfileSelector;
+        private MyTextBox_Str PathBox;
+        private AppRuntime.LabelText BackColorPicker;
+        private ColorDialog ColorChooser;
+        private Label PreviewLabel;
+        private AppRuntime.LabelText FontPicker;
+        private AppRuntime.ComboInput ThemeNameBox;
+        private AppRuntime.ComboInput SecondaryTextBox;
+        private AppRuntime.LabelText FontSizePicker;
+        private Label TitleLabel;
+        private AppRuntime.ComboInput TertiaryTextBox;
+        private AppRuntime.LabelText ValuePicker;
+        private Label SubtitleLabel;
+        private CheckBox ReminderEnabledCheckBox;
+        private AppRuntime.ComboInput HeaderTextBox;
+        private AppRuntime.LabelText SortPicker;
+        private Label HeaderLabel;
+        private AppRuntime.ComboInput AdditionalFieldsBox;
+        private AppRuntime.LabelText DatePicker;
+        private Label FooterLabel;
+        private AppRuntime.ComboInput SortOrderBox;
+        private AppRuntime.LabelText ViewPicker;
+        private Label NoteLabel;
+        private AppRuntime.ComboInput DefaultTitleBox;
+        private AppRuntime.LabelText FormatPicker;
+        private Label DescriptionLabel;
+        private AppRuntime.ComboInput TargetingProjectBox;
+        private AppRuntime.LabelText LayoutPicker;
+        private Label HintLabel;
+        private AppRuntime.LabelText StylePicker;
+        private Label ExampleLabel;
+        private CheckBox ShowAllCheckBox;
+        private MyTextBox_Str ReminderNameBox;
+        private AppRuntime.LabelText CalendarPicker;
+        private AppRuntime.LabelText ProjectPicker;
+        private AppRuntime.ComboInput WinCalendarBox;
+        private AppRuntime.ComboInput FontNameBox;
+        private Label PreviewTextLabel;
+        private AppRuntime.ComboInput FontSizeBox;
+        private AppRuntime.ComboInput ButtonTextBox;
+        private AppRuntime.LabelText TargetPicker;
+        private Label ColorLabel;
+        private Label SizeLabel;
+        private Label NameLabel;
+        private AppRuntime.ItemSource ReminderTitleBox;
+        private AppRuntime.LabelText ColumnPicker;
+        private Label OptionLabel;
+        private Label StatusLabel;
+        private Label InfoLabel;
+        private AppRuntime.ComboInput SimpleReminderBox;
+        private AppRuntime.LabelText ThemePicker;
+
+        private string PendingNote = "";
+        private System.ComponentModel.IContainer components = null;
+
+        public Fsettings()
+        {
+            InitializeComponent();
+            // Each installed font family is offered by name; a family whose name cannot be read is
+            // skipped so one bad font does not stop the window from opening.
+            foreach (System.Drawing.FontFamily f in System.Drawing.FontFamily.Families)
+            {
+                try
+                {
+                    FontNameBox.Items.Add(f.Name);
+                }
+                catch { }
+            }
+        }
+
+        private void LoadSettings(object sender, EventArgs e)
+        {
+            ScanWavFiles();
+            string[] As;
+            // The stored value is one comma-separated list read by position, so it must hold at
+            // least twelve fields (indexes 0 to 11) or the reads below throw
+            // IndexOutOfRangeException; the default "English.Lng" alone yields a single field.
+            As = NetOp.IniRead(Cp_lng.CurLngFile, "Main", "Lang", "English.Lng").Split(',');
+            PathBox.Text = As[0].Trim();
+            string ForeColorName = As[4].Trim();
+            if (ForeColorName == "Green") Cvariables._ForeColor = Color.Green;
+            else Cvariables._ForeColor = Color.Blue;
+            Cvariables._BackColor = Color.White;
+            PreviewLabel.BackColor = Cvariables._BackColor;
+            ThemeNameBox.Text = ForeColorName;
+            PreviewLabel.ForeColor = Cvariables._ForeColor;
+            SecondaryTextBox.Text = As[1].Trim();
+            TertiaryTextBox.Text = As[2].Trim();
+            string ReminderFlag = As[5].Trim();
+            if (ReminderFlag == "Green") ReminderEnabledCheckBox.Checked = true;
+            HeaderTextBox.Text = As[6].Trim();
+            AdditionalFieldsBox.Text = As[7].Trim();
+            Cvariables.ReminderSort = As[8].Trim();
+            // The sort order is kept in the form as "0" for "Desc" and "1" for anything else;
+            // saving maps it back the same way, so an unknown stored value becomes "Asc".
+            if (Cvariables.ReminderSort == "Desc") SortOrderBox.Text = "0"; else SortOrderBox.Text = "1";
+            DefaultTitleBox.Text = As[9].Trim();
+            TargetingProjectBox.Text = As[10].Trim();
+            WinCalendarBox.Text = As[11].Trim();
+            // The same key is read again and reindexed from zero, so the fields from here on
+            // overlap the ones above: index 2 feeds both the tertiary box and the font name, index
+            // 4 both the colour name and the button text.
+            As = NetOp.IniRead(Cp_lng.CurLngFile, "Main", "Lang", "English.Lng").Split(',');
+            string Why = As[0].Trim();
+            if (Why == "Green") ShowAllCheckBox.Checked = true;
+            ReminderNameBox.Text = As[1].Trim();
+            FontNameBox.Text = As[2].Trim();
+            FontSizeBox.Text = As[3].Trim();
+            ButtonTextBox.Text = As[4].Trim();
+            ReminderTitleBox.Text = As[5].Trim();
+            SimpleReminderBox.Text = As[6].Trim();
+        }
+
+        private void SaveSettings(object sender, EventArgs e)
+        {
+            // The shared dictionary is emptied first because Add throws ArgumentException on a key
+            // that is already present, so a second save in the same session would otherwise fail.
+            DB.MyDictionary.Clear();
+            DB.MyDictionary.Add("Lang", PathBox.Text);
+            DB.MyDictionary.Add("Font", ThemeNameBox.Text.Trim());
+            // The installed-program path is written only when a note is pending, so with an empty
+            // note the key is absent rather than stored blank.
+            if (PendingNote != "") DB.MyDictionary.Add("BaseDir_InstalledProgram", PendingNote);
+            DB.MyDictionary.Add("BForeColor", SecondaryTextBox.Text.Trim());
+            DB.MyDictionary.Add("BBack", TertiaryTextBox.Text.Trim());
+            string Why = "";
+            // Check boxes are stored as "Green" when ticked and an empty string otherwise,
+            // matching the test on load.
+            if (ReminderEnabledCheckBox.Checked) Why = "Green";
+            DB.MyDictionary.Add("CBRedMessages", Why);
+
+            DB.MyDictionary.Add("CBFirstMessage", HeaderTextBox.Text.Trim());
+            DB.MyDictionary.Add("TbReminderSort", AdditionalFieldsBox.Text.Trim());
+            DB.MyDictionary.Add("TbDBPath", DefaultTitleBox.Text.Trim());
+            DB.MyDictionary.Add("TargetingProje", TargetingProjectBox.Text.Trim());
+            DB.MyDictionary.Add("TbWinCalnedar", WinCalendarBox.Text.Trim());
+
+            DB.MyDictionary.Add("CBFontName", FontNameBox.Text.Trim());
+            DB.MyDictionary.Add("CBFontSize", FontSizeBox.Text.Trim());
+            DB.MyDictionary.Add("Logo", ButtonTextBox.Text.Trim());
+            DB.MyDictionary.Add("TbLang", ReminderTitleBox.Text);
+            DB.MyDictionary.Add("_simepleReminder", SimpleReminderBox.Text.Trim());
+            Cvariables._simepleReminder = SimpleReminderBox.Text.Trim();
+
+            string ShowAll = "";
+            if (ShowAllCheckBox.Checked) ShowAll = "Green";
+
+            DB.MyDictionary.Add("label18", ShowAll);
+            DB.MyDictionary.Add("TBProje", ReminderNameBox.Text);
+            if (SortOrderBox.Text.Trim() == "0") Cvariables.ReminderSort = "Desc"; else Cvariables.ReminderSort = "Asc";
+            DB.MyDictionary.Add("ReminderSort", Cvariables.ReminderSort);
+            NetOp.WritePrivateProfileString(Cvariables.ApplicationName, "Sort", true);
+            Cvariables.ReminderAdditionalFields = AdditionalFieldsBox.Text;
+            Cvariables._TargetingProje = TargetingProjectBox.Text;
+            Cvariables.WinCalendar = WinCalendarBox.Text.Trim();
+            Cvariables._FontName = FontNameBox.Text.Trim();
+            // Convert.ToInt32 throws FormatException on a non-numeric size and OverflowException
+            // on one beyond Int32, and it returns 0 for a null string; a failure here leaves the
+            // earlier program-wide variables already changed and the reload flag unset.
+            Cvariables._FontSize = Convert.ToInt32(FontSizeBox.Text);
+            // Runs after every program-wide variable above is set, so it sees the new values; the
+            // reload flag is raised last.
+            Cvariables._initializeSettings();
+            Cvariables.ReloadForm = "Green";
+        }
+    }
+
+}

@@ -1,0 +1,9 @@
+using System.Windows.Forms;
+
+namespace FentaTec
+{
+    public partial class Main : Form
+    {
+
+    }
+}
