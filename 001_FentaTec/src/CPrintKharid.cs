@@ -72,7 +72,7 @@ namespace FentaTec
                     DataStore.MyDictionary.Add("6", Mablagh);
                     DataStore.MyDictionary.Add("5", FK_Faktor);
                     DataStore.MyDictionary.Add("7", factorMoney.ToString());
-             DataStore.SaveCommit2("Kharid", true);
+             DataStore.Insert("Kharid", true);
             }
 
             
@@ -90,7 +90,7 @@ namespace FentaTec
             DataStore.MyDictionary.Add("Mobile", mobile);
             DataStore.MyDictionary.Add("Tozihat", Tozihat);
             DataStore.MyDictionary.Add("Takhfif", takhfif);
-            DataStore.UpdateCommit("Kharid", "MasterPrint", false);
+            DataStore.Update("Kharid", "MasterPrint", false);
 
             string d1 = "Total: " + Clean.Num_AddPointSeparator(total.ToString());
             string d2 = "Discount: " + Clean.Num_AddPointSeparator(takhfif) + "\n";
@@ -112,7 +112,7 @@ namespace FentaTec
             DataStore.MyDictionary.Clear();
             // The staged pair is passed to the delete on Kharid along with true.
             DataStore.MyDictionary.Add("1", "1");
-            bool deleted = DataStore.Delete("Kharid", true);
+            bool deleted = DataStore.DeleteSingle("Kharid", true);
         }
 
         private static string[] GetRow(string sql, object value)

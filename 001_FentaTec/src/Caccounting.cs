@@ -85,9 +85,9 @@ namespace FentaTec
         #region double kar
         public static void UpdateMojoidKala(string ID_kala)
         {
-            string VOrood = DataStore.getscalarstring("SELECT sum(فاکتور2.تعداد) FROM فاکتور2 WHERE فاکتور2.تاریخ<=Date() AND فاکتور2.نوع IN ('حواله','رسید','رسید برگشت') AND (فاکتور2.ID_kala=" + ID_kala + ")");
-            string VForosh = DataStore.getscalarstring("SELECT sum(فاکتور2.تعداد) FROM فاکتور2 WHERE فاکتور2.تاریخ<=Date() AND فاکتور2.نوع='فروش' AND فاکتور2.ID_kala=" + ID_kala);
-            string VSood = DataStore.getscalarstring("SELECT sum(سود.تعداد) FROM سود WHERE سود.تاریخ<=Date() AND سود.ID_KALA=" + ID_kala);
+            string VOrood = DataStore.CReturnStringFromSQLCommand("SELECT sum(فاکتور2.تعداد) FROM فاکتور2 WHERE فاکتور2.تاریخ<=Date() AND فاکتور2.نوع IN ('حواله','رسید','رسید برگشت') AND (فاکتور2.ID_kala=" + ID_kala + ")");
+            string VForosh = DataStore.CReturnStringFromSQLCommand("SELECT sum(فاکتور2.تعداد) FROM فاکتور2 WHERE فاکتور2.تاریخ<=Date() AND فاکتور2.نوع='فروش' AND فاکتور2.ID_kala=" + ID_kala);
+            string VSood = DataStore.CReturnStringFromSQLCommand("SELECT sum(سود.تعداد) FROM سود WHERE سود.تاریخ<=Date() AND سود.ID_KALA=" + ID_kala);
             double LVbao = MyConvert.Val(VForosh) + MyConvert.Val(VSood);
             double moj = MyConvert.Val(VOrood) - LVbao;
             string V1 = MyConvert.Converttostrnotnone(moj);
@@ -175,10 +175,10 @@ namespace FentaTec
 
         public static string MandeGHabli22(string id_moshtari, string Id_Faktor)
         {
-            string Mande = DataStore.getscalarstring("SELECT فاکتور1.ماندهwithordad    FROM فاکتور1  WHERE فاکتور1.ID=" + Id_Faktor);
+            string Mande = DataStore.CReturnStringFromSQLCommand("SELECT فاکتور1.ماندهwithordad    FROM فاکتور1  WHERE فاکتور1.ID=" + Id_Faktor);
             string Taxirat = "";
             bool IsTaxirat = false;
-            string MandehFaktor = DataStore.getscalarstring("SELECT فاکتور1.ماندهwithordad FROM فاکتور1 WHERE فاکتور1.ID_moshtari=" + id_moshtari);
+            string MandehFaktor = DataStore.CReturnStringFromSQLCommand("SELECT فاکتور1.ماندهwithordad FROM فاکتور1 WHERE فاکتور1.ID_moshtari=" + id_moshtari);
 
             if (string.Equals(Mande, MandehFaktor))
             {
@@ -186,7 +186,7 @@ namespace FentaTec
             }
             if ((IsTaxirat))
             {
-                string MandehFaktor1 = DataStore.getscalarstring("SELECT فاکتور1.ماندهwithordad FROM فاکتور1 WHERE فاکتور1.ID_moshtari=" + id_moshtari);
+                string MandehFaktor1 = DataStore.CReturnStringFromSQLCommand("SELECT فاکتور1.ماندهwithordad FROM فاکتور1 WHERE فاکتور1.ID_moshtari=" + id_moshtari);
                 int waq = string.Compare(MandehFaktor, MandehFaktor1);
                 if ((waq < 0))
                 {
@@ -200,12 +200,12 @@ namespace FentaTec
             else
             {
                 Taxirat = string.Concat(new string[] { "SELECT فاکتور1.ماندهwithordad FROM فاکتور1 WHERE فاکتور1.ID_moshtari=", id_moshtari, " AND (فاکتور1.ماندهwithordad<>", Mande, ")" });
-                Taxirat = DataStore.getscalarstring(Taxirat);
+                Taxirat = DataStore.CReturnStringFromSQLCommand(Taxirat);
                 Taxirat = (Taxirat).Substring(0, 1);
             }
 
             //ماندهفعلی
-            string[] R1 = DataStore.gettable("SELECT مشتری.باقیمانده, مشتری.باقیمانده_اصلی,مشتری.TaghirBedCom  FROM مشتری WHERE مشتری.ID=" + id_moshtari);
+            string[] R1 = DataStore.GetRow("SELECT مشتری.باقیمانده, مشتری.باقیمانده_اصلی,مشتری.TaghirBedCom  FROM مشتری WHERE مشتری.ID=" + id_moshtari);
             string Res1 = R1[0].ToString();
             string Res2 = R1[1].ToString();
             string Res3 = R1[2].ToString();
@@ -241,7 +241,7 @@ namespace FentaTec
         {
             DataStore.MyDictionary.Clear();
             DataStore.MyDictionary.Add("IDmoshtari", "IDmoshtari");
-            DataStore.Delete("بدهکاریهای_مشتری", false);
+            DataStore.DeleteSingle("بدهکاریهای_مشتری", false);
             double Bed = (0);
             double Bes = (0);
             if (MyConvert.Val(TaghirBed) > 0)
@@ -299,7 +299,7 @@ namespace FentaTec
             }
             Con.Close();
 
-            string[] Jamha = DataStore.gettable("SELECT SUM(Bed), SUM(Bes) FROM بدهکاریهای_مشتری");
+            string[] Jamha = DataStore.GetRow("SELECT SUM(Bed), SUM(Bes) FROM بدهکاریهای_مشتری");
             double JamBed = MyConvert.Val(Jamha[0].ToString());
             double JamBes = MyConvert.Val(Jamha[1].ToString());
             double Gardesh = JamBed - JamBes;
@@ -315,7 +315,7 @@ namespace FentaTec
                 Bes = Math.Abs(Baghi);
                 Bed = 0;
             }
-            string AkharinID = DataStore.getscalarstring("SELECT MAX(ID) FROM بدهکاریهای_مشتری");
+            string AkharinID = DataStore.CReturnStringFromSQLCommand("SELECT MAX(ID) FROM بدهکاریهای_مشتری");
             DataStore.MyDictionary.Clear();
             DataStore.MyDictionary.Add("Bed", Bed.ToString());
             DataStore.MyDictionary.Add("Bes", Bes.ToString());

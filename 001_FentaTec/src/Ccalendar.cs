@@ -62,10 +62,10 @@ namespace FentaTec
         static public bool Tatil(string _Date)
         {
             bool HolidaySt = false;
-               DateTime dt = PersianDateConverter.ToGregorianDate(_Date);
+               DateTime dt = Cdate.ParseDate(_Date);
             // The year is taken from a round trip through the Gregorian date rather than from the
             // first four characters of _Date.
-            string currYear = PersianDateConverter.ToPersianDate(dt).Substring(0, 4);
+            string currYear = Cdate.ConvertMiladiToShamsi(dt).Substring(0, 4);
             var XMLBestPrice = System.IO.Path.Combine(System.IO.Directory.GetCurrentDirectory(), ("XmlFilePersian/eventdates" + currYear + ".xml"));
 
             string EventTitle = "false";
@@ -106,7 +106,7 @@ namespace FentaTec
 
             // Runs after the file check and can only turn HolidaySt on, so a weekday holiday holds
             // even when the file is missing, unreadable or says "false".
-            var weekDay = PersianDateConverter.GetDayOfWeek(_Date, "false");
+            var weekDay = Cdate.GetDayOfWeek(_Date, "false");
             if (weekDay == "true")
                 HolidaySt = true;
 

@@ -41,11 +41,11 @@ namespace FentaTec
                 DataStore.MyDictionary.Add("mande", mande.ToString(mande.ToString().Length > 1 && mande.ToString().Substring(mande.ToString().Length - 2).StartsWith("/") ? "N1" : "N0"));
                 DataStore.MyDictionary.Add("LastFaktor", Convert.ToString(lastFaktor));
                 DataStore.MyDictionary.Add("motoon", motoon);
-                DataStore.MyDictionary.Add("gheymat", gheymat);
+                DataStore.MyDictionary.Add("gheymat", gheymat.ToString());
                 DataStore.MyDictionary.Add("farsi", farsi);
                 DataStore.MyDictionary.Add("amoozeshi", amoozeshi);
-                DataStore.MyDictionary.Add("zarib", row[4]);
-                DataStore.MyDictionary.Add(Cvariables.Insert, false);
+                DataStore.MyDictionary.Add("zarib", Convert.ToString(row[4]));
+                CMainDB.MainSql(Cvariables.ConnectionString, (int)CMainDB.Action.Insert, false);
             }
             cn.Close();
             DataStore.MyDictionary.Clear();
@@ -54,7 +54,7 @@ namespace FentaTec
             DataStore.MyDictionary.Add("LastFaktor", lastFaktor);
             DataStore.MyDictionary.Add("SQL", SQL);
 
-            DataStore.MyDictionary.Add("gheymat", 0);
+            DataStore.MyDictionary.Add("gheymat", "0");
             Cvariables._ReportTable = "Residrozane";
             Cvariables._ReportQuery = "SELECT motoon,farsi,amoozeshi,zarib FROM Getrozane where Tarikh=#" + Tarikh.ToString().Substring(0, 10) + "#";
             var f = new FBlakUi();
@@ -64,7 +64,7 @@ namespace FentaTec
             f.Hide();
             DataStore.MyDictionary.Clear();
             DataStore.MyDictionary.Add("SQL", "SELECT Az,Ta,Tarikh,motoon,farsi,amoozeshi,zar FROM TblRoozaneh");
-            bool b = CMainDB.MainSql(Cvariables.MainDB, (int)CMainDB.Action.Select, false);
+            bool b = CMainDB.MainSql(Cvariables.ConnectionString, (int)CMainDB.Action.Select, false);
         }
     }
 }

@@ -40,7 +40,7 @@ namespace FentaTec
                 DataStore.MyDictionary.Add("amoozeshi", amoozeshi);
                 DataStore.MyDictionary.Add("Gheymat", Gheymat);
                 DataStore.MyDictionary.Add("SQL", SQL);
-                DataStore.MyDictionary.Add(Cvariables.Insert, true);
+                CMainDB.MainSql(Cvariables.ConnectionString, (int)CMainDB.Action.Insert, true);
             }
             cn.Close();
             DataStore.MyDictionary.Clear();                       
@@ -87,7 +87,7 @@ namespace FentaTec
                 DataStore.MyDictionary.Add("Tedad", t);
 
                 DataStore.MyDictionary.Add("SQL", S);
-                DataStore.MyDictionary.Add(Cvariables.Insert,  true);
+                CMainDB.MainSql(Cvariables.ConnectionString, (int)CMainDB.Action.Insert,  true);
             }
 
             c.Close();
@@ -131,7 +131,7 @@ namespace FentaTec
             DataStore.MyDictionary.Clear();
           
                DataStore.MyDictionary.Clear();
-               DataStore.MyDictionary.Add(Cvariables.Insert, false);
+               CMainDB.MainSql(Cvariables.ConnectionString, (int)CMainDB.Action.Insert, false);
         
         }
     }

@@ -63,7 +63,7 @@ namespace FentaTec
             _TextBox.AutoCompleteSource = (AutoCompleteSource)Cvariables._TypeAutoTextCamplete;
             // Table and field names go straight into the SQL text inside brackets, so they must be
             // plain identifiers.
-            List<string> MyCam = DataStore.CShowDatafromTable( "SELECT [" + _Field + "]" + "  AS T1 " + " FROM [" + _Table + "]");
+            List<string> MyCam = DataStore.AddToList( "SELECT [" + _Field + "]" + "  AS T1 " + " FROM [" + _Table + "]");
             foreach (string MyItem in MyCam)
             {
                 int Add = DataStore.CAddStringAutoTextCamplete(_TextBox.AutoCompleteCustomSource, MyItem);
@@ -358,7 +358,7 @@ namespace FentaTec
                     DataStore.MyDictionary.Clear();
                     DataStore.MyDictionary.Add("Title", Cvariables.MassageSms);
                     // The local date is left-padded with "0" to 10 characters.
-                    DataStore.MyDictionary.Add("Date", Ccommon.AddLeft(MyDateLib.ConvertDateToLocalDate(DateTime.Now,1),"0",10));
+                    DataStore.MyDictionary.Add("Date", Ccommon.AddLeft(Cdate.ConvertMiladiToShamsi(DateTime.Now),"0",10));
                     // Time is zero-padded as HH:mm; for example, 9:05 becomes "09:05".
                     DataStore.MyDictionary.Add("Time", Ccommon.AddLeft(DateTime.Now.Hour.ToString(),"0",2) + ':' + Ccommon.AddLeft(DateTime.Now.Minute.ToString(), "0",2));
                     DataStore.MyDictionary.Add("SMS", MatnSms);

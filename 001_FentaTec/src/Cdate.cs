@@ -12,23 +12,23 @@ namespace FentaTec
         public static string GetMonthName(string Date)
         {
             string[] strArray = Date.Split(new char[] { '/' });
-            int month = Gen.ToStr(strArray[1]).ToInt();
+            int month = DataStore.ToStr(strArray[1]).ToInt();
             return ((MonthName)month).ToString();
         }
 
         public static string GetYear(string Date)
         {
-            return Gen.ToStr(Date.Split(new char[] { '/' })[0]);
+            return DataStore.ToStr(Date.Split(new char[] { '/' })[0]);
         }
 
         public static string GetDay(string Date)
         {
-            return Gen.ToStr(Date.Split(new char[] { '/' })[2]);
+            return DataStore.ToStr(Date.Split(new char[] { '/' })[2]);
         }
 
         public static string GetMonth(string Date)
         {
-            return Gen.ToStr(Date.Split(new char[] { '/' })[1]);
+            return DataStore.ToStr(Date.Split(new char[] { '/' })[1]);
         }
 
         public static string DirectDay(string _maghsad, string _mabda)
@@ -86,7 +86,7 @@ namespace FentaTec
         /// any time part. The result is always midnight on that Persian date, as a Gregorian
         /// DateTime.
         /// </summary>
-        private static DateTime ParseDate(string date)
+        public static DateTime ParseDate(string date)
         {
             PersianCalendar calendar = Gen.GetPersianCalendr();
             string[] parts = date.Split(new char[] { '/', ' ' });
@@ -106,7 +106,7 @@ namespace FentaTec
                 TimeSpan difference = second - first;
                 days = difference.Days;
                 // Direction is discarded, so the order of the arguments does not matter.
-                absDays = Num.Abs(days);
+                absDays = Math.Abs(days);
                 // With _IntReturn the caller gets only the bare day count, including "0" for the
                 // same day.
                 if (_IntReturn)
@@ -121,7 +121,7 @@ namespace FentaTec
                 }
                 if (absDays < 1)
                 {
-                    int value = Num.Abs(absDays);
+                    int value = Math.Abs(absDays);
                     return value.ToStr() + " Hour";
                 }
                 return "امروز";
@@ -129,7 +129,7 @@ namespace FentaTec
             catch (Exception ex)
             {
                 // A failure is shown to the user with both inputs, and then reported as "0".
-                string[] parts = new string[] { Gen.ToStr(ex), " -- ", _Date1, " -- ", _Date2 };
+                string[] parts = new string[] { DataStore.ToStr(ex), " -- ", _Date1, " -- ", _Date2 };
                 Msg.Warning(parts.ConvertToStr());
                 return "0";
             }
@@ -224,15 +224,15 @@ namespace FentaTec
             result = default(DateTime);
             // An unrecognised _TypeAdd leaves default(DateTime), so the text returned is whatever
             // ToShamsi makes of DateTime.MinValue.
-            if (_TypeAdd == "روز")
+            if (_TypeAdd == "روز" || _TypeAdd.Same("day"))
             {
                 result = calendar.AddDays(date, _Num);
             }
-            else if (_TypeAdd == "سال")
+            else if (_TypeAdd == "سال" || _TypeAdd.Same("year"))
             {
                 result = calendar.AddYears(date, _Num);
             }
-            else if (_TypeAdd == "ماه")
+            else if (_TypeAdd == "ماه" || _TypeAdd.Same("month"))
             {
                 result = calendar.AddMonths(date, _Num);
             }
@@ -326,6 +326,14 @@ namespace FentaTec
             parts[4] = day;
             string result = parts.ConvertToStr();
             return result;
+        }
+
+        /// <summary>
+        /// The current time as "HH:mm".
+        /// </summary>
+        public static string Time()
+        {
+            return DateTime.Now.ToString("HH:mm");
         }
 
         /// <summary>
@@ -717,7 +725,7 @@ namespace FentaTec
                 string year = GetYear(filter.Date);
                 // One data file per Persian year, under Datas\<year> next to the executable. If
                 // that year has no file, the result is "0".
-                string path = System.IO.Path.Combine(Cmd.GetExecutablePath(), "Datas", year, "PersianYear_r32a.xml");
+                string path = System.IO.Path.Combine(DataStore.AppPath(), "Datas", year, "PersianYear_r32a.xml");
                 if (path.File_Exists())
                 {
                     try

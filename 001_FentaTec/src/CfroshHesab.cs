@@ -14,7 +14,7 @@ namespace FentaTec
             // Non-numeric ids become "0", so only digits reach the concatenated SQL below.
             string Fk_id = long.TryParse(Fk_moshtari, out fkId) ? fkId.ToString() : "0";
 
-            string Mandeh_qabli = DataStore.Nums(DataStore.GetScalar(@"SELECT Mandeh From vw_khata_masrafi where Fk_taraf=" + Fk_id));
+            string Mandeh_qabli = DataStore.Nums(DataStore.CReturnStringFromSQLCommand(@"SELECT Mandeh From vw_khata_masrafi where Fk_taraf=" + Fk_id));
             string Dastori = DataStore.SelectFrom(@"SELECT Naqdi, Bank, Kharid,Bargasht_az_kharid,Takhfif FROM vw_szDyn_Factor_Froosh WHERE (ID=104300)
                                          AND (Fk_moshtari=" + Fk_id + ")");
 

@@ -14,20 +14,20 @@ namespace FentaTec
             double khalesHesab, Vaz_Jam;
             string khalesHesabStr, Vaz_Jam_Str;
 
-            DataRow rowkol = HelpfullFonctions.RowKol(string.Format(Cquery._SelectTedadKharid, SqlText(Fk_taraf)));
-            string[] totalWeightRials = HelpfullFonctions.WeightAndRialC(string.Format(Cquery._selectTotalWeightRial, SqlText(Fk_taraf)));
+            DataRow rowkol = DataStore.ExecuteQuary(string.Format(Cquery._SelectTedadKharid, SqlText(Fk_taraf))).Rows[0];
+            string[] totalWeightRials = DataStore.GetRow(string.Format(Cquery._selectTotalWeightRial, SqlText(Fk_taraf)));
 
-            DataRow rowTradeAdjustBonus = HelpfullFonctions.RowKol(string.Format(Cquery._selectTradeAdjustBonus, SqlText(Fk_taraf)));
+            DataRow rowTradeAdjustBonus = DataStore.ExecuteQuary(string.Format(Cquery._selectTradeAdjustBonus, SqlText(Fk_taraf))).Rows[0];
 
             // Net weight is the summed weight plus the adjustment weight, such as 1200 + (-50) =
             // 1150.
-            khalesHesab = Converter.D(totalWeightRials[0]) + Converter.D(rowTradeAdjustBonus["Weight"]);
-            khalesHesabStr = Converter.S(khalesHesab);
+            khalesHesab = MyConvert.Val(totalWeightRials[0]) + MyConvert.Val(Convert.ToString(rowTradeAdjustBonus["Weight"]));
+            khalesHesabStr = MyConvert.Converttostrnotnone(khalesHesab);
 
             // Balance is the summed rial amount less both the counted purchases' rial and the
             // adjustment rial, such as 900 - (300 + 100) = 500.
-            Vaz_Jam = Converter.D(totalWeightRials[1]) - (Converter.D(rowkol["Rial"]) + Converter.D(rowTradeAdjustBonus["Rial"]));
-            Vaz_Jam_Str = Converter.S(Vaz_Jam);
+            Vaz_Jam = MyConvert.Val(totalWeightRials[1]) - (MyConvert.Val(Convert.ToString(rowkol["Rial"])) + MyConvert.Val(Convert.ToString(rowTradeAdjustBonus["Rial"])));
+            Vaz_Jam_Str = MyConvert.Converttostrnotnone(Vaz_Jam);
 
             // The shared dictionary is cleared first so no parameter from an earlier call reaches
             // this update.

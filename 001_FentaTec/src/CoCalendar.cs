@@ -17,7 +17,7 @@ namespace FentaTec
         {
             string _vcj;
             String[] T_td_mon = new string[31 * 12 * 2];
-            T_td_mon = GetCalendarEvent(emrooz);
+            T_td_mon = Ccalendar.GetEventDesXml(emrooz);
             if (T_td_mon[0] == "")
                 _vcj = "مناسبت:  --";
             else _vcj = Convert.ToString(T_td_mon[1]);
@@ -32,9 +32,9 @@ namespace FentaTec
         {
             string _ord = emrooz;
             String[] T_td_mon = new string[31 * 12 * 2];
-            T_td_mon = GetCalendarEvent(_ord);
+            T_td_mon = Ccalendar.GetEventDesXml(_ord);
             if (Convert.ToString(T_td_mon[0]) == "") { T_td_mon[1] = "مناسبت:  --"; }
-            string _ocs = TarikhRazShamsi(_ord, "day");
+            string _ocs = Cdate.GetDayOfWeek(_ord, "day");
             if (_ocs == "جمعه") { T_td_mon[2] = "1"; }
             return T_td_mon;
         }
@@ -58,62 +58,62 @@ namespace FentaTec
                     Tarikh = _tn + "/01/01";
                     // The weekday number of the first of the month picks the column where day 1 is
                     // placed.
-                    _to = Convert.ToInt32(TarikhRazShamsi(Tarikh, "day"));
+                    _to = Convert.ToInt32(Cdate.GetDayOfWeek(Tarikh, "day"));
                     MahToTaghvim(Tarikh, 32, _to, PnlCtl);
                     break;
                 case 2:
                     Tarikh = _tn + "/02/01";
-                    _to = Convert.ToInt32(TarikhRazShamsi(Tarikh, "day"));
+                    _to = Convert.ToInt32(Cdate.GetDayOfWeek(Tarikh, "day"));
                     MahToTaghvim(Tarikh, 32, _to, PnlCtl);
                     break;
                 case 3:
                     Tarikh = _tn + "/03/01";
-                    _to = Convert.ToInt32(TarikhRazShamsi(Tarikh, "day"));
+                    _to = Convert.ToInt32(Cdate.GetDayOfWeek(Tarikh, "day"));
                     MahToTaghvim(Tarikh, 32, _to, PnlCtl);
                     break;
                 case 4:
                     Tarikh = _tn + "/04/01";
-                    _to = Convert.ToInt32(TarikhRazShamsi(Tarikh, "day"));
+                    _to = Convert.ToInt32(Cdate.GetDayOfWeek(Tarikh, "day"));
                     MahToTaghvim(Tarikh, 32, _to, PnlCtl);
                     break;
                 case 5:
                     Tarikh = _tn + "/05/01";
-                    _to = Convert.ToInt32(TarikhRazShamsi(Tarikh, "day"));
+                    _to = Convert.ToInt32(Cdate.GetDayOfWeek(Tarikh, "day"));
                     MahToTaghvim(Tarikh, 32, _to, PnlCtl);
                     break;
                 case 6:
                     Tarikh = _tn + "/06/01";
-                    _to = Convert.ToInt32(TarikhRazShamsi(Tarikh, "day"));
+                    _to = Convert.ToInt32(Cdate.GetDayOfWeek(Tarikh, "day"));
                     MahToTaghvim(Tarikh, 32, _to, PnlCtl);
                     break;
                 case 7:
                     Tarikh = _tn + "/07/01";
-                    _to = Convert.ToInt32(TarikhRazShamsi(Tarikh, "day"));
+                    _to = Convert.ToInt32(Cdate.GetDayOfWeek(Tarikh, "day"));
                     MahToTaghvim(Tarikh, 31, _to, PnlCtl);
                     break;
                 case 8:
                     Tarikh = _tn + "/08/01";
-                    _to = Convert.ToInt32(TarikhRazShamsi(Tarikh, "day"));
+                    _to = Convert.ToInt32(Cdate.GetDayOfWeek(Tarikh, "day"));
                     MahToTaghvim(Tarikh, 31, _to, PnlCtl);
                     break;
                 case 9:
                     Tarikh = _tn + "/09/01";
-                    _to = Convert.ToInt32(TarikhRazShamsi(Tarikh, "day"));
+                    _to = Convert.ToInt32(Cdate.GetDayOfWeek(Tarikh, "day"));
                     MahToTaghvim(Tarikh, 31, _to, PnlCtl);
                     break;
                 case 10:
                     Tarikh = _tn + "/10/01";
-                    _to = Convert.ToInt32(TarikhRazShamsi(Tarikh, "day"));
+                    _to = Convert.ToInt32(Cdate.GetDayOfWeek(Tarikh, "day"));
                     MahToTaghvim(Tarikh, 31, _to, PnlCtl);
                     break;
                 case 11:
                     Tarikh = _tn + "/11/01";
-                    _to = Convert.ToInt32(TarikhRazShamsi(Tarikh, "day"));
+                    _to = Convert.ToInt32(Cdate.GetDayOfWeek(Tarikh, "day"));
                     MahToTaghvim(Tarikh, 31, _to, PnlCtl);
                     break;
                 case 12:
                     Tarikh = _tn + "/12/01";
-                    _to = Convert.ToInt32(TarikhRazShamsi(Tarikh, "day"));
+                    _to = Convert.ToInt32(Cdate.GetDayOfWeek(Tarikh, "day"));
                     MahToTaghvim(Tarikh, 30, _to, PnlCtl);
                     break;
             }
@@ -188,7 +188,7 @@ namespace FentaTec
                         break;
                 }
                 // Moves the date forward one day for the next control.
-                Vce = AddDay1(Vce, 1, "");
+                Vce = Cdate.AddToDate(Vce, 1, "day");
             }
         }
     }

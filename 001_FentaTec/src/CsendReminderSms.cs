@@ -32,7 +32,7 @@ namespace FentaTec
                 "'"
             });
 
-            List<string> checkIds = DataStore.GetList(query);
+            List<string> checkIds = DataStore.AddToList(query);
             foreach (string checkId in checkIds)
             {
                 string[] check = DataStore.GetRow("SELECT * FROM `checks` WHERE `PK_Check` = " + checkId);
@@ -52,12 +52,12 @@ namespace FentaTec
                         DataStore.MyDictionary.Add("Date", Helper.GetDate() + " " + Helper.GetTime());
                         DataStore.MyDictionary.Add("Message", message);
                         DataStore.MyDictionary.Add("Tozihat", "Check reminder");
-                        DataStore.SaveCommit2("SmsLog", true);
+                        DataStore.Insert("SmsLog", true);
                         DataStore.MyDictionary.Clear();
                         DataStore.MyDictionary.Add("Reminded", "1");
                         // Set after every successful send; if no number succeeds, the cheque stays
                         // unreminded and is picked again on the next run.
-                        DataStore.UpdateCommit("checks", "`PK_Check` = " + checkId, true);
+                        DataStore.Update("checks", "`PK_Check` = " + checkId, true);
                         // Waits one second after each sent message before the next.
                         Thread.Sleep(1000);
                     }

@@ -19,7 +19,7 @@ namespace FentaTec
             // The weekday index of the first day picks the layout case below. Only 0 to 6 have a
             // case. Any other value matches none, so no cell is moved. A non-numeric result makes
             // int.Parse throw here, before any layout happens.
-            int DayOfWeek = int.Parse(FirstDay.SelectDay("Shamsi"));
+            int DayOfWeek = int.Parse(Cdate.GetDayOfWeek(FirstDay, "Shamsi"));
 
             // Must run after fshowday so that the controls being positioned are the ones for this
             // month.

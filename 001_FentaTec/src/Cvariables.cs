@@ -51,7 +51,7 @@ namespace FentaTec
         /// text is inserted as the Data source value unchanged.
         /// </summary>
         public static string ConnectionString = @"Data source=" + File.ReadAllText(@"..\..\ConnectionString.ini") + @";Initial Catalog = DbTakhon;User Id = sa; Password = <password>";
-        public static string UrlSms = "";
+        public static string UrlSms = Settings.Default.UrlSms;
         public static string ReloadForm = "";
         public static string Activate = "";
         public static bool ReturnMsg = false;
@@ -109,5 +109,176 @@ namespace FentaTec
         public static int _FontSize = 0;
         public static string _simepleReminder = "";
         public static string TitleAndTozihatReminder = "";
+        public static string ApplicationName = Application.ProductName;
+
+        /// <summary>
+        /// Message texts and captions: UI text that the code shows nowhere, so they are empty.
+        /// </summary>
+        public static string Err = "";
+        public static string MessageBoxCaption = "";
+        public static string NotValidTitel = "";
+        public static string NotValidDate = "";
+        public static string Smsb = "";
+        public static string PayamS07 = "";
+        public static string PayamS09 = "";
+        public static string MassageSms = "";
+        public static string Logsettingsub = "";
+        public static string _strBankpayment = "";
+        public static string _strCashpayment = "";
+        public static string _strEvent = "";
+        public static string _Assigned = "";
+        public static string _Pending = "";
+        public static string _New_Task = "";
+        public static string _Finished = "";
+        public static string MRand = "";
+        public static string MOhlat_NaTamome = "";
+        public static string reminder_status = "";
+
+        /// <summary>
+        /// One value serves as both AutoCompleteMode and AutoCompleteSource (Ccommon.AutoTextCamplete),
+        /// so it must be valid for both: 0 (None) is refused as a source. Suggest is the mode
+        /// MyTextBox_Str itself uses.
+        /// </summary>
+        public static int _TypeAutoTextCamplete = (int)AutoCompleteMode.Suggest;
+
+        /// <summary>
+        /// The trial: the days it lasts (Ccommon.ChekLocalSerial ends it once RemainingDays reaches
+        /// this) and the fallback text of DB_Old's licence reads. Neither value is shown anywhere.
+        /// </summary>
+        public static int _freeTrialC = 0;
+        public static string _BackUpTrial = "";
+
+        /// <summary>
+        /// The prefix put before table names (one database here) and the SQL of a target's tasks
+        /// (FTargetings), neither shown anywhere.
+        /// </summary>
+        public static string BrilatraQ = "";
+        public static string _ProjectClause = "";
+
+        /// <summary>
+        /// The report form that FKolFrosh3 hands to FPrintForm.EzShow.
+        /// </summary>
+        public static Form _MertzReport = null;
+
+        /// <summary>
+        /// Sizes, fonts and colours of the group rows (CloadGroup; the 002 copy sizes them 260
+        /// wide), the save buttons, the to-do timer, the calendar tiles and the day labels.
+        /// </summary>
+        public static int CategoryWidth = 260;
+        public static string DefaultFontName = "Tahoma";
+        public static Color SabtColor = _BackColor;
+        public static int time_delay = 0;
+        public static int Gerd_OfiCalendar = 0;
+        public static Color whiteColor = Color.White;
+        public static Color brownDarkColor = Color.SaddleBrown;
+
+        /// <summary>
+        /// The format an album folder's name is put in before it is split at "*" into date and
+        /// title (FalbomShow): the name itself.
+        /// </summary>
+        public static string FormatPhoto = "{0}";
+
+        /// <summary>
+        /// Contact subgroups (FContactSubGroups) are rows of Contacts under their group, as the
+        /// contacts tree shows them: title in column r, the group in ParentId.
+        /// </summary>
+        public static string StrTitleSaveRecordQuestion = "Contacts";
+        public static string StrTitle = "r";
+        public static string StrContactSubGroup = "ParentId";
+        public static string StrTitleRecord = "ID";
+        public static string ErrHardValidation = "ID=";
+        public static string StrGroupID = "";
+        public static string StrtblContactSubGroupsClassName = "";
+
+        /// <summary>
+        /// The import of contacts from a file (FContacts.5): its connection texts, queries, column
+        /// names and messages are shown nowhere; the table is Contacts.
+        /// </summary>
+        public static int OwnerVar = 0;
+        public static string ST_ExportingInProcess = "", DB1_Default = "", DB2_Default = "", OpenFD_Title = "",
+            OpenFD_Filter = "", FileFilterClient = "", Text_OleDb_Provider = "", Account_To_Account = "",
+            Text_OleDb_Provider3 = "", Account_To_Account3 = "", Base_query_Act = "", columbooo = "TABLE_NAME",
+            carr = "", SQL_User = "", DB1_OK = "", ClientNamem2 = "", Emb_IDem = "", SQL_UserLast = "",
+            SQL_Boss = "", Account_Commacomma = "", ElementName_TableName = "", Emb_IDem2 = "", SQL_BossLast = "",
+            ClientquoteWithRemark = "", Account_CommaTel = "", OldNamem2 = "", ClientNamem = "",
+            ClientTelephonem = "", ClientMobilem = "", ClientFaxm = "", ClientAddress1m = "", ClientAddress2m = "",
+            ClientAddress3m = "", ClientStatementm = "", ClientCreditm = "", ClientUnitm = "", ClientColumn10m = "",
+            ClientColumn11m = "", ClientSpecialCardm = "", ClientColumn13m = "", ClientIDMysql = "",
+            ClientColumn15m = "", ClientType = "", F_ClientTable = "Contacts", columbo = "", ST_SuccessCount = "",
+            ST_FailCount = "", carr2 = "";
+
+        /// <summary>
+        /// The trial check, made while the free trial is on: Ccommon.ChekLocalSerial ends the trial
+        /// when its days are used up (the program is then not valid, "0"), and the program closes,
+        /// as DataStore.ExecuteNonQuery closes it.
+        /// </summary>
+        public static void CheckTrial()
+        {
+            Ccommon.ChekLocalSerial();
+            if (_AppValid == "0")
+                Application.Exit();
+        }
+
+        /// <summary>
+        /// Time left until a date and time (Cdate.CountDown2; its past text once it has passed).
+        /// </summary>
+        public static string RemainTime(string _Date, string _Time, string _Full, string _Today, string _Now)
+        {
+            return Cdate.CountDown2(_Date, _Time, _Full, _Today, _Now);
+        }
+
+        /// <summary>
+        /// Whether a due to-do card counts down: its timer is shown ("1").
+        /// </summary>
+        public static bool ReminderCheck(int _Priority, string _EndDate, string _ShowTimer)
+        {
+            return _ShowTimer == "1";
+        }
+
+        /// <summary>
+        /// The countdown of a to-do card to its end date and time, as UC_Todo counts down;
+        /// "Finished" once the end has passed.
+        /// </summary>
+        public static string RefreshReminderCheck(int _Priority, string _EndDate, string _StartDate, string _EndTime, string _ShowTimer)
+        {
+            string Left = Cdate.CountDown2(_EndDate, _EndTime, "1", Cdate.Today(), Cdate.Time());
+            if (Left == "گذشته")
+                return "Finished";
+            return Left;
+        }
+
+        /// <summary>
+        /// The colour of a to-do card's reminder and progress marks.
+        /// </summary>
+        public static Color IndicatorColor()
+        {
+            return _MoveColor;
+        }
+
+        /// <summary>
+        /// The text of a message key in the program's language (msg.Killogger).
+        /// </summary>
+        public static string Language_Cord(string _Key)
+        {
+            return msg.Killogger(_Key);
+        }
+
+        /// <summary>
+        /// The folder of a report's files, made if missing; the text shown is its path.
+        /// </summary>
+        public static string directory_Ui(string _Path)
+        {
+            Directory.CreateDirectory(_Path);
+            return _Path;
+        }
+
+        /// <summary>
+        /// Applies the settings chosen in the settings form: the chosen font becomes the program's
+        /// font.
+        /// </summary>
+        public static void _initializeSettings()
+        {
+            ScaleFont = new Font(_FontName, _FontSize);
+        }
     }
 }

@@ -16,6 +16,31 @@ namespace FentaTec
 
         }
 
+        /// <summary>
+        /// Sounds the reminder alarm.
+        /// </summary>
+        public void alarmSound()
+        {
+            System.Media.SystemSounds.Exclamation.Play();
+        }
+
+        /// <summary>
+        /// Shows a reminder notice and returns the user's answer.
+        /// </summary>
+        public static DialogResult ReminderInform_open(string message)
+        {
+            return MessageBox.Show(message);
+        }
+
+        /// <summary>
+        /// For a backdrop opened by itself as a dialog (UC_Reminder24): a click closes it, as it has
+        /// no border or button of its own.
+        /// </summary>
+        public void SetOpenOnly()
+        {
+            Click += (sender, e) => Close();
+        }
+
         protected override void Dispose(bool disposing)
         {
             // Designer-created components are released only on explicit disposal.

@@ -2,8 +2,6 @@ using System;
 using System.IO;
 using System.Drawing;
 using System.Windows.Forms;
-using FentaTec.Class;
-using FentaTec.UserControls;
 using DataAccess;
 
 namespace FentaTec

@@ -49,7 +49,7 @@ namespace FentaTec
                 MyButton_Add.Visible = EmbeddedResourceData.ReadInt32(122540) != 0;
                 MyButton_Delete.Visible = EmbeddedResourceData.ReadInt32(122544) != 0;
                 MyButton_Modify.Visible = EmbeddedResourceData.ReadInt32(122548) != 0;
-                MyTextBox_Title.Text = CManagerDictionaries.GetDInspectiveUserFriendlyName(ResourceStrings.GetString(68749) + ID);
+                MyTextBox_Title.Text = DataStore.CReturnStringFromSQLCommand(ResourceStrings.GetString(68749) + ID);
             }
 
         }
@@ -58,7 +58,7 @@ namespace FentaTec
         {
             // The shared dictionary is cleared first so that values from another form do not end
             // up in this insert or update.
-            CManagerDictionaries.ClearDictionaries(DataStore.MyDictionary);
+            DataStore.MyDictionary.Clear();
 
             DataStore.MyDictionary.Add(ResourceStrings.GetString(15597), MyTextBox_Title.Text);
         }
@@ -76,16 +76,16 @@ namespace FentaTec
         /// </summary>
         private void ExitMod(object sender, EventArgs e)
         {
-            if ((int)CMessageBox.Show(ResourceStrings.GetString(126278), ResourceStrings.GetString(41710), (MessageBoxButtons)EmbeddedResourceData.ReadInt32(122556), (MessageBoxIcon)EmbeddedResourceData.ReadInt32(122560)) ==
+            if ((int)MessageBox.Show(ResourceStrings.GetString(126278), ResourceStrings.GetString(41710), (MessageBoxButtons)EmbeddedResourceData.ReadInt32(122556), (MessageBoxIcon)EmbeddedResourceData.ReadInt32(122560)) ==
                 EmbeddedResourceData.ReadInt32(122564))
             {
                 // The shared dictionary is cleared before the ID goes in, so that no keys left
                 // from an earlier insert or update reach the delete query.
-                CManagerDictionaries.ClearDictionaries(DataStore.MyDictionary);
+                DataStore.MyDictionary.Clear();
 
                 DataStore.MyDictionary.Add(ResourceStrings.GetString(21000), ID);
 
-                CDBTransactions.Execute_normal_query_delete(ResourceStrings.GetString(1528));
+                DataStore.Delete(ResourceStrings.GetString(1528));
 
                 // The form closes only when the delete reports success through
                 // Cvariables.ReturnMsg.
@@ -94,7 +94,7 @@ namespace FentaTec
 
                     Cvariables.Activate = ResourceStrings.GetString(2868);
 
-                    CAplication.CloseForm(this);
+                    FormCloser.Invoke(this);
                 } 
             }
         }
@@ -107,10 +107,10 @@ namespace FentaTec
             {
                 FillDictionary();
 
-                CDBTransactions.Inserting_and_updating(ResourceStrings.GetString(1528), ResourceStrings.GetString(3459) + ID, EmbeddedResourceData.ReadInt32(122568) != 0);
+                DataStore.Update(ResourceStrings.GetString(1528), ResourceStrings.GetString(3459) + ID, EmbeddedResourceData.ReadInt32(122568) != 0);
 
                 Cvariables.Activate = ResourceStrings.GetString(2868);
-                CAplication.CloseForm(this);
+                FormCloser.Invoke(this);
             }
             else
             {
@@ -126,7 +126,7 @@ namespace FentaTec
             {
                 FillDictionary();
 
-                CDBTransactions.Inserting_and_updating(ResourceStrings.GetString(1528), EmbeddedResourceData.ReadInt32(122576) != 0);
+                DataStore.Insert(ResourceStrings.GetString(1528), EmbeddedResourceData.ReadInt32(122576) != 0);
 
                 Cvariables.Activate = ResourceStrings.GetString(2868);
 

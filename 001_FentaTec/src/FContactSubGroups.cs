@@ -66,7 +66,7 @@ namespace FentaTec
             if (txtTitle.Text != "")
             {
                 AddValueForFrm();
-                MsgBox.ShowSoftValidationMsg(Cvariables.StrTitleSaveRecordQuestion, true);
+                DataStore.Insert(Cvariables.StrTitleSaveRecordQuestion, true);
                 Cvariables.Activate = Cvariables.StrtblContactSubGroupsClassName;
                 // Clears the box and hides the warning so another subgroup can be entered with the
                 // dialog still open.
@@ -80,7 +80,7 @@ namespace FentaTec
             if (txtTitle.Text != "")
             {
                 AddValueForFrm();
-                MsgBox.ShowSoftValidationMsg(Cvariables.StrTitleSaveRecordQuestion, Cvariables.ErrHardValidation + intTitle, true);
+                DataStore.Update(Cvariables.StrTitleSaveRecordQuestion, Cvariables.ErrHardValidation + intTitle, true);
                 Cvariables.Activate = Cvariables.StrtblContactSubGroupsClassName;
                 Close();
             }
@@ -93,7 +93,7 @@ namespace FentaTec
             // earlier save would remain and Add would throw on a duplicate key.
             DataStore.MyDictionary.Clear();
             DataStore.MyDictionary.Add(Cvariables.StrTitleRecord, intTitle);
-            MsgBox.ShowQuestionMsg(Cvariables.StrTitleSaveRecordQuestion);
+            DataStore.Delete(Cvariables.StrTitleSaveRecordQuestion);
             // ReturnMsg is read after ShowQuestionMsg returns, so the dialog closes only when the
             // question was answered yes.
             if (Cvariables.ReturnMsg)

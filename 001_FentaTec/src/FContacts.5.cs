@@ -55,26 +55,26 @@ namespace FentaTec
                                     Col15 = ValueArray[15].ToString(); GroupName = ValueArray[16].ToString(); SubGroupName = ValueArray[17].ToString();
                                     if (ContactName != "")
                                     {
-                                        string Value = DataStore.N_ReadValueSQL(Cvariables.SQL_User + EscapeSql(GroupName) + "\'");
+                                        string Value = DataStore.CReturnStringFromSQLCommand(Cvariables.SQL_User + EscapeSql(GroupName) + "\'");
                                         if (Value == Cvariables.DB1_OK)
                                         {
                                             DataStore.MyDictionary.Clear();
                                             DataStore.MyDictionary.Add(Cvariables.ClientNamem2, GroupName);
-                                            DataStore.N_ReadSettingsSQL(Cvariables.Emb_IDem, (Cvariables.OwnerVar != 0 ? true : false));
-                                            Value = DataStore.N_ReadValueSQL(Cvariables.SQL_UserLast);
+                                            DataStore.Insert(Cvariables.Emb_IDem, (Cvariables.OwnerVar != 0 ? true : false));
+                                            Value = DataStore.CReturnStringFromSQLCommand(Cvariables.SQL_UserLast);
                                         }
-                                        string Value2 = DataStore.N_ReadValueSQL(Cvariables.SQL_Boss + EscapeSql(SubGroupName) + Cvariables.Account_Commacomma + Value);
+                                        string Value2 = DataStore.CReturnStringFromSQLCommand(Cvariables.SQL_Boss + EscapeSql(SubGroupName) + Cvariables.Account_Commacomma + Value);
                                         if (Value2 == Cvariables.DB1_OK)
                                         {
                                             DataStore.MyDictionary.Clear();
                                             DataStore.MyDictionary.Add(Cvariables.ClientNamem2, SubGroupName);
                                             DataStore.MyDictionary.Add(Cvariables.ElementName_TableName, Value);
-                                            DataStore.N_ReadSettingsSQL(Cvariables.Emb_IDem2, (Cvariables.OwnerVar != 0 ? true : false));
-                                            Value2 = DataStore.N_ReadValueSQL(Cvariables.SQL_BossLast);
+                                            DataStore.Insert(Cvariables.Emb_IDem2, (Cvariables.OwnerVar != 0 ? true : false));
+                                            Value2 = DataStore.CReturnStringFromSQLCommand(Cvariables.SQL_BossLast);
                                         }
 
                                         string[] args = { Cvariables.ClientquoteWithRemark, EscapeSql(ContactName), Cvariables.Account_CommaTel, EscapeSql(Tel), Cvariables.Account_Commacomma, Value };
-                                        string MyQueryOut = DataStore.N_ReadValueSQL(string.Concat(args));
+                                        string MyQueryOut = DataStore.CReturnStringFromSQLCommand(string.Concat(args));
                                         if (MyQueryOut == Cvariables.DB1_OK)
                                         {
                                             string DBNotExestingClient = Cvariables.DB1_OK;
@@ -98,7 +98,7 @@ namespace FentaTec
                                             DataStore.MyDictionary.Add(Cvariables.ClientIDMysql, ID);
                                             DataStore.MyDictionary.Add(Cvariables.ClientColumn15m, Col15);
                                             DataStore.MyDictionary.Add(Cvariables.ClientType, DBNotExestingClient);
-                                            DataStore.N_ReadSettingsSQL(Cvariables.F_ClientTable, (Cvariables.OwnerVar != 0 ? true : false));
+                                            DataStore.Insert(Cvariables.F_ClientTable, (Cvariables.OwnerVar != 0 ? true : false));
                                             SuccessCount = SuccessCount+1;
                                         }
                                         else
@@ -142,7 +142,7 @@ namespace FentaTec
 
             FBlakUi NewRepo2 = new FBlakUi();
             NewRepo2.Show();
-            DialogResult MyResult = F_Message.MessageFBlakUi(new VReportView());
+            DialogResult MyResult = F_Message.MessageFBlakUi(new Fprint());
             NewRepo2.Close();
         }
 

@@ -46,7 +46,7 @@ namespace FentaTec
             }
             try
             {
-                DataStore.FillGrid(ddl, contactGrid, ResourceStrings.Get(131359), EmbeddedResourceData.ReadInt32(129216));
+                DataStore.ShowData(ddl, contactGrid, ResourceStrings.Get(131359), EmbeddedResourceData.ReadInt32(129216));
                 UpdateContactCount();
             }
             catch
@@ -67,7 +67,7 @@ namespace FentaTec
         {
             FBlakUi FBlak = new FBlakUi();
             FBlak.Show();
-            new FContactAdd().ShowDialog();
+            new FContactAdd("").ShowDialog();
             FBlak.Close();
         }
         private void OnExpandAllClick(object e, EventArgs m)
@@ -100,7 +100,7 @@ namespace FentaTec
         {
             FBlakUi FBlak = new FBlakUi();
             FBlak.Show();
-            new FContactEdit().ShowDialog();
+            new FContactGroups().ShowDialog();
             FBlak.Close();
         }
         private void OnOpenSelectedContact(object e, EventArgs m)
@@ -109,7 +109,7 @@ namespace FentaTec
             {
                 FBlakUi FBlak = new FBlakUi();
                 FBlak.Show();
-                new FContactView(contactCode).ShowDialog();
+                new FContactSubGroups(contactCode).ShowDialog();
                 FBlak.Close();
             }
         }

@@ -28,7 +28,7 @@ namespace FentaTec {
             panelTop = DataAccess.InstanceHolder027.Execute();
             panelMain = DataAccess.InstanceHolder027.Execute();
             labelNotes = DataAccess.UmberSentinel.Execute();
-            columnStyle = new DataAccess.RoundedLabel();
+            columnStyle = new AppRuntime.CheckOption();
             labelAddress = DataAccess.UmberSentinel.Execute();
             labelCount = DataAccess.UmberSentinel.Execute();
             labelStatus = DataAccess.UmberSentinel.Execute();
@@ -37,12 +37,12 @@ namespace FentaTec {
             panelStatus = DataAccess.InstanceHolder027.Execute();
             textStyle = new DataAccess.RoundedPanel();
             searchBox = DataAccess.TextBoxFactory.Execute();
-            bindingSource = new DataAccess.StyledLabel();
+            bindingSource = new AppRuntime.LabelText();
             labelName = DataAccess.UmberSentinel.Execute();
-            currentContact = new DataAccess.StyledComboBox();
+            currentContact = new AppRuntime.ComboInput();
             statusLabel = DataAccess.UmberSentinel.Execute();
             labelTotal = DataAccess.UmberSentinel.Execute();
-            contactFilter = new DataAccess.RoundedLabel();
+            contactFilter = new AppRuntime.CheckOption();
             contactGrid = DataAccess.SingletonHolder064.Execute();
             panelDetails = DataAccess.InstanceHolder027.Execute();
             labelDate = DataAccess.UmberSentinel.Execute();

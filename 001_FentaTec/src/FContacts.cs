@@ -110,7 +110,7 @@ namespace FentaTec
 
             // Reads the saved layout text that FillGrid uses later. It must be set before the
             // form's Load event runs FillGrid.
-            fileContent = GetFirstCellValue("SELECT image_location FROM Contacts");
+            fileContent = DataStore.CReturnStringFromSQLCommand("SELECT image_location FROM Contacts");
         }
 
         /// <summary>

@@ -177,28 +177,28 @@ namespace FentaTec
 		private void TBAddPlan_Click(object e, EventArgs m)
 		{
 			getFullKartabl();
-			DataStore.update_DB(ResourceStrings.GetString(138833), EmbeddedResourceData.ReadInt32(139960) != 0);
+			DataStore.Insert(ResourceStrings.GetString(138833), EmbeddedResourceData.ReadInt32(139960) != 0);
 			Cvariables.ReloadForm = ResourceStrings.GetString(2868);
-			returnToForm(this);
+			FormCloser.Call(this);
 		}
 
 		private void TBSavePlanEdit_Click(object e, EventArgs m)
 		{
 			getFullKartabl();
-			DataStore.update_DB(ResourceStrings.GetString(138833), ResourceStrings.GetString(3459) + IDrecord, EmbeddedResourceData.ReadInt32(139964) != 0);
+			DataStore.Update(ResourceStrings.GetString(138833), ResourceStrings.GetString(3459) + IDrecord, EmbeddedResourceData.ReadInt32(139964) != 0);
 			Cvariables.ReloadForm = ResourceStrings.GetString(2868);
-			returnToForm(this);
+			FormCloser.Call(this);
 		}
 
 		private void TBDeleted_Click(object e, EventArgs m)
 		{
 			DataStore.MyDictionary.Clear();
 			DataStore.MyDictionary.Add(ResourceStrings.GetString(21000), IDrecord);
-			bool returnMsg = DataStore.update_DB(ResourceStrings.GetString(138833));
+			bool returnMsg = DataStore.Delete(ResourceStrings.GetString(138833));
 			if (Cvariables.ReturnMsg)
 			{
 				Cvariables.ReloadForm = ResourceStrings.GetString(2868);
-				returnToForm(this);
+				FormCloser.Call(this);
 			}
 		}
 

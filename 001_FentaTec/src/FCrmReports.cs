@@ -77,7 +77,7 @@ namespace FentaTec
             pnlDataHistory.Controls.Add(CRM_Select_Date);
             top = CRM_Select_Date.Height;
 
-            DataTable dt = C.Details_data(query);
+            DataTable dt = DataStore.ExecuteQuary(query);
             int count;
             if (dt != null)
             {
@@ -150,7 +150,7 @@ namespace FentaTec
         private void btnTargeting_Click(object sender, EventArgs e)
         {
             FBlakUi B = new FBlakUi();
-            B.ShowDialog();
+            B.Show();
             DialogResult x = user.SelectDate(IDcrm).ShowDialog();
             B.Close();
         }

@@ -28,7 +28,7 @@ namespace FentaTec
       this._EventID = ID;
       // The ID is joined straight into the SQL text; the columns are read back by position, so the
       // order PicPath, Title, Name, Owner, Description must match the indexes below.
-      string[] array = vb.RowtoArray("Select PicPath,Title,Name,Owner,Description From Events Where ID = " + this._EventID);
+      string[] array = DataStore.GetRow("Select PicPath,Title,Name,Owner,Description From Events Where ID = " + this._EventID);
       this._FilePath = array[0].ToString();
       this.textBoxTitle.Text = array[1].ToString();
       this.textBoxName.Text = array[2].ToString();
@@ -150,7 +150,7 @@ namespace FentaTec
     {
       DataStore.MyDictionary.Clear();
       DataStore.MyDictionary.Add("ID", this._EventID);
-      bool flag = DataStore.DeleteRecord("Events");
+      bool flag = DataStore.Delete("Events");
       // The file cleanup and close depend on Cvariables.ReturnMsg, not on the value returned by
       // DeleteRecord.
       if (Cvariables.ReturnMsg)

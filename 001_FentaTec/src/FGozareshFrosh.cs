@@ -39,7 +39,7 @@ namespace FentaTec
             // viewer closes, so the overlay stays up exactly as long as the viewer.
             FBlakUi bl = new FBlakUi();
             bl.Show();
-            DialogResult result = new FGozaresh().ShowDialog();
+            DialogResult result = new Fprint().ShowDialog();
             bl.Close();
         }
         #endregion
@@ -51,7 +51,7 @@ namespace FentaTec
             Cvariables._ReportTable = CQueryas.Report_Table_Sub();
             FBlakUi bl = new FBlakUi();
             bl.Show();
-            new FGozaresh().ShowDialog();
+            new Fprint().ShowDialog();
             bl.Close();
         }
         #endregion
@@ -63,7 +63,7 @@ namespace FentaTec
             Cvariables._ReportTable = CQueryas.Report_Table_Sub();
             FBlakUi bl = new FBlakUi();
             bl.Show();
-            DialogResult result = new FGozaresh().ShowDialog();
+            DialogResult result = new Fprint().ShowDialog();
             bl.Close();
         }
         #endregion
@@ -80,7 +80,7 @@ namespace FentaTec
             Cvariables._ReportDescription = string.Concat(CQueryas.Report_Title_, txtTarpeGarve.Text, " تا ", txtTarhgarve.Text);
             FBlakUi bl = new FBlakUi();
             bl.Show();
-            System.Windows.Forms.DialogResult bleak = new FGozaresh().ShowDialog();
+            System.Windows.Forms.DialogResult bleak = new Fprint().ShowDialog();
             bl.Close();
         }
         #endregion
@@ -94,7 +94,7 @@ namespace FentaTec
             Cvariables._ReportDescription = string.Concat(CQueryas.Report_Title_TotalAccount, txtTarpeGarve.Text, " تا ", txtTarhgarve.Text);
             FBlakUi bl = new FBlakUi();
             bl.Show();
-            DialogResult Move = new FGozaresh().ShowDialog();
+            DialogResult Move = new Fprint().ShowDialog();
             bl.Close();
         }
         #endregion
@@ -106,7 +106,7 @@ namespace FentaTec
             Cvariables._ReportTable = CQueryas.Report_Table_Sub();
             FBlakUi bl = new FBlakUi();
             bl.Show();
-            DialogResult Move = new FGozaresh().ShowDialog();
+            DialogResult Move = new Fprint().ShowDialog();
             bl.Close();
         }
 

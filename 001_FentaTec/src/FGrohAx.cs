@@ -41,7 +41,7 @@ private void FillGrid()
      // literal. A null TypeGroh matches rows whose Type is empty.
      string SqlQuery = "Select * From GrohD Where Type='" + (TypeGroh ?? "").Replace("'", "''") + "'";
      
-     DataStore.Fill(SqlQuery, this.DataGridView, "Name", 0);
+     DataStore.ShowData(SqlQuery, this.DataGridView, "Name", 0);
      ClearForm();
 }
 //----------------------------- SetGridColumns ---------------
@@ -146,10 +146,10 @@ private void FGroh_FormClosing(object sender, System.Windows.Forms.FormClosingEv
     // Only the "Hazine" and "ax" types refresh a shared list. The other types leave the shared
     // lists unchanged on close.
     if (TypeGroh == "Hazine")
-       Cvariables.GrohHazine = DataStore.GetValue("نام گروه=");
+       Cvariables.GrohHazine = DataStore.AddToList("نام گروه=");
        else
        if (TypeGroh == "ax")
-       Cvariables.GrohDaramad = DataStore.GetValue("نام گروه=");
+       Cvariables.GrohDaramad = DataStore.AddToList("نام گروه=");
 }
 //------------------------------ Dispose -------------------
 protected override void Dispose(bool disposing)
@@ -384,8 +384,8 @@ this.ResumeLayout(false);
 public FGrohAx( string TypeGroh)
 {
 InitializeComponent();
-HeaderBackgroundColor(DataGridView);
-this.SetForm(this, Cvariables.FormHeight);
+DataStore.DatagridSkin(DataGridView);
+Cfunc.FormHeightResize(this, Cvariables.FormHeight);
 this.TypeGroh = TypeGroh;
 string v= this.TypeGroh;
 

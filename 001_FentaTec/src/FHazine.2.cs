@@ -6,7 +6,7 @@ namespace FentaTec
 {
 	public partial class FHazine : FInheritance
 	{
-		private void RunReport(object sender, EventArgs e)
+		private void RunReport(object sender, EventArgs e = null)
 		{
 			// Doubling single quotes stops a quote typed into a box from closing the string
 			// literal in the built EXEC text. A null value stays null.
@@ -15,33 +15,33 @@ namespace FentaTec
 			string Query = "";
 			// The search text is escaped and passed five times, each copy wrapped in single
 			// quotes. Params always ends the EXEC argument list.
-			string Params = Help.Querystring(new[] {"'", EscapeSql(searchBox.Text), "', '", EscapeSql(searchBox.Text), "', '", EscapeSql(searchBox.Text),
+			string Params = string.Concat(new[] {"'", EscapeSql(searchBox.Text), "', '", EscapeSql(searchBox.Text), "', '", EscapeSql(searchBox.Text),
 			"', '", EscapeSql(searchBox.Text), "', '", EscapeSql(searchBox.Text), "'"});
 			// The selected group decides which arguments come before Params. "" passes the key.
 			// "1" passes the key and title, or null and then the key when there is no title. "2"
 			// passes null.
-			string cur = MDataBase.LCase(groupComboBox.SelectedValue);
+			string cur = DataStore.ToStr(groupComboBox.SelectedValue);
 			switch (cur)
 			{
 				case "":
 					// In group "", a key that is null, empty or "0" leaves Query empty.
 					if (currentKey != "" && currentKey != "0" && currentKey != null)
-						Query = Help.Querystring(new[] {"EXEC [AccFinaCore].[dbo].[_uspAccFinaExeRepDesch] '", Code, "', '", ToDate,
+						Query = string.Concat(new[] {"EXEC [AccFinaCore].[dbo].[_uspAccFinaExeRepDesch] '", Code, "', '", ToDate,
 						"', '", EscapeSql(currentKey), "', ", Params});
 
 					break;
 				case "1":
 					if (currentTitle != "")
-						Query = Help.Querystring(new[] {"EXEC [AccFinaCore].[dbo].[_uspAccFinaExeRepDesch] '", Code, "', '", ToDate,
+						Query = string.Concat(new[] {"EXEC [AccFinaCore].[dbo].[_uspAccFinaExeRepDesch] '", Code, "', '", ToDate,
 						"', '", EscapeSql(currentKey), "', '", EscapeSql(currentTitle), "', ", Params});
 					else
-						Query = Help.Querystring(new[] {"EXEC [AccFinaCore].[dbo].[_uspAccFinaExeRepDesch] '", Code, "', '", ToDate,
+						Query = string.Concat(new[] {"EXEC [AccFinaCore].[dbo].[_uspAccFinaExeRepDesch] '", Code, "', '", ToDate,
 						"', null, '", EscapeSql(currentKey), "', ", Params});
 
 					break;
 				case "2":
 					infoLabel.Text = "";
-					Query = Help.Querystring(new[] {"EXEC [AccFinaCore].[dbo].[_uspAccFinaExeRepDesch] '", Code, "', '", ToDate,
+					Query = string.Concat(new[] {"EXEC [AccFinaCore].[dbo].[_uspAccFinaExeRepDesch] '", Code, "', '", ToDate,
 					"', null, ", Params});
 
 					break;
@@ -52,12 +52,12 @@ namespace FentaTec
 				// Only the stored copy kept for the report gets the trailing semicolon. The query
 				// that runs does not.
 				Cvariables._ReportQuery = Query + ";";
-				MDataGridView.LoadDataGridViewQueryLidVirtualMode(Query, dataGrid, "", XVirtualMode: true);
+				DataStore.ShowData(Query, dataGrid, dataGrid.ColumnCount - 2);
 				var Result = 0.0;
 				// Only the first column is summed, and a cell that doesn't parse counts as zero.
 				// For example, "12.5", "x" and "3" total 15.5.
 				for (int i = 0; i < dataGrid.RowCount; i += 1)
-					Result += Val(MDataBase.LCase(dataGrid.Rows[i].Cells[0].Value));
+					Result += Val(DataStore.ToStr(dataGrid.Rows[i].Cells[0].Value));
 				totalBox.Text = Result.ToString();
 			}
 			catch
@@ -82,12 +82,12 @@ namespace FentaTec
 		{
 			string[] Titles = new[] {"موضوع گزارش: ", codeBox.Text, "شماره حسابداری: ", endDatePicker.Text,
 			"پسوند: ", infoLabel.Text, "حساب: ", categoryComboBox.Text};
-			Cvariables._ReportDescription = Help.Querystring(Titles);
+			Cvariables._ReportDescription = string.Concat(Titles);
 			Cvariables._ReportTable = "";
 			var Frm = new FBlakUi();
-			ScreenBase.Frm.AIIFormList_Add(Frm);
-			DialogResult Result = new FBlakUi().ShowDialog(ScreenBase.Frm);
-			ScreenBase.Frm.AIIFormList_Remove(Frm);
+			Frm.Show();
+			DialogResult Result = new Fprint().ShowDialog();
+			Frm.Close();
 		}
 
 		private void HandleReloadRequest2(object sender, EventArgs e)
@@ -109,9 +109,9 @@ namespace FentaTec
 		private void ShowTableDialog(object sender, EventArgs e)
 		{
 			var Frm = new FBlakUi();
-			ScreenBase.Frm.AIIFormList_Add(Frm);
-			DialogResult Result = new FBlakUi("").ShowDialog(ScreenBase.Frm);
-			ScreenBase.Frm.AIIFormList_Remove(Frm);
+			Frm.Show();
+			DialogResult Result = new FhazineGroups("").ShowDialog();
+			Frm.Close();
 		}
 
 		private void ShowFileDialog(object sender, EventArgs e)
@@ -119,9 +119,9 @@ namespace FentaTec
 			if (currentKey != "")
 			{
 				var Frm = new FBlakUi();
-				ScreenBase.Frm.AIIFormList_Add(Frm);
-				DialogResult Result = new FBlakUi(currentKey, "").ShowDialog(ScreenBase.Frm);
-				ScreenBase.Frm.AIIFormList_Remove(Frm);
+				Frm.Show();
+				DialogResult Result = new FhazineGroups(currentKey, "").ShowDialog();
+				Frm.Close();
 			}
 		}
 
@@ -130,9 +130,9 @@ namespace FentaTec
 			if (currentKey != "")
 			{
 				var Frm = new FBlakUi();
-				ScreenBase.Frm.AIIFormList_Add(Frm);
-				new FBlakUi(currentKey).ShowDialog(ScreenBase.Frm);
-				ScreenBase.Frm.AIIFormList_Remove(Frm);
+				Frm.Show();
+				new FhazineSubGroups(currentKey).ShowDialog();
+				Frm.Close();
 			}
 		}
 
@@ -141,18 +141,18 @@ namespace FentaTec
 			if (currentTitle != "")
 			{
 				var Frm = new FBlakUi();
-				ScreenBase.Frm.AIIFormList_Add(Frm);
-				DialogResult Result = new FBlakUi(currentKey, filterSuffix).ShowDialog(ScreenBase.Frm);
-				ScreenBase.Frm.AIIFormList_Remove(Frm);
+				Frm.Show();
+				DialogResult Result = new FhazineSubGroups(currentKey, filterSuffix).ShowDialog();
+				Frm.Close();
 			}
 		}
 
 		private void ShowErrorDialog(object sender, EventArgs e)
 		{
 			var Frm = new FBlakUi();
-			ScreenBase.Frm.AIIFormList_Add(Frm);
-			new FBlakUi(errorMessage).ShowDialog(ScreenBase.Frm);
-			ScreenBase.Frm.AIIFormList_Remove(Frm);
+			Frm.Show();
+			new FhazineAX(errorMessage).ShowDialog();
+			Frm.Close();
 		}
 
 		private static string EscapeSql(string Value)

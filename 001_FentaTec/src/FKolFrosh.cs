@@ -7,6 +7,32 @@ namespace FentaTec;
 
 public partial class FKolFrosh : FInheritance
 {
+    public FKolFrosh()
+    {
+        InitializeComponent();
+        // The settlement check that enables the two mode options; FKolFrosh.3 does not create it.
+        cbTasvieh = new CheckBox();
+        cbTasvieh.Text = "تسویه";
+        cbTasvieh.Location = new System.Drawing.Point(33, 160);
+        cbTasvieh.Size = new System.Drawing.Size(117, 35);
+        contentPanel.Controls.Add(cbTasvieh);
+    }
+
+    private void OnRefreshClick(object sender, EventArgs e)
+    {
+        ImportAndTotal();
+    }
+
+    /// <summary>
+    /// One row for each day from the start date over the given number of days: its number and
+    /// its date.
+    /// </summary>
+    private void AddRowsFromText(string startDate, int days)
+    {
+        for (int day = 0; day <= days; day++)
+            dataGrid.Rows.Add(day + 1, Cdate.AddToDate(startDate, day, "روز"));
+    }
+
     /// <summary>
     /// Rebuilds the grid from one of two sources, then derives per-row sums and writes the two
     /// running totals; with neither option checked the existing rows are kept and only recomputed.

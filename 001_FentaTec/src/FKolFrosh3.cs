@@ -37,8 +37,7 @@ namespace FentaTec
             string cell0;
             string cell1 = "";
             string cell2 = "";
-            // Each row overwrites the same shared store that the print dialog opened below reads
-            // from.
+            // Each row is written as one row of the print table that the report below reads.
             for (int row = 0; row < dataGrid.Rows.Count; row += 1)
             {
                 cell0 = EzKit.EzDGVString(dataGrid, row, 0);
@@ -51,25 +50,24 @@ namespace FentaTec
                 string cell6 = EzKit.EzDGVString(dataGrid, row, 6);
                 string cell7 = EzKit.EzDGVString(dataGrid, row, 7);
 
-                // The store is cleared on every pass, so after the loop it holds only the last
-                // row's values; with no rows it is left untouched.
+                // The store is cleared on every pass, so each inserted row holds only its own values.
                 DataStore.MyDictionary.Clear();
-                DataStore.MyDictionary.EzAssignAdd(ResourceStrings.Get(35215), cell0);
-                DataStore.MyDictionary.EzAssignAdd(ResourceStrings.Get(35220), cell1);
-                DataStore.MyDictionary.EzAssignAdd(ResourceStrings.Get(35225), cell2);
-                DataStore.MyDictionary.EzAssignAdd(ResourceStrings.Get(35230), cell3);
-                DataStore.MyDictionary.EzAssignAdd(ResourceStrings.Get(35235), cell4);
+                DataStore.AddWithValue(DataStore.MyDictionary, ResourceStrings.Get(35215), cell0);
+                DataStore.AddWithValue(DataStore.MyDictionary, ResourceStrings.Get(35220), cell1);
+                DataStore.AddWithValue(DataStore.MyDictionary, ResourceStrings.Get(35225), cell2);
+                DataStore.AddWithValue(DataStore.MyDictionary, ResourceStrings.Get(35230), cell3);
+                DataStore.AddWithValue(DataStore.MyDictionary, ResourceStrings.Get(35235), cell4);
 
-                DataStore.MyDictionary.EzAssignAdd(ResourceStrings.Get(35245), cell6);
-                DataStore.MyDictionary.EzAssignAdd(ResourceStrings.Get(35250), cell7);
+                DataStore.AddWithValue(DataStore.MyDictionary, ResourceStrings.Get(35245), cell6);
+                DataStore.AddWithValue(DataStore.MyDictionary, ResourceStrings.Get(35250), cell7);
 
                 // Today's date and the two text-box values are added to every row next to the grid
                 // cells; column 5 is stored under its own key after them.
-                DataStore.MyDictionary.EzAssignAdd(ResourceStrings.Get(35255), GzKit.FarsiIntDateNow());
-                DataStore.MyDictionary.EzAssignAdd(ResourceStrings.Get(108979), averageBox.Text);
-                DataStore.MyDictionary.EzAssignAdd(ResourceStrings.Get(108986), firstLookup.Text);
-                DataStore.MyDictionary.EzAssignAdd(ResourceStrings.Get(108993), cell5);
-                GzKit.SetKeyValue(ResourceStrings.Get(342), EmbeddedResourceData.ReadInt32(102464) != 0);
+                DataStore.AddWithValue(DataStore.MyDictionary, ResourceStrings.Get(35255), Cdate.Today());
+                DataStore.AddWithValue(DataStore.MyDictionary, ResourceStrings.Get(108979), averageBox.Text);
+                DataStore.AddWithValue(DataStore.MyDictionary, ResourceStrings.Get(108986), firstLookup.Text);
+                DataStore.AddWithValue(DataStore.MyDictionary, ResourceStrings.Get(108993), cell5);
+                DataStore.Insert(ResourceStrings.Get(342), EmbeddedResourceData.ReadInt32(102464) != 0);
             }
 
             Cvariables._ReportQuery = ResourceStrings.Get(78349);
@@ -81,11 +79,10 @@ namespace FentaTec
             DialogResult result = FPrintForm.EzShow();
 
             YBll.FPrintByFast(report);
-            // After printing, the store is reset to a single entry whose key and value are the
-            // same string.
+            // After printing, the print table's rows are deleted again.
             DataStore.MyDictionary.Clear();
-            DataStore.MyDictionary.EzAssignAdd(ResourceStrings.Get(2868), ResourceStrings.Get(2868));
-            bool printed = GzKit.GetKeyValue(ResourceStrings.Get(342), EmbeddedResourceData.ReadInt32(102472) != 0);
+            DataStore.AddWithValue(DataStore.MyDictionary, ResourceStrings.Get(2868), ResourceStrings.Get(2868));
+            bool printed = DataStore.DeleteSingle(ResourceStrings.Get(342), EmbeddedResourceData.ReadInt32(102472) != 0);
         }
 
         protected override void Dispose(bool disposing)

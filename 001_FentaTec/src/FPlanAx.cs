@@ -14,7 +14,7 @@ namespace FentaTec
         public FPlanAx(string IdPlan)
         {
             InitializeComponent();
-            Cvariables.resizeFormAccordingToWindow(this, Cvariables.FormHeight);
+            Cfunc.FormHeightResize(this, Cvariables.FormHeight);
             this.Text = ResourceStrings.GetString(140885);
 
             IDPlan = IdPlan;
@@ -22,7 +22,7 @@ namespace FentaTec
         public FPlanAx(string idrecord, string IDPlan)
         {
             InitializeComponent();
-            Cvariables.resizeFormAccordingToWindow(this, Cvariables.FormHeight);
+            Cfunc.FormHeightResize(this, Cvariables.FormHeight);
 
             IDRecord = idrecord;
             this.IDPlan = IDPlan;
@@ -37,8 +37,8 @@ namespace FentaTec
 
         private void FPlanAx_Load(object sender, EventArgs e)
         {
-            Cdatabase.FillComboBox(ResourceStrings.GetString(139423), CmbSadar);
-            string[] row = Cdatabase.GetDataArr(ResourceStrings.GetString(139470) + SqlValue(IDPlan));
+            DataStore.AddToComboBox(ResourceStrings.GetString(139423), CmbSadar);
+            string[] row = DataStore.GetRow(ResourceStrings.GetString(139470) + SqlValue(IDPlan));
             // Setting SelectedItem raises CmbSadar_SelectedIndexChanged when the selection
             // changes, and that fills LstItems. CheckSavedItems further down depends on this, so
             // this line must stay ahead of the record load.
@@ -46,7 +46,7 @@ namespace FentaTec
             LblType.Text = row[EmbeddedResourceData.ReadInt32(140584)].ToString();
             // The bill date is set before ChkPeriod_CheckedChanged runs for a new entry, because
             // that handler works out the from-date from TxtBillDate.
-            TxtBillDate.Text = Csong.TodayDate();
+            TxtBillDate.Text = Cdate.Today();
             CmbSadar.Enabled = EmbeddedResourceData.ReadInt32(140588) != 0;
 
             string planType = LblType.Text;
@@ -82,7 +82,7 @@ namespace FentaTec
                 BtnSave.Text = ResourceStrings.GetString(40348);
                 BtnReport.Visible = EmbeddedResourceData.ReadInt32(140600) != 0;
                 BtnDelete.Visible = EmbeddedResourceData.ReadInt32(140604) != 0;
-                row = Cdatabase.GetDataArr(ResourceStrings.GetString(139787) + SqlValue(IDRecord));
+                row = DataStore.GetRow(ResourceStrings.GetString(139787) + SqlValue(IDRecord));
                 TxtBillNo.Text = row[EmbeddedResourceData.ReadInt32(140608)].ToString();
                 TxtBillDate.Text = row[EmbeddedResourceData.ReadInt32(140612)].ToString();
                 string items = row[EmbeddedResourceData.ReadInt32(140616)].ToString();
@@ -154,7 +154,7 @@ namespace FentaTec
         private void LoadPlanItems()
         {
             LstItems.Items.Clear();
-            string text = Cdatabase.GetData(ResourceStrings.GetString(139987) + SqlValue(IDPlan));
+            string text = DataStore.CReturnStringFromSQLCommand(ResourceStrings.GetString(139987) + SqlValue(IDPlan));
             string letter;
             string item = "";
             for (int pos = EmbeddedResourceData.ReadInt32(140688); (pos > text.Length - EmbeddedResourceData.ReadInt32(140696) ? 1 : 0) == EmbeddedResourceData.ReadInt32(140700); pos += EmbeddedResourceData.ReadInt32(140692))
@@ -240,18 +240,18 @@ namespace FentaTec
             DataStore.MyDictionary.Add(ResourceStrings.GetString(19995), TxtBillNo.Text);
             // The report data is written before FReport opens, and the dictionary is reset and
             // saved again after it closes. Keep this order if the steps around the dialog change.
-            Cdatabase.UpdateRecord(ResourceStrings.GetString(140248), ResourceStrings.GetString(3933), EmbeddedResourceData.ReadInt32(140788) != 0);
+            DataStore.Update(ResourceStrings.GetString(140248), ResourceStrings.GetString(3933), EmbeddedResourceData.ReadInt32(140788) != 0);
             Cvariables._ReportTable = ResourceStrings.GetString(140263);
             Cvariables._ReportQuery = ResourceStrings.GetString(140284);
             FBlakUi frm = new FBlakUi();
             // FBlakUi is shown for as long as the modal report is open and is closed as soon as
             // ShowDialog returns.
             frm.Show();
-            DialogResult result = new FReport().ShowDialog();
+            DialogResult result = new Fprint().ShowDialog();
             frm.Close();
             DataStore.MyDictionary.Clear();
             DataStore.MyDictionary.Add(ResourceStrings.GetString(2868), ResourceStrings.GetString(2868));
-            Cdatabase.SaveRecord(ResourceStrings.GetString(140248), EmbeddedResourceData.ReadInt32(140792) != 0);
+            DataStore.Insert(ResourceStrings.GetString(140248), EmbeddedResourceData.ReadInt32(140792) != 0);
         }
 
         /// <summary>
@@ -270,7 +270,7 @@ namespace FentaTec
                     DataStore.MyDictionary.Add(ResourceStrings.GetString(20124), ResourceStrings.GetString(4497));
                 else
                     DataStore.MyDictionary.Add(ResourceStrings.GetString(20124), ResourceStrings.GetString(2868));
-                Cdatabase.InsertRecord(ResourceStrings.GetString(140248), EmbeddedResourceData.ReadInt32(140804) != 0);
+                DataStore.Insert(ResourceStrings.GetString(140248), EmbeddedResourceData.ReadInt32(140804) != 0);
             }
         }
 
@@ -279,7 +279,7 @@ namespace FentaTec
             if (IDRecord == "")
             {
                 FillSaveValues();
-                Cdatabase.InsertRecord(ResourceStrings.GetString(839), EmbeddedResourceData.ReadInt32(140812) != 0);
+                DataStore.Insert(ResourceStrings.GetString(839), EmbeddedResourceData.ReadInt32(140812) != 0);
                 // The period is saved against the new entry with an empty id, while an update
                 // passes IDRecord.
                 if (ChkPeriod.Checked)
@@ -292,7 +292,7 @@ namespace FentaTec
             else
             {
                 FillSaveValues();
-                Cdatabase.UpdateRecord(ResourceStrings.GetString(839), ResourceStrings.GetString(3459) + SqlValue(IDRecord), EmbeddedResourceData.ReadInt32(140816) != 0);
+                DataStore.Update(ResourceStrings.GetString(839), ResourceStrings.GetString(3459) + SqlValue(IDRecord), EmbeddedResourceData.ReadInt32(140816) != 0);
                 if (ChkPeriod.Checked)
                 {
                     Cdatabase.SavePeriod(ResourceStrings.GetString(839), CmbSadar.Text, TxtFromDate.Text, TxtToDate.Text, IDRecord);
@@ -312,7 +312,7 @@ namespace FentaTec
         {
             DataStore.MyDictionary.Clear();
             DataStore.MyDictionary.Add(ResourceStrings.GetString(21000), IDRecord);
-            Cdatabase.DeleteRecord(ResourceStrings.GetString(839));
+            DataStore.Delete(ResourceStrings.GetString(839));
             // The period is removed and the form closed only when DeleteRecord sets ReturnMsg.
             // Otherwise the form stays open unchanged.
             if (Cvariables.ReturnMsg)
@@ -333,20 +333,20 @@ namespace FentaTec
                 string planType = LblType.Text;
                 if (planType == ResourceStrings.GetString(28615))
                 {
-                    TxtFromDate.Text = Csong.AddDate(TxtBillDate.Text, EmbeddedResourceData.ReadInt32(140820), ResourceStrings.GetString(19690));
+                    TxtFromDate.Text = Cdate.AddToDate(TxtBillDate.Text, EmbeddedResourceData.ReadInt32(140820), ResourceStrings.GetString(19690));
                 }
                 else if (planType == ResourceStrings.GetString(138844))
                 {
-                    TxtFromDate.Text = Csong.AddDate(TxtBillDate.Text, EmbeddedResourceData.ReadInt32(140824), ResourceStrings.GetString(2861));
+                    TxtFromDate.Text = Cdate.AddToDate(TxtBillDate.Text, EmbeddedResourceData.ReadInt32(140824), ResourceStrings.GetString(2861));
                 }
                 else if (planType == ResourceStrings.GetString(138857))
                 {
-                    TxtFromDate.Text = Csong.AddDate(TxtBillDate.Text, EmbeddedResourceData.ReadInt32(140828), ResourceStrings.GetString(2861));
+                    TxtFromDate.Text = Cdate.AddToDate(TxtBillDate.Text, EmbeddedResourceData.ReadInt32(140828), ResourceStrings.GetString(2861));
                 }
                 LblPeriod.Visible = EmbeddedResourceData.ReadInt32(140832) != 0;
                 TxtFromDate.Visible = EmbeddedResourceData.ReadInt32(140836) != 0;
                 TxtToDate.Visible = EmbeddedResourceData.ReadInt32(140840) != 0;
-                TxtToDate.Text = Csong.NowDate();
+                TxtToDate.Text = Cdate.Today();
             }
             else
             {

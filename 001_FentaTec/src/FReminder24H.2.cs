@@ -18,7 +18,7 @@ namespace FentaTec
             }
 
             string query = Connect.TIMEDATE + "AND (ANGKUT_P.HD_NOMOR = '" + dateText + "') GROUP BY ANGKUT_P.HD_NOMOR,SA_PELAYARAN,PEKERJAAN";
-            DataTable dt = Connect.OpenTable(query);
+            DataTable dt = DataStore.ExecuteQuary(query);
             if (dt != null)
             {
                 foreach (DataRow dr in dt.Rows)
@@ -112,7 +112,7 @@ namespace FentaTec
                     }
                 }
             }
-            RefreshLayout();
+            ArrangeReminderCards();
             footerPanel.Focus();
         }
     }

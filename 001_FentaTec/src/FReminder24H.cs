@@ -89,10 +89,10 @@ namespace FentaTec
         public FReminder24H(string Tarikh)
         {
             InitializeComponent();
-            // Placement helpers run after InitializeComponent so the form's controls and size
-            // already exist when it is positioned.
-            DMethods.setTopPositionToMainPanel(this, Cvariables.FormHeight);
-            DMethods.setLeftPositionToMainPanel(this, Cvariables.FormWidth);
+            // Sizing helpers run after InitializeComponent so the form's controls already exist
+            // when it is sized.
+            Cfunc.FormHeightResize(this, Cvariables.FormHeight);
+            Cfunc.FormWidthResize(this, Cvariables.FormWidth);
             this.dateText = Tarikh;
             // Stores mainPanel's height less the space DMethods.dgvMaxRow reserves for 24 rows in
             // a shared static; it must follow InitializeComponent, which sizes mainPanel.
@@ -103,7 +103,7 @@ namespace FentaTec
         {
             dateLabel.Text = dateText;
 
-            checkEvents(dateText);
+            AttachLabelClickHandlers();
 
             string[] tpm = new string[7];
             tpm[0] = U.convertToMilady(dateText);
@@ -123,7 +123,7 @@ namespace FentaTec
             // footerPanel is raised to the top of the z-order after ShowDate and before the panel
             // is filled.
             footerPanel.BringToFront();
-            loadFlowLayoutPanel();
+            LoadReminders();
 
             // The foreach casts every child of cardPanel to Label, so adding a non-Label control
             // there throws InvalidCastException at load.
@@ -136,11 +136,11 @@ namespace FentaTec
         private void ShowDate(string tarikh)
         {
             var tpm = new string[3];
-            // The array from the Split replaces the three-slot array above; only the first field
-            // is used, and a date string without '/' still yields one field.
+            // The array from the Split replaces the three-slot array above; the weekday is taken
+            // from the whole date.
             tpm = U.convertToJalali(tarikh).Split('/');
-            dayNumberLabel.Text = DMethods.dayName(tpm[0]);
-            string tpv = DMethods.dayName(tpm[0]);
+            dayNumberLabel.Text = DMethods.dayName(tarikh);
+            string tpv = DMethods.dayName(tarikh);
             // Only days matching jomeCharshanbeType get the dark brown colour; every other day
             // resets both labels to white, so reusing the form never leaves an old colour behind.
             if (DMethods.Equals(tpv, Dtables.jomeCharshanbeType))

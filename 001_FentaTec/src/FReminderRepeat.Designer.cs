@@ -10,11 +10,6 @@ namespace FentaTec
 {
     public partial class FReminderRepeat : FInheritance
     {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
         #region Windows Form Designer generated code
 
         /// <summary>
@@ -551,42 +546,6 @@ namespace FentaTec
         }
 
         #endregion
-        private ErrorProvider validationErrors;
-        private DataAccess2.StyledLabel statusCombo;
-        private DataAccess2.StyledComboBox reminderKey;
-        private TextBox titleTextBox;
-        private TextBox locationBox;
-        private DataAccess2.StyledLabel categoryCombo;
-        private TextBox descriptionBox;
-        private DataAccess2.StyledLabel priorityCombo;
-        private DataAccess2.StyledLabel yearCombo;
-        private DataAccess2.StyledComboBox noteCheck;
-        private DataAccess2.StyledLabel snoozeCombo;
-        private DataAccess2.StyledLabel weekdayCombo;
-        private Panel repeatPanel;
-        private DataAccess2.RoundedLabel durationNumber;
-        private DataAccess2.RoundedLabel intervalNumber;
-        private DataAccess2.TimeMaskedTextBox startTimeField;
-        private DataAccess2.TimeMaskedTextBox endTimeField;
-        private DataAccess2.StyledLabel monthCombo;
-        private CheckBox allDayCheck;
-        private DataAccess2.TimeMaskedTextBox fromTimeField;
-        private DataAccess2.TimeMaskedTextBox toTimeField;
-        private DataAccess2.StyledLabel dayCombo;
-        private DataAccess2.StyledComboBox dueDateCheck;
-        private Panel optionsPanel;
-        private TextBox contactBox;
-        private TextBox ownerBox;
-        private TextBox notesBox;
-        private DataAccess2.NumericTextBox dueDateField;
-        private Label dueDateLabel;
-        private DataAccess2.NumericTextBox reminderDateField;
-        private Label reminderDateLabel;
-        private DataAccess2.StyledLabel reminderHourCombo;
-        private DataAccess2.StyledLabel reminderMinuteCombo;
-        private DataAccess2.StyledLabel reminderSecondCombo;
-        private DataAccess2.StyledLabel alertCombo;
-        private DataAccess2.StyledLabel snoozeUnitCombo;
     }
 }
 

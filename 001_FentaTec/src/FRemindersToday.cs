@@ -60,14 +60,14 @@ namespace FentaTec {
                 foreach (DataRow dr in dtReport.Rows) {
                     UC_Reminder _uc = new UC_Reminder();
                     _uc.Name = ResourceStrings.GetString(70826);
-                    _uc.SetFolderName(Convert.ToString(dr.ItemArray[EmbeddedResourceData.ReadInt32(51680)]));
-                    _uc.SetFolderPath(Convert.ToString(dr.ItemArray[EmbeddedResourceData.ReadInt32(51684)]));
-                    _uc.SetRemParameter1(Convert.ToString(dr.ItemArray[EmbeddedResourceData.ReadInt32(51688)]));
-                    _uc.SetRemParameter2(Convert.ToString(dr.ItemArray[EmbeddedResourceData.ReadInt32(51692)]));
-                    _uc.SetRemParameter3(Convert.ToString(dr.ItemArray[EmbeddedResourceData.ReadInt32(51696)]));
-                    _uc.SetRemParameter4(Convert.ToString(dr.ItemArray[EmbeddedResourceData.ReadInt32(51700)]));
-                    _uc.SetRemParameter5(Convert.ToString(dr.ItemArray[EmbeddedResourceData.ReadInt32(51704)]));
-                    _uc.ParentStep = EmbeddedResourceData.ReadInt32(51708) != 0;
+                    _uc._IdReminder = Convert.ToString(dr.ItemArray[EmbeddedResourceData.ReadInt32(51680)]);
+                    _uc._Title = Convert.ToString(dr.ItemArray[EmbeddedResourceData.ReadInt32(51684)]);
+                    _uc._Description = Convert.ToString(dr.ItemArray[EmbeddedResourceData.ReadInt32(51688)]);
+                    _uc._Date = Convert.ToString(dr.ItemArray[EmbeddedResourceData.ReadInt32(51692)]);
+                    _uc._Time = Convert.ToString(dr.ItemArray[EmbeddedResourceData.ReadInt32(51696)]);
+                    _uc._IsDone = Convert.ToString(dr.ItemArray[EmbeddedResourceData.ReadInt32(51700)]);
+                    _uc._Report = Convert.ToString(dr.ItemArray[EmbeddedResourceData.ReadInt32(51704)]);
+                    _uc._Resize = EmbeddedResourceData.ReadInt32(51708) != 0;
                     // Each card is recentred horizontally from the panel width, while y grows by
                     // the card height plus a gap so cards stack without overlap.
                     x = (panelReminder.Width - _uc.Width) / EmbeddedResourceData.ReadInt32(51712);
@@ -97,7 +97,7 @@ namespace FentaTec {
             SingletonHolder4.Invoke(frmBlank);
             // The blank form stays behind the listing dialog and is closed only after the dialog
             // returns.
-            DialogResult oResult = new FListing().ShowDialog();
+            DialogResult oResult = new Fprint().ShowDialog();
             frmBlank.Close();
         }
 

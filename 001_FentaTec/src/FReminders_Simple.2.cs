@@ -107,7 +107,7 @@ namespace FentaTec
                     ss = Resource(72118) + SqlQuote(selectedReminderId) + Resource(16640);
                 bShow = Number(52064) != 0;
             }
-            var dr = BCon.ReturnDataTable(ss);
+            var dr = DataStore.ExecuteQuary(ss);
 
             if (dr != null)
             {
@@ -137,7 +137,7 @@ namespace FentaTec
                 else
                 {
                     dgvReminders.Visible = Number(52104) != 0;
-                    BCon.LoadDT2DGV(ss, dgvReminders, Number(52108));
+                    DataStore.ShowData(ss, dgvReminders, Number(52108));
                     var Sas = "";
                     // Start index and step both come from resource data, so this loop may visit
                     // only some rows.
@@ -174,8 +174,8 @@ namespace FentaTec
         private void OnNewReminderClick(object e, EventArgs m)
         {
             var F = new FBlakUi();
-            F.ShowForm();
-            DialogResult result = new FRem_Simple_N("", "").ShowDialog();
+            F.Show();
+            DialogResult result = new FReminderNew("", "").ShowDialog();
             F.Close();
         }
 
@@ -201,19 +201,19 @@ namespace FentaTec
             int index = cmbCategory.SelectedIndex;
             DataStore.MyDictionary.Clear();
             DataStore.MyDictionary[Resource(72280)] = index.ToString();
-            DataStore.WriteDictionary(Resource(3916), Resource(3933), Number(52148) != 0);
+            DataStore.Update(Resource(3916), Resource(3933), Number(52148) != 0);
         }
 
         private void OnSettingsClick(object e, EventArgs m)
         {
             var F = new FBlakUi();
-            F.ShowForm();
+            F.Show();
             DialogResult result = new FMessage(Resource(17511)).ShowDialog();
             F.Close();
             // This form closes before the settings dialog opens, so settings run modally without
             // this window.
             Close();
-            DialogResult results = new FSettings().ShowDialog();
+            DialogResult results = new Fsettings().ShowDialog();
         }
 
         private void RunSearch(object e, EventArgs m)
@@ -252,8 +252,8 @@ namespace FentaTec
         private void OnAboutClick(object e, EventArgs m)
         {
             var F = new FBlakUi();
-            F.ShowForm();
-            DialogResult result = new FAbout(DateTime.Now).ShowDialog();
+            F.Show();
+            DialogResult result = new FAbout().ShowDialog();
             F.Close();
         }
     }

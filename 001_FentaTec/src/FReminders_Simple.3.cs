@@ -27,9 +27,9 @@ namespace FentaTec
             // closes. The report reads the Cvariables values set above, so those assignments must
             // come first.
             var f2 = new FBlakUi();
-            FShowDialog.ShowForm(f2);
-            FShowDialog.Dialog(new FReport());
-            FShowDialog.DisposeForm(f2);
+            f2.Show();
+            new Fprint().ShowDialog();
+            f2.Close();
         }
 
         private void SaveSettings()
@@ -152,9 +152,9 @@ namespace FentaTec
             {
                 var str = dgvReminders.CurrentRow.Cells[0].Value.ToString();
                 var f2 = new FBlakUi();
-                FShowDialog.ShowForm(f2);
-                FShowDialog.Dialog(new FReminder(str));
-                FShowDialog.DisposeForm(f2);
+                f2.Show();
+                new FReminderNew(str).ShowDialog();
+                f2.Close();
             }
             catch
             {

@@ -34,7 +34,7 @@ namespace FentaTec
         public FReportNew()
         {
             InitializeComponent();
-            SL.ResizeForm(this, Cvariables.FormHeight);
+            Cfunc.FormHeightResize(this, Cvariables.FormHeight);
         }
         string IDPID { get; set; } = "";
         string ReportName { get; set; } = "";
@@ -43,7 +43,7 @@ namespace FentaTec
             IDPID = "";
             ReportName = "";
             InitializeComponent();
-            SL.ResizeForm(this, Cvariables.FormHeight);
+            Cfunc.FormHeightResize(this, Cvariables.FormHeight);
             ReportName = ID;
             string[] arr = DataStore.GetRow(ResourceStrings.GetString(149392) + ReportName);
             IDPID = Convert.ToString(arr[EmbeddedResourceData.ReadInt32(150752)]);
@@ -55,10 +55,10 @@ namespace FentaTec
         }
         private void FReportNew_Load(object sender, EventArgs e)
         {
-            DataStore.FillCombo(ResourceStrings.GetString(148834), cbtitle);
+            DataStore.AddToComboBox(ResourceStrings.GetString(148834), cbtitle);
             if (ReportName == "")
             {
-                cbtitle.Text = DataStore.GetValue(ResourceStrings.GetString(15891) + IDPID);
+                cbtitle.Text = DataStore.CReturnStringFromSQLCommand(ResourceStrings.GetString(15891) + IDPID);
                 btnSave.Enabled = EmbeddedResourceData.ReadInt32(149740) != 0;
                 btnUpdate.Enabled = EmbeddedResourceData.ReadInt32(149744) != 0;
                 btnDelete.Enabled = EmbeddedResourceData.ReadInt32(149748) != 0;
@@ -86,14 +86,14 @@ namespace FentaTec
         {
             Save();
             DataStore.Insert(ResourceStrings.GetString(73311), EmbeddedResourceData.ReadInt32(149776) != 0);
-            ReportName = DataStore.GetValue(ResourceStrings.GetString(148963));
+            ReportName = DataStore.CReturnStringFromSQLCommand(ResourceStrings.GetString(148963));
             AddReportFiles();
             Cvariables.ReloadForm = ResourceStrings.GetString(2868);
             Close();
         }
         private void cbtitle_SelectedIndexChanged(object sender, EventArgs e)
         {
-            IDPID = DataStore.GetValue(string.Format(ResourceStrings.GetString(40189), cbtitle.Text, ResourceStrings.GetString(149045)));
+            IDPID = DataStore.CReturnStringFromSQLCommand(string.Format(ResourceStrings.GetString(40189), cbtitle.Text, ResourceStrings.GetString(149045)));
         }
         private void AddReportFiles()
         {
@@ -208,7 +208,7 @@ namespace FentaTec
             Cvariables._ReportQuery = ResourceStrings.GetString(149146) + ReportName;
             FBlakUi blackUi = new FBlakUi();
             blackUi.Show();
-            new FReportView().ShowDialog();
+            new Fprint().ShowDialog();
             blackUi.Close();
         }
         protected override void Dispose(bool disposing)

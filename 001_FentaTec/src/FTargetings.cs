@@ -113,7 +113,7 @@ namespace FentaTec
                         ReloadForm = ((HoverLabel)e).TargetValue;
                         FBlakUi fBlakUi = new FBlakUi();
                         fBlakUi.Show();
-                        DialogResult Result = new FTargetDetails(ReloadForm).ShowDialog();
+                        DialogResult Result = new FtaskTargeting(ReloadForm).ShowDialog();
                         fBlakUi.Close();
                     }
                 }
@@ -139,7 +139,7 @@ namespace FentaTec
             int Left = 0;
             int Top = 0;
             string query = Cvariables._ProjectClause + ReloadForm;
-            DataTable dt = Cfs.GetData(query);
+            DataTable dt = DataStore.ExecuteQuary(query);
             if (dt != null)
             {
                 foreach (DataRow row in dt.Rows)
@@ -196,13 +196,13 @@ namespace FentaTec
                 }
                 if (ReloadForm != "<>")
                 {
-                    string[] info = Cfs.GetRowValues("GetTargetInfo " + ReloadForm);
+                    string[] info = DataStore.GetRow("GetTargetInfo " + ReloadForm);
                     lblProjectId.Text = Convert.ToString(info[0]);
                     startDate = Convert.ToString(info[1]);
                     endDate = Convert.ToString(info[2]);
                     tmrRemaining.Enabled = true;
 
-                    info = Cfs.GetRowValues("GetTargetProgress " + ReloadForm);
+                    info = DataStore.GetRow("GetTargetProgress " + ReloadForm);
                     // Progress is the summed task percentages divided by the task count, rounded:
                     // 250 over 3 tasks gives 83. With zero tasks the integer conversion of an
                     // infinite or undefined result throws, so the catch leaves percent at 0.
@@ -227,7 +227,7 @@ namespace FentaTec
         {
             FBlakUi fBlakUi = new FBlakUi();
             fBlakUi.Show();
-            DialogResult Result = new FAddTargeting().ShowDialog();
+            DialogResult Result = new FtargetingNew().ShowDialog();
             fBlakUi.Close();
         }
 
@@ -258,7 +258,7 @@ namespace FentaTec
         {
             FBlakUi fBlakUi = new FBlakUi();
             fBlakUi.Show();
-            new FEditTargeting(ReloadForm).ShowDialog();
+            new FtargetingNew(ReloadForm).ShowDialog();
             fBlakUi.Close();
         }
 
@@ -285,7 +285,7 @@ namespace FentaTec
 
             FBlakUi fBlakUi = new FBlakUi();
             fBlakUi.Show();
-            DialogResult Result = new FReport().ShowDialog();
+            DialogResult Result = new Fprint().ShowDialog();
             fBlakUi.Close();
         }
 

@@ -236,7 +236,7 @@ namespace FentaTec
                     Holder0724.Invoke(createdUC_Todolist_item, BirchCedar.Invoke(rowX.ItemArray[ReadInt32(162844)]));
                     TodoFieldSetter3.Invoke(createdUC_Todolist_item, BirchCedar.Invoke(rowX.ItemArray[ReadInt32(162848)]));
                     TodoFieldSetter4.Invoke(createdUC_Todolist_item, BirchCedar.Invoke(rowX.ItemArray[ReadInt32(162852)]));
-                    TodoFieldSetter5.Invoke(createdUC_Todolist_item, Sentinel61.Run(InstanceHolder0246.Run(InstanceHolder1154.Run(BirchCedar.Invoke(rowX.ItemArray[ReadInt32(162856)]), ReadInt32(162860)))));
+                    TodoFieldSetter5.Invoke(createdUC_Todolist_item, Sentinel61.Run(InstanceHolder0246.Run(InstanceHolder1154.Run(BirchCedar.Invoke(rowX.ItemArray[ReadInt32(162856)])), ReadInt32(162860))));
                     TodoFieldSetter6.Invoke(createdUC_Todolist_item, BirchCedar.Invoke(rowX.ItemArray[ReadInt32(162864)]));
                     InstanceHolder1024.Invoke(createdUC_Todolist_item, BirchCedar.Invoke(rowX.ItemArray[ReadInt32(162868)]));
                     SingletonHolder0853.Invoke(createdUC_Todolist_item, BirchCedar.Invoke(rowX.ItemArray[ReadInt32(162872)]));

@@ -225,7 +225,7 @@ namespace FentaTec
 
                 if (((ImageExist ? 1 : 0) == DataAccess.EmbeddedResourceData.ReadInt32(47156)))
                 {
-                    System.IO.DirectoryInfo DirClass = DataAccess.DirectoryCreator.Execute(Cvariables.AlbumPath);
+                    System.IO.DirectoryInfo DirClass = System.IO.Directory.CreateDirectory(Cvariables.AlbumPath);
                 }
             }
             catch
@@ -285,7 +285,7 @@ namespace FentaTec
                         string _Alb = DataAccess.InstanceHolder88.Execute(DataAccess.ResourceStrings.GetString(66480));
                         string AlbumPath = DataAccess.StringFormatter.Execute(Cvariables.AlbumPath, DataAccess.ResourceStrings.GetString(25888), _Alb);
                         // The folder must exist before the copy loop below writes into it.
-                        System.IO.DirectoryInfo DirClass = DataAccess.DirectoryCreator.Execute(AlbumPath);
+                        System.IO.DirectoryInfo DirClass = System.IO.Directory.CreateDirectory(AlbumPath);
                         IEnumerator E_ = DataAccess.EnumeratorProvider2.Invoke(DataAccess.ControlsAccessor.Invoke(pnlSourceFiles));
                         try
                         {

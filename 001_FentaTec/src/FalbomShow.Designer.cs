@@ -41,7 +41,7 @@ namespace FentaTec
 			SuspendLayout();
 			labelfechaactual.Anchor = AnchorStyles.Top;
 			labelfechaactual.AutoSize = true;
-			labelfechaactual.Font = new Font(Cvariables.FontName, 9f);
+			labelfechaactual.Font = new Font(Cvariables._FontName, 9f);
 			labelfechaactual.ForeColor = Color.Black;
 			labelfechaactual.ImageAlign = ContentAlignment.TopCenter;
 			labelfechaactual.Location = new Point(31, 0);
@@ -50,7 +50,7 @@ namespace FentaTec
 			labelfechaactual.TabIndex = 2;
 			labelfechaactual.Text = "انشاء";
 			labeltedad.Anchor = AnchorStyles.Top;
-			labeltedad.Font = new Font(Cvariables.FontName, 9f);
+			labeltedad.Font = new Font(Cvariables._FontName, 9f);
 			labeltedad.ForeColor = Color.Gray;
 			labeltedad.Location = new Point(0, 0);
 			labeltedad.Name = "labeltedad";
@@ -70,7 +70,7 @@ namespace FentaTec
 			btnadd.Anchor = AnchorStyles.Top;
 			btnadd.BackColor = Color.Transparent;
 			btnadd.Cursor = Cursors.Hand;
-			btnadd.Font = new Font(Cvariables.FontName, 8.25f);
+			btnadd.Font = new Font(Cvariables._FontName, 8.25f);
 			btnadd.ForeColor = Color.Black;
 			btnadd.ImageAlign = ContentAlignment.TopCenter;
 			btnadd.Location = new Point(0, 0);

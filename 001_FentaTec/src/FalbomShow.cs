@@ -12,7 +12,7 @@ namespace FentaTec
 		public FalbomShow()
 		{
 			InitializeComponent();
-			Methods.ResizeForm(this, Cvariables.FormHeight);
+			Cfunc.FormHeightResize(this, Cvariables.FormHeight);
 		}
 
 		private void FalbomShow_Activated(object sender, EventArgs e)
@@ -146,7 +146,7 @@ namespace FentaTec
 			FBlakUi fBlakUi = new FBlakUi();
 			// The backdrop form stays open only while the modal add dialog runs.
 			fBlakUi.Show();
-			FFalbomIon fFalbomIon = new FFalbomIon();
+			FalbomAdd fFalbomIon = new FalbomAdd();
 			fFalbomIon.ShowDialog();
 			fBlakUi.Close();
 		}

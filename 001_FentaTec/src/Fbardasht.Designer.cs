@@ -527,7 +527,7 @@ namespace FentaTec
         private void Fbardasht_Activated(object sender, System.EventArgs e)
         {
             df_MyInits();
-            DataStore.FillCombo(ResourceStrings.Get(45163), cmbFilter);
+            DataStore.AddToComboBox(ResourceStrings.Get(45163), cmbFilter);
             cmbFilter.Items.Add(ResourceStrings.Get(32262));
             cmbFilter.Text = ResourceStrings.Get(32262);
         }
@@ -573,7 +573,7 @@ namespace FentaTec
             }
             com = com + p;
 
-            DataStore.RDataGrid(com, dataGridView1, ResourceStrings.Get(3350), EmbeddedResourceData.ReadInt32(77964));
+            DataStore.ShowData(com, dataGridView1, ResourceStrings.Get(3350), EmbeddedResourceData.ReadInt32(77964));
             Cvariables._ReportQuery = com;
             
             df_StaticTitle();
@@ -600,7 +600,7 @@ namespace FentaTec
         {
             FBlakUi f = new FBlakUi();
             f.Show();
-            new Fchange().ShowDialog();
+            new FbardashtAx().ShowDialog();
             f.Close();
         }
 
@@ -612,7 +612,7 @@ namespace FentaTec
 
             FBlakUi f = new FBlakUi();
             f.Show();
-            new FReport().ShowDialog();
+            new Fprint().ShowDialog();
             f.Close();
         }
 
@@ -621,7 +621,7 @@ namespace FentaTec
             string p = System.Convert.ToString(dataGridView1.CurrentRow.Cells[EmbeddedResourceData.ReadInt32(77996)].Value);
             FBlakUi f = new FBlakUi();
             f.Show();
-            System.Windows.Forms.DialogResult res = new Fchange(p).ShowDialog();
+            System.Windows.Forms.DialogResult res = new FbardashtAx(p).ShowDialog();
             f.Close();
         }
 

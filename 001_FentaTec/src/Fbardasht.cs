@@ -8,7 +8,7 @@ namespace FentaTec
 
             InitializeComponent();
             Height = Cvariables.FormHeight;
-            string[] words = DataStore.GetDates(System.DateTime.Now);
+            string[] words = Cdate.GetCurrentMonth(Cdate.Today());
             cmbPDate.Text = System.Convert.ToString(words[EmbeddedResourceData.ReadInt32(79264)]);
             cmbDDate.Text = System.Convert.ToString(words[EmbeddedResourceData.ReadInt32(79268)]);
             dataGridView1.Focus();

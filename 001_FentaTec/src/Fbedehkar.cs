@@ -14,8 +14,8 @@ namespace FentaTec
         public Fbedehkar()
         {
             InitializeComponent();
-            Ccontrols.ChangeColor_RowHeaders(Bdg1);
-            Ccrud.AutoHeightGrid(this, Cvariables.FormHeight);
+            DataStore.DatagridSkin(Bdg1);
+            Cfunc.FormHeightResize(this, Cvariables.FormHeight);
             Bdg1.Font = new Font(dic._57, 9.75F, FontStyle.Bold);
         }
         /// <summary>
@@ -30,8 +30,8 @@ namespace FentaTec
             {
                 qry = dic._59;
             }
-            qry = Ccrud.InitialWhere(qry, Filter);
-            Cfunctions.SetGridText(qry, Bdg1, dic._60);
+            qry = string.Concat(qry, Filter);
+            DataStore.ShowData(qry, Bdg1, dic._60, Bdg1.ColumnCount - 2);
             Cvariables._ReportQuery = qry;
             for (int i = 0; i < Bdg1.Rows.Count; i++)
             {
@@ -67,13 +67,13 @@ namespace FentaTec
             {
                 // Value.ToString() throws if any row holds a null in this column. Nothing here
                 // catches that, so the sum and the button labels would stop at that row.
-                sum += Cbasic.ToDouble(Bdg1.Rows[i].Cells[dic._68].Value.ToString());
+                sum += MyConvert.Val(Bdg1.Rows[i].Cells[dic._68].Value.ToString());
                 Bdg1.Rows[i].Cells[10].Value = dic._80;
                 Bdg1.Rows[i].Cells[12].Value = dic._81;
                 Bdg1.Rows[i].Cells[1].Value = dic._82;
                 Bdg1.Rows[i].Cells[12].Style.BackColor = Color.LemonChiffon;
             }
-            TxtTotal.Text = Cbasic.set3Comma(sum);
+            TxtTotal.Text = MyConvert.Comma(sum);
         }
 
         private void Fbedehkar_Load(object sender, EventArgs e)
@@ -107,9 +107,9 @@ namespace FentaTec
         {
             long recordId;
             if (!long.TryParse(ID, out recordId)) return;
-            string total = DataStore.ExecuteScalarSql(dic._84 + recordId);
-            string paid = DataStore.ExecuteScalarSql(dic._85 + recordId);
-            double remain = Cbasic.ToDouble(total) - Cbasic.ToDouble(paid);
+            string total = DataStore.CReturnStringFromSQLCommand(dic._84 + recordId);
+            string paid = DataStore.CReturnStringFromSQLCommand(dic._85 + recordId);
+            double remain = MyConvert.Val(total) - MyConvert.Val(paid);
             // DataStore.MyDictionary is shared state holding the update values, so it must be
             // cleared before adding the new balance.
             DataStore.MyDictionary.Clear();
@@ -130,18 +130,18 @@ namespace FentaTec
         private void FchkF_Click(object sender, EventArgs e)
         {
             FBlakUi frm = new FBlakUi();
-            Ctools.DoFormBlock(frm);
-            DialogResult dr = new ShamsiDatePicker().ShowDialog();
-            Ctools.UndoFormBlock(frm);
+            frm.Show();
+            DialogResult dr = new FCalendar().ShowDialog();
+            frm.Close();
         }
 
         private void AsnadForosh_Click(object sender, EventArgs e)
         {
             Cvariables._ReportTable = dic._72;
             FBlakUi frm = new FBlakUi();
-            Ctools.DoFormBlock(frm);
-            new FReport().ShowDialog();
-            Ctools.UndoFormBlock(frm);
+            frm.Show();
+            new Fprint().ShowDialog();
+            frm.Close();
         }
 
         private void Bdg1_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
@@ -150,9 +150,9 @@ namespace FentaTec
             {
                 string ID = Bdg1.CurrentRow.Cells[dic._73].Value.ToString();
                 FBlakUi frm = new FBlakUi();
-                Ctools.DoFormBlock(frm);
-                new FbedehkarDetail(ID).ShowDialog();
-                Ctools.UndoFormBlock(frm);
+                frm.Show();
+                new FbedehkarAx(ID).ShowDialog();
+                frm.Close();
             }
             catch { }
         }
@@ -172,20 +172,20 @@ namespace FentaTec
                 if (e.ColumnIndex == 10)
                 {
                     FBlakUi frm = new FBlakUi();
-                    Ctools.DoFormBlock(frm);
-                    new FbedehkarDetail(ID).ShowDialog();
-                    Ctools.UndoFormBlock(frm);
+                    frm.Show();
+                    new FbedehkarAx(ID).ShowDialog();
+                    frm.Close();
                 }
                 if (e.ColumnIndex == 12)
                 {
                     FBlakUi frm = new FBlakUi();
-                    Ctools.DoFormBlock(frm);
+                    frm.Show();
                     new FbedehkarPay(ID).ShowDialog();
                     // The balance is updated only after the payment dialog closes, so that any
                     // payment it saved is included, and the grid is then reloaded.
                     UpdateBalance(ID);
                     BedehkarCalc();
-                    Ctools.UndoFormBlock(frm);
+                    frm.Close();
                 }
                 if (e.ColumnIndex == 1)
                 {

@@ -129,7 +129,7 @@ namespace FentaTec
             DataStore.MyDictionary.Add(ResourceStrings.GetString(55564), this.txbAmount.Text);
             SettingWriter.Invoke(ResourceStrings.GetString(355), EmbeddedResourceData.ReadInt32(84876) != 0);
             Cvariables.ReloadForm = ResourceStrings.GetString(2868);
-            Classglobal.Closeform(this);
+            FormCloser.Invoke(this);
         }
         private void Edit_Click(object sender, EventArgs e)
         {
@@ -139,19 +139,19 @@ namespace FentaTec
             SingletonHolder1225.Invoke(ResourceStrings.GetString(355), ResourceStrings.GetString(3459) + CustomerID, EmbeddedResourceData.ReadInt32(84880) != 0);
             Savenew(CustomerID);
             Cvariables.ReloadForm = ResourceStrings.GetString(2868);
-            Classglobal.Closeform(this);
+            FormCloser.Invoke(this);
         }
         private void btnOK_Click(object sender, EventArgs e)
         {
             DataStore.MyDictionary.Clear();
             DataStore.MyDictionary.Add(ResourceStrings.GetString(21000), CustomerID);
-            bool _Hasitem = Classglobal.HasRow(ResourceStrings.GetString(355));
+            bool _Hasitem = DataStore.Delete(ResourceStrings.GetString(355));
             // The form closes and asks for a reload only when Cvariables.ReturnMsg is set after
             // the check above. Otherwise it stays open.
             if (Cvariables.ReturnMsg)
             {
                 Cvariables.ReloadForm = ResourceStrings.GetString(2868);
-                Classglobal.Closeform(this);
+                FormCloser.Invoke(this);
             }
         }
         #endregion Events

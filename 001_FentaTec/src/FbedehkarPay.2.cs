@@ -18,7 +18,7 @@ namespace FentaTec
                 cachedText = itemsGrid.CurrentRow.Cells[EmbeddedResourceData.ReadInt32(85788)].Value.ToString();
                 if (cachedText != "")
                 {
-                    string selectedValue = DataStore.GetValue(string.Concat(ResourceStrings.GetString(51894), cachedText));
+                    string selectedValue = DataStore.CReturnStringFromSQLCommand(string.Concat(ResourceStrings.GetString(51894), cachedText));
                     saveButtonStateSource.SelectedValue = selectedValue;
                 }
                 fromDateSource.Visible = EmbeddedResourceData.ReadInt32(85792) != 0;
@@ -30,7 +30,7 @@ namespace FentaTec
                 {
                     DataStore.MyDictionary.Clear();
                     DataStore.MyDictionary.Add(ResourceStrings.GetString(21000), pendingKey);
-                    DataStore.RunCommand(ResourceStrings.GetString(393));
+                    DataStore.Delete(ResourceStrings.GetString(393));
                     if (Cvariables.ReturnMsg)
                     {
                         StoreDayDifference(bedehkarId);
@@ -64,7 +64,7 @@ namespace FentaTec
             DataStore.MyDictionary.Add(ResourceStrings.GetString(3379), customerNameBox.Text);
             DataStore.MyDictionary.Add(ResourceStrings.GetString(51393), reportTotalBox.Text);
             DataStore.MyDictionary.Add(ResourceStrings.GetString(56195), bedehkarId);
-            if (cachedText == "") cachedText = DataStore.GetValue(string.Concat(ResourceStrings.GetString(32787), saveButtonStateSource.Text, ResourceStrings.GetString(12308)));
+            if (cachedText == "") cachedText = DataStore.CReturnStringFromSQLCommand(string.Concat(ResourceStrings.GetString(32787), saveButtonStateSource.Text, ResourceStrings.GetString(12308)));
             DataStore.MyDictionary.Add(ResourceStrings.GetString(52086), cachedText);
         }
 
@@ -81,7 +81,7 @@ namespace FentaTec
             Cvariables._ReportDescription = string.Concat(rptDescription);
             FBlakUi overlay = new FBlakUi();
             overlay.Show();
-            new FReport().ShowDialog();
+            new Fprint().ShowDialog();
             overlay.Close();
         }
 
@@ -96,7 +96,20 @@ namespace FentaTec
         private void SaveAndFinish(object sender, EventArgs e)
         {
             SaveToDictionary();
-            DataStore.RunCommand(ResourceStrings.GetString(393), EmbeddedResourceData.ReadInt32(85836) != 0);
+            DataStore.Insert(ResourceStrings.GetString(393), EmbeddedResourceData.ReadInt32(85836) != 0);
+            StoreDayDifference(bedehkarId);
+            LoadGridRows();
+        }
+
+        /// <summary>
+        /// Writes the boxes back to the payment row chosen in the grid (shown only while a row is
+        /// chosen), keyed by its id as the delete in GridCellClick is.
+        /// </summary>
+        private void OnFromDateClick(object sender, EventArgs e)
+        {
+            SaveToDictionary();
+            DataStore.MyDictionary.Add(ResourceStrings.GetString(21000), pendingKey);
+            DataStore.Update(ResourceStrings.GetString(393), ResourceStrings.GetString(21000) + "=@" + ResourceStrings.GetString(21000));
             StoreDayDifference(bedehkarId);
             LoadGridRows();
         }

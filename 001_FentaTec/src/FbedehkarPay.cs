@@ -4,6 +4,8 @@ using System.Globalization;
 using System.Windows.Forms;
 using static FentaTec.DataStore;
 using static FentaTec.Cvariables;
+using static FentaTec.BedehkarPayNames;
+using DataAccess;
 
 namespace FentaTec
 {
@@ -62,14 +64,14 @@ namespace FentaTec
         {
             InitializeComponent();
             bedehkarId = idBedehkar;
-            VisualControls.CheckFormFont(this, FormHeight);
-            VisualControls.DataGridViewRightToLeft(itemsGrid);
+            Cfunc.FormHeightResize(this, FormHeight);
+            Cmethod.setDGVFarsi(itemsGrid);
         }
 
         private void LoadGridRows()
         {
             string query = PublicMethods.SetWhere(_B_souratHesab_Personel, _F_PersonId, bedehkarId);
-            VisualControls.FillDataGridView(query, itemsGrid, PublicMethods._ReportColumns, _ReportColumnsHeader);
+            DataStore.ShowData(query, itemsGrid, PublicMethods._ReportColumns, _ReportColumnsHeader);
             _ReportQuery = query;
 
             foreach (Control ctrl in filterPanel.Controls)
@@ -102,8 +104,8 @@ namespace FentaTec
 
         private void StoreDayDifference(string PersonelId)
         {
-            string Bestankar = PublicMethods.ExeScalar(Query.AVG(_F_Bestankar, PublicMethods.SetWhere(_B_TafzilHesab, _F_PersonId, PersonelId)));
-            string Bedehkar = PublicMethods.ExeScalar(Query.AVG(_F_Bedehkar, PublicMethods.SetWhere(_B_TafzilHesab, _F_PersonId, PersonelId)));
+            string Bestankar = DataStore.CReturnStringFromSQLCommand(Query.AVG(_F_Bestankar, PublicMethods.SetWhere(_B_TafzilHesab, _F_PersonId, PersonelId)));
+            string Bedehkar = DataStore.CReturnStringFromSQLCommand(Query.AVG(_F_Bedehkar, PublicMethods.SetWhere(_B_TafzilHesab, _F_PersonId, PersonelId)));
             // Balance stored is average credit minus average debit, e.g. 900 - 400 = 500; an empty
             // or non-numeric result from either query makes the parse throw.
             double Mande = double.Parse(Bestankar) - double.Parse(Bedehkar);
@@ -139,7 +141,7 @@ namespace FentaTec
                 total += double.Parse(itemsGrid.Rows[i].Cells[4].Value.ToString());
             }
             totalLabelSource.Text = Convert.ToString(total);
-            credit = PublicMethods.ExeScalar(Query.AVG(_F_Bestankar, PublicMethods.SetWhere(_B_TafzilHesab, _F_PersonId, bedehkarId)));
+            credit = DataStore.CReturnStringFromSQLCommand(Query.AVG(_F_Bestankar, PublicMethods.SetWhere(_B_TafzilHesab, _F_PersonId, bedehkarId)));
             // Remaining balance is the debtor's average credit minus the payment total, e.g. 5000
             // - 1200 = 3800; the total is reparsed from the label text it was just written to.
             reportSubtitleBox.Text = Convert.ToString(double.Parse(credit) - double.Parse(totalLabelSource.Text));
@@ -154,7 +156,7 @@ namespace FentaTec
             UpdateColumnWidths();
             // The reader must return at least four values in this order: name, amount, date, then
             // the second amount box.
-            string[] Info = Query.ExecuteStringReader(Query.Query_NameByPersonId(bedehkarId));
+            string[] Info = DataStore.GetRow(Query.Query_NameByPersonId(bedehkarId));
             selectedId = bedehkarId;
             nameTextBox.Text = Info[0].ToString();
             amountTextBox.Text = Info[1].ToString();
@@ -174,7 +176,7 @@ namespace FentaTec
             amountTextBox.BackColor = Color.White;
             amountBox.BackColor = Color.White;
             nameTextBox.BackColor = Color.White;
-            VisualControls.FillComboBox(_Q_SaveState, saveButtonStateSource);
+            DataStore.AddToComboBox(_Q_SaveState, saveButtonStateSource);
             try
             {
                 // Selecting index 0 throws when the combo filled from the save-state query is

@@ -38,11 +38,11 @@ namespace FentaTec
         {
             InitializeComponent();
 
-            FInheritance_Resize(this, Cvariables.FormHeight);
+            Cfunc.FormHeightResize(this, Cvariables.FormHeight);
 
             Put_HeaderCenterText(cDgv_OutStanding);
 
-            Font DataFont = new Font(Cvariables.CompanyFont, 11, FontStyle.Bold);
+            Font DataFont = new Font(Cvariables._FontName, 11, FontStyle.Bold);
             cDgv_OutStanding.Font = DataFont;
         }
 
@@ -50,14 +50,14 @@ namespace FentaTec
         {
             // Fill Data Grid View Main Window Get Data From Database
 
-            string SaveAs = Cvariables.AppDbSelectedPath + @"\""CumDueToExcel.xlsx""";
+            string SaveAs = DataStore.AppPath() + @"\""CumDueToExcel.xlsx""";
             if (cCheckBox_Number.Checked == true)
             {
-                SaveAs = Cvariables.AppDbSelectedPath + @"\""CumDueToExcelAmt.xlsx""";
+                SaveAs = DataStore.AppPath() + @"\""CumDueToExcelAmt.xlsx""";
             }
 
             string Qry = Q.Bestankar_qry(SaveAs, cDgv_OutStanding, CallFunction);
-            myF.FillAppGridView(Qry, cDgv_OutStanding);
+            DataStore.ShowData(Qry, cDgv_OutStanding, cDgv_OutStanding.ColumnCount - 2);
 
             Cvariables._ReportQuery = Qry;
 
@@ -136,13 +136,13 @@ namespace FentaTec
         {
             // Quotes are doubled because the document number ends up inside a SQL text literal.
             string SafeDocNo = DocNo.Replace("'", "''");
-            string Value1 = myF.Get_SingleValue("" + SafeDocNo);
-            string Value2 = myF.Get_SingleValue("" + SafeDocNo);
+            string Value1 = DataStore.CReturnStringFromSQLCommand("" + SafeDocNo);
+            string Value2 = DataStore.CReturnStringFromSQLCommand("" + SafeDocNo);
             double Diff = Convert.ToDouble(Value1) - Convert.ToDouble(Value2);
             // MyDictionary is shared state, so it is cleared before the single parameter for this
             // call is added.
             DataStore.MyDictionary.Clear();
-            myF.ValueInsert(DataStore.MyDictionary, "", Diff.ToString());
+            DataStore.AddWithValue(DataStore.MyDictionary, "", Diff.ToString());
             Nf.Create_LinkDueSoReport("sp1_AddSettransYrs", "" + DocNo, false);
         }
         private void fDueSoMatured_Load(object sender, EventArgs e)
@@ -159,7 +159,7 @@ namespace FentaTec
             _FBlakUi.Show();
             // The blank form is shown behind the modal dialog and closed once the dialog returns,
             // whatever its result.
-            DialogResult Result = new ReadyToSaveExcelAndOpenInNewThread().ShowDialog();
+            DialogResult Result = new Fprint().ShowDialog();
             _FBlakUi.Close();
         }
         private void fDueSoMatured_KeyDown(object sender, KeyEventArgs e)
@@ -178,7 +178,7 @@ namespace FentaTec
         {
             FBlakUi _FBlakUi = new FBlakUi();
             _FBlakUi.Show();
-            DialogResult Result = new FReportPrint().ShowDialog();
+            DialogResult Result = new Fprint().ShowDialog();
             _FBlakUi.Close();
         }
         private void cCheckBox_Number_CheckedChanged(object sender, EventArgs e)
@@ -196,7 +196,7 @@ namespace FentaTec
                 if (e.ColumnIndex == 3)
                 {
                     DataStore.MyDictionary.Clear();
-                    myF.ValueInsert(DataStore.MyDictionary, "@DocNumber", DocNo);
+                    DataStore.AddWithValue(DataStore.MyDictionary, "@DocNumber", DocNo);
                     bool Result = Nf.Create_LinkDueSoReport1("sp1_AddSettransYrs");
                     if (Cvariables.ReturnMsg) Fill_DataGrid();
                 }
@@ -204,7 +204,7 @@ namespace FentaTec
                 {
                     FBlakUi _FBlakUi = new FBlakUi();
                     _FBlakUi.Show();
-                    new FLinkSheet(DocNo).ShowDialog();
+                    new FbestankarPay(DocNo).ShowDialog();
                     _FBlakUi.Close();
 
                     // After the link sheet closes, the difference is recomputed and the grid
@@ -227,7 +227,7 @@ namespace FentaTec
                 string DocNo = cDgv_OutStanding.CurrentRow.Cells[0].Value.ToString();
                 FBlakUi _FBlakUi = new FBlakUi();
                 _FBlakUi.Show();
-                new FDocumentDetail(DocNo).ShowDialog();
+                new FbestankarAx(DocNo).ShowDialog();
                 _FBlakUi.Close();
             }
             catch
@@ -265,6 +265,13 @@ namespace FentaTec
                 e.Handled = e.SuppressKeyPress = true;
             }
         }
+
+        //column headers centred
+        private static void Put_HeaderCenterText(DataGridView _Grid)
+        {
+            _Grid.ColumnHeadersDefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -418,7 +425,7 @@ namespace FentaTec
             this.cLable_GrandTotal.BorderColor = Color.Gainsboro;
             this.cLable_GrandTotal.BorderStyle = BorderStyle.None;
             this.cLable_GrandTotal.CausesValidation = false;
-            this.cLable_GrandTotal.Font = new Font(Cvariables.CompanyFont, 12F);
+            this.cLable_GrandTotal.Font = new Font(Cvariables._FontName, 12F);
             this.cLable_GrandTotal.ForeColor = Color.DarkBlue;
             this.cLable_GrandTotal.Location = new Point(400, 22);
             this.cLable_GrandTotal.Name = "cLable_GrandTotal";

@@ -21,7 +21,7 @@ namespace FentaTec
 
         private void FbestankarAx_Activated(object e, EventArgs m)
         {
-            Cvariables.VLoadDatainTextBoxToPlot(TB_STR_HOATDONGKYDANGKY, ResourceStrings.Get(374), ResourceStrings.Get(100465));
+            Ccommon.AutoTextCamplete(TB_STR_HOATDONGKYDANGKY, ResourceStrings.Get(374), ResourceStrings.Get(100465));
 
             // "0" is the field's default and marks a new record. Any other ID loads that record
             // for editing.
@@ -39,14 +39,14 @@ namespace FentaTec
 
                 // This reload runs on every activation, so switching away and back replaces
                 // unsaved edits with the stored values.
-                string[] mystr = Cvariables.VRead_First_Record_From_Database(ResourceStrings.Get(101538) + ID_IN_MAIN_TABLE);
-                TB_STR_GHICHU.Text = Cvariables.DESE(mystr[EmbeddedResourceData.ReadInt32(88616)]);
-                TB_STR_HOATDONGKYDANGKY.Text = Cvariables.DESE(mystr[EmbeddedResourceData.ReadInt32(88620)]);
-                TB_NUM_GIATRI.Text = Cvariables.DESE(mystr[EmbeddedResourceData.ReadInt32(88624)]);
-                TB_TIME.Text = Cvariables.DESE(mystr[EmbeddedResourceData.ReadInt32(88628)]);
-                TB_STR_SOXE.Text = Cvariables.DESE(mystr[EmbeddedResourceData.ReadInt32(88632)]);
-                TB_STR_TGNHAN.Text = Cvariables.DESE(mystr[EmbeddedResourceData.ReadInt32(88636)]);
-                TB_STR_TGTRA.Text = Cvariables.DESE(mystr[EmbeddedResourceData.ReadInt32(88640)]);
+                string[] mystr = DataStore.GetRow(ResourceStrings.Get(101538) + ID_IN_MAIN_TABLE);
+                TB_STR_GHICHU.Text = DataStore.ToStr(mystr[EmbeddedResourceData.ReadInt32(88616)]);
+                TB_STR_HOATDONGKYDANGKY.Text = DataStore.ToStr(mystr[EmbeddedResourceData.ReadInt32(88620)]);
+                TB_NUM_GIATRI.Text = DataStore.ToStr(mystr[EmbeddedResourceData.ReadInt32(88624)]);
+                TB_TIME.Text = DataStore.ToStr(mystr[EmbeddedResourceData.ReadInt32(88628)]);
+                TB_STR_SOXE.Text = DataStore.ToStr(mystr[EmbeddedResourceData.ReadInt32(88632)]);
+                TB_STR_TGNHAN.Text = DataStore.ToStr(mystr[EmbeddedResourceData.ReadInt32(88636)]);
+                TB_STR_TGTRA.Text = DataStore.ToStr(mystr[EmbeddedResourceData.ReadInt32(88640)]);
             }
         }
 
@@ -83,16 +83,16 @@ namespace FentaTec
 
         private void UpdateBalance(string myvalue)
         {
-            var mynkcvs_num = Convert.ToDouble(Cvariables.VRead_Value_From_Database(ResourceStrings.Get(101239) + myvalue));
-            var myincs_num = Convert.ToDouble(Cvariables.VRead_Value_From_Database(ResourceStrings.Get(101318) + myvalue));
+            var mynkcvs_num = Convert.ToDouble(DataStore.CReturnStringFromSQLCommand(ResourceStrings.Get(101239) + myvalue));
+            var myincs_num = Convert.ToDouble(DataStore.CReturnStringFromSQLCommand(ResourceStrings.Get(101318) + myvalue));
             var mystr = mynkcvs_num - myincs_num;
 
             // From here the dictionary holds only the balance, so the following update changes
             // that one column for this ID.
             DataStore.MyDictionary.Clear();
-            DataStore.MyDictionary.Add("tranghientai", Cvariables.FormatForSQL(ref mystr));
+            DataStore.MyDictionary.Add("tranghientai", DataStore.ToStr(mystr));
 
-            Cvariables.VSetDataInDatabase(ResourceStrings.Get(374), ResourceStrings.Get(3459) + myvalue, EmbeddedResourceData.ReadInt32(88644) != 0);
+            DataStore.Update(ResourceStrings.Get(374), ResourceStrings.Get(3459) + myvalue, EmbeddedResourceData.ReadInt32(88644) != 0);
         }
 
         private void LbSave_Click(object e, EventArgs m)
@@ -101,7 +101,7 @@ namespace FentaTec
             // Save stores the entered value directly as the balance. Update recomputes the balance
             // instead, through UpdateBalance.
             DataStore.MyDictionary.Add("tranghientai", TB_NUM_GIATRI.Text);
-            Cvariables.VInsertDataInDatabase(ResourceStrings.Get(374), EmbeddedResourceData.ReadInt32(88648) != 0);
+            DataStore.Insert(ResourceStrings.Get(374), EmbeddedResourceData.ReadInt32(88648) != 0);
             // This flag tells the parent list to reload after this form closes.
             Cvariables.ReloadForm = "1";
             this.Close();
@@ -112,7 +112,7 @@ namespace FentaTec
             CollectValues();
             // This write must run before UpdateBalance, because UpdateBalance clears the shared
             // dictionary that CollectValues just filled.
-            Cvariables.VSetDataInDatabase(ResourceStrings.Get(374), ResourceStrings.Get(3459) + ID_IN_MAIN_TABLE, EmbeddedResourceData.ReadInt32(88652) != 0);
+            DataStore.Update(ResourceStrings.Get(374), ResourceStrings.Get(3459) + ID_IN_MAIN_TABLE, EmbeddedResourceData.ReadInt32(88652) != 0);
             UpdateBalance(ID_IN_MAIN_TABLE);
             Cvariables.ReloadForm = "1";
             this.Close();
@@ -122,7 +122,7 @@ namespace FentaTec
         {
             DataStore.MyDictionary.Clear();
             DataStore.MyDictionary.Add(ResourceStrings.Get(21000), ID_IN_MAIN_TABLE);
-            Cvariables.VDeleteDataInDatabase(ResourceStrings.Get(374));
+            DataStore.Delete(ResourceStrings.Get(374));
 
             // The form stays open, and no reload is requested, unless the delete reported success.
             if (Cvariables.ReturnMsg)

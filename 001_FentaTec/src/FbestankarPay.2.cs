@@ -80,6 +80,19 @@ namespace FentaTec
             RefreshItemGrid();
         }
 
+        /// <summary>
+        /// Writes the boxes back to the payment row chosen in the grid (shown only while a row is
+        /// chosen), keyed by its id as the delete in OnGridCellClick is.
+        /// </summary>
+        private void OnDateValidatorClick(object sender, EventArgs e)
+        {
+            PersistFormData();
+            DataStore.MyDictionary.Add(ResourceStrings.Get(21000), filterText);
+            DataStore.Update(ResourceStrings.Get(418), ResourceStrings.Get(21000) + "=@" + ResourceStrings.Get(21000));
+            SaveDifference(bestankarId);
+            RefreshItemGrid();
+        }
+
         private void OpenReport(object sender, EventArgs e)
         {
             Cvariables._ReportTable = ResourceStrings.Get(418);

@@ -64,7 +64,7 @@ namespace FentaTec
         private void RefreshItemGrid()
         {
             string Query10 = ResourceStrings.GetString(101729) + bestankarId;
-            MyClass1.FillInGrid(Query10, dataGrid, ResourceStrings.GetString(3350), EmbeddedResourceData.ReadInt32(89416));
+            DataStore.ShowData(Query10, dataGrid, ResourceStrings.GetString(3350), EmbeddedResourceData.ReadInt32(89416));
             // The same query is kept for reporting, so a report shows exactly the rows that were
             // loaded.
             Cvariables._ReportQuery = Query10;
@@ -102,7 +102,7 @@ namespace FentaTec
             InitializeComponent();
             bestankarId = IdBestankar;
             MyLibrary.GetVatTotal(dataGrid);
-            FGui.FormGuiOA1(this, Cvariables.FormHeight);
+            Cfunc.FormHeightResize(this, Cvariables.FormHeight);
         }
 
         /// <summary>
@@ -111,15 +111,15 @@ namespace FentaTec
         /// </summary>
         private void SaveDifference(string id)
         {
-            string totalValue = MyQueries.SelectInventoryPriceValue(ResourceStrings.GetString(101239) + id);
-            string paidValue = MyQueries.SelectInventoryPriceValue(ResourceStrings.GetString(101318) + id);
+            string totalValue = DataStore.CReturnStringFromSQLCommand(ResourceStrings.GetString(101239) + id);
+            string paidValue = DataStore.CReturnStringFromSQLCommand(ResourceStrings.GetString(101318) + id);
             // Example: a total of 1500 and a paid amount of 400 give a stored difference of 1100.
             double difference = MyLibrary.ConvertStrToDouble(totalValue) - MyLibrary.ConvertStrToDouble(paidValue);
             // The shared dictionary carries the column values for QueryUpdate, so it is cleared
             // first to keep values from an earlier update out of this one.
             DataStore.MyDictionary.Clear();
             DataStore.MyDictionary.Add(ResourceStrings.GetString(55564), difference.ToString());
-            MyQueries.QueryUpdate(ResourceStrings.GetString(374), ResourceStrings.GetString(3459) + id, EmbeddedResourceData.ReadInt32(89444) != 0);
+            DataStore.Update(ResourceStrings.GetString(374), ResourceStrings.GetString(3459) + id, EmbeddedResourceData.ReadInt32(89444) != 0);
         }
 
         /// <summary>
@@ -131,7 +131,7 @@ namespace FentaTec
             ResizeGridColumns();
 
             amountField.Text = MyLibrary.UnitDeskName();
-            string[] TRoww = MyQueries.RowAllValues(ResourceStrings.GetString(101538) + bestankarId);
+            string[] TRoww = DataStore.GetRow(ResourceStrings.GetString(101538) + bestankarId);
             // Remembers which supplier this screen was loaded for.
             lastBestankarId = bestankarId;
             nameTextBox.Text = TRoww[EmbeddedResourceData.ReadInt32(89448)].ToString();
@@ -152,7 +152,7 @@ namespace FentaTec
             codeTextBox.BackColor = SystemColors.Window;
             statusLabel.BackColor = SystemColors.Window;
             nameTextBox.BackColor = SystemColors.Window;
-            MyClass1.FillInCombo(ResourceStrings.GetString(45163), receiptBox);
+            DataStore.AddToComboBox(ResourceStrings.GetString(45163), receiptBox);
             // Setting the index throws if the list has fewer items than expected, for example when
             // it comes back empty; a message is shown instead of failing the load.
             try { receiptBox.SelectedIndex = EmbeddedResourceData.ReadInt32(89468); }
@@ -194,7 +194,7 @@ namespace FentaTec
                 VatTotal += MyLibrary.ConvertStrToDouble(dataGrid.Rows[i].Cells[EmbeddedResourceData.ReadInt32(89540)].Value.ToString());
             }
             totalAmountLabel.Text = MyLibrary.ConvertStrToPrice(VatTotal);
-            _ = MyQueries.SelectInventoryPriceValue(ResourceStrings.GetString(101239) + bestankarId);
+            _ = DataStore.CReturnStringFromSQLCommand(ResourceStrings.GetString(101239) + bestankarId);
             // Example: a stored value of 2000 against a grid total of 750 shows a balance of 1250.
             addressBox.Text = MyLibrary.ConvertStrToPrice(MyLibrary.ConvertStrToDouble(_) - MyLibrary.ConvertStrToDouble(totalAmountLabel.Text));
         }

@@ -6,6 +6,8 @@ namespace FentaTec
 {
     using AppRuntime;
     using DataAccess;
+    using EmbeddedResourceData = DataAccess.EmbeddedResourceData;
+    using ResourceStrings = DataAccess.ResourceStrings;
 
     public class Fcategory : FInheritance
     {

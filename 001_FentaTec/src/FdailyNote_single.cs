@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Drawing;
+using DataAccess;
 
 namespace FentaTec
 {
@@ -29,7 +30,7 @@ namespace FentaTec
         {
             // The query is the resource string with the ID appended; s[0] must be the note text
             // and s[1] the send time, in that order.
-            string[] s = MyProject.MyExecuteRowStr(ResourceStrings.GetString(88407) + NoteID_ForUpdate);
+            string[] s = DataStore.GetRow(ResourceStrings.GetString(88407) + NoteID_ForUpdate);
             txData.Text = s[0].Trim();
             lbl6.Text = s[1].Trim();
         }
@@ -44,7 +45,7 @@ namespace FentaTec
         void btnSave_Click(object sender, EventArgs e)
         {
             zPub();
-            MyProject.Commit(ResourceStrings.GetString(805), "NoteID=" + NoteID_ForUpdate, false);
+            DataStore.Update(ResourceStrings.GetString(805), "NoteID=" + NoteID_ForUpdate, false);
             Cvariables.ReloadForm = ResourceStrings.GetString(2868);
         }
         void btnReturn_Click(object sender, EventArgs e)
@@ -53,11 +54,11 @@ namespace FentaTec
             DataStore.MyDictionary.Add(ResourceStrings.GetString(21000), NoteID_ForUpdate);
             // The return commit's result is ignored; Cvariables.ReturnMsg decides whether the form
             // reloads and closes, so the form stays open when the flag is false.
-            bool x = MyProject.Commit(ResourceStrings.GetString(88521));
+            bool x = DataStore.Delete(ResourceStrings.GetString(88521));
             if (Cvariables.ReturnMsg)
             {
                 Cvariables.ReloadForm = ResourceStrings.GetString(2868);
-                MyDialogResult.DialogResult_Cancel_Set(this);
+                this.DialogResult = DialogResult.Cancel;
             }
         }
         private void _btn_chapkon_Click(object sender, EventArgs e)
@@ -65,12 +66,12 @@ namespace FentaTec
             Cvariables._ReportTable = ResourceStrings.GetString(23324);
             Cvariables._ReportQuery = ResourceStrings.GetString(88540) + NoteID_ForUpdate;
 
-            FBlakUi frm = ClassFreq.arzYab_فرم();
-            // The helper form is closed before the report dialog opens and closed again once the
-            // dialog returns.
-            MyForm.MyClose(frm);
-            DialogResult d = FormViewer.ShowDialog(FreqAyand.cat23025_Prn_UnKnow_Report2);
-            MyForm.MyClose_DialogResult(frm);
+            FBlakUi frm = new FBlakUi();
+            // The helper form is shown while the report dialog is open and closed once the dialog
+            // returns.
+            frm.Show();
+            DialogResult d = new Fprint().ShowDialog();
+            frm.Close();
         }
         protected override void Dispose(bool disposing)
         {

@@ -103,14 +103,14 @@ WHERE tbl_Voucher_Head.Voucher_Date >= N'";
             vCmd = vCmd + vJoinCmd;
             Cvariables._ReportQuery = vCmd + @" 
 ORDER BY tbl_Voucher_Head.Voucher_Date,tbl_Voucher_List.Row_Number,tbl_Calc.Grouping";
-            GetWhere.LoadDataSetReport(vCmd, ReportGrid, "crpt_daramad", 0);
+            DataStore.ShowData(vCmd, ReportGrid, ReportGrid.ColumnCount - 2);
             double vSumAmount = 0;
             for (int i = 0; i < ReportGrid.RowCount; i++)
             {
                 vSumAmount += Convert.ToDouble(ReportGrid.Rows[i].Cells[7].Value.ToString());
             }
             totalBox.Text = vSumAmount.ToString();
-            double vAverage = GetWhere.DateDifference(fromDate, toDate);
+            double vAverage = Convert.ToDouble(Cdate.DiffDay(toDate, fromDate, true));
             averageBox.Text = vAverage.ToString();
         }
         #endregion
@@ -126,8 +126,8 @@ ORDER BY tbl_Voucher_Head.Voucher_Date,tbl_Voucher_List.Row_Number,tbl_Calc.Grou
         private void OpenEditorForm(object sender, EventArgs e)
         {
             FBlakUi fbl = new FBlakUi();
-            Program.ShowOrActivateForm(fbl);
-            MessageBox.Show(ExportPath.Trim());
+            fbl.Show();
+            new FdaramadAX(ExportPath.Trim()).ShowDialog();
             fbl.Close();
         }
         private void HandleReloadRequest(object sender, EventArgs e)
@@ -149,9 +149,9 @@ ORDER BY tbl_Voucher_Head.Voucher_Date,tbl_Voucher_List.Row_Number,tbl_Calc.Grou
             try
             {
                 string vValue = ReportGrid.CurrentRow.Cells[0].Value.ToString();
-                DB.MyDictionary.Clear();
-                DB.MyDictionary.Add("Voucher_Code", vValue);
-                bool Correct = DB.OpenTable("SELECT Counter FRom [Setting_Order_Table]");
+                DataStore.MyDictionary.Clear();
+                DataStore.MyDictionary.Add("Voucher_Code", vValue);
+                bool Correct = DataStore.ExecuteQuary("SELECT Counter FRom [Setting_Order_Table]") != null;
                 if (Cvariables.ReturnMsg) RunReport("");
             }
             catch
@@ -180,9 +180,9 @@ ORDER BY tbl_Voucher_Head.Voucher_Date,tbl_Voucher_List.Row_Number,tbl_Calc.Grou
             try
             {
                 FBlakUi fbl = new FBlakUi();
-                Program.ShowOrActivateForm(fbl);
+                fbl.Show();
                 string P = ReportGrid.CurrentRow.Cells[0].Value.ToString();
-                DialogResult dr = MessageBox.Show(P + ExportPath);
+                DialogResult dr = new FdaramadAX(P, ExportPath).ShowDialog();
                 fbl.Close();
             }
             catch

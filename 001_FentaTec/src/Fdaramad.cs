@@ -86,7 +86,7 @@ namespace FentaTec
             // The height is set after InitializeComponent so the designer's size does not override
             // it.
             this.Height = Cvariables.FormHeight;
-            ReportGrid.AddDataGridView();
+            DataStore.DatagridSkin(ReportGrid);
         }
 
         private void OnFormLoad(object sender, EventArgs e)
@@ -97,7 +97,7 @@ namespace FentaTec
             string[] parts = Ccommon.SplitDateTime(Ccommon.GetCurrentDateTime());
             fromDateText.Text = Convert.ToString(parts[EmbeddedResourceData.ReadInt32(13912)]);
             codeBox.Text = Convert.ToString(parts[EmbeddedResourceData.ReadInt32(13916)]);
-            Cfunc.FillComboBox(ResourceStrings.Get(32211), commentBox);
+            DataStore.AddToComboBox(ResourceStrings.Get(32211), commentBox);
             commentBox.Items.Add(ResourceStrings.Get(32262));
             commentBox.Text = ResourceStrings.Get(32262);
             autoRefreshEnabled = EmbeddedResourceData.ReadInt32(13920) != 0;

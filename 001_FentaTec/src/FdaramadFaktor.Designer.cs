@@ -442,15 +442,15 @@ namespace FentaTec
         public FdaramadFaktor()
         {
             InitializeComponent();
-            this.Size = Cvariables.FormHeight;
-            MrDgvStyle.CreateDataGridViewStyle(dgw);
+            this.Height = Cvariables.FormHeight;
+            DataStore.DatagridSkin(dgw);
         }
 
         private void FdaramadFaktor_Load(object sender, System.EventArgs e)
         {
             CreateTable();
-            dgv_Typ1.Text = MrF.YearStartDate;
-            dgv_Typ2.Text = MrF.ServerAdate;
+            dgv_Typ1.Text = Cdate.GetCurrentYear()[0];
+            dgv_Typ2.Text = Cdate.Today();
             Set_Mablagh_Sum();
         }
 
@@ -506,7 +506,7 @@ namespace FentaTec
                 if (e.ColumnIndex == EmbeddedResourceData.ReadInt32(35616))
                 {
                     string value = dgw.CurrentRow.Cells[EmbeddedResourceData.ReadInt32(35620)].Value.ToString();
-                    MrF.ShowDocument(value);
+                    new FfaktorAddMain(value, "").ShowDialog();
                 }
             }
             catch { }
@@ -517,8 +517,8 @@ namespace FentaTec
             try
             {
                 string EBNo = dgw.CurrentRow.Cells[EmbeddedResourceData.ReadInt32(35592)].Value.ToString();
-                string code = MrDb.GetScalar(ResourceStrings.Get(56944) + EscapeSql(EBNo));
-                string name = MrDb.GetScalar(ResourceStrings.Get(56774) + EscapeSql(code));
+                string code = DataStore.CReturnStringFromSQLCommand(ResourceStrings.Get(56944) + EscapeSql(EBNo));
+                string name = DataStore.CReturnStringFromSQLCommand(ResourceStrings.Get(56774) + EscapeSql(code));
                 FBlakUi ds = new FBlakUi();
                 ds.Show();
                 MessageBox.Show(string.Format(name, EBNo));
@@ -534,11 +534,11 @@ namespace FentaTec
 
             if (rb_Kol.Checked)
             {
-                string found = MrDb.GetScalar(ResourceStrings.Get(56604) + EscapeSql(txt_Str.Text));
+                string found = DataStore.CReturnStringFromSQLCommand(ResourceStrings.Get(56604) + EscapeSql(txt_Str.Text));
                 if (found != ResourceStrings.Get(4497))
                 {
                     Query = Query + ResourceStrings.Get(56673) + EscapeSql(txt_Str.Text) + ResourceStrings.Get(16640);
-                    MrDb.FillGrid(Query, dgw, ResourceStrings.Get(21000), EmbeddedResourceData.ReadInt32(35484));
+                    DataStore.ShowData(Query, dgw, ResourceStrings.Get(21000), EmbeddedResourceData.ReadInt32(35484));
                 }
                 else
                 {
@@ -549,7 +549,7 @@ namespace FentaTec
             else if (rb_Tafkik.Checked)
             {
                 Query = Query + ResourceStrings.Get(56739) + EscapeSql(dgv_Typ1.Text) + ResourceStrings.Get(17828) + EscapeSql(dgv_Typ2.Text) + ResourceStrings.Get(17861);
-                MrDb.FillGrid(Query, dgw, ResourceStrings.Get(21000), EmbeddedResourceData.ReadInt32(35516));
+                DataStore.ShowData(Query, dgw, ResourceStrings.Get(21000), EmbeddedResourceData.ReadInt32(35516));
             }
 
             for (int i = EmbeddedResourceData.ReadInt32(35520); i < dgw.Rows.Count; i += EmbeddedResourceData.ReadInt32(35528))
@@ -561,11 +561,11 @@ namespace FentaTec
             for (int i = EmbeddedResourceData.ReadInt32(35540); i < dgw.RowCount; i += EmbeddedResourceData.ReadInt32(35588))
             {
                 string code = dgw.Rows[i].Cells[EmbeddedResourceData.ReadInt32(35544)].Value.ToString();
-                string name = MrDb.GetScalar(ResourceStrings.Get(56774) + EscapeSql(code));
+                string name = DataStore.CReturnStringFromSQLCommand(ResourceStrings.Get(56774) + EscapeSql(code));
                 dgw.Rows[i].Cells[EmbeddedResourceData.ReadInt32(35548)].Value = name;
 
                 string EBNo = dgw.Rows[i].Cells[EmbeddedResourceData.ReadInt32(35552)].Value.ToString();
-                string Mablagh = MrDb.GetScalar(ResourceStrings.Get(56849) + EscapeSql(EBNo));
+                string Mablagh = DataStore.CReturnStringFromSQLCommand(ResourceStrings.Get(56849) + EscapeSql(EBNo));
                 dgw.Rows[i].Cells[EmbeddedResourceData.ReadInt32(35556)].Value = Mablagh;
                 Sum_All += double.Parse(Mablagh);
 

@@ -63,7 +63,7 @@ namespace FentaTec
                 btn_Delete.Visible = EmbeddedResourceData.ReadInt32(94064) != 0;
                 // Activated fires each time the form regains focus, so this reload overwrites any
                 // unsaved edits in the text boxes.
-                String[] Result = DataStore.SelectRow(ResourceStrings.Get(103490) + SqlText(Menu_ID));
+                String[] Result = DataStore.GetRow(ResourceStrings.Get(103490) + SqlText(Menu_ID));
                 // Result is indexed by column position, so these indexes must match the column
                 // order of the select text.
                 txt_Field1.Text = Result[EmbeddedResourceData.ReadInt32(94068)].Trim();

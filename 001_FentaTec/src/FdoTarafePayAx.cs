@@ -132,6 +132,22 @@ namespace FentaTec
             InstanceHolder0873.Apply(TbTarafe);
         }
 
+        /// <summary>
+        /// Puts the boxes into the shared dictionary under the columns the debtor and creditor
+        /// payment screens give the same values (FbedehkarPay, FbestankarPay): the party, amount,
+        /// date, description, type and account.
+        /// </summary>
+        private void FillDictionary()
+        {
+            DataStore.MyDictionary.Clear();
+            DataStore.MyDictionary.Add(ResourceStrings.Get(52071), TbNumber.Text);
+            DataStore.MyDictionary.Add(ResourceStrings.Get(3350), TbTime.Text);
+            DataStore.MyDictionary.Add(ResourceStrings.Get(3379), TbTarafe.Text);
+            DataStore.MyDictionary.Add(ResourceStrings.Get(51393), CbType.Text);
+            DataStore.MyDictionary.Add(ResourceStrings.Get(56195), FK);
+            DataStore.MyDictionary.Add(ResourceStrings.Get(52086), MyCmbBank);
+        }
+
         private void Ok(object e, EventArgs m)
         {
             // FillDictionary runs before the write so the shared data routine sees the current

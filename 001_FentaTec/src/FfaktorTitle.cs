@@ -33,7 +33,7 @@ namespace FentaTec
                 DataStore.MyDictionary.Clear();
                 DataStore.MyDictionary.Add("دستگاه" , "");
 
-                DataStore.RegSave("نرم افزار نمونه" , EmbeddedResourceData.ReadInt32(100472) != 0);
+                DataStore.Insert("نرم افزار نمونه" , EmbeddedResourceData.ReadInt32(100472) != 0);
             }
         }
 
@@ -46,7 +46,7 @@ namespace FentaTec
             DataStore.MyDictionary.Add("کلمه", L_NamkTitle.Text);
             DataStore.MyDictionary.Add("نام تجهیز تشخیص خطا", L_System.Text);
 
-            DataStore.RegSave("نرم افزار نمونه", ResourceStrings.GetString(3933), EmbeddedResourceData.ReadInt32(100476) != 0);
+            DataStore.Update("نرم افزار نمونه", ResourceStrings.GetString(3933), EmbeddedResourceData.ReadInt32(100476) != 0);
         }
 
 

@@ -211,6 +211,11 @@ public partial class FfroshFast : FInheritance
         LoadData();
     }
 
+    private void txtname_TextChanged(object sender, EventArgs e)
+    {
+        if (!isLoading) LoadData();
+    }
+
     private void ReportCheckedRows(object sender, EventArgs e)
     {
         string fFrooshArray = "";
@@ -307,7 +312,7 @@ public partial class FfroshFast : FInheritance
         lblNormal.Cursor = Cursors.Hand;
         lblNormal.AutoSize = true;
         lblNormal.Font = new System.Drawing.Font("Segoe UI", EmbeddedResourceData.ReadSingle(36852), System.Drawing.FontStyle.Bold);
-        lblNormal.ForeColor = InstanceHolder117.Call();
+        lblNormal.Image = InstanceHolder117.Call();
         lblNormal.Location = new System.Drawing.Point(1194, 337);
         lblNormal.Name = "lblNormal";
         lblNormal.Size = new System.Drawing.Size(EmbeddedResourceData.ReadInt32(36872), EmbeddedResourceData.ReadInt32(36876));

@@ -28,9 +28,9 @@ namespace FentaTec
         private void FfroshPay_Shown(object sender, EventArgs e)
         {
             SetColumnWidths();
-            Cfill.FillCombo(ResourceStrings.GetString(59274), cboxName);
+            DataStore.AddToComboBox(ResourceStrings.GetString(59274), cboxName);
             cbobox1Name.Text = ResourceStrings.GetString(104527);
-            string[] dates = Cfunction.GetDateRange(DateTime.Now);
+            string[] dates = Cdate.GetCurrentMonth(Cdate.ConvertMiladiToShamsi(DateTime.Now));
             dateFrom.Text = Convert.ToString(dates[EmbeddedResourceData.ReadInt32(95712)]);
             dateTo.Text = Convert.ToString(dates[EmbeddedResourceData.ReadInt32(95716)]);
             // With a name passed to the constructor, the grid is filled for that customer as soon
@@ -41,7 +41,7 @@ namespace FentaTec
                 // called directly here.
                 cboxName.Text = tNumroo;
                 FillRef();
-                Cfunction.PourosantTamam(DgvFfroosh);
+                DataStore.DatagridSkin(DgvFfroosh);
             }
         }
 
@@ -69,11 +69,11 @@ namespace FentaTec
             // but idPerson is inserted as it is.
             string query = ResourceStrings.GetString(104572) + idPerson + ResourceStrings.GetString(104657) + Cfunction.MultiApostropheInString(dateFrom.Text) + ResourceStrings.GetString(17828) + Cfunction.MultiApostropheInString(dateTo.Text) + ResourceStrings.GetString(12308);
 
-            Cfill.FillDGV(query, DgvFfroosh, ResourceStrings.GetString(3350), EmbeddedResourceData.ReadInt32(95804));
-            Cfunction.PourosantTamam(DgvFfroosh);
-            Cfunction.UpdatePersonBalance(idPerson);
-            txtSum.Text = Cquery.ExecuteScalar(ResourceStrings.GetString(104690) + idPerson);
-            txtSum.Text = Cfunction.SeparateNumber(txtSum.Text, EmbeddedResourceData.ReadInt32(95808) != 0);
+            DataStore.ShowData(query, DgvFfroosh, ResourceStrings.GetString(3350), EmbeddedResourceData.ReadInt32(95804));
+            DataStore.DatagridSkin(DgvFfroosh);
+            CfroshHesab.Hesab(idPerson);
+            txtSum.Text = DataStore.CReturnStringFromSQLCommand(ResourceStrings.GetString(104690) + idPerson);
+            txtSum.Text = Caccounting.SeRaghami(txtSum.Text);
         }
 
         /// <summary>
@@ -86,12 +86,12 @@ namespace FentaTec
             string Id = Convert.ToString(DgvFfroosh.CurrentRow.Cells[EmbeddedResourceData.ReadInt32(95812)].Value);
             // The linked id is read before the delete because the lookup keys on the payment row,
             // which is gone afterwards.
-            string linkedId = Cquery.ExecuteScalar(ResourceStrings.GetString(104771) + Id);
+            string linkedId = DataStore.CReturnStringFromSQLCommand(ResourceStrings.GetString(104771) + Id);
             // DataStore.MyDictionary is shared state that DeleteRecord reads its keys from, so it
             // is cleared before each use to drop keys left by earlier calls.
             DataStore.MyDictionary.Clear();
             DataStore.MyDictionary.Add(ResourceStrings.GetString(21000), Id);
-            Cquery.DeleteRecord(ResourceStrings.GetString(582));
+            DataStore.Delete(ResourceStrings.GetString(582));
             if (Cvariables.ReturnMsg)
             {
                 // When the lookup returns the same value ExecuteScalar gives for a missing row, no
@@ -100,7 +100,7 @@ namespace FentaTec
                 {
                     DataStore.MyDictionary.Clear();
                     DataStore.MyDictionary.Add(ResourceStrings.GetString(21000), linkedId);
-                    Cquery.DeleteRecord(ResourceStrings.GetString(886), EmbeddedResourceData.ReadInt32(95816) != 0);
+                    DataStore.DeleteSingle(ResourceStrings.GetString(886), EmbeddedResourceData.ReadInt32(95816) != 0);
                 }
                 // Reloads the grid and total so the deleted rows and the changed balance show at
                 // once.
@@ -112,7 +112,7 @@ namespace FentaTec
         {
             // The id is looked up again from the combo text on each click, since the user can type
             // a name that was never selected.
-            idPerson = Cquery.ExecuteScalar(ResourceStrings.GetString(59693) + Cfunction.MultiApostropheInString(cboxName.Text) + ResourceStrings.GetString(12308));
+            idPerson = DataStore.CReturnStringFromSQLCommand(ResourceStrings.GetString(59693) + Cfunction.MultiApostropheInString(cboxName.Text) + ResourceStrings.GetString(12308));
             // A name with no matching person gives the missing-row value, so a message is shown
             // instead of opening the payment dialog.
             if (idPerson == ResourceStrings.GetString(4497))
@@ -124,7 +124,7 @@ namespace FentaTec
                 // FBlakUi is shown behind the modal dialog and closed once ShowDialog returns.
                 FBlakUi blakUi = new FBlakUi();
                 blakUi.Show();
-                new FPardakhtNaghd(idPerson, cboxName.Text).ShowDialog();
+                new FfroshPayAx(idPerson, cboxName.Text).ShowDialog();
                 blakUi.Close();
             }
         }
@@ -163,7 +163,7 @@ namespace FentaTec
                 blakUi.Show();
                 // Opens the selected payment for editing using the id from the current row
                 // together with the current person.
-                new FPardakhtNaghd(Id, idPerson, cboxName.Text).ShowDialog();
+                new FfroshPayAx(Id, idPerson, cboxName.Text).ShowDialog();
                 blakUi.Close();
             }
             catch
@@ -174,7 +174,7 @@ namespace FentaTec
 
         private void CboxName_SelectedIndexChanged(object sender, EventArgs e)
         {
-            idPerson = Cquery.ExecuteScalar(ResourceStrings.GetString(59693) + Cfunction.MultiApostropheInString(cboxName.Text) + ResourceStrings.GetString(12308));
+            idPerson = DataStore.CReturnStringFromSQLCommand(ResourceStrings.GetString(59693) + Cfunction.MultiApostropheInString(cboxName.Text) + ResourceStrings.GetString(12308));
             FillRef();
         }
 
@@ -197,7 +197,7 @@ namespace FentaTec
         {
             Cvariables._ReportTable = ResourceStrings.GetString(582);
             string[] SelectFromRubber = { ResourceStrings.GetString(88324), idPerson, ResourceStrings.GetString(18695), Cfunction.MultiApostropheInString(dateFrom.Text), ResourceStrings.GetString(17828), Cfunction.MultiApostropheInString(dateTo.Text), ResourceStrings.GetString(104925) };
-            Cvariables._ReportQuery = Cfunction.BuildTableManually(SelectFromRubber);
+            Cvariables._ReportQuery = string.Concat(SelectFromRubber);
         }
 
         private void Cbobox1Name_SelectedIndexChanged(object sender, EventArgs e)
@@ -213,11 +213,11 @@ namespace FentaTec
                 string kind = Convert.ToString(cbobox1Name.SelectedItem);
                 if (kind == ResourceStrings.GetString(104527))
                 {
-                    Cfunction.PrintFirstReport(idPerson, dateFrom.Text, dateTo.Text);
+                    ChesabMoshtari.ChapVaziatChekha(idPerson, dateFrom.Text, dateTo.Text);
                 }
                 else if (kind == ResourceStrings.GetString(37747))
                 {
-                    Cfunction.PrintSecondReport(idPerson, dateFrom.Text, dateTo.Text);
+                    ChesabMoshtari.ChapPardakhtha(idPerson, dateFrom.Text, dateTo.Text);
                 }
             }
         }

@@ -115,7 +115,7 @@ namespace FentaTec
             reference = InstanceHolder88.Run(InstanceHolder0045.Run(ResourceStrings.GetString(59195), lastCode));
             ControlText.Apply(amountBox, amount);
             ControlText.Apply(referenceBox, reference);
-            ControlText.Apply(totalBox, StringComposer.Run(lastCode, InstanceHolder0826.Apply(inputBox)));
+            ControlText.Apply(totalBox, string.Concat(lastCode, InstanceHolder0826.Apply(inputBox)));
         }
 
         private void ComputeRowTotals()

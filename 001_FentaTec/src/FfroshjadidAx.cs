@@ -110,6 +110,10 @@ namespace FentaTec
 			this.customerName = NamMoshtari;
 		}
 
+		private void FfroshjadidAx_Load(object e, EventArgs m)
+		{
+		}
+
 		private void FfroshjadidAx_Activated(object e, EventArgs m)
 		{
 			ControlText.Apply(this.lblTitle, InstanceHolder0357.Execute("کاربر ", this.fkFaktor, " ", this.customerName));

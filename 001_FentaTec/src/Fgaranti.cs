@@ -11,17 +11,17 @@ namespace FentaTec
         public Fgaranti()
         {
             InitializeComponent();
-            Formbase.BtnPrintSet(this, Cvariables.FormHeight);
-            DataGridViewBase.DataGridViewStyle(G);
+            Cfunc.FormHeightResize(this, Cvariables.FormHeight);
+            DataStore.DatagridSkin(G);
 
         }
 
         void Fgaranti_Load(object sender, EventArgs e)
         {
             SetColumnsWidth();
-            string[] ss = HText.Get_Def_Date_Per();
-            KryptonTxtDate.Text = Cls_Converte.StringConvert(ss[(int)Cvariables.DefDateColNum.RptStDate]);
-            KryptonTxtDitFinishDate.Text = Cls_Converte.StringConvert(ss[(int)Cvariables.DefDateColNum.RptEndDate]);
+            string[] ss = Cdate.GetCurrentMonth(Cdate.Today());
+            KryptonTxtDate.Text = DataStore.ToStr(ss[0]);
+            KryptonTxtDitFinishDate.Text = DataStore.ToStr(ss[1]);
             FillGrid("");
         }
 
@@ -65,15 +65,15 @@ namespace FentaTec
             }
             q = q + Filter;
             Cvariables._ReportQuery = q + " order by Date desc,Number desc";
-            DataGridViewBase.FillGrid(q, G, "Date desc,Number desc", 0);
+            DataStore.ShowData(q, G, "Date desc,Number desc", 0);
         }
 
         void BtnNew_Click(object sender, EventArgs e)
         {
             FBlakUi F = new FBlakUi();
-            Cls_Buttons.htmlOpacity(F);
-            new FgarantiDoc().ShowDialog();
-            Cls_Buttons.closeOverlay(F);
+            F.Show();
+            new FgarantiAX().ShowDialog();
+            F.Close();
         }
 
         void Fgaranti_Activated(object sender, EventArgs e)
@@ -89,7 +89,7 @@ namespace FentaTec
             {
                 if (e.ColumnIndex == this.Number.Index)
                 {
-                    string qq = Cls_Converte.StringConvert(G.CurrentRow.Cells[0].Value);
+                    string qq = DataStore.ToStr(G.CurrentRow.Cells[0].Value);
                     DataStore.MyDictionary.Clear();
                     DataStore.AddWithValue(DataStore.MyDictionary, "@Num", qq);
                     bool result = DataStore.MovDocDitailEdit("");
@@ -109,10 +109,10 @@ namespace FentaTec
             try
             {
                 FBlakUi F = new FBlakUi();
-                Cls_Buttons.htmlOpacity(F);
-                string qq = Cls_Converte.StringConvert(G.CurrentRow.Cells[0].Value);
-                DialogResult result = new FgarantiDoc(qq).ShowDialog();
-                Cls_Buttons.closeOverlay(F);
+                F.Show();
+                string qq = DataStore.ToStr(G.CurrentRow.Cells[0].Value);
+                DialogResult result = new FgarantiAX(qq).ShowDialog();
+                F.Close();
             }
             catch
             {
@@ -123,9 +123,9 @@ namespace FentaTec
         {
             Cvariables._ReportTable = "";
             FBlakUi F = new FBlakUi();
-            Cls_Buttons.htmlOpacity(F);
-            DialogResult result = new FReport().ShowDialog();
-            Cls_Buttons.closeOverlay(F);
+            F.Show();
+            DialogResult result = new Fprint().ShowDialog();
+            F.Close();
         }
 
         void BtnPlastREfresh_Click(object sender, EventArgs e)

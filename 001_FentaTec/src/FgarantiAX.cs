@@ -69,10 +69,10 @@ namespace FentaTec
         /// </summary>
         private void FgarantiAX_Activated(object sender, System.EventArgs e)
 		{
-            DataStore.FillAutoComplete(txt_Field2, ResourceStrings.GetString(548), ResourceStrings.GetString(1453));
-            DataStore.FillAutoComplete(txt_Field1, ResourceStrings.GetString(548), ResourceStrings.GetString(57952));
-            DataStore.FillAutoComplete(txt_Field4, ResourceStrings.GetString(548), ResourceStrings.GetString(106170));
-            DataStore.FillAutoComplete(txt_Field5, ResourceStrings.GetString(548), ResourceStrings.GetString(106181));
+            Ccommon.AutoTextCamplete(txt_Field2, ResourceStrings.GetString(548), ResourceStrings.GetString(1453));
+            Ccommon.AutoTextCamplete(txt_Field1, ResourceStrings.GetString(548), ResourceStrings.GetString(57952));
+            Ccommon.AutoTextCamplete(txt_Field4, ResourceStrings.GetString(548), ResourceStrings.GetString(106170));
+            Ccommon.AutoTextCamplete(txt_Field5, ResourceStrings.GetString(548), ResourceStrings.GetString(106181));
             txt_Date.Text = DateProvider.Today();
             txt_DueDate.Text = DateProvider.AddDate(DateProvider.Today(), EmbeddedResourceData.ReadInt32(99172), ResourceStrings.GetString(19701));
             
@@ -92,7 +92,7 @@ namespace FentaTec
                 Del_but.Visible = EmbeddedResourceData.ReadInt32(99200) != 0;
                 // Row columns are read by index, so the selected row must hold every index used
                 // below or the lookup throws.
-                string[] row = DataStore.SelectRow(ResourceStrings.GetString(106196) + ID);
+                string[] row = DataStore.GetRow(ResourceStrings.GetString(106196) + ID);
                 // Loaded values overwrite the default dates set above, so an existing record keeps
                 // its stored dates until the next activation resets them.
                 txt_Field1.Text = row[EmbeddedResourceData.ReadInt32(99204)].Trim();

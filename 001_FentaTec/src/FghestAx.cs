@@ -118,7 +118,7 @@ namespace FentaTec
             DataStore.Insert("TblFGhestAx", false);
             // MAX(ID) is read right after the header insert to link every installment to it, so no
             // other insert into TblFGhestAx may happen in between.
-            string groupId = DataStore.GetValue("SELECT MAX(ID) FROM TblFGhestAx");
+            string groupId = DataStore.CReturnStringFromSQLCommand("SELECT MAX(ID) FROM TblFGhestAx");
             string nextDate = actionPanel2.Text;
             // The count is parsed from itemSource1 on every pass, and Convert.ToInt32 throws on
             // non-numeric text such as the default "s". A count of zero or less inserts no
@@ -138,12 +138,12 @@ namespace FentaTec
                 DataStore.Insert("TblGhestAx", false);
                 // The date advances after the insert, so row 1 keeps the start date from
                 // actionPanel2 and row i is shifted by (i-1) steps of itemSource4, passed to
-                // AddToDate with unit "M".
-                nextDate = GeneralFunctions.AddToDate(nextDate, Convert.ToInt32(itemSource4.Text), "M");
+                // AddToDate as months.
+                nextDate = Cdate.AddToDate(nextDate, Convert.ToInt32(itemSource4.Text), "ماه");
             }
             // This tells the caller to refresh the list once the form closes.
             Cvariables.ReloadForm = "FGhestAx";
-            GeneralFunctions.CloseForm(this);
+            FormCloser.Invoke(this);
         }
 
         private void Buttonadd_Click(object e, EventArgs m)

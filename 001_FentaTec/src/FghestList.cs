@@ -18,7 +18,7 @@ namespace FentaTec
         {
             InitializeComponent();
             cid = ID;
-            Cmethod.setFromLocationSize(this, Cvariables.FormHeight);
+            Cfunc.FormHeightResize(this, Cvariables.FormHeight);
             Cmethod.setDGVFarsi(grd);
         }
 
@@ -28,7 +28,7 @@ namespace FentaTec
             // name boxes are filled before refreshDGV runs. refreshDGV calls saveNames, so running
             // it first would write empty names back to the record.
             loadDGV();
-            string[] r = Cmethod.myRead(ResourceStrings.GetString(116560) + cid);
+            string[] r = DataStore.GetRow(ResourceStrings.GetString(116560) + cid);
             // The record must return at least four fields. A shorter array throws here, and this
             // handler does not catch the exception.
             CtxtFN.Text = r[2].ToString();
@@ -150,7 +150,7 @@ namespace FentaTec
                 CtxtJam.Text = spaid.ToString();
                 // Remainder is the amount owed minus the amount paid. For example, 1000 owed and
                 // 400 paid shows 600. The result is negative when more has been paid than owed.
-                CtxtMande.Text = NumberToText.Invoke(Cmethod.Double_Try_Parse(CtxtMabDare.Text) - Cmethod.Double_Try_Parse(CtxtJam.Text));
+                CtxtMande.Text = MyConvert.Converttostrnotnone(MyConvert.Val(CtxtMabDare.Text) - MyConvert.Val(CtxtJam.Text));
             }
             catch
             {
@@ -189,8 +189,8 @@ namespace FentaTec
             try
             {
                 string sr = "";
-                double m = Cmethod.Double_Try_Parse(CtxtMande.Text);
-                long l = Cmethod.Int64_Try_Parse(m);
+                double m = MyConvert.Val(CtxtMande.Text);
+                long l = Convert.ToInt64(m);
                 // The remainder is converted to a whole number first, so fractions do not affect
                 // which branch is taken.
                 if (l > EmbeddedResourceData.ReadInt32(113488))
@@ -246,13 +246,13 @@ namespace FentaTec
         private void BtnReport_Click(object sender, EventArgs e)
         {
             string[] sr = new string[] { "آدرس : ", CtxtFN.Text, ResourceStrings.GetString(117177), CtxtMabDare.Text, ResourceStrings.GetString(117208), Cmethod.ConvertToFarsi(cdesc), ResourceStrings.GetString(117239), CtxtJam.Text, ResourceStrings.GetString(117270), CtxtMande.Text };
-            Cvariables._ReportDescription = Cmethod.myStrRight(sr);
+            Cvariables._ReportDescription = string.Concat(sr);
             Cvariables._ReportTable = "Ghest";
             // The report query uses the same unquoted id as the other queries.
             Cvariables._ReportQuery = "SELECT * FROM Ghest where id=" + cid;
             FBlakUi frmb = new FBlakUi();
             frmb.Show();
-            new FReport().ShowDialog();
+            new Fprint().ShowDialog();
             frmb.Close();
         }
 

@@ -35,8 +35,8 @@ namespace FentaTec
 		public FghestMain()
         {
 			InitializeComponent();
-			AppVar.SetAppDesign(this, Cvariables.FormHeight);
-			AppTheme.DataGridViewDefault(dataGridView1);
+			Cfunc.FormHeightResize(this, Cvariables.FormHeight);
+			DataStore.DatagridSkin(dataGridView1);
 		}
 
 		private void DataLoad()
@@ -50,7 +50,7 @@ namespace FentaTec
             {
 				sqlCommand = sqlCommand + ResourceStrings.GetString(118879);
 			}
-			Sqlite.CollectFromDbGridView(sqlCommand, dataGridView1, ResourceStrings.GetString( 113430 ), EmbeddedResourceData.ReadInt32(116960));
+			DataStore.ShowData(sqlCommand, dataGridView1, ResourceStrings.GetString( 113430 ), EmbeddedResourceData.ReadInt32(116960));
 			// The report reuses the exact query shown in the grid, so it must be saved after any
 			// extension is added.
 			Cvariables._ReportQuery = sqlCommand;

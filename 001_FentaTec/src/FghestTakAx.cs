@@ -138,6 +138,24 @@ namespace FentaTec
             _itemID = InstanceHolder88.Invoke(ResourceStrings.Get(32787) + FlintStamp.Apply(CmbBoxItemsName).ToString() + ResourceStrings.Get(12308));
         }
 
+        private void ButtonSave_Click(object sender, EventArgs e)
+        {
+            FillDictionary();
+            DataStore.Insert(ResourceStrings.Get(248));
+            Cvariables.ReloadForm = ResourceStrings.Get(2868);
+            Close();
+        }
+
+        // The row is keyed by its id as ButtonDelete_Click keys it.
+        private void ButtonEdit_Click(object sender, EventArgs e)
+        {
+            FillDictionary();
+            DataStore.MyDictionary.Add(ResourceStrings.Get(21000), _ghestID);
+            DataStore.Update(ResourceStrings.Get(248), ResourceStrings.Get(21000) + "=@" + ResourceStrings.Get(21000));
+            Cvariables.ReloadForm = ResourceStrings.Get(2868);
+            Close();
+        }
+
         private void ButtonDelete_Click(object sender, EventArgs e)
         {
             DataStore.MyDictionary.Clear();

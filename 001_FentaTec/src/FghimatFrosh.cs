@@ -38,15 +38,15 @@ namespace FentaTec
         public FghimatFrosh()
         {
             InitializeComponent();
-            AssistantClass.IranSanserif(this, Cvariables.FormHeight);
-            AssistantClass.Dgv(dataGridViewShow);
+            Cfunc.FormHeightResize(this, Cvariables.FormHeight);
+            DataStore.DatagridSkin(dataGridViewShow);
         }
 
         private void FghimatFrosh_Activated(object sender, EventArgs e)
         {
             MyLocation();
             cbMode.SelectedIndex = EmbeddedResourceData.ReadInt32(43300);
-            AssistantClass.GetTextBoxInfo(ResourceStrings.Get(62047), cbMah);
+            DataStore.AddToComboBox(ResourceStrings.Get(62047), cbMah);
             cbMah.SelectedIndex = EmbeddedResourceData.ReadInt32(43304);
         }
 
@@ -71,10 +71,10 @@ namespace FentaTec
         private void ShammoliMoali(string query)
         {
 
-            cQuery = AssistantClass.GetSearchQuery(ResourceStrings.Get(62096) + SqlText(cbMah.Text) + ResourceStrings.Get(12308));
+            cQuery = DataStore.CReturnStringFromSQLCommand(ResourceStrings.Get(62096) + SqlText(cbMah.Text) + ResourceStrings.Get(12308));
 
             var selectQuery = ResourceStrings.Get(62167) + cQuery + ResourceStrings.Get(16640) + query;
-            AssistantClass.PmDt(selectQuery, dataGridViewShow, ResourceStrings.Get(18498), EmbeddedResourceData.ReadInt32(43368));
+            DataStore.ShowData(selectQuery, dataGridViewShow, ResourceStrings.Get(18498), EmbeddedResourceData.ReadInt32(43368));
 
 
             for (int i = EmbeddedResourceData.ReadInt32(43372); i < dataGridViewShow.Rows.Count; i += EmbeddedResourceData.ReadInt32(43380))
@@ -106,7 +106,7 @@ namespace FentaTec
                     DataStore.MyDictionary.Clear();
                     DataStore.MyDictionary.Add(ResourceStrings.Get(1361), order);
                     DataStore.MyDictionary.Add(ResourceStrings.Get(16894), code);
-                    AssistantClass.RunChild(ResourceStrings.Get(1453), ResourceStrings.Get(3459) + id, EmbeddedResourceData.ReadInt32(43400) != 0);
+                    DataStore.Update(ResourceStrings.Get(1453), ResourceStrings.Get(3459) + id, EmbeddedResourceData.ReadInt32(43400) != 0);
                 }
             }
             catch
@@ -145,28 +145,28 @@ namespace FentaTec
                     switch (mode)
                     {
                         case 0:
-                            var s1 = AssistantClass.GetSearchQuery(ResourceStrings.Get(62363) + SqlText(bltr) + ResourceStrings.Get(17861));
+                            var s1 = DataStore.CReturnStringFromSQLCommand(ResourceStrings.Get(62363) + SqlText(bltr) + ResourceStrings.Get(17861));
                             if (s1 != ResourceStrings.Get(4497))
                             {
-                                var s1Detail = AssistantClass.GetSearchQuery(ResourceStrings.Get(62444) + SqlText(s1));
+                                var s1Detail = DataStore.CReturnStringFromSQLCommand(ResourceStrings.Get(62444) + SqlText(s1));
                                 if (s1Detail != ResourceStrings.Get(4497)) order = s1Detail;
                             }
 
                             break;
                         case 1:
-                            var s2 = AssistantClass.GetSearchQuery(ResourceStrings.Get(62509) + SqlText(bltr) + ResourceStrings.Get(12308));
+                            var s2 = DataStore.CReturnStringFromSQLCommand(ResourceStrings.Get(62509) + SqlText(bltr) + ResourceStrings.Get(12308));
                             if (s2 != ResourceStrings.Get(4497)) order = s2;
 
                             break;
                         case 2:
-                            var s3 = AssistantClass.GetSearchQuery(ResourceStrings.Get(62590) + SqlText(bltr) + ResourceStrings.Get(12308));
+                            var s3 = DataStore.CReturnStringFromSQLCommand(ResourceStrings.Get(62590) + SqlText(bltr) + ResourceStrings.Get(12308));
                             if (s3 != ResourceStrings.Get(4497)) order = s3;
                             break;
                     }
 
                     DataStore.MyDictionary.Clear();
                     DataStore.MyDictionary.Add(ResourceStrings.Get(16894), order);
-                    AssistantClass.RunChild(ResourceStrings.Get(1453), ResourceStrings.Get(3459) + bltr, EmbeddedResourceData.ReadInt32(43440) != 0);
+                    DataStore.Update(ResourceStrings.Get(1453), ResourceStrings.Get(3459) + bltr, EmbeddedResourceData.ReadInt32(43440) != 0);
                 }
             }
 

@@ -13,9 +13,9 @@ namespace FentaTec
             string c_csKeym = reportTitleBox.SelectedItem.ToString() + "," + dateToBox.SelectedItem.ToString() + "," + codeLabel.Text;
             DataStore.MyDictionary.Clear();
             DataStore.MyDictionary.Add("0", "0");
-            DataStore.Delete(ResourceStrings.Get(291), false);
+            DataStore.DeleteSingle(ResourceStrings.Get(291), false);
 
-            List<string> items = DataStore.SelectList(ResourceStrings.Get(35445) + lastKey + ResourceStrings.Get(12308));
+            List<string> items = DataStore.AddToList(ResourceStrings.Get(35445) + lastKey + ResourceStrings.Get(12308));
             string dateRange = ResourceStrings.Get(35518) + c_csKey + ResourceStrings.Get(35539) + c_csKeym;
             string reportTitle = ResourceStrings.Get(35550);
             if (lastKey == ResourceStrings.Get(261))
@@ -28,7 +28,7 @@ namespace FentaTec
             {
                 foreach (string item in items)
                 {
-                    string[] row = DataStore.SelectRow(ResourceStrings.Get(35680) + lastKey + ResourceStrings.Get(35745) + item +
+                    string[] row = DataStore.GetRow(ResourceStrings.Get(35680) + lastKey + ResourceStrings.Get(35745) + item +
                         ResourceStrings.Get(18695) + c_csKey + ResourceStrings.Get(17828) + c_csKeym + ResourceStrings.Get(12308));
                     string count = row[0];
                     string amount = row[1];
@@ -36,10 +36,10 @@ namespace FentaTec
                     if (Convert.ToDouble(count) != 0)
                     {
                         DataStore.MyDictionary.Clear();
-                        string itemTitle = CguiOp.Mot(ResourceStrings.Get(35776) + item);
+                        string itemTitle = DataStore.CReturnStringFromSQLCommand(ResourceStrings.Get(35776) + item);
                         DataStore.MyDictionary.Add(ResourceStrings.Get(35215), itemTitle);
                         DataStore.MyDictionary.Add(ResourceStrings.Get(35220), count);
-                        DataStore.MyDictionary.Add(ResourceStrings.Get(35225), CguiOp.FormatNumber(amount));
+                        DataStore.MyDictionary.Add(ResourceStrings.Get(35225), Caccounting.SeRaghami(amount));
                         DataStore.MyDictionary.Add(ResourceStrings.Get(35230), dateRange);
                         DataStore.MyDictionary.Add(ResourceStrings.Get(35235), reportTitle);
                         DataStore.Insert(ResourceStrings.Get(291), false);
@@ -49,7 +49,7 @@ namespace FentaTec
                 if (lastKey == ResourceStrings.Get(220))
                 {
                     string count = "0";
-                    double extraAmount = DataStore.SumBetween(c_csKey, c_csKeym);
+                    double extraAmount = Caccounting.DaramadFaktor(c_csKey, c_csKeym);
                     string amount = extraAmount.ToString();
                     sumAmount += Convert.ToDouble(amount);
                     if (Convert.ToDouble(count) != 0)
@@ -58,20 +58,20 @@ namespace FentaTec
                         string itemTitle = ResourceStrings.Get(35841);
                         DataStore.MyDictionary.Add(ResourceStrings.Get(35215), itemTitle);
                         DataStore.MyDictionary.Add(ResourceStrings.Get(35220), count);
-                        DataStore.MyDictionary.Add(ResourceStrings.Get(35225), CguiOp.FormatNumber(amount));
+                        DataStore.MyDictionary.Add(ResourceStrings.Get(35225), Caccounting.SeRaghami(amount));
                         DataStore.MyDictionary.Add(ResourceStrings.Get(35230), dateRange);
                         DataStore.MyDictionary.Add(ResourceStrings.Get(35235), reportTitle);
                         DataStore.Insert(ResourceStrings.Get(291), false);
                     }
                 }
                 DataStore.MyDictionary.Clear();
-                DataStore.MyDictionary.Add(ResourceStrings.Get(35245), CguiOp.FormatNumber(sumAmount.ToString()));
+                DataStore.MyDictionary.Add(ResourceStrings.Get(35245), Caccounting.SeRaghami(sumAmount.ToString()));
                 DataStore.Update(ResourceStrings.Get(291), ResourceStrings.Get(3933), false);
             }
             else
             {
                 hasChanges = false;
-                DialogResult dr = new DynMsgBox("هیچگزارشی نبوده!", ResourceStrings.Get(35901), "", "0").ShowDialog();
+                DialogResult dr = new FMessage("هیچگزارشی نبوده!", ResourceStrings.Get(35901), "", "0").ShowDialog();
             }
         }
 
@@ -84,7 +84,7 @@ namespace FentaTec
                 Cvariables._ReportQuery = "Query1";
                 FBlakUi uiF = new FBlakUi();
                 uiF.Show();
-                new FReport().ShowDialog();
+                new Fprint().ShowDialog();
                 uiF.Close();
             }
         }
@@ -110,7 +110,7 @@ namespace FentaTec
                 Cvariables._ReportQuery = "Query1";
                 FBlakUi uiF = new FBlakUi();
                 uiF.Show();
-                DialogResult dr = new FReport().ShowDialog();
+                DialogResult dr = new Fprint().ShowDialog();
                 uiF.Close();
             }
         }

@@ -134,7 +134,7 @@ namespace FentaTec
             description[EmbeddedResourceData.ReadInt32(16320)] = InstanceHolder0826.Invoke(amountLabel);
             Cvariables._ReportDescription = StringJoiner.Call(description);
 
-            int mychoice = StringIndexer.Call(fromKey, toKey);
+            int mychoice = string.Compare(fromKey, toKey);
             string goz = fromKey;
             double totalEnd = EmbeddedResourceData.ReadDouble(16324);
             double totalStart = EmbeddedResourceData.ReadDouble(16332);
@@ -150,7 +150,7 @@ namespace FentaTec
                     // The comparison is repeated on each pass against the same end key, so the
                     // loop ends only when the advancing key stops giving the accepted result; if
                     // advancing never changes that result, the loop does not end.
-                    mychoice = StringIndexer.Call(goz, toKey);
+                    mychoice = string.Compare(goz, toKey);
 
                     if ((mychoice > EmbeddedResourceData.ReadInt32(16360) ? 1 : 0) == EmbeddedResourceData.ReadInt32(16364))
                     {

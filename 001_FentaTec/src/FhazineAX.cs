@@ -73,7 +73,7 @@ namespace  FentaTec
 		{
 			bool l = EmbeddedResourceData.ReadInt32(74912) != 0;
 			cmbExplType1stPart.Items.Clear();
-			List<string> vv = BLL.FillCombo.FillStringList("Select  P_ExplTypeCode from T_ExplType where (P_ExplClassificationCode='4') and (DeleteFlag = 0)");
+			List<string> vv = DataStore.AddToList("Select  P_ExplTypeCode from T_ExplType where (P_ExplClassificationCode='4') and (DeleteFlag = 0)");
 			List<string>.Enumerator ro = vv.GetEnumerator();
 			try
 			{
@@ -93,19 +93,19 @@ namespace  FentaTec
 			cmbExplType1stPart.Items.Add("4001");
 			}
 
-			BLL.FillCombo.FillComboBox(ResourceStrings.GetString(94083), cmbCompany);
+			DataStore.AddToComboBox(ResourceStrings.GetString(94083), cmbCompany);
 			if(cmbCompany.Items.Count == EmbeddedResourceData.ReadInt32(74924))
 			{
 			string fi = ResourceStrings.GetString(94336);
 			string fk = ResourceStrings.GetString(96781);
 			string id = ResourceStrings.GetString(96854);
 			MessageBox.Show(fi + fk + id + ResourceStrings.GetString(26422));
-			MessageBox.Show(DataStore.AddDefaultRecord(ResourceStrings.GetString(261)));
-			BLL.FillCombo.FillComboBox(ResourceStrings.GetString(94083), cmbCompany);
+			MessageBox.Show(DefaultRecord.Add(ResourceStrings.GetString(261)));
+			DataStore.AddToComboBox(ResourceStrings.GetString(94083), cmbCompany);
 			}
 			cmbCompany.SelectedItem = groupval;
 
-			BLL.FillCombo.FillComboBox(ResourceStrings.GetString(32211), cmbExplName);
+			DataStore.AddToComboBox(ResourceStrings.GetString(32211), cmbExplName);
 			try
 			{
 			cmbExplName.SelectedIndex = EmbeddedResourceData.ReadInt32(74928);
@@ -118,7 +118,7 @@ namespace  FentaTec
 			MessageBox.Show(a1 + a2 + a3 + ResourceStrings.GetString(19105));
 			}
 
-			mtxtUnjustifiedExpenseDate1.Text = Cvariables.CDateNow;
+			mtxtUnjustifiedExpenseDate1.Text = Cdate.Today();
 
 			if(EmployeeID == "")
 			{
@@ -131,7 +131,7 @@ namespace  FentaTec
 			btnSave.Visible  =  EmbeddedResourceData.ReadInt32(74944) != 0;
 			btnUpdate.Visible  =  EmbeddedResourceData.ReadInt32(74948) != 0;
 			btnDelete.Visible  =  EmbeddedResourceData.ReadInt32(74952) != 0;
-			string[] mf = DataStore.DLookUpRow(ResourceStrings.GetString(96927) + EmployeeID);
+			string[] mf = DataStore.GetRow(ResourceStrings.GetString(96927) + EmployeeID);
 			txtUnjustifiedExpenseID.Text = mf[EmbeddedResourceData.ReadInt32(74956)].Trim();
 			txtExplNameAmount.Text = mf[EmbeddedResourceData.ReadInt32(74960)].Trim();
 			txtExplNameVAT.Text = mf[EmbeddedResourceData.ReadInt32(74964)].Trim();
@@ -140,14 +140,14 @@ namespace  FentaTec
 			mtxtUnjustifiedExpenseDate1.Text = mf[EmbeddedResourceData.ReadInt32(74976)].Trim();
 			txtRemarks.Text = mf[EmbeddedResourceData.ReadInt32(74980)].Trim();
 			Explcode = mf[EmbeddedResourceData.ReadInt32(74984)].Trim();
-			cmbExplName.SelectedItem = DataStore.DLookUp(ResourceStrings.GetString(51894) + Explcode);
+			cmbExplName.SelectedItem = DataStore.CReturnStringFromSQLCommand(ResourceStrings.GetString(51894) + Explcode);
 			companyCode = mf[EmbeddedResourceData.ReadInt32(74988)].Trim();
 			companyNameCode = mf[EmbeddedResourceData.ReadInt32(74992)].Trim();
-			string on = DataStore.DLookUp(ResourceStrings.GetString(35776) + companyCode);
+			string on = DataStore.CReturnStringFromSQLCommand(ResourceStrings.GetString(35776) + companyCode);
 			cmbCompany.SelectedItem = on;
 			if(companyNameCode != ResourceStrings.GetString(4497))
 			{
-			string rb = DataStore.DLookUp(ResourceStrings.GetString(95243) + companyNameCode);
+			string rb = DataStore.CReturnStringFromSQLCommand(ResourceStrings.GetString(95243) + companyNameCode);
 			cmbCompanyName.SelectedItem = rb;
 			}
 			}
@@ -166,7 +166,7 @@ namespace  FentaTec
 			ax[EmbeddedResourceData.ReadInt32(75024)] = SqlText(mtxtUnjustifiedExpenseDate1.Text);
 			ax[EmbeddedResourceData.ReadInt32(75028)] = ResourceStrings.GetString(95435);
 			ax[EmbeddedResourceData.ReadInt32(75032)] = Explcode;
-			string found = DataStore.DLookUp(string.Concat(ax));
+			string found = DataStore.CReturnStringFromSQLCommand(string.Concat(ax));
 			if(found != ResourceStrings.GetString(4497))
 			{
 				if(found != EmployeeID)
@@ -220,12 +220,12 @@ namespace  FentaTec
 
 		private void txtExplNameVAT_TextChanged(object e, EventArgs m)
 		{
-			Cvariables.CalcTotal(txtExplNameAmount, txtExplNameVAT, txtExplNameWithTax);
+			Caccounting.AddTextBoxes(txtExplNameAmount, txtExplNameVAT, txtExplNameWithTax);
 		}
 
 		private void txtExplNameAmount_TextChanged(object e, EventArgs m)
 		{
-			Cvariables.CalcTotal(txtExplNameAmount, txtExplNameVAT, txtExplNameWithTax);
+			Caccounting.AddTextBoxes(txtExplNameAmount, txtExplNameVAT, txtExplNameWithTax);
 		}
 
 		private void FhazineAX_Load(object e, EventArgs m)
@@ -234,7 +234,7 @@ namespace  FentaTec
 
 		private void cmbExplName_SelectedIndexChanged(object e, EventArgs m)
 		{
-			Explcode = DataStore.DLookUp(ResourceStrings.GetString(32787) + SqlText(cmbExplName.SelectedText.Trim()) + ResourceStrings.GetString(17861));
+			Explcode = DataStore.CReturnStringFromSQLCommand(ResourceStrings.GetString(32787) + SqlText(cmbExplName.SelectedText.Trim()) + ResourceStrings.GetString(17861));
 		}
 
 		private void btnSave_Click(object e, EventArgs m)
@@ -242,7 +242,7 @@ namespace  FentaTec
 			if(ValidateRecord())
 			{
 				FillDictionary();
-				DataStore.InsertRecord(ResourceStrings.GetString(261), EmbeddedResourceData.ReadInt32(75040) != 0);
+				DataStore.Insert(ResourceStrings.GetString(261), EmbeddedResourceData.ReadInt32(75040) != 0);
 				Cvariables.ReloadForm = ResourceStrings.GetString(2868);
 				ClearForm();
 				lblSaved.Visible = EmbeddedResourceData.ReadInt32(75044) != 0;
@@ -258,7 +258,7 @@ namespace  FentaTec
 			if(ValidateRecord())
 			{
 				FillDictionary();
-				DataStore.UpdateRecord(ResourceStrings.GetString(261), ResourceStrings.GetString(3459) + EmployeeID, EmbeddedResourceData.ReadInt32(75052) != 0);
+				DataStore.Update(ResourceStrings.GetString(261), ResourceStrings.GetString(3459) + EmployeeID, EmbeddedResourceData.ReadInt32(75052) != 0);
 				Cvariables.ReloadForm = ResourceStrings.GetString(2868);
 				this.Close();
 			}
@@ -272,7 +272,7 @@ namespace  FentaTec
 		{
 			DataStore.MyDictionary.Clear();
 			DataStore.MyDictionary.Add(ResourceStrings.GetString(21000), EmployeeID);
-			DataStore.DeleteRecord(ResourceStrings.GetString(261));
+			DataStore.Delete(ResourceStrings.GetString(261));
 			if(Cvariables.ReturnMsg)
 			{
 				Cvariables.ReloadForm = ResourceStrings.GetString(2868);
@@ -282,8 +282,8 @@ namespace  FentaTec
 
 		private void cmbCompany_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			companyCode = DataStore.DLookUp(ResourceStrings.GetString(7124) + SqlText(cmbCompany.Text) + ResourceStrings.GetString(7191));
-			BLL.FillCombo.FillComboBox(ResourceStrings.GetString(95551) + companyCode, cmbCompanyName);
+			companyCode = DataStore.CReturnStringFromSQLCommand(ResourceStrings.GetString(7124) + SqlText(cmbCompany.Text) + ResourceStrings.GetString(7191));
+			DataStore.AddToComboBox(ResourceStrings.GetString(95551) + companyCode, cmbCompanyName);
 			try
 			{
 				cmbCompanyName.SelectedIndex = EmbeddedResourceData.ReadInt32(75060);
@@ -296,7 +296,7 @@ namespace  FentaTec
 
 		private void cmbCompanyName_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			companyNameCode = DataStore.DLookUp(ResourceStrings.GetString(41359) + SqlText(cmbCompanyName.Text) + ResourceStrings.GetString(33258) + companyCode);
+			companyNameCode = DataStore.CReturnStringFromSQLCommand(ResourceStrings.GetString(41359) + SqlText(cmbCompanyName.Text) + ResourceStrings.GetString(33258) + companyCode);
 		}
 
 			private void InitializeComponent() 

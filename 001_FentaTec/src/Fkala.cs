@@ -37,10 +37,10 @@ namespace FentaTec
         public Fkala()
         {
             InitializeComponent();
-            base.FormMize(this, Cvariables.FormHeight);
+            Cfunc.FormHeightResize(this, Cvariables.FormHeight);
 
-            ClsChlkUi.GridFormatDevlopment(cbR_Kala);
-            ClsChlkUi.GridFormatDevlopment(cbRW_Kala);
+            DataStore.DatagridSkin(cbR_Kala);
+            DataStore.DatagridSkin(cbRW_Kala);
 
 
         }
@@ -54,7 +54,7 @@ namespace FentaTec
             {
                 cbRW_KalaSelect();
 
-                string[] Get = ClsKhadamat.GetTblFirstRow(ResourceStrings.Get(107497));
+                string[] Get = DataStore.KEY2(ResourceStrings.Get(107497));
 
                 if (Get[ReadInt32(100904)] == null)
                 {
@@ -62,8 +62,8 @@ namespace FentaTec
                     string msg = ResourceStrings.Get(107159);
 
                     DialogResult result = new FMessage(msg, msgTitle, "", ResourceStrings.Get(19105)).ShowDialog();
-                    DialogResult Date = new FKharid().ShowDialog();
-                    Get = ClsKhadamat.GetTblFirstRow(ResourceStrings.Get(107497));
+                    DialogResult Date = new Fkharid().ShowDialog();
+                    Get = DataStore.KEY2(ResourceStrings.Get(107497));
                 }
 
                 KalaName = Get[ReadInt32(100908)].ToString();
@@ -101,20 +101,20 @@ namespace FentaTec
         void cbRW_KalaSelect()
         {
             string CMD = ResourceStrings.Get(107759);
-            ClsEnDataBase.SetDbValue(CMD, cbRW_Kala, ResourceStrings.Get(18498), ReadInt32(100992));
+            DataStore.ShowData(CMD, cbRW_Kala, ResourceStrings.Get(18498), ReadInt32(100992));
         }
 
         void cbR_KalaSelect()
         {
             string CMD = ResourceStrings.Get(107806) + ProductKalaId + ResourceStrings.Get(103831);
-            ClsEnDataBase.SetDbValue(CMD, cbR_Kala, ResourceStrings.Get(18498), ReadInt32(100996));
+            DataStore.ShowData(CMD, cbR_Kala, ResourceStrings.Get(18498), ReadInt32(100996));
         }
 
         private void BtnKharid_Click(object sender, EventArgs e)
         {
             FBlakUi frm = new FBlakUi();
             frm.Show();
-            new FKharid().ShowDialog();
+            new Fkharid().ShowDialog();
             frm.Close();
         }
 
@@ -178,7 +178,7 @@ namespace FentaTec
                 lblKala.Text = ResourceStrings.Get(107726) + cbRW_Kala.CurrentRow.Cells[ReadInt32(101012)].Value.ToString();
 
                 string cbr2 = cbRW_Kala.CurrentRow.Cells[ReadInt32(101016)].Value.ToString();
-                ProductKalaId = ClsEnDataBase.GetStrUni(ResourceStrings.Get(49744) + cbr2.Replace("'", "''") + ResourceStrings.Get(17861));
+                ProductKalaId = DataStore.CReturnStringFromSQLCommand(ResourceStrings.Get(49744) + cbr2.Replace("'", "''") + ResourceStrings.Get(17861));
                 cbR_KalaSelect();
 
                 if (e.ColumnIndex == ReadInt32(101020))
@@ -186,7 +186,7 @@ namespace FentaTec
                     string BarkodeCode = cbRW_Kala.CurrentRow.Cells[ReadInt32(101024)].Value.ToString();
                     DataStore.MyDictionary.Clear();
                     DataStore.MyDictionary.Add(ResourceStrings.Get(21000), BarkodeCode);
-                    ClsMessageBox.Show(ResourceStrings.Get(1400));
+                    DataStore.Delete(ResourceStrings.Get(1400));
                     if (Cvariables.ReturnMsg)
                     {
                         cbRW_KalaSelect();
@@ -209,7 +209,7 @@ namespace FentaTec
                     string BarkodeCode = cbR_Kala.CurrentRow.Cells[ReadInt32(101032)].Value.ToString();
                     DataStore.MyDictionary.Clear();
                     DataStore.MyDictionary.Add(ResourceStrings.Get(21000), BarkodeCode);
-                    bool Read = ClsMessageBox.Show(ResourceStrings.Get(1453));
+                    bool Read = DataStore.Delete(ResourceStrings.Get(1453));
                     if (Cvariables.ReturnMsg)
                     {
                         cbR_KalaSelect();

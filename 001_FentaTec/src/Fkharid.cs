@@ -135,7 +135,7 @@ namespace FentaTec
 			string commandStr = InstanceHolder0045.Execute(ResourceStrings.GetString(48145), InstanceHolder0826.Invoke(this.CodeBox));
 			SingletonHolder124.Execute(commandStr, this.ItemsGrid, ResourceStrings.GetString(16670), EmbeddedResourceData.ReadInt32(25324));
 			SingletonHolder0692.Execute(this.ItemsGrid);
-			this.RefreshSummary();
+			this.FormatGridRows();
 			string total = InstanceHolder88.Execute(InstanceHolder0045.Execute(ResourceStrings.GetString(48222), InstanceHolder0826.Invoke(this.CodeBox)));
 			SentinelSlot019.Invoke(DataStore.MyDictionary);
 			DictionaryWriter.Invoke(DataStore.MyDictionary, ResourceStrings.GetString(16670), total);

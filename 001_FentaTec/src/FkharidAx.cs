@@ -155,6 +155,47 @@ namespace FentaTec
             }
         }
 
+        private void FkharidAx_Load(object sender, EventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// Puts the line into the shared dictionary under the columns the sales invoice line
+        /// (FfaktorAx) gives the same values: the invoice, quantity, price and total, with the
+        /// chosen item's code and the detail as FghestTakAx and FbestankarPay store them.
+        /// </summary>
+        private void FillLine()
+        {
+            DataStore.MyDictionary.Clear();
+            DataStore.MyDictionary.Add(ResourceStrings.Get(50345), this.invoiceId);
+            DataStore.MyDictionary.Add(ResourceStrings.Get(52086), this.itemCode);
+            DataStore.MyDictionary.Add(ResourceStrings.Get(3379), this.detailTextBox.Text);
+            DataStore.MyDictionary.Add(ResourceStrings.Get(16654), this.quantityTextBox.Text);
+            DataStore.MyDictionary.Add(ResourceStrings.Get(16665), this.priceTextBox.Text);
+            DataStore.MyDictionary.Add(ResourceStrings.Get(16670), this.totalTextBox.Text);
+        }
+
+        // The window stays open after an insert so the next line can be entered.
+        private void SaveButton_Click(object sender, EventArgs e)
+        {
+            this.FillLine();
+            DataStore.Insert(ResourceStrings.Get(1462));
+            Sentinel74.Call(this.itemCode);
+            Cvariables.ReloadForm = ResourceStrings.Get(2868);
+            this.ClearInputs();
+        }
+
+        // The line is keyed by its id as DeleteButton_Click keys it.
+        private void EditButton_Click(object sender, EventArgs e)
+        {
+            this.FillLine();
+            DataStore.MyDictionary.Add(ResourceStrings.Get(21000), this.recordId);
+            DataStore.Update(ResourceStrings.Get(1462), ResourceStrings.Get(21000) + "=@" + ResourceStrings.Get(21000));
+            Sentinel74.Call(this.itemCode);
+            Cvariables.ReloadForm = ResourceStrings.Get(2868);
+            this.Close();
+        }
+
         private void CodeLabel_Click(object sender, EventArgs e)
         {
         }

@@ -15,8 +15,8 @@ namespace FentaTec
         public FlistFaktors()
         {
             InitializeComponent();
-            General.SetCaption(this, Cvariables.FormHeight);
-            Phone.LocalForms.BigdataGridView.SetBigGrid(BigdataGridView1);
+            Cfunc.FormHeightResize(this, Cvariables.FormHeight);
+            DataStore.DatagridSkin(BigdataGridView1);
         }
 
         private void FlistFaktors_Load(object sender, EventArgs e)

@@ -77,30 +77,30 @@ namespace FentaTec
                 rangeEnd = prefix + ResourceStrings.Get(23836);
             }
 
-            String openingValue = DataHelper.GetValue(ResourceStrings.Get(119660) + rangeStart + ResourceStrings.Get(17828) + rangeEnd + ResourceStrings.Get(17861));
-            String closingValue = DataHelper.GetValue(ResourceStrings.Get(119751) + rangeStart + ResourceStrings.Get(17828) + rangeEnd + ResourceStrings.Get(12308));
-            double periodAmount = CommonMethodsDB.PeriodTotal(rangeStart, rangeEnd);
+            String openingValue = DataStore.CReturnStringFromSQLCommand(ResourceStrings.Get(119660) + rangeStart + ResourceStrings.Get(17828) + rangeEnd + ResourceStrings.Get(17861));
+            String closingValue = DataStore.CReturnStringFromSQLCommand(ResourceStrings.Get(119751) + rangeStart + ResourceStrings.Get(17828) + rangeEnd + ResourceStrings.Get(12308));
+            double periodAmount = Caccounting.DaramadFaktor(rangeStart, rangeEnd);
             double runningTotal = Convert.ToDouble(closingValue) + periodAmount;
             closingValue = runningTotal.ToString();
             double difference = Convert.ToDouble(closingValue) - Convert.ToDouble(openingValue);
 
-            dataGrid.Rows.Add(ResourceStrings.Get(119844) + counterHolder.Text.ToString() + ResourceStrings.Get(23443), CommonMethods.Convertion(openingValue));
-            dataGrid.Rows.Add(ResourceStrings.Get(119865) + counterHolder.Text.ToString() + ResourceStrings.Get(23443), CommonMethods.Convertion(closingValue));
-            dataGrid.Rows.Add(ResourceStrings.Get(119884), CommonMethods.Convertion(difference.ToString()));
+            dataGrid.Rows.Add(ResourceStrings.Get(119844) + counterHolder.Text.ToString() + ResourceStrings.Get(23443), Caccounting.SeRaghami(openingValue));
+            dataGrid.Rows.Add(ResourceStrings.Get(119865) + counterHolder.Text.ToString() + ResourceStrings.Get(23443), Caccounting.SeRaghami(closingValue));
+            dataGrid.Rows.Add(ResourceStrings.Get(119884), Caccounting.SeRaghami(difference.ToString()));
 
-            String monthValue = DataHelper.GetValue(ResourceStrings.Get(119947) + rangeStart + ResourceStrings.Get(17828) + rangeEnd + ResourceStrings.Get(12308));
-            dataGrid.Rows.Add(ResourceStrings.Get(120050) + counterHolder.Text.ToString() + ResourceStrings.Get(23443), CommonMethods.Convertion(monthValue));
+            String monthValue = DataStore.CReturnStringFromSQLCommand(ResourceStrings.Get(119947) + rangeStart + ResourceStrings.Get(17828) + rangeEnd + ResourceStrings.Get(12308));
+            dataGrid.Rows.Add(ResourceStrings.Get(120050) + counterHolder.Text.ToString() + ResourceStrings.Get(23443), Caccounting.SeRaghami(monthValue));
 
-            RowData = DataHelper.GetRow(ResourceStrings.Get(120077));
+            RowData = DataStore.GetRow(ResourceStrings.Get(120077));
             dataGrid.Rows.Add(ResourceStrings.Get(120204), RowData[EmbeddedResourceData.ReadInt32(118056)].ToString());
-            dataGrid.Rows.Add(ResourceStrings.Get(120235), CommonMethods.Convertion(RowData[EmbeddedResourceData.ReadInt32(118072)].ToString()));
+            dataGrid.Rows.Add(ResourceStrings.Get(120235), Caccounting.SeRaghami(RowData[EmbeddedResourceData.ReadInt32(118072)].ToString()));
 
-            String firstTotal = DataHelper.GetValue(ResourceStrings.Get(120276));
-            dataGrid.Rows.Add(ResourceStrings.Get(120379), CommonMethods.Convertion(firstTotal));
-            String secondTotal = DataHelper.GetValue(ResourceStrings.Get(120422));
-            dataGrid.Rows.Add(ResourceStrings.Get(120489), CommonMethods.Convertion(secondTotal));
-            String thirdTotal = DataHelper.GetValue(ResourceStrings.Get(120536));
-            dataGrid.Rows.Add(ResourceStrings.Get(120603), CommonMethods.Convertion(thirdTotal));
+            String firstTotal = DataStore.CReturnStringFromSQLCommand(ResourceStrings.Get(120276));
+            dataGrid.Rows.Add(ResourceStrings.Get(120379), Caccounting.SeRaghami(firstTotal));
+            String secondTotal = DataStore.CReturnStringFromSQLCommand(ResourceStrings.Get(120422));
+            dataGrid.Rows.Add(ResourceStrings.Get(120489), Caccounting.SeRaghami(secondTotal));
+            String thirdTotal = DataStore.CReturnStringFromSQLCommand(ResourceStrings.Get(120536));
+            dataGrid.Rows.Add(ResourceStrings.Get(120603), Caccounting.SeRaghami(thirdTotal));
 
             for (int i = 0; i < dataGrid.Rows.Count; i++)
             {

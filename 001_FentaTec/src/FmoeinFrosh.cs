@@ -19,8 +19,8 @@ namespace FentaTec
         {
             InitializeComponent();
             
-            MyFormParam.TwoInterval_Adjust_Form_Size(this,Cvariables.FormHeight);
-            MyDataGridViewParam.DataVisual(dgDataGridView);
+            Cfunc.FormHeightResize(this,Cvariables.FormHeight);
+            DataStore.DatagridSkin(dgDataGridView);
         }
         
         /// <summary>
@@ -30,9 +30,9 @@ namespace FentaTec
         private void FmoeinFrosh_Activated(object sender, EventArgs e)
         {
             dgDataGridViewInitialize();
-            MyComboBoxParam.ComboBoxFilling("SELECT  Persons.idPersons, Persons.PersonName AS FROM_Persons, [Persons].[AccountTypePersonel] FROM Persons WHERE ([Persons].[AccountTypePersonel] IN ( 'Both', 'Seller')) ORDER BY [Persons].[idPersons] DESC", cbPerson);         
+            DataStore.AddToComboBox("SELECT  Persons.idPersons, Persons.PersonName AS FROM_Persons, [Persons].[AccountTypePersonel] FROM Persons WHERE ([Persons].[AccountTypePersonel] IN ( 'Both', 'Seller')) ORDER BY [Persons].[idPersons] DESC", cbPerson);         
             cbOperation.Text = ResourceStrings.GetString(37096);
-            string[] FunctionResult = MyConstantsAndDefinition.Sub_Get_Date_Range();
+            string[] FunctionResult = Cdate.GetCurrentMonth(Cdate.Today());
             txtFromDate.Text = DataStore.ToStr(FunctionResult[0]);
             txtToDate.Text = DataStore.ToStr(FunctionResult[1]);
         }
@@ -54,7 +54,7 @@ namespace FentaTec
         
         private void cbPerson_SelectionChangeCommitted(object sender, EventArgs e)
         {
-            string[] ResultArray = MyFunctionAndTransdactionalScripts.Sub_Get_Record_Values(ResourceStrings.GetString(109616) + SqlText(cbPerson.Text) + ResourceStrings.GetString(17861));
+            string[] ResultArray = DataStore.GetRow(ResourceStrings.GetString(109616) + SqlText(cbPerson.Text) + ResourceStrings.GetString(17861));
             personId = DataStore.ToStr(ResultArray[0]);
             txtBalance.Text = DataStore.ToStr(ResultArray[1]);
             openingBalance = DataStore.ToStr(ResultArray[2]);
@@ -80,7 +80,7 @@ namespace FentaTec
             }
             // The text box is overwritten with formatted text, so the numeric value must be read
             // into balance before this line.
-            txtBalance.Text = Transform.FormatNumberText(Transform.NumberToString(ref Amount)) + ResourceStrings.GetString(18491) + Sign;
+            txtBalance.Text = Caccounting.SeRaghami(Transform.NumberToString(ref Amount)) + ResourceStrings.GetString(18491) + Sign;
             // FillLedger must run after balance and openingBalance are set, since both feed its
             // remainder row.
             FillLedger();
@@ -89,7 +89,7 @@ namespace FentaTec
             DataStore.MyDictionary.Clear();
             DataStore.MyDictionary.Add(ResourceStrings.GetString(18498), cbPerson.Text);
             DataStore.MyDictionary.Add(ResourceStrings.GetString(18505), txtBalance.Text);
-            MyFunctionAndTransdactionalScripts.Update_Table(ResourceStrings.GetString(599), ResourceStrings.GetString(3933), true);
+            DataStore.Update(ResourceStrings.GetString(599), ResourceStrings.GetString(3933), true);
             double DblValue = 0;
             for (int i = 0; i < dgDataGridView.Rows.Count; i++)
             {
@@ -142,7 +142,7 @@ namespace FentaTec
             DataStore.MyDictionary.Add(ResourceStrings.GetString(2868), ResourceStrings.GetString(2868));
             // The staging table is emptied before the opening row is added; without this, rows
             // from the previously chosen person would stay in the ledger.
-            MyFunctionAndTransdactionalScripts.Delete_From_Table(ResourceStrings.GetString(599), true);
+            DataStore.DeleteSingle(ResourceStrings.GetString(599), true);
             // When the delete reports a message flag, the form asks for a reload and closes.
             // Execution still continues below, because Close does not return from this method.
             if (Cvariables.ReturnMsg)
@@ -175,7 +175,7 @@ namespace FentaTec
             DataStore.MyDictionary.Add(ResourceStrings.GetString(16643), ResourceStrings.GetString(18535));
             DataStore.MyDictionary.Add(ResourceStrings.GetString(18560), Transform.NumberToString(ref Debit));
             DataStore.MyDictionary.Add(ResourceStrings.GetString(18565), Transform.NumberToString(ref Credit));
-            MyFunctionAndTransdactionalScripts.Insert_Into_Table(ResourceStrings.GetString(599), true);
+            DataStore.Insert(ResourceStrings.GetString(599), true);
             string[] QueryParts = new string[7];
             QueryParts[0] = ResourceStrings.GetString(18570);
             QueryParts[1] = SqlText(personId);
@@ -215,10 +215,10 @@ namespace FentaTec
                 // The invoice document number is stored in the row. The double-click handler reads
                 // it back from hidden cell 11.
                 DataStore.MyDictionary.Add(ResourceStrings.GetString(16677), DataStore.ToStr(Values[4]));
-                MyFunctionAndTransdactionalScripts.Insert_Into_Table(ResourceStrings.GetString(599), true);
+                DataStore.Insert(ResourceStrings.GetString(599), true);
             }
             AccessRikConnection.Close();
-            string[] Totals = MyFunctionAndTransdactionalScripts.Sub_Get_Record_Values(ResourceStrings.GetString(18811));
+            string[] Totals = DataStore.GetRow(ResourceStrings.GetString(18811));
             double TotalDebit = Transform.Sub_from_string_to_double(DataStore.ToStr(Totals[0]));
             double TotalCredit = Transform.Sub_from_string_to_double(DataStore.ToStr(Totals[1]));
             double Difference = TotalDebit - TotalCredit;
@@ -239,13 +239,13 @@ namespace FentaTec
             }
             // The remainder is written onto the last inserted row, located by this scalar query,
             // so no insert may run between this read and the update below.
-            string LastId = MyFunctionAndTransdactionalScripts.Sub_Get_Scalar(ResourceStrings.GetString(18872));
+            string LastId = DataStore.CReturnStringFromSQLCommand(ResourceStrings.GetString(18872));
             DataStore.MyDictionary.Clear();
             DataStore.MyDictionary.Add(ResourceStrings.GetString(18560), Transform.NumberToString(ref Debit));
             DataStore.MyDictionary.Add(ResourceStrings.GetString(18565), Transform.NumberToString(ref Credit));
-            MyFunctionAndTransdactionalScripts.Update_Table(ResourceStrings.GetString(599), ResourceStrings.GetString(3459) + LastId, true);
+            DataStore.Update(ResourceStrings.GetString(599), ResourceStrings.GetString(3459) + LastId, true);
             string LedgerQuery = ResourceStrings.GetString(109723);
-            MyDataGridViewAndProcedure.MyDataGridValueUpdate(LedgerQuery, dgDataGridView, ResourceStrings.GetString(3350), 0);
+            DataStore.ShowData(LedgerQuery, dgDataGridView, ResourceStrings.GetString(3350), 0);
             for (int i = 0; i < dgDataGridView.Rows.Count; i++)
             {
                 string Status = DataStore.ToStr(dgDataGridView.Rows[i].Cells[8].Value);
@@ -288,7 +288,7 @@ namespace FentaTec
                 // Payment rows get the status that line 209 paints red. Invoice rows get the
                 // status that shows the column-7 link.
                 DataStore.MyDictionary.Add(ResourceStrings.GetString(18800), ResourceStrings.GetString(19075));
-                MyFunctionAndTransdactionalScripts.Insert_Into_Table(ResourceStrings.GetString(599), true);
+                DataStore.Insert(ResourceStrings.GetString(599), true);
             }
             AccessRikConnection.Close();
         }
@@ -331,15 +331,15 @@ namespace FentaTec
                 string Operation = DataStore.ToStr(cbOperation.SelectedItem);
                 if (Operation == ResourceStrings.GetString(104527))
                 {
-                    MoeinOperations.Option1(personId, txtFromDate.Text, txtToDate.Text);
+                    ChesabMoshtari.ChapVaziatChekha(personId, txtFromDate.Text, txtToDate.Text);
                 }
                 else if (Operation == ResourceStrings.GetString(37747))
                 {
-                    MoeinOperations.Option2(personId, txtFromDate.Text, txtToDate.Text);
+                    ChesabMoshtari.ChapPardakhtha(personId, txtFromDate.Text, txtToDate.Text);
                 }
                 else if (Operation == ResourceStrings.GetString(109758))
                 {
-                    MoeinOperations.Option3(personId, txtFromDate.Text, txtToDate.Text);
+                    ChesabMoshtari.ChapSoratVaziatMoshtari(personId, txtFromDate.Text, txtToDate.Text);
                 }
                 else if (Operation == ResourceStrings.GetString(37096))
                 {
@@ -347,7 +347,7 @@ namespace FentaTec
                     DataStore.MyDictionary.Add(ResourceStrings.GetString(2868), ResourceStrings.GetString(2868));
                     // The report option rebuilds the staging table from what the grid shows. The
                     // report therefore reflects the formatted, marked values, not raw amounts.
-                    MyFunctionAndTransdactionalScripts.Delete_From_Table(ResourceStrings.GetString(599), true);
+                    DataStore.DeleteSingle(ResourceStrings.GetString(599), true);
                     for (int i = 0; i < dgDataGridView.Rows.Count; i++)
                     {
                         string RowDate = DataStore.ToStr(dgDataGridView.Rows[i].Cells[1].Value);
@@ -363,7 +363,7 @@ namespace FentaTec
                         DataStore.MyDictionary.Add(ResourceStrings.GetString(37792), RowBalance);
                         DataStore.MyDictionary.Add(ResourceStrings.GetString(18498), cbPerson.Text);
                         DataStore.MyDictionary.Add(ResourceStrings.GetString(18505), txtBalance.Text);
-                        MyFunctionAndTransdactionalScripts.Insert_Into_Table(ResourceStrings.GetString(599), true);
+                        DataStore.Insert(ResourceStrings.GetString(599), true);
                     }
                     Cvariables._ReportQuery = ResourceStrings.GetString(109803);
                     Cvariables._ReportTable = ResourceStrings.GetString(109868);

@@ -51,7 +51,7 @@ namespace FentaTec
         {
             InitializeComponent();
             // بازیابی اندازه فرم
-            this.SetFormDimensions(Cvariables.FormHeight);
+            Cfunc.FormHeightResize(this, Cvariables.FormHeight);
         }
 
         /// <summary>
@@ -66,10 +66,10 @@ namespace FentaTec
 
             // قفل کردن DataGridView برای جلوگیری از حرکت ستون‌ها
             Cshowtable.DisablingMovingColumns(dataGridView4);
-            Cshowtable.FillComboBox(ResourceStrings.Get(37053), cCbBrand);
+            DataStore.AddToComboBox(ResourceStrings.Get(37053), cCbBrand);
 
             // تنظیم مقادیر پیش‌فرض
-            string[] config = ManagementReport.ReadConfigFile();
+            string[] config = ConfigReader.Read();
             this.txtFromDate.Text = config[EmbeddedResourceData.ReadInt32(18248)].ToString();
             this.txtToDate.Text = config[EmbeddedResourceData.ReadInt32(18252)].ToString();
             this.cCbTypeSale.Text = ResourceStrings.Get(37096);
@@ -103,7 +103,7 @@ namespace FentaTec
 
         private void CInsertDataTableQuery(object sender, EventArgs eInstance)
         {
-            string[] R = DataStore.ReadMyXmlFile(string.Concat(ResourceStrings.Get(37129), SqlText(cCbBrand.Text), ResourceStrings.Get(12308)));
+            string[] R = DataStore.GetRow(string.Concat(ResourceStrings.Get(37129), SqlText(cCbBrand.Text), ResourceStrings.Get(12308)));
 
             // Fields from the brand record are read by index, so the lookup must return at least
             // that many values.
@@ -112,10 +112,10 @@ namespace FentaTec
             openingBalance = R[EmbeddedResourceData.ReadInt32(18324)].ToString();
 
             // Parse the raw text before it is overwritten with the separator-formatted string on
-            // the next line. Reversing the order would feed grouping separators to StringToDouble.
-            SumKarton = ModeCryptography.StringToDouble(cnameid.Text);
+            // the next line. Reversing the order would feed grouping separators to MyConvert.Val.
+            SumKarton = MyConvert.Val(cnameid.Text);
             string TSum = "";
-            cnameid.Text = ModeCryptography.NSeparator(SumKarton.ToString(), EmbeddedResourceData.ReadInt32(18328) != 0);
+            cnameid.Text = Caccounting.SeRaghami(SumKarton.ToString());
 
             // Must run before the loop below, which reads the grid that BalanceAccounts fills.
             BalanceAccounts();
@@ -123,7 +123,7 @@ namespace FentaTec
             DataStore.MyDictionary.Clear();
             DataStore.MyDictionary.Add(ResourceStrings.Get(18498), cCbBrand.Text);
             DataStore.MyDictionary.Add(ResourceStrings.Get(18505), cnameid.Text);
-            DataStore.UpdateRecords(ResourceStrings.Get(509), ResourceStrings.Get(3933), EmbeddedResourceData.ReadInt32(18332) != 0);
+            DataStore.Update(ResourceStrings.Get(509), ResourceStrings.Get(3933), EmbeddedResourceData.ReadInt32(18332) != 0);
 
             double SBalance = EmbeddedResourceData.ReadDouble(18336);
             // Running balance: each row adds debit minus credit to the seed. For example, with a
@@ -134,7 +134,7 @@ namespace FentaTec
                 DataGridViewRow row = dataGridView4.Rows[i];
                 string debit = row.Cells[EmbeddedResourceData.ReadInt32(18348)].Value.ToString();
                 string credit = row.Cells[EmbeddedResourceData.ReadInt32(18352)].Value.ToString();
-                SBalance += ModeCryptography.StringToDouble(debit) - ModeCryptography.StringToDouble(credit);
+                SBalance += MyConvert.Val(debit) - MyConvert.Val(credit);
 
                 DataGridViewCell getCell = row.Cells[EmbeddedResourceData.ReadInt32(18356)];
                 // Only the magnitude is displayed. The sign survives only in the status word
@@ -196,21 +196,21 @@ namespace FentaTec
         {
             DataStore.MyDictionary.Clear();
             DataStore.MyDictionary.Add(ResourceStrings.Get(2868), ResourceStrings.Get(2868));
-            DataStore.DeleteRecords(ResourceStrings.Get(509), EmbeddedResourceData.ReadInt32(18424) != 0);
+            DataStore.DeleteSingle(ResourceStrings.Get(509), EmbeddedResourceData.ReadInt32(18424) != 0);
 
             double debit = EmbeddedResourceData.ReadDouble(18428);
             double credit = EmbeddedResourceData.ReadDouble(18436);
             // A positive opening balance goes into the credit column. A negative one goes into the
             // debit column as its absolute value, and zero leaves both at the seed values.
-            if (ModeCryptography.StringToDouble(openingBalance) > EmbeddedResourceData.ReadDouble(18444))
+            if (MyConvert.Val(openingBalance) > EmbeddedResourceData.ReadDouble(18444))
             {
-                credit = ModeCryptography.StringToDouble(openingBalance);
+                credit = MyConvert.Val(openingBalance);
                 debit = EmbeddedResourceData.ReadDouble(18452);
             }
-            else if (ModeCryptography.StringToDouble(openingBalance) < EmbeddedResourceData.ReadDouble(18460))
+            else if (MyConvert.Val(openingBalance) < EmbeddedResourceData.ReadDouble(18460))
             {
                 credit = EmbeddedResourceData.ReadDouble(18468);
-                debit = Math.Abs(ModeCryptography.StringToDouble(openingBalance));
+                debit = Math.Abs(MyConvert.Val(openingBalance));
             }
             else
             {
@@ -223,7 +223,7 @@ namespace FentaTec
             DataStore.MyDictionary.Add(ResourceStrings.Get(16643), ResourceStrings.Get(18535));
             DataStore.MyDictionary.Add(ResourceStrings.Get(18560), debit.ToString());
             DataStore.MyDictionary.Add(ResourceStrings.Get(18565), credit.ToString());
-            DataStore.InsertRecord(ResourceStrings.Get(509), EmbeddedResourceData.ReadInt32(18492) != 0);
+            DataStore.Insert(ResourceStrings.Get(509), EmbeddedResourceData.ReadInt32(18492) != 0);
 
             string query = string.Concat(new string[]
             {
@@ -261,7 +261,7 @@ namespace FentaTec
                     discount = ResourceStrings.Get(4497);
                 // Payments are recorded net of discount. For example, an amount of 1000 with a
                 // discount of 50 is stored as a credit of 950.
-                double payment = ModeCryptography.StringToDouble(selectValues[EmbeddedResourceData.ReadInt32(18544)].ToString()) - ModeCryptography.StringToDouble(discount);
+                double payment = MyConvert.Val(selectValues[EmbeddedResourceData.ReadInt32(18544)].ToString()) - MyConvert.Val(discount);
                 TPayment = payment.ToString();
 
                 DataStore.MyDictionary.Clear();
@@ -271,20 +271,20 @@ namespace FentaTec
                 DataStore.MyDictionary.Add(ResourceStrings.Get(18565), TPayment.ToString());
                 DataStore.MyDictionary.Add(ResourceStrings.Get(18800), ResourceStrings.Get(16677));
                 DataStore.MyDictionary.Add(ResourceStrings.Get(16677), selectValues[EmbeddedResourceData.ReadInt32(18548)].ToString());
-                DataStore.InsertRecord(ResourceStrings.Get(509), EmbeddedResourceData.ReadInt32(18552) != 0);
+                DataStore.Insert(ResourceStrings.Get(509), EmbeddedResourceData.ReadInt32(18552) != 0);
             }
             // Close runs only if no exception occurs while reading. The reader and command are
             // never disposed explicitly.
             OledbConnect.Close();
 
-            totals = DataStore.ReadMyXmlFile(ResourceStrings.Get(37423));
-            totalDebit = ModeCryptography.StringToDouble(totals[EmbeddedResourceData.ReadInt32(18556)].ToString());
-            totalCredit = ModeCryptography.StringToDouble(totals[EmbeddedResourceData.ReadInt32(18560)].ToString());
+            totals = DataStore.GetRow(ResourceStrings.Get(37423));
+            totalDebit = MyConvert.Val(totals[EmbeddedResourceData.ReadInt32(18556)].ToString());
+            totalCredit = MyConvert.Val(totals[EmbeddedResourceData.ReadInt32(18560)].ToString());
             difference = totalCredit - totalDebit;
             // Closing figure = SumKarton − (total credit − total debit) + opening balance. For
             // example, 2000 − (950 − 1200) + 100 = 2350, which goes to credit. A result of zero or
             // below goes to debit as its absolute value.
-            SBalance = SumKarton - difference + ModeCryptography.StringToDouble(openingBalance);
+            SBalance = SumKarton - difference + MyConvert.Val(openingBalance);
             if (SBalance > EmbeddedResourceData.ReadDouble(18564))
             {
                 credit = SBalance;
@@ -298,16 +298,16 @@ namespace FentaTec
 
             // Only the record with this id receives the closing debit and credit, so it must be
             // the last row inserted above.
-            lastId = DataStore.SelectValue(ResourceStrings.Get(37486));
+            lastId = DataStore.CReturnStringFromSQLCommand(ResourceStrings.Get(37486));
             DataStore.MyDictionary.Clear();
             DataStore.MyDictionary.Add(ResourceStrings.Get(18560), debit.ToString());
             DataStore.MyDictionary.Add(ResourceStrings.Get(18565), credit.ToString());
-            DataStore.UpdateRecords(ResourceStrings.Get(509), string.Concat(ResourceStrings.Get(3459), lastId), EmbeddedResourceData.ReadInt32(18588) != 0);
+            DataStore.Update(ResourceStrings.Get(509), string.Concat(ResourceStrings.Get(3459), lastId), EmbeddedResourceData.ReadInt32(18588) != 0);
 
             gridQuery = ResourceStrings.Get(37533);
             // Refilling the grid replaces earlier rows. The column setup is then reapplied to the
             // new columns.
-            Cshowtable.FillDataGridView(gridQuery, dataGridView4, ResourceStrings.Get(3350), EmbeddedResourceData.ReadInt32(18592));
+            DataStore.ShowData(gridQuery, dataGridView4, ResourceStrings.Get(3350), EmbeddedResourceData.ReadInt32(18592));
             Cshowtable.DisablingMovingColumns(dataGridView4);
 
             for (int i = 0; i < dataGridView4.Rows.Count; i++)
@@ -356,7 +356,7 @@ namespace FentaTec
                 DataStore.MyDictionary.Add(ResourceStrings.Get(18560), amount);
                 DataStore.MyDictionary.Add(ResourceStrings.Get(18565), ResourceStrings.Get(4497));
                 DataStore.MyDictionary.Add(ResourceStrings.Get(18800), ResourceStrings.Get(19075));
-                DataStore.InsertRecord(ResourceStrings.Get(509), EmbeddedResourceData.ReadInt32(18676) != 0);
+                DataStore.Insert(ResourceStrings.Get(509), EmbeddedResourceData.ReadInt32(18676) != 0);
             }
             OledbConnect.Close();
         }
@@ -377,7 +377,7 @@ namespace FentaTec
                 if (Set == ResourceStrings.Get(16677))
                 {
                     string Record = dataGridView4.CurrentRow.Cells[EmbeddedResourceData.ReadInt32(18688)].Value.ToString();
-                    UModule.ShowFactor(Record);
+                    new Fkharid(Record).ShowDialog();
                 }
             }
         }
@@ -430,7 +430,7 @@ namespace FentaTec
                     // total repeated on every row.
                     DataStore.MyDictionary.Clear();
                     DataStore.MyDictionary.Add(ResourceStrings.Get(2868), ResourceStrings.Get(2868));
-                    DataStore.DeleteRecords(ResourceStrings.Get(509), EmbeddedResourceData.ReadInt32(18700) != 0);
+                    DataStore.DeleteSingle(ResourceStrings.Get(509), EmbeddedResourceData.ReadInt32(18700) != 0);
 
                     for (int i = 0; i < dataGridView4.Rows.Count; i++)
                     {
@@ -451,7 +451,7 @@ namespace FentaTec
                         DataStore.MyDictionary.Add(ResourceStrings.Get(37792), balance);
                         DataStore.MyDictionary.Add(ResourceStrings.Get(18498), cCbBrand.Text);
                         DataStore.MyDictionary.Add(ResourceStrings.Get(18505), cnameid.Text);
-                        DataStore.InsertRecord(ResourceStrings.Get(509), EmbeddedResourceData.ReadInt32(18728) != 0);
+                        DataStore.Insert(ResourceStrings.Get(509), EmbeddedResourceData.ReadInt32(18728) != 0);
                     }
 
                     Cvariables._ReportQuery = ResourceStrings.Get(37803);
@@ -464,7 +464,7 @@ namespace FentaTec
                     // returns.
                     FBlakUi blackForm = new FBlakUi();
                     blackForm.Show();
-                    new FReportViewer().ShowDialog();
+                    new Fprint().ShowDialog();
                     blackForm.Close();
                 }
                 else if (reportType == ResourceStrings.Get(37747))
@@ -487,7 +487,7 @@ namespace FentaTec
             Cvariables._ReportQuery = ResourceStrings.Get(37961);
             FBlakUi blackForm = new FBlakUi();
             blackForm.Show();
-            new FReportViewer().ShowDialog();
+            new Fprint().ShowDialog();
             blackForm.Close();
         }
 

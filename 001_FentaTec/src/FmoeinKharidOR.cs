@@ -43,7 +43,7 @@ namespace FentaTec
         {
             InitializeComponent();
 
-            Utility.CAutoResize.FResize(this, Cvariables.FormHeight);
+            Cfunc.FormHeightResize(this, Cvariables.FormHeight);
         }
 
         #endregion
@@ -54,7 +54,7 @@ namespace FentaTec
         {
             ReformDGV_Order();
 
-            Dges.DGrid_SelectionEvent(DGV);
+            Cshowtable.DisablingMovingColumns(DGV);
 
             SingletonHolder0942.Invoke(ResourceStrings.Get(37053), CB_Account);
 
@@ -383,7 +383,7 @@ namespace FentaTec
 
             SingletonHolder124.Invoke(gridQuery, DGV, ResourceStrings.Get(3350), EmbeddedResourceData.ReadInt32(31828));
 
-            Dges.DGrid_SelectionEvent(DGV);
+            Cshowtable.DisablingMovingColumns(DGV);
 
             for (int i = EmbeddedResourceData.ReadInt32(31832); i < DGV.Rows.Count; i += EmbeddedResourceData.ReadInt32(31852))
             {

@@ -1,4 +1,3 @@
-using AppRuntime;
 using DataAccess;
 using System;
 using System.Collections.Generic;
@@ -20,8 +19,8 @@ namespace FentaTec
         public FmoshtariKif()
         {
             InitializeComponent();
-            Form.FormHeight(this,Cvariables.FormHeight);
-            Dgv.StyleDgv(dgv);
+            Cfunc.FormHeightResize(this,Cvariables.FormHeight);
+            DataStore.DatagridSkin(dgv);
         }
         private void FmoshtariKif_Load(object sender, EventArgs e)
         {
@@ -48,7 +47,7 @@ namespace FentaTec
             // The optional suffix is appended directly to the base query, so callers must pass SQL
             // that is already escaped; an empty suffix loads every record.
             string sql = ResourceStrings.Get(110141) + str;
-            Dgv.Fill(sql, dgv, ResourceStrings.Get(110196), EmbeddedResourceData.ReadInt32(105036));
+            DataStore.ShowData(sql, dgv, ResourceStrings.Get(110196), EmbeddedResourceData.ReadInt32(105036));
         }
         private void FmoshtariKif_Activated(object sender, EventArgs e)
         {
@@ -113,7 +112,7 @@ namespace FentaTec
                     // only the code of the current row before the call.
                     DataStore.MyDictionary.Clear();
                     DataStore.MyDictionary[ResourceStrings.Get(21000)] = code;
-                    Cfill.DeleteFromDb(ResourceStrings.Get(604));
+                    DataStore.Delete(ResourceStrings.Get(604));
                     // The grid is refilled only when the delete reports success through the shared
                     // flag.
                     if (Cvariables.ReturnMsg) FillDgv();
@@ -180,7 +179,7 @@ namespace FentaTec
                                 // A row is imported only when this lookup on its second cell
                                 // returns the expected value; any other answer counts as a failure
                                 // and nothing is saved for that row.
-                                string s = Cfill.GetValue(ResourceStrings.Get(59693) + ssn1.Replace("'", "''") + ResourceStrings.Get(12308));
+                                string s = DataStore.CReturnStringFromSQLCommand(ResourceStrings.Get(59693) + ssn1.Replace("'", "''") + ResourceStrings.Get(12308));
                                 if (s == ResourceStrings.Get(4497))
                                 {
                                     // The dictionary is shared state read by SaveInDb, so it is
@@ -200,7 +199,7 @@ namespace FentaTec
                                     DataStore.MyDictionary[ResourceStrings.Get(19075)] = ResourceStrings.Get(4497);
                                     DataStore.MyDictionary[ResourceStrings.Get(55564)] = ResourceStrings.Get(4497);
                                     DataStore.MyDictionary[ResourceStrings.Get(16782)] = ResourceStrings.Get(4497);
-                                    Cfill.SaveInDb(ResourceStrings.Get(38723), EmbeddedResourceData.ReadInt32(105176) != 0);
+                                    DataStore.Insert(ResourceStrings.Get(38723), EmbeddedResourceData.ReadInt32(105176) != 0);
                                     succeful++;
                                 }
                                 else
@@ -326,7 +325,7 @@ namespace FentaTec
                     string rowText = dgv.Rows[i - EmbeddedResourceData.ReadInt32(105444)].Cells[EmbeddedResourceData.ReadInt32(105448)].Value.ToString();
                     // Each grid row runs one extra database lookup by its key to get the three
                     // values not shown in the grid; this is one query per exported row.
-                    string[] item = Cfill.GetRow(ResourceStrings.Get(111708) + rowText.Replace("'", "''"));
+                    string[] item = DataStore.GetRow(ResourceStrings.Get(111708) + rowText.Replace("'", "''"));
                     string seri = item[EmbeddedResourceData.ReadInt32(105452)].ToString();
                     string nomeh = item[EmbeddedResourceData.ReadInt32(105456)].ToString();
                     string root = item[EmbeddedResourceData.ReadInt32(105460)].ToString();

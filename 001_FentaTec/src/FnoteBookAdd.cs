@@ -61,7 +61,7 @@ namespace FentaTec
             this.btnclose.Visible = true;
             // The ID is appended to the query text, so it must already be in the form the query
             // expects. Index 0 holds the subject and index 1 the date.
-            string[] array = DbClDoc.St_GetSQLDataArray(ResourceStrings.GetString(142298) + this.ID);
+            string[] array = DataStore.GetRow(ResourceStrings.GetString(142298) + this.ID);
             this.txtName.Text = array[0];
             this.mytxtDate.Text = array[1];
         }
@@ -85,20 +85,20 @@ namespace FentaTec
             if (this.txtName.Text != "")
             {
                 setDictVariables();
-                DbClTrans.InsertRecord("t_task", true);
+                DataStore.Insert("t_task", true);
                 // The new task's key is read back right after the insert. The follow-up records
                 // below depend on it, so this order must hold.
-                string taskId = DbClDoc.St_GetSQLData(ResourceStrings.GetString(144068));
+                string taskId = DataStore.CReturnStringFromSQLCommand(ResourceStrings.GetString(144068));
                 DataStore.MyDictionary.Clear();
                 DataStore.MyDictionary["TimD"] = ResourceStrings.GetString(15608);
                 DataStore.MyDictionary[ResourceStrings.GetString(144125)] = taskId;
-                DbClTrans.InsertRecord(ResourceStrings.GetString(144148), false);
-                string linkId = DbClDoc.St_GetSQLData(ResourceStrings.GetString(144183));
+                DataStore.Insert(ResourceStrings.GetString(144148), false);
+                string linkId = DataStore.CReturnStringFromSQLCommand(ResourceStrings.GetString(144183));
                 DataStore.MyDictionary.Clear();
                 DataStore.MyDictionary["TimD"] = ResourceStrings.GetString(144258);
                 DataStore.MyDictionary[ResourceStrings.GetString(142622)] = linkId;
-                DataStore.MyDictionary[ResourceStrings.GetString(142553)] = Class1.ShmsiDate;
-                DbClTrans.InsertRecord(ResourceStrings.GetString(144279), false);
+                DataStore.MyDictionary[ResourceStrings.GetString(142553)] = Cdate.Today();
+                DataStore.Insert(ResourceStrings.GetString(144279), false);
                 // Setting "1" tells the calling list to refresh once this form closes.
                 Cvariables.ReloadForm = "1";
                 CheckForErrors();
@@ -117,7 +117,7 @@ namespace FentaTec
                 setDictVariables();
                 // This button updates the loaded row rather than closing the form. It needs the
                 // same non-empty subject check as Save.
-                DbClTrans.UpdateRecord("t_task", ResourceStrings.GetString(3459) + this.ID, true);
+                DataStore.Update("t_task", ResourceStrings.GetString(3459) + this.ID, true);
                 Cvariables.ReloadForm = "1";
                 this.Close();
             }
@@ -133,7 +133,7 @@ namespace FentaTec
             {
                 DataStore.MyDictionary.Clear();
                 DataStore.MyDictionary["ID"] = this.ID;
-                bool flag = DbClTrans.DeleteRecord(ResourceStrings.GetString(144498));
+                bool flag = DataStore.Delete(ResourceStrings.GetString(144498));
                 // The form closes only when ReturnMsg is set after the delete; otherwise it stays
                 // open.
                 if (Cvariables.ReturnMsg)

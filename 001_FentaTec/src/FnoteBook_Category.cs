@@ -39,7 +39,7 @@ namespace FentaTec
                 BtnSave.Visible = (EmbeddedResourceData.ReadInt32(144740) != 0);
                 BtnDelete.Visible = (EmbeddedResourceData.ReadInt32(144744) != 0);
                 cmdClear.Visible = (EmbeddedResourceData.ReadInt32(144748) != 0);
-                Txt_title.Text = DBMethod.SelectValue(ResourceStrings.GetString(144637) + EditID);
+                Txt_title.Text = DataStore.CReturnStringFromSQLCommand(ResourceStrings.GetString(144637) + EditID);
             }
         }
         /// <summary>
@@ -63,17 +63,17 @@ namespace FentaTec
             if (Txt_title.Text != "")
             {
                 GsaveInformation_clear();
-                DBMethod.InsertRecord(ResourceStrings.GetString(144148), (EmbeddedResourceData.ReadInt32(144756) != 0));
+                DataStore.Insert(ResourceStrings.GetString(144148), (EmbeddedResourceData.ReadInt32(144756) != 0));
                 // This read runs after the first insert, and its result goes into the dated log
                 // entry, so the two steps must stay in this order.
-                String intercourt = DBMethod.SelectValue(ResourceStrings.GetString(144183));
+                String intercourt = DataStore.CReturnStringFromSQLCommand(ResourceStrings.GetString(144183));
                 // The dictionary is refilled so that the log insert receives only its own three
                 // fields, not the title fields.
                 DataStore.MyDictionary.Clear();
                 DataStore.MyDictionary.Add(ResourceStrings.GetString(15597), ResourceStrings.GetString(142597));
                 DataStore.MyDictionary.Add(ResourceStrings.GetString(142622), intercourt);
                 DataStore.MyDictionary.Add(ResourceStrings.GetString(142553), DateProvider.GetDate());
-                DBMethod.InsertRecord(ResourceStrings.GetString(144279), (EmbeddedResourceData.ReadInt32(144760) != 0));
+                DataStore.Insert(ResourceStrings.GetString(144279), (EmbeddedResourceData.ReadInt32(144760) != 0));
                 // Sets the flag that the calling screen checks to reload.
                 Cvariables.ReloadForm = ResourceStrings.GetString(2868);
                 // The dialog stays open after a save, with the title emptied and focused for the
@@ -94,9 +94,9 @@ namespace FentaTec
             if (Txt_title.Text != "")
             {
                 GsaveInformation_clear();
-                DBMethod.UpdateRecord(ResourceStrings.GetString(144148), ResourceStrings.GetString(3459) + EditID, (EmbeddedResourceData.ReadInt32(144768) != 0));
+                DataStore.Update(ResourceStrings.GetString(144148), ResourceStrings.GetString(3459) + EditID, (EmbeddedResourceData.ReadInt32(144768) != 0));
                 Cvariables.ReloadForm = ResourceStrings.GetString(2868);
-                FileCoorporation.Close_an_Open_Form(this);
+                FormCloser.Call(this);
             }
             else
             {
@@ -116,13 +116,13 @@ namespace FentaTec
             {
                 DataStore.MyDictionary.Clear();
                 DataStore.MyDictionary.Add(ResourceStrings.GetString(21000), EditID);
-                Boolean deletecheck = DBMethod.DeleteRecord(ResourceStrings.GetString(144918));
+                Boolean deletecheck = DataStore.Delete(ResourceStrings.GetString(144918));
                 // The reload flag is set and the form closed only when Cvariables.ReturnMsg is
                 // true. Otherwise the dialog stays open with nothing changed locally.
                 if (Cvariables.ReturnMsg)
                 {
                     Cvariables.ReloadForm = ResourceStrings.GetString(2868);
-                    FileCoorporation.Close_an_Open_Form(this);
+                    FormCloser.Call(this);
                 }
             }
         }

@@ -24,7 +24,7 @@ namespace FentaTec
             InitializeComponent();
             // Runs after InitializeComponent so that the controls already exist when the font size
             // is applied to them.
-            ui.FontSize(this, Cvariables.FormHeight);
+            Cfunc.FormHeightResize(this, Cvariables.FormHeight);
         }
         /// <summary>
         /// Loads the data for _ReportQuery, picks the .rdlc from _ReportTable, sets any parameters
@@ -32,7 +32,7 @@ namespace FentaTec
         /// </summary>
         private void Fprint_Load(object sender, EventArgs e)
         {
-            DataTable Dt = essen.Q(Cvariables._ReportQuery);
+            DataTable Dt = DataStore.ExecuteQuary(Cvariables._ReportQuery);
             // The name "DataSet" must match the dataset name declared inside every .rdlc chosen
             // below, or the report reports a missing data source instead of rows.
             ReportDataSource ClsrDs = new ReportDataSource("DataSet", Dt);

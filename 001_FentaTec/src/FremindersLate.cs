@@ -16,7 +16,7 @@ namespace FentaTec
         {
             InitializeComponent();
 
-            cvar._SetWindowSize(this, Cvariables.FormHeight);
+            Cfunc.FormHeightResize(this, Cvariables.FormHeight);
 
             // Shared card width is the panel width less 40, taken after the window is sized.
             Cvariables.width_pnlReminder = pnlReminders.Width - 40;
@@ -34,8 +34,8 @@ namespace FentaTec
 
             int left = 20, top = 70;
 
-            string date = cvar.CurrentDate();
-            string userId = cvar.CurrentUser();
+            string date = Cdate.Today();
+            string userId = Environment.UserName;
 
             string query = "" + userId + "" + date + "";
 
@@ -44,7 +44,7 @@ namespace FentaTec
             // The same query is stored globally so other code can reuse the list this screen
             // built.
             Cvariables._ReportQuery = query;
-            System.Data.DataTable _dataTable = cvar.GetDataTable(query);
+            System.Data.DataTable _dataTable = DataStore.ExecuteQuary(query);
             UC_Reminder uc_reminders;
             // A null table leaves the panel empty rather than failing.
             if (_dataTable != null)
@@ -53,14 +53,14 @@ namespace FentaTec
                 {
                     uc_reminders = new UC_Reminder();
                     uc_reminders.Name = "";
-                    uc_reminders.ReportId = row[0].ToString();
-                    uc_reminders.ReportDescription = row[1].ToString();
-                    uc_reminders.ReportData = row[2].ToString();
-                    uc_reminders.ReporttableName = row[3].ToString();
-                    uc_reminders.ReportQuery = row[4].ToString();
-                    uc_reminders.ReportVariableByName = row[5].ToString();
-                    uc_reminders.ReportDataField1 = row[6].ToString();
-                    uc_reminders.IsReminderAlarm = true;
+                    uc_reminders._IdReminder = row[0].ToString();
+                    uc_reminders._Title = row[1].ToString();
+                    uc_reminders._Description = row[2].ToString();
+                    uc_reminders._Date = row[3].ToString();
+                    uc_reminders._Time = row[4].ToString();
+                    uc_reminders._IsDone = row[5].ToString();
+                    uc_reminders._Report = row[6].ToString();
+                    uc_reminders._Resize = true;
 
                     // Centres each card horizontally in the panel, so "left" is recomputed per
                     // card and the initial 20 is never used; a card wider than the panel gets a
@@ -101,7 +101,7 @@ namespace FentaTec
             // returns.
             FBlakUi blakUi = new FBlakUi();
             blakUi.Show();
-            System.Windows.Forms.DialogResult _dialogResult = new FReportViewer(cvar.CurrentDate()).ShowDialog();
+            System.Windows.Forms.DialogResult _dialogResult = new Fprint().ShowDialog();
             blakUi.Close();
         }
 
@@ -113,7 +113,7 @@ namespace FentaTec
             Cvariables._ReportDescription = "Reminder Report";
             FBlakUi blakUi = new FBlakUi();
             blakUi.Show();
-            System.Windows.Forms.DialogResult _dialogResult = new FReportViewer().ShowDialog();
+            System.Windows.Forms.DialogResult _dialogResult = new Fprint().ShowDialog();
             blakUi.Close();
         }
 

@@ -40,8 +40,8 @@ public class FsarResidShow : FInheritance
 	public FsarResidShow()
 	{
 		this.InitializeComponent();
-		CtrlFunctions.FormCenter(this, Cvariables.FormHeight);
-		UiFunctions.CtrlAutoSize(this.RvUd);
+		Cfunc.FormHeightResize(this, Cvariables.FormHeight);
+		DataStore.DatagridSkin(this.RvUd);
 	}
 
 	/// <summary>

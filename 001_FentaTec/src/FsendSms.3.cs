@@ -42,7 +42,7 @@ namespace FentaTec
                     {
                         string url = string.Concat(new string[]
                         {
-                            "https://sms.example/send?Login=",
+                            Cvariables.UrlSms + "send?Login=",
                             Uri.EscapeDataString(ApiUser),
                             "&Pass=",
                             Uri.EscapeDataString(ApiPassword),

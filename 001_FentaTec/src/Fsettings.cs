@@ -127,40 +127,40 @@ namespace FentaTec
         {
             // The shared dictionary is emptied first because Add throws ArgumentException on a key
             // that is already present, so a second save in the same session would otherwise fail.
-            DB.MyDictionary.Clear();
-            DB.MyDictionary.Add("Lang", PathBox.Text);
-            DB.MyDictionary.Add("Font", ThemeNameBox.Text.Trim());
+            DataStore.MyDictionary.Clear();
+            DataStore.MyDictionary.Add("Lang", PathBox.Text);
+            DataStore.MyDictionary.Add("Font", ThemeNameBox.Text.Trim());
             // The installed-program path is written only when a note is pending, so with an empty
             // note the key is absent rather than stored blank.
-            if (PendingNote != "") DB.MyDictionary.Add("BaseDir_InstalledProgram", PendingNote);
-            DB.MyDictionary.Add("BForeColor", SecondaryTextBox.Text.Trim());
-            DB.MyDictionary.Add("BBack", TertiaryTextBox.Text.Trim());
+            if (PendingNote != "") DataStore.MyDictionary.Add("BaseDir_InstalledProgram", PendingNote);
+            DataStore.MyDictionary.Add("BForeColor", SecondaryTextBox.Text.Trim());
+            DataStore.MyDictionary.Add("BBack", TertiaryTextBox.Text.Trim());
             string Why = "";
             // Check boxes are stored as "Green" when ticked and an empty string otherwise,
             // matching the test on load.
             if (ReminderEnabledCheckBox.Checked) Why = "Green";
-            DB.MyDictionary.Add("CBRedMessages", Why);
+            DataStore.MyDictionary.Add("CBRedMessages", Why);
 
-            DB.MyDictionary.Add("CBFirstMessage", HeaderTextBox.Text.Trim());
-            DB.MyDictionary.Add("TbReminderSort", AdditionalFieldsBox.Text.Trim());
-            DB.MyDictionary.Add("TbDBPath", DefaultTitleBox.Text.Trim());
-            DB.MyDictionary.Add("TargetingProje", TargetingProjectBox.Text.Trim());
-            DB.MyDictionary.Add("TbWinCalnedar", WinCalendarBox.Text.Trim());
+            DataStore.MyDictionary.Add("CBFirstMessage", HeaderTextBox.Text.Trim());
+            DataStore.MyDictionary.Add("TbReminderSort", AdditionalFieldsBox.Text.Trim());
+            DataStore.MyDictionary.Add("TbDBPath", DefaultTitleBox.Text.Trim());
+            DataStore.MyDictionary.Add("TargetingProje", TargetingProjectBox.Text.Trim());
+            DataStore.MyDictionary.Add("TbWinCalnedar", WinCalendarBox.Text.Trim());
 
-            DB.MyDictionary.Add("CBFontName", FontNameBox.Text.Trim());
-            DB.MyDictionary.Add("CBFontSize", FontSizeBox.Text.Trim());
-            DB.MyDictionary.Add("Logo", ButtonTextBox.Text.Trim());
-            DB.MyDictionary.Add("TbLang", ReminderTitleBox.Text);
-            DB.MyDictionary.Add("_simepleReminder", SimpleReminderBox.Text.Trim());
+            DataStore.MyDictionary.Add("CBFontName", FontNameBox.Text.Trim());
+            DataStore.MyDictionary.Add("CBFontSize", FontSizeBox.Text.Trim());
+            DataStore.MyDictionary.Add("Logo", ButtonTextBox.Text.Trim());
+            DataStore.MyDictionary.Add("TbLang", ReminderTitleBox.Text);
+            DataStore.MyDictionary.Add("_simepleReminder", SimpleReminderBox.Text.Trim());
             Cvariables._simepleReminder = SimpleReminderBox.Text.Trim();
 
             string ShowAll = "";
             if (ShowAllCheckBox.Checked) ShowAll = "Green";
 
-            DB.MyDictionary.Add("label18", ShowAll);
-            DB.MyDictionary.Add("TBProje", ReminderNameBox.Text);
+            DataStore.MyDictionary.Add("label18", ShowAll);
+            DataStore.MyDictionary.Add("TBProje", ReminderNameBox.Text);
             if (SortOrderBox.Text.Trim() == "0") Cvariables.ReminderSort = "Desc"; else Cvariables.ReminderSort = "Asc";
-            DB.MyDictionary.Add("ReminderSort", Cvariables.ReminderSort);
+            DataStore.MyDictionary.Add("ReminderSort", Cvariables.ReminderSort);
             NetOp.WritePrivateProfileString(Cvariables.ApplicationName, "Sort", true);
             Cvariables.ReminderAdditionalFields = AdditionalFieldsBox.Text;
             Cvariables._TargetingProje = TargetingProjectBox.Text;

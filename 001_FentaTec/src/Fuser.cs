@@ -110,9 +110,14 @@ namespace FentaTec
             // either a file or a preset.
             DataStore.MyDictionary.Add(ResourceStrings.Get(175628), _f);
             DataStore.MyDictionary.Add(ResourceStrings.Get(175645), WhatToDo.ToString());
-            ConnInfo.FncExecuteNonQuery(ResourceStrings.Get(31069), ResourceStrings.Get(3933), EmbeddedResourceData.ReadInt32(173916) != 0);
+            DataStore.Update(ResourceStrings.Get(31069), ResourceStrings.Get(3933), EmbeddedResourceData.ReadInt32(173916) != 0);
             Cvariables.ReloadForm = ResourceStrings.Get(2868);
             Close();
+        }
+        private void Fuser_KeyDown(object sender, KeyEventArgs e)
+        {
+            // Enter saves, as the save button does.
+            if (e.KeyCode == Keys.Enter) btnAddNewRecord_Click(sender, e);
         }
         private void LabelChoosePhoto_Click(object sender, System.EventArgs e)
         {

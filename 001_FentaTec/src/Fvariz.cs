@@ -118,7 +118,7 @@ namespace FentaTec
                 str = BirchCedar.Invoke(dtgDisplay.Rows[i].Cells[EmbeddedResourceData.ReadInt32(79404)].Value);
                 dtgDisplay.Rows[i].Cells[EmbeddedResourceData.ReadInt32(79408)].Value = InstanceHolder88.Execute(InstanceHolder0045.Execute(ResourceStrings.Get(51894), str));
             }
-            txtSum.Text = NumberToText.Execute(sum);
+            txtSum.Text = MyConvert.Converttostrnotnone(sum);
         }
 
         private void Fvariz_Load(object sender, EventArgs e)

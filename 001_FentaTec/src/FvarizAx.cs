@@ -45,8 +45,8 @@ namespace FentaTec
         private void FvarizAx_Activated(object sender, EventArgs e)
         {
             txt_Id.Check_And_Set_AccSelect(ResourceStrings.Get(1874), ResourceStrings.Get(15597));
-            txt_Date.Text = PerCent.Today();
-            DataStore.FillCombo(ResourceStrings.Get(45163), cmb_Account);
+            txt_Date.Text = Cdate.Today();
+            DataStore.AddToComboBox(ResourceStrings.Get(45163), cmb_Account);
 
             try
             {
@@ -75,7 +75,7 @@ namespace FentaTec
                 string[] data = DataStore.GetRow(ResourceStrings.Get(98849) + corder);
                 this.txt_Id.Text = data[EmbeddedResourceData.ReadInt32(81472)].ToString();
                 Corder = data[EmbeddedResourceData.ReadInt32(81476)].ToString();
-                cmb_Account.SelectedValue = DataStore.GetValue(ResourceStrings.Get(51894) + Corder);
+                cmb_Account.SelectedValue = DataStore.CReturnStringFromSQLCommand(ResourceStrings.Get(51894) + Corder);
                 lbl_Factor.Text = data[EmbeddedResourceData.ReadInt32(81480)].ToString();
                 this.txt_Date.Text = data[EmbeddedResourceData.ReadInt32(81484)].ToString();
                 this.txt_Mobile.Text = data[EmbeddedResourceData.ReadInt32(81488)].ToString();
@@ -116,12 +116,12 @@ namespace FentaTec
 
         private void ShowTotalSell(string amount)
         {
-            string plus = DataStore.GetValue(ResourceStrings.Get(41891) + Corder);
-            string minus = DataStore.GetValue(ResourceStrings.Get(42047) + Corder);
+            string plus = DataStore.CReturnStringFromSQLCommand(ResourceStrings.Get(41891) + Corder);
+            string minus = DataStore.CReturnStringFromSQLCommand(ResourceStrings.Get(42047) + Corder);
             string total;
             double sum = Convert.ToDouble(plus) + Convert.ToDouble(amount) - Convert.ToDouble(minus);
             total = sum.ToString();
-            lbl_TotalSell.Text = ResourceStrings.Get(98686) + PerCent.ToPerCent(total);
+            lbl_TotalSell.Text = ResourceStrings.Get(98686) + Caccounting.SeRaghami(total);
         }
 
         private void btn_DOK_Click(object sender, EventArgs e)

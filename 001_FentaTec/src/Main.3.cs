@@ -14,7 +14,7 @@ namespace FentaTec
         {
             FBlakUi blackUi = new FBlakUi();
             blackUi.Show();
-            new FSettings().ShowDialog();
+            new Fsettings().ShowDialog();
             blackUi.Close();
         }
 
@@ -22,7 +22,7 @@ namespace FentaTec
         {
             FBlakUi blackUi = new FBlakUi();
             blackUi.Show();
-            DialogResult result = new FConfirmExit().ShowDialog();
+            DialogResult result = new FbackUp().ShowDialog();
             blackUi.Close();
         }
 
@@ -51,7 +51,7 @@ namespace FentaTec
         {
             FBlakUi blackUi = new FBlakUi();
             blackUi.Show();
-            DialogResult result = new FConfirmSettings().ShowDialog();
+            DialogResult result = new ConfigurationForm().ShowDialog();
             blackUi.Close();
         }
 
@@ -64,7 +64,7 @@ namespace FentaTec
         {
             FBlakUi blackUi = new FBlakUi();
             blackUi.Show();
-            DialogResult result = new FReport().ShowDialog();
+            DialogResult result = new FReportNew().ShowDialog();
             blackUi.Close();
         }
 
@@ -116,7 +116,7 @@ namespace FentaTec
         {
             FBlakUi blackUi = new FBlakUi();
             blackUi.Show();
-            DialogResult result = new FOptions().ShowDialog();
+            DialogResult result = new Fuser().ShowDialog();
             blackUi.Close();
         }
 
@@ -134,6 +134,7 @@ namespace FentaTec
 
         void OnFormLoad(object sender, EventArgs e)
         {
+            InitializeMainView();
         }
 
         protected override void Dispose(bool disposing)

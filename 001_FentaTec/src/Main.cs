@@ -205,7 +205,7 @@ namespace FentaTec
             LoadWallpaper();
             Holder0312.Invoke(ResourceStrings.Get(19404));
             RefreshPageLayout();
-            StartupAction.Invoke();
+            Ccommon.AppUpdate();
             // The refresh timer starts before the notice and licence status are loaded, so its
             // first tick can come while they are still being set.
             TimerSwitch.Invoke(refreshTimer, EmbeddedResourceData.ReadInt32(175044) != 0);

@@ -189,7 +189,7 @@ namespace FentaTec
             this.TextAlign = ContentAlignment.MiddleRight;
             // The cell counts as today only when its date string matches the stored current date
             // exactly.
-            if (_TarikhShamsi == EGLS._tarikhMelady8)
+            if (_TarikhShamsi == Cdate.Today())
                 RozJari = true;
             else
                 RozJari = false;

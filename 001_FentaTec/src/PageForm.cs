@@ -69,9 +69,9 @@ namespace FentaTec
 
         private void PageForm_Activated(object sender, EventArgs e)
         {
-            DataStore.FillAutoComplete(txtOfficeSentTo, Str(39556), Str(39563));
-            DataStore.FillAutoComplete(txtOfficeProvided, Str(39556), Str(39574));
-            DataStore.FillCombo(Str(39585), cmbRefNo);
+            Ccommon.AutoTextCamplete(txtOfficeSentTo, Str(39556), Str(39563));
+            Ccommon.AutoTextCamplete(txtOfficeProvided, Str(39556), Str(39574));
+            DataStore.AddToComboBox(Str(39585), cmbRefNo);
             if (cmbRefNo.Items.Count == Num(20312))
             {
                 string first = Str(39684);
@@ -79,7 +79,7 @@ namespace FentaTec
                 string third = Str(39786);
                 MessageBox.Show(first + second + third + Str(26422));
                 MessageBox.Show(DataStore.ExecuteProcedure(Str(39877)));
-                DataStore.FillCombo(Str(39585), cmbRefNo);
+                DataStore.AddToComboBox(Str(39585), cmbRefNo);
             }
             if (GroupName == Str(23203))
             {
@@ -92,7 +92,7 @@ namespace FentaTec
             }
             else
                 cmbRefNo.SelectedValue = GroupName;
-            txtSentDate.Text = CCOMMON.MyGetDateTime;
+            txtSentDate.Text = Cdate.Today();
             if (ID == "")
             {
                 btnSave.Visible = Num(20320) != 0;
@@ -104,14 +104,14 @@ namespace FentaTec
                 btnSave.Visible = Num(20332) != 0;
                 btnUpdate.Visible = Num(20336) != 0;
                 btnDelete.Visible = Num(20340) != 0;
-                string[] values = DataStore.ReadRow(Str(39884) + ID);
+                string[] values = DataStore.KEY2(Str(39884) + ID);
                 txtbookNoRegNo.Text = values[Num(20344)].Trim();
                 txtLetterNo.Text = values[Num(20348)].Trim();
                 txtSentDate.Text = values[Num(20352)].Trim();
                 txtSubject.Text = values[Num(20356)].Trim();
                 RefId = values[Num(20360)].Trim();
                 cmbDda.Text = values[Num(20364)].Trim();
-                string section = CCOMMON.SingleQry(Str(15891) + RefId);
+                string section = DataStore.KEY(Str(15891) + RefId);
                 cmbRefNo.SelectedValue = section;
                 txtOfficeSentTo.Text = values[Num(20368)].Trim();
                 txtOfficeProvided.Text = values[Num(20372)].Trim();
@@ -157,7 +157,7 @@ namespace FentaTec
             FillDictionary();
             DataStore.MyDictionary.Add(Str(40147), Str(33688));
             DataStore.MyDictionary.Add(Str(40162), Str(4497));
-            DataStore.InsertRecord(Str(39877), Num(20384) != 0);
+            DataStore.Insert(Str(39877), Num(20384) != 0);
             Cvariables.ReloadForm = Str(2868);
             Cleartxt();
             lblSaved.Visible = Num(20388) != 0;
@@ -166,7 +166,7 @@ namespace FentaTec
         private void btnUpdate_Click(object sender, EventArgs e)
         {
             FillDictionary();
-            DataStore.UpdateRecord(Str(39877), Str(3459) + ID, Num(20392) != 0);
+            DataStore.Update(Str(39877), Str(3459) + ID, Num(20392) != 0);
             Cvariables.ReloadForm = Str(2868);
             this.Close();
         }
@@ -175,7 +175,7 @@ namespace FentaTec
         {
             DataStore.MyDictionary.Clear();
             DataStore.MyDictionary.Add(Str(21000), ID);
-            DataStore.DeleteRecord(Str(39877));
+            DataStore.Delete(Str(39877));
             if (Cvariables.ReturnMsg)
             {
                 Cvariables.ReloadForm = Str(2868);
@@ -185,7 +185,7 @@ namespace FentaTec
 
         private void cmbRefNo_SelectedIndexChanged(object sender, EventArgs e)
         {
-            RefId = CCOMMON.SingleQry(Str(40189) + cmbRefNo.Text.Replace("'", "''") + Str(40264));
+            RefId = DataStore.KEY(Str(40189) + cmbRefNo.Text.Replace("'", "''") + Str(40264));
         }
 
         protected override void Dispose(bool disposing)

@@ -9,6 +9,7 @@ namespace FentaTec {
 	public partial class UC_CRM {
 		public UC_CRM() {
 			InitializeComponent();
+			AddReportLabels();
 			RoundFact(20);
 			this.Height = controlsHeight;
 			lblStar.Font = ScaleFont;
@@ -55,7 +56,7 @@ namespace FentaTec {
 		public string _CallDate {
 			get;
 			set;
-		}
+		} = "";
 		public string _Peygiri {
 			get;
 			set;
@@ -85,7 +86,7 @@ namespace FentaTec {
 		protected override void OnPaint(PaintEventArgs e) {
 			base.OnPaint(e);
 			lblReport.Text = _Report;
-			// _CallDate must be set before the first paint, since a null value throws here.
+			// _CallDate starts as "", so a row that never sets it (FCrmReports) shows no date.
 			lblStar.Text = _CallDate.Replace("-", "/");
 			lblTitle.Text = _Title;
 

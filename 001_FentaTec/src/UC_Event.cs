@@ -259,7 +259,7 @@ namespace FentaTec
             // after that dialog returns.
             FBlakUi fBlakUi = new FBlakUi();
             fBlakUi.Show();
-            DialogResult dialogResult = new EventInfo(this._idEvent).ShowDialog();
+            DialogResult dialogResult = new FEventNew(this._idEvent).ShowDialog();
             fBlakUi.Close();
         }
 

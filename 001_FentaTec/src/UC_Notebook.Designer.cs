@@ -69,8 +69,8 @@ namespace FentaTec
         private void EditNoteBook_Click(object sender, EventArgs e)
         {
             FBlakUi FBlakUiMessage = new FBlakUi();
-            FBlakUiMessage.Form_Message_Information_Ok(Lng.Get("This section has been reserved for future product improvements."));
-            DialogResult DResult = Frm.ShowDialog(FBlakUiMessage);
+            FBlakUiMessage.Show();
+            DialogResult DResult = FBlakUi.ReminderInform_open(msg.Killogger("This section has been reserved for future product improvements."));
             FBlakUiMessage.Dispose();
         }
 
@@ -79,8 +79,8 @@ namespace FentaTec
         private void removeNoteBook_Click(object sender, EventArgs e)
         {
             FBlakUi FBlakUiMessage = new FBlakUi();
-            FBlakUiMessage.Form_Message_Information_Ok(Lng.Get("This section has been reserved for future product improvements."));
-            DialogResult DResult = Frm.ShowDialog(FBlakUiMessage);
+            FBlakUiMessage.Show();
+            DialogResult DResult = FBlakUi.ReminderInform_open(msg.Killogger("This section has been reserved for future product improvements."));
             FBlakUiMessage.Dispose();
         }
 

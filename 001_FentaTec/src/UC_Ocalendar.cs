@@ -77,7 +77,7 @@ namespace FentaTec
 
             // Recomputed on every call, so the current-day marker follows the system date rather
             // than the value set through RozJari.
-            if (_TarikhShamsi == Globals.TarikhEmrozBaShamsi())
+            if (_TarikhShamsi == Cdate.Today())
                 _rozJari = true;
             else
                 _rozJari = false;
@@ -134,8 +134,8 @@ namespace FentaTec
 
         private void BadAzTEB_j(string strTarikh)
         {
-            _lblEstehPayan.Text = Globals.ShamsiPrevTarikh(strTarikh);
-            _tarikhTarikhEmrozBaShamsi = Globals.ShamsiTatil(strTarikh, "TH");
+            _lblEstehPayan.Text = Cdate.AddToDate(strTarikh, -1, "day");
+            _tarikhTarikhEmrozBaShamsi = Ccalendar.Tatil(strTarikh) ? "" : strTarikh;
         }
 
         protected override void OnLayout(LayoutEventArgs e)

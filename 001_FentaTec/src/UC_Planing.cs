@@ -172,7 +172,7 @@ namespace FentaTec
     {
       FBlakUi mForm = DataAccess.InstanceHolder1435.Invoke();
       DataAccess.SingletonHolder4.Apply(mForm);
-      DataAccess.DefaultHolder012.Invoke(DataAccess.ValueCombiner.Invoke(DataAccess.HarborSeal.Invoke(this), DataAccess.Holder109.Invoke(this)));
+      DataAccess.DefaultHolder012.Invoke(new FPlanAx(DataAccess.HarborSeal.Invoke(this), DataAccess.Holder109.Invoke(this)));
       DataAccess.FormCloser.Apply(mForm);
     }
 

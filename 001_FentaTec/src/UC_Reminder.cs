@@ -183,7 +183,7 @@ namespace FentaTec
             DataAccess2.SingletonHolder4.Apply(overlay);
             // The stored id is a string and is parsed here, so it must hold a value the parser
             // accepts.
-            DataAccess2.DefaultHolder012.Invoke(DataAccess2.IdParser.Invoke(DataAccess2.MapleHolder.Invoke(this)));
+            DataAccess2.DefaultHolder012.Invoke(DataAccess2.DialogFactory.Invoke(DataAccess2.MapleHolder.Invoke(this)));
             DataAccess2.FormCloser.Apply(overlay);
         }
 

@@ -138,7 +138,7 @@ namespace FentaTec
 
         public string ZamanBaghimande()
         {
-            string today = global_funs.GetTodayDate();
+            string today = Cdate.Today();
             string date = _Date;
 
             try

@@ -113,6 +113,7 @@ namespace FentaTec
 			set { _EditOrAdd = value; }
 		}
 		public bool _ShowDeleteBtn { get; set; } = false;
+		public bool _FromReport { get; set; }
 
 
 
@@ -140,7 +141,7 @@ namespace FentaTec
 			}
 			catch (Exception ex)
 			{
-				csmsg.MesageForUserTrap(ex.Message);
+				MessageBox.Show(ex.Message);
 			}
 
 			this.lblComplete.Text = tmpFleName;
@@ -182,7 +183,7 @@ namespace FentaTec
 						}
 						catch (Exception ex)
 						{
-							csmsg.MesageForUserTrap(ex.Message);
+							MessageBox.Show(ex.Message);
 						}
 
 						this.Hide();
@@ -200,7 +201,7 @@ namespace FentaTec
 			}
 			catch (Exception ex)
 			{
-				csmsg.MesageForUserTrap(ex.Message);
+				MessageBox.Show(ex.Message);
 			}
 
 		}

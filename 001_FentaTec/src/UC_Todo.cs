@@ -375,7 +375,7 @@ namespace FentaTec
 			{
 				// Recomputes the remaining time once a second from the deadline and the current
 				// date and time.
-				lblTimer.Text = Cvariables.RemainTime(_EndDate, _EndTime, "1", Cvariables.Date_now(), Cvariables.Time_now());
+				lblTimer.Text = Cdate.CountDown(_EndDate, _EndTime, "1", Cdate.Today(), Cdate.Time());
 				// At "00:00" the timer stops and is released, and the label switches to the fixed
 				// text, so later ticks cannot overwrite it.
 				if (lblTimer.Text == "00:00")

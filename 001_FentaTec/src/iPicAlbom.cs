@@ -47,11 +47,10 @@ namespace FentaTec
         private void picAks_Click(object sender, EventArgs e)
         {
             FBlakUi c = new FBlakUi();
-            CProcess.CtrlToForm(c);
-            // The id must be numeric text or Convert throws; a null id becomes 0. It is set before
-            // the viewer is shown.
-            ABAKS1SVR.Kala.Ctrl.Photo1.Id = Convert.ToInt32(_ID);
-            CProcess.BoxShowForm(c);
+            c.Show();
+            // The album opens by its id in FalbomAdd, which edits an existing album.
+            new FalbomAdd(_ID).ShowDialog();
+            c.Close();
         }
 
         /// <summary>

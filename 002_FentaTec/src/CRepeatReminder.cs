@@ -19,7 +19,7 @@ namespace FentaTec
                 // Only the parsed int is appended, never the raw argument.
                 CommandText = CommandText + " AND RepeatReminder.ID=" + id;
             }
-            DataTable dataTable = Database.ExecuteQuary(CommandText);
+            DataTable dataTable = DataStore.ExecuteQuary(CommandText);
             if (dataTable != null)
             {
                 foreach (DataRow current in dataTable.Rows)
@@ -40,13 +40,13 @@ namespace FentaTec
                             // what is missing. Rows with Del = 'TRUE' do not count, so a deleted
                             // occurrence is added again.
                             query = "SELECT Date_reminder FROM Reminder " + " WHERE Del<>'TRUE'  AND  ID_title =" + idTitle + " AND Date_reminder = '" + Cdate.Today() + "' ";
-                            if (Database.KEY(query) == "0")
+                            if (DataStore.CReturnStringFromSQLCommand(query) == "")
                                 AddReminder(idTitle, Cdate.Today());
                             // The following day is also added, so tomorrow's occurrence exists
                             // before tomorrow's run.
                             nextDate = Cdate.AddToDate(Cdate.Today(), 1, "day");
                             query = "SELECT Date_reminder FROM Reminder " + " WHERE Del<>'TRUE'  AND  ID_title =" + idTitle + " AND Date_reminder = '" + nextDate + "' ";
-                            if (Database.KEY(query) == "0")
+                            if (DataStore.CReturnStringFromSQLCommand(query) == "")
                                 AddReminder(idTitle, nextDate);
                             break;
 
@@ -56,11 +56,11 @@ namespace FentaTec
                             if (weekDay == Cdate.GetDayOfWeek(Cdate.Today(), "Local"))
                             {
                                 query = "SELECT Date_reminder FROM Reminder " + " WHERE Del<>'TRUE'  AND  ID_title =" + idTitle + " AND Date_reminder = '" + Cdate.Today() + "' ";
-                                if (Database.KEY(query) == "0")
+                                if (DataStore.CReturnStringFromSQLCommand(query) == "")
                                     AddReminder(idTitle, Cdate.Today());
                                 nextDate = Cdate.AddToDate(Cdate.Today(), 1, "day");
                                 query = "SELECT Date_reminder FROM Reminder " + " WHERE Del<>'TRUE'  AND  ID_title =" + idTitle + " AND Date_reminder = '" + nextDate + "' ";
-                                if (Database.KEY(query) == "0")
+                                if (DataStore.CReturnStringFromSQLCommand(query) == "")
                                     AddReminder(idTitle, nextDate);
                             }
                             break;
@@ -71,11 +71,11 @@ namespace FentaTec
                             if (Cdate.GetDay(startDate) == Cdate.GetDay(Cdate.Today()))
                             {
                                 query = "SELECT Date_reminder FROM Reminder " + " WHERE Del<>'TRUE'  AND  ID_title =" + idTitle + " AND Date_reminder = '" + Cdate.Today() + "' ";
-                                if (Database.KEY(query) == "0")
+                                if (DataStore.CReturnStringFromSQLCommand(query) == "")
                                     AddReminder(idTitle, Cdate.Today());
                                 nextDate = Cdate.AddToDate(Cdate.Today(), 1, "month");
                                 query = "SELECT Date_reminder FROM Reminder " + " WHERE Del<>'TRUE'  AND  ID_title =" + idTitle + " AND Date_reminder = '" + nextDate + "' ";
-                                if (Database.KEY(query) == "0")
+                                if (DataStore.CReturnStringFromSQLCommand(query) == "")
                                     AddReminder(idTitle, nextDate);
                             }
                             break;
@@ -86,11 +86,11 @@ namespace FentaTec
                             if (Cdate.GetDay(startDate) + Cdate.GetMonth(startDate) == Cdate.GetDay(Cdate.Today()) + Cdate.GetMonth(Cdate.Today()))
                             {
                                 query = "SELECT Date_reminder FROM Reminder " + " WHERE Del<>'TRUE'  AND  ID_title =" + idTitle + " AND Date_reminder = '" + Cdate.Today() + "' ";
-                                if (Database.KEY(query) == "0")
+                                if (DataStore.CReturnStringFromSQLCommand(query) == "")
                                     AddReminder(idTitle, Cdate.Today());
                                 nextDate = Cdate.AddToDate(Cdate.Today(), 1, "year");
                                 query = "SELECT Date_reminder FROM Reminder " + " WHERE Del<>'TRUE'  AND  ID_title =" + idTitle + " AND Date_reminder = '" + nextDate + "' ";
-                                if (Database.KEY(query) == "0")
+                                if (DataStore.CReturnStringFromSQLCommand(query) == "")
                                     AddReminder(idTitle, nextDate);
                             }
                             break;
@@ -126,9 +126,9 @@ namespace FentaTec
                 + "RunApplicationAfterLogin,"
                 + "Reminder_type "
                 + "from Reminder where ID=" + idTitle;
-            // KEY2 returns values by position, so the indexes below must follow the select list.
+            // GetRow returns values by position, so the indexes below must follow the select list.
             // Index 3, Date_reminder, is not used; dateReminder takes its place.
-            string[] fields = Database.KEY2(query);
+            string[] fields = DataStore.GetRow(query);
 
             string Start_type = fields[0].ToString();
             string Time_work = fields[1].ToString();
@@ -151,30 +151,30 @@ namespace FentaTec
 
             // MyDictionary is shared and static; clearing first keeps earlier entries out of this
             // insert and avoids duplicate-key exceptions from Add.
-            Database.MyDictionary.Clear();
-            Database.MyDictionary.Add("Start_type", Start_type);
-            Database.MyDictionary.Add("Time_work", Time_work);
-            Database.MyDictionary.Add("Time_work_chart", Time_work_chart);
-            Database.MyDictionary.Add("Date_reminder", dateReminder);
-            Database.MyDictionary.Add("Remember_before", Remember_before);
-            Database.MyDictionary.Add("Remember_cycle", Remember_cycle);
-            Database.MyDictionary.Add("Remember_repeat", Remember_repeat);
+            DataStore.MyDictionary.Clear();
+            DataStore.MyDictionary.Add("Start_type", Start_type);
+            DataStore.MyDictionary.Add("Time_work", Time_work);
+            DataStore.MyDictionary.Add("Time_work_chart", Time_work_chart);
+            DataStore.MyDictionary.Add("Date_reminder", dateReminder);
+            DataStore.MyDictionary.Add("Remember_before", Remember_before);
+            DataStore.MyDictionary.Add("Remember_cycle", Remember_cycle);
+            DataStore.MyDictionary.Add("Remember_repeat", Remember_repeat);
             // ID_title links the new row to idTitle, which the existence checks in Repeat query
             // on.
-            Database.MyDictionary.Add("ID_title", idTitle);
-            Database.MyDictionary.Add("Only_one_day", Only_one_day);
-            Database.MyDictionary.Add("Alarm", Alarm);
-            Database.MyDictionary.Add("Speak", Speak);
-            Database.MyDictionary.Add("Snooze", Snooze);
-            Database.MyDictionary.Add("Main_Forme", Main_Forme);
-            Database.MyDictionary.Add("Position", Position);
-            Database.MyDictionary.Add("Remember_language", Remember_language);
-            Database.MyDictionary.Add("Annual", Annual);
-            Database.MyDictionary.Add("Week", Week);
-            Database.MyDictionary.Add("ComputerIsOff", ComputerIsOff);
-            Database.MyDictionary.Add("RunApplicationAfterLogin", RunApplicationAfterLogin);
-            Database.MyDictionary.Add("Reminder_type", Reminder_type);
-            Database.Insert("Reminder", false);
+            DataStore.MyDictionary.Add("ID_title", idTitle);
+            DataStore.MyDictionary.Add("Only_one_day", Only_one_day);
+            DataStore.MyDictionary.Add("Alarm", Alarm);
+            DataStore.MyDictionary.Add("Speak", Speak);
+            DataStore.MyDictionary.Add("Snooze", Snooze);
+            DataStore.MyDictionary.Add("Main_Forme", Main_Forme);
+            DataStore.MyDictionary.Add("Position", Position);
+            DataStore.MyDictionary.Add("Remember_language", Remember_language);
+            DataStore.MyDictionary.Add("Annual", Annual);
+            DataStore.MyDictionary.Add("Week", Week);
+            DataStore.MyDictionary.Add("ComputerIsOff", ComputerIsOff);
+            DataStore.MyDictionary.Add("RunApplicationAfterLogin", RunApplicationAfterLogin);
+            DataStore.MyDictionary.Add("Reminder_type", Reminder_type);
+            DataStore.Insert("Reminder", false);
         }
     }
 }

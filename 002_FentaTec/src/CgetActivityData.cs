@@ -28,11 +28,11 @@ namespace FentaTec
                     _EndDate = _Today;
                     break;
                 case nameof(Cenum.EnumTypeActivityData.week):
-                    int _DayOfweek = Convert.ToInt32(Cdate.GetDayOfWeek(_Today));
-                    _StartDate = Cdate.AddToDate(_Today, Convert.ToInt32(nameof(Cenum.EnumDate.DayOfWeek_Sunday) + _DayOfweek.ToString()));
+                    int _DayOfweek = Convert.ToInt32(Cdate.GetDayOfWeek(_Today, "false"));
+                    _StartDate = Cdate.AddToDate(_Today, Convert.ToInt32(nameof(Cenum.EnumDate.DayOfWeek_Sunday) + _DayOfweek.ToString()), "day");
                     // The week ends 7 minus the day-of-week value after _Today, so a value of 3
                     // puts the end four days later.
-                    _EndDate = Cdate.AddToDate(_Today, 7 - _DayOfweek);
+                    _EndDate = Cdate.AddToDate(_Today, 7 - _DayOfweek, "day");
                     break;
                 case nameof(Cenum.EnumTypeActivityData.month):
                     string[] _CurrentMonth = Cdate.GetCurrentMonth(_Today);
@@ -56,7 +56,7 @@ namespace FentaTec
                 _SqlStr += nameof(Cenum.EnumSqlSearch.AndEnddate) + _EndDate;
                 // Ongoing tasks are listed whatever their dates.
                 _SqlStr +=" OR Status="+ nameof(Cenum.EnumStatus.ongoing) +")";
-                DataTable _Dt = Database.ExecuteQuary(_SqlStr);
+                DataTable _Dt = DataStore.ExecuteQuary(_SqlStr);
 
                 // A null table adds no cards and leaves _Control as it was.
                 if (_Dt!=null)
@@ -97,7 +97,7 @@ namespace FentaTec
                 _SqlStr += nameof(Cenum.EnumSqlSearch.StartDate) + _StartDate;
                 _SqlStr += nameof(Cenum.EnumSqlSearch.AndDate) + _EndDate;
                 _SqlStr += nameof(Cenum.EnumSqlSearch.OrderByDesc);
-                DataTable _Dt = Database.ExecuteQuary(_SqlStr);
+                DataTable _Dt = DataStore.ExecuteQuary(_SqlStr);
 
                 if (_Dt != null)
                 {
@@ -120,7 +120,7 @@ namespace FentaTec
                 _SqlStr += nameof(Cenum.EnumSqlSearch.StartDate) + _StartDate;
                 _SqlStr += nameof(Cenum.EnumSqlSearch.AndDate) + _EndDate;
                 _SqlStr += nameof(Cenum.EnumSqlSearch.OrderByDesc);
-                DataTable _Dt = Database.ExecuteQuary(_SqlStr);
+                DataTable _Dt = DataStore.ExecuteQuary(_SqlStr);
 
                 if (_Dt != null)
                 {
@@ -147,7 +147,7 @@ namespace FentaTec
                 // Reminders take their order from Cvariables.ReminderSort instead of the fixed
                 // descending order used for notes and records.
                 _SqlStr += Cvariables.ReminderSort;
-                DataTable _Dt = Database.ExecuteQuary(_SqlStr);
+                DataTable _Dt = DataStore.ExecuteQuary(_SqlStr);
 
                 if (_Dt != null)
                 {

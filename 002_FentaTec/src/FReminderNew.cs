@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.IO;
 using App.Resources;
+using DataAccess;
 
 namespace FentaTec
 {
@@ -84,7 +85,7 @@ namespace FentaTec
             panel3.Visible = ResourceReader.ReadInt32(7728) != 0;
             // MyID must be set before the queries and LoadDataGrid, since each one appends it.
             MyID = ID;
-            string[] ReminderData = Database.KEY2(StringTable.GetString(11019) + MyID);
+            string[] ReminderData = DataStore.KEY2(StringTable.GetString(11019) + MyID);
             DataClientID = ReminderData[ResourceReader.ReadInt32(7732)].ToString();
             mtxtTitle.Text = ReminderData[ResourceReader.ReadInt32(7736)].ToString();
             rText.Text = ReminderData[ResourceReader.ReadInt32(7740)].ToString();
@@ -104,7 +105,7 @@ namespace FentaTec
             if (ByName == StringTable.GetString(3008))
                 tByName.Checked = ResourceReader.ReadInt32(7784) != 0;
             // The array is reused for the contact details, read with the same id.
-            ReminderData = Database.KEY2(StringTable.GetString(11301) + MyID);
+            ReminderData = DataStore.KEY2(StringTable.GetString(11301) + MyID);
             mRydaninfo.Text = ReminderData[ResourceReader.ReadInt32(7788)].ToString();
             mPhone1.Text = ReminderData[ResourceReader.ReadInt32(7792)].ToString();
             mPhone2.Text = ReminderData[ResourceReader.ReadInt32(7796)].ToString();
@@ -123,16 +124,16 @@ namespace FentaTec
         /// </summary>
         private void FReminderNew_Load(object sender, EventArgs e)
         {
-            Database.MyDictionary.Clear();
-            Database.MyDictionary.Add(StringTable.GetString(3008), StringTable.GetString(3008));
-            bool cc1 = Database.Delete(StringTable.GetString(8246), ResourceReader.ReadInt32(5596) != 0);
+            DataStore.MyDictionary.Clear();
+            DataStore.MyDictionary.Add(StringTable.GetString(3008), StringTable.GetString(3008));
+            bool cc1 = DataStore.DeleteSingle(StringTable.GetString(8246), ResourceReader.ReadInt32(5596) != 0);
             Ccommon.AutoTextCamplete(mLocation, StringTable.GetString(1438), StringTable.GetString(1018));
-            Database.AddToComboBox(StringTable.GetString(8275), ComboClientName);
+            DataStore.AddToComboBox(StringTable.GetString(8275), ComboClientName);
             if (MyID != "")
             {
                 // Setting SelectedItem raises SelectedIndexChanged, which recomputes DataClientID
                 // from the displayed name. The id therefore round-trips through the client name.
-                ComboClientName.SelectedItem = Database.KEY(StringTable.GetString(8384) + DataClientID);
+                ComboClientName.SelectedItem = DataStore.KEY(StringTable.GetString(8384) + DataClientID);
                 btnAdd.Visible = ResourceReader.ReadInt32(5600) != 0;
                 btnEdit.Visible = ResourceReader.ReadInt32(5604) != 0;
                 btnDelete.Visible = ResourceReader.ReadInt32(5608) != 0;
@@ -156,7 +157,7 @@ namespace FentaTec
         //------------------------------------------------------------
         private void BeforeUpdate()
         {
-            Database.MyDictionary.Clear();
+            DataStore.MyDictionary.Clear();
             StrLetterword = StringTable.GetString(59);
             if (RWord.Checked)
                 StrLetterword = StringTable.GetString(3008);
@@ -173,41 +174,41 @@ namespace FentaTec
                 mTimeRemind.Text = mTime.Text;
             }
 
-            Database.MyDictionary.Add(StringTable.GetString(885), DataClientID);
-            Database.MyDictionary.Add(StringTable.GetString(908), mtxtTitle.Text);
-            Database.MyDictionary.Add(StringTable.GetString(919), rText.Text);
-            Database.MyDictionary.Add(StringTable.GetString(942), mDateTime.Text);
-            Database.MyDictionary.Add(StringTable.GetString(963), mTime.Text);
-            Database.MyDictionary.Add(StringTable.GetString(984), mDateTimeRemind.Text);
-            Database.MyDictionary.Add(StringTable.GetString(1001), mTimeRemind.Text);
-            Database.MyDictionary.Add(StringTable.GetString(1018), mLocation.Text);
-            Database.MyDictionary.Add(StringTable.GetString(1035), cmbRepeat.Text);
-            Database.MyDictionary.Add(StringTable.GetString(8457), txtNote.Text);
+            DataStore.MyDictionary.Add(StringTable.GetString(885), DataClientID);
+            DataStore.MyDictionary.Add(StringTable.GetString(908), mtxtTitle.Text);
+            DataStore.MyDictionary.Add(StringTable.GetString(919), rText.Text);
+            DataStore.MyDictionary.Add(StringTable.GetString(942), mDateTime.Text);
+            DataStore.MyDictionary.Add(StringTable.GetString(963), mTime.Text);
+            DataStore.MyDictionary.Add(StringTable.GetString(984), mDateTimeRemind.Text);
+            DataStore.MyDictionary.Add(StringTable.GetString(1001), mTimeRemind.Text);
+            DataStore.MyDictionary.Add(StringTable.GetString(1018), mLocation.Text);
+            DataStore.MyDictionary.Add(StringTable.GetString(1035), cmbRepeat.Text);
+            DataStore.MyDictionary.Add(StringTable.GetString(8457), txtNote.Text);
 
-            Database.MyDictionary.Add(StringTable.GetString(1048), StrLetterword);
-            Database.MyDictionary.Add(StringTable.GetString(1061), StrByName);
+            DataStore.MyDictionary.Add(StringTable.GetString(1048), StrLetterword);
+            DataStore.MyDictionary.Add(StringTable.GetString(1061), StrByName);
             // The constructors never load DataIDRepeat, so this key is written only when a
             // reminder is added with a repeat rule.
             if (DataIDRepeat != "")
-                Database.MyDictionary.Add(StringTable.GetString(1078), DataIDRepeat);
+                DataStore.MyDictionary.Add(StringTable.GetString(1078), DataIDRepeat);
 
             // This value mirrors StrLetterword: the marker when RWord is checked, otherwise the
             // default.
             string number = StringTable.GetString(59);
             if (StrLetterword == StringTable.GetString(3008))
                 number = StringTable.GetString(3008);
-            Database.MyDictionary.Add(StringTable.GetString(8472), number);
+            DataStore.MyDictionary.Add(StringTable.GetString(8472), number);
 
-            Database.MyDictionary.Add(StringTable.GetString(1303), mRydaninfo.Text);
-            Database.MyDictionary.Add(StringTable.GetString(1324), mPhone1.Text);
-            Database.MyDictionary.Add(StringTable.GetString(1345), mPhone2.Text);
-            Database.MyDictionary.Add(StringTable.GetString(1380), mEmail.Text);
-            Database.MyDictionary.Add(StringTable.GetString(1411), mtxt_webpage.Text);
+            DataStore.MyDictionary.Add(StringTable.GetString(1303), mRydaninfo.Text);
+            DataStore.MyDictionary.Add(StringTable.GetString(1324), mPhone1.Text);
+            DataStore.MyDictionary.Add(StringTable.GetString(1345), mPhone2.Text);
+            DataStore.MyDictionary.Add(StringTable.GetString(1380), mEmail.Text);
+            DataStore.MyDictionary.Add(StringTable.GetString(1411), mtxt_webpage.Text);
         }
         //------------------------------------------------------------
         private void BeforeRepeat()
         {
-            Database.MyDictionary.Clear();
+            DataStore.MyDictionary.Clear();
 
             string StrByName = StringTable.GetString(59);
             if (tByName.Checked)
@@ -222,26 +223,26 @@ namespace FentaTec
                 mTimeRemind.Text = mTime.Text;
             }
 
-            Database.MyDictionary.Add(StringTable.GetString(885), DataClientID);
-            Database.MyDictionary.Add(StringTable.GetString(908), mtxtTitle.Text);
-            Database.MyDictionary.Add(StringTable.GetString(919), rText.Text);
-            Database.MyDictionary.Add(StringTable.GetString(942), mDateTime.Text);
-            Database.MyDictionary.Add(StringTable.GetString(963), mTime.Text);
-            Database.MyDictionary.Add(StringTable.GetString(984), mDateTimeRemind.Text);
-            Database.MyDictionary.Add(StringTable.GetString(1001), mTimeRemind.Text);
-            Database.MyDictionary.Add(StringTable.GetString(1018), mLocation.Text);
-            Database.MyDictionary.Add(StringTable.GetString(1035), cmbRepeat.Text);
-            Database.MyDictionary.Add(StringTable.GetString(8485), StringTable.GetString(59));
-            Database.MyDictionary.Add(StringTable.GetString(1061), StrByName);
+            DataStore.MyDictionary.Add(StringTable.GetString(885), DataClientID);
+            DataStore.MyDictionary.Add(StringTable.GetString(908), mtxtTitle.Text);
+            DataStore.MyDictionary.Add(StringTable.GetString(919), rText.Text);
+            DataStore.MyDictionary.Add(StringTable.GetString(942), mDateTime.Text);
+            DataStore.MyDictionary.Add(StringTable.GetString(963), mTime.Text);
+            DataStore.MyDictionary.Add(StringTable.GetString(984), mDateTimeRemind.Text);
+            DataStore.MyDictionary.Add(StringTable.GetString(1001), mTimeRemind.Text);
+            DataStore.MyDictionary.Add(StringTable.GetString(1018), mLocation.Text);
+            DataStore.MyDictionary.Add(StringTable.GetString(1035), cmbRepeat.Text);
+            DataStore.MyDictionary.Add(StringTable.GetString(8485), StringTable.GetString(59));
+            DataStore.MyDictionary.Add(StringTable.GetString(1061), StrByName);
 
             string StrLetterDay = Cdate.GetDayOfWeek(mDateTimeRemind.Text, StringTable.GetString(595));
-            Database.MyDictionary.Add(StringTable.GetString(8494), StrLetterDay);
+            DataStore.MyDictionary.Add(StringTable.GetString(8494), StrLetterDay);
 
-            Database.MyDictionary.Add(StringTable.GetString(1303), mRydaninfo.Text);
-            Database.MyDictionary.Add(StringTable.GetString(1324), mPhone1.Text);
-            Database.MyDictionary.Add(StringTable.GetString(1345), mPhone2.Text);
-            Database.MyDictionary.Add(StringTable.GetString(1380), mEmail.Text);
-            Database.MyDictionary.Add(StringTable.GetString(1411), mtxt_webpage.Text);
+            DataStore.MyDictionary.Add(StringTable.GetString(1303), mRydaninfo.Text);
+            DataStore.MyDictionary.Add(StringTable.GetString(1324), mPhone1.Text);
+            DataStore.MyDictionary.Add(StringTable.GetString(1345), mPhone2.Text);
+            DataStore.MyDictionary.Add(StringTable.GetString(1380), mEmail.Text);
+            DataStore.MyDictionary.Add(StringTable.GetString(1411), mtxt_webpage.Text);
         }
         //------------------------------------------------------------
         private void btnAdd_Click(object sender, EventArgs e)
@@ -252,15 +253,15 @@ namespace FentaTec
             if (cmbRepeat.Text != StringTable.GetString(1797))
             {
                 BeforeRepeat();
-                Database.Insert(StringTable.GetString(8505), ResourceReader.ReadInt32(5636) != 0);
-                DataIDRepeat = Database.KEY(StringTable.GetString(8526));
+                DataStore.Insert(StringTable.GetString(8505), ResourceReader.ReadInt32(5636) != 0);
+                DataIDRepeat = DataStore.KEY(StringTable.GetString(8526));
             }
             BeforeUpdate();
-            Database.Insert(StringTable.GetString(1438), ResourceReader.ReadInt32(5640) != 0);
+            DataStore.Insert(StringTable.GetString(1438), ResourceReader.ReadInt32(5640) != 0);
             // MyID must be read here, before ReplacPath, because the attachment directory is named
             // after it.
-            MyID = Database.KEY(StringTable.GetString(8587));
-            RefreshDataGrid();
+            MyID = DataStore.KEY(StringTable.GetString(8587));
+            LoadDataGrid();
             if (cmbRepeat.Text != StringTable.GetString(1797))
             {
                 CRepeatReminder.Repeat(DataIDRepeat);
@@ -275,7 +276,7 @@ namespace FentaTec
         private void btnEdit_Click(object sender, EventArgs e)
         {
             BeforeUpdate();
-            Database.Update(StringTable.GetString(1438), StringTable.GetString(1830) + MyID, ResourceReader.ReadInt32(5672) != 0);
+            DataStore.Update(StringTable.GetString(1438), StringTable.GetString(1830) + MyID, ResourceReader.ReadInt32(5672) != 0);
             ReplacPath();
             Cvariables.ReloadForm = StringTable.GetString(3008);
             this.Close();
@@ -285,7 +286,7 @@ namespace FentaTec
         {
             // Doubling single quotes keeps a name with an apostrophe inside the literal, so O'Neil
             // becomes O''Neil.
-            DataClientID = Database.KEY(StringTable.GetString(9003) + ComboClientName.Text.Replace("'", "''") + StringTable.GetString(585));
+            DataClientID = DataStore.KEY(StringTable.GetString(9003) + ComboClientName.Text.Replace("'", "''") + StringTable.GetString(585));
         }
         //------------------------------------------------------------
         private void tByName_CheckedChanged(object sender, EventArgs e)
@@ -310,9 +311,9 @@ namespace FentaTec
         //------------------------------------------------------------
         private void btnDelete_Click(object sender, EventArgs e)
         {
-            Database.MyDictionary.Clear();
-            Database.MyDictionary.Add(StringTable.GetString(1860), MyID);
-            bool cc1 = Database.Delete(StringTable.GetString(1438), ResourceReader.ReadInt32(5700) != 0);
+            DataStore.MyDictionary.Clear();
+            DataStore.MyDictionary.Add(StringTable.GetString(1860), MyID);
+            bool cc1 = DataStore.DeleteSingle(StringTable.GetString(1438), ResourceReader.ReadInt32(5700) != 0);
             // The form closes only when Cvariables.ReturnMsg is true after the delete. Otherwise
             // it stays open.
             if (Cvariables.ReturnMsg)
@@ -427,16 +428,16 @@ namespace FentaTec
         }
         private void ShowSmsCompleted()
         {
-            string ByDay = Database.KEY(StringTable.GetString(9199) + MyID);
+            string ByDay = DataStore.KEY(StringTable.GetString(9199) + MyID);
             // The check icon shows only when the stored value equals the marker. Any other value,
             // including empty, shows the unchecked icon.
             if (ByDay == StringTable.GetString(3008))
             {
-                pictureBox1.Image = IconResources.SmsIconCheck;
+                pictureBox1.Image = DataAccess.Resources2.SmsIconCheck;
             }
             else
             {
-                pictureBox1.Image = IconResources.SmsIconNoCheck;
+                pictureBox1.Image = DataAccess.Resources2.SmsIconNoCheck;
             }
         }
         /// <summary>
@@ -444,22 +445,22 @@ namespace FentaTec
         /// </summary>
         private void ShowSmsCompletedInAddClientSMSPanel()
         {
-            string ID = Database.KEY(StringTable.GetString(9290));
+            string ID = DataStore.KEY(StringTable.GetString(9290));
             if (ID != StringTable.GetString(59))
             {
-                string ConfirmSend = Database.KEY(StringTable.GetString(9351));
+                string ConfirmSend = DataStore.KEY(StringTable.GetString(9351));
                 if (ConfirmSend == StringTable.GetString(3008))
                 {
-                    pictureBox1.Image = IconResources.SmsIconCheck;
+                    pictureBox1.Image = DataAccess.Resources2.SmsIconCheck;
                 }
                 else
                 {
-                    pictureBox1.Image = IconResources.SmsIconNoCheck;
+                    pictureBox1.Image = DataAccess.Resources2.SmsIconNoCheck;
                 }
             }
             else
             {
-                pictureBox1.Image = IconResources.SmsIconNoCheck;
+                pictureBox1.Image = DataAccess.Resources2.SmsIconNoCheck;
             }
         }
         private void pictureBox1_Click(object sender, EventArgs e)
@@ -771,7 +772,7 @@ namespace FentaTec
             // pictureBox1
             // 
             this.pictureBox1.Cursor = Cursors.Hand;
-            this.pictureBox1.Image = IconResources.SmsIconNoCheck;
+            this.pictureBox1.Image = DataAccess.Resources2.SmsIconNoCheck;
             this.pictureBox1.Location = new System.Drawing.Point(ResourceReader.ReadInt32(6268), ResourceReader.ReadInt32(6272));
             this.pictureBox1.Name = StringTable.GetString(9720);
             this.pictureBox1.Size = new System.Drawing.Size(ResourceReader.ReadInt32(6276), ResourceReader.ReadInt32(6280));

@@ -236,7 +236,7 @@ namespace FentaTec.Brilatra_DBDataSet1TableAdapters
         [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
         [System.ComponentModel.DataObjectMethod(System.ComponentModel.DataObjectMethodType.Fill, true)]
         [System.Diagnostics.DebuggerNonUserCode]
-        public virtual int Fill(Brilatra_DBDataSet1.bedehkarfpayDataTable dataTable)
+        public virtual int Fill(Chalak_DBDataSet.bedehkarfpayDataTable dataTable)
         {
             this.Adapter.SelectCommand = this.CommandCollection[EmbeddedResourceData.GetConstant(186368)];
             if (this.ClearBeforeFill)
@@ -251,10 +251,10 @@ namespace FentaTec.Brilatra_DBDataSet1TableAdapters
         [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
         [System.Diagnostics.DebuggerNonUserCode]
         [System.ComponentModel.DataObjectMethod(System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual Brilatra_DBDataSet1.bedehkarfpayDataTable GetData()
+        public virtual Chalak_DBDataSet.bedehkarfpayDataTable GetData()
         {
             this.Adapter.SelectCommand = this.CommandCollection[EmbeddedResourceData.GetConstant(186372)];
-            Brilatra_DBDataSet1.bedehkarfpayDataTable dataTable = new Brilatra_DBDataSet1.bedehkarfpayDataTable();
+            Chalak_DBDataSet.bedehkarfpayDataTable dataTable = new Chalak_DBDataSet.bedehkarfpayDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
         }
@@ -262,7 +262,7 @@ namespace FentaTec.Brilatra_DBDataSet1TableAdapters
         [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
         [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
         [System.Diagnostics.DebuggerNonUserCode]
-        public virtual int Update(Brilatra_DBDataSet1.bedehkarfpayDataTable dataTable)
+        public virtual int Update(Chalak_DBDataSet.bedehkarfpayDataTable dataTable)
         {
             return this.Adapter.Update(dataTable);
         }
@@ -270,7 +270,7 @@ namespace FentaTec.Brilatra_DBDataSet1TableAdapters
         [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
         [System.Diagnostics.DebuggerNonUserCode]
         [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
-        public virtual int Update(Brilatra_DBDataSet1 dataSet)
+        public virtual int Update(Chalak_DBDataSet dataSet)
         {
             return this.Adapter.Update(dataSet, ResourceStrings.GetString(393));
         }

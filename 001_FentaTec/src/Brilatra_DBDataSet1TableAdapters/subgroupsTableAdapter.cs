@@ -176,7 +176,7 @@ namespace FentaTec.Brilatra_DBDataSet1TableAdapters {
         [System.ComponentModel.DataObjectMethod(System.ComponentModel.DataObjectMethodType.Fill, true)]
         [System.Diagnostics.DebuggerNonUserCode]
         [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
-        public virtual int Fill(Brilatra_DBDataSet1.subgroupsDataTable dataTable) {
+        public virtual int Fill(Chalak_DBDataSet.subgroupsDataTable dataTable) {
             Adapter.SelectCommand = CommandCollection[0];
             if (ClearBeforeFill) {
                 dataTable.Clear();
@@ -189,9 +189,9 @@ namespace FentaTec.Brilatra_DBDataSet1TableAdapters {
         [System.ComponentModel.DataObjectMethod(System.ComponentModel.DataObjectMethodType.Select, true)]
         [System.Diagnostics.DebuggerNonUserCode]
         [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
-        public virtual Brilatra_DBDataSet1.subgroupsDataTable GetData() {
+        public virtual Chalak_DBDataSet.subgroupsDataTable GetData() {
             Adapter.SelectCommand = CommandCollection[0];
-            Brilatra_DBDataSet1.subgroupsDataTable dataTable = new Brilatra_DBDataSet1.subgroupsDataTable();
+            Chalak_DBDataSet.subgroupsDataTable dataTable = new Chalak_DBDataSet.subgroupsDataTable();
             Adapter.Fill(dataTable);
             return dataTable;
         }
@@ -199,14 +199,14 @@ namespace FentaTec.Brilatra_DBDataSet1TableAdapters {
         [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
         [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
         [System.Diagnostics.DebuggerNonUserCode]
-        public virtual int Update(Brilatra_DBDataSet1.subgroupsDataTable dataTable) {
+        public virtual int Update(Chalak_DBDataSet.subgroupsDataTable dataTable) {
             return Adapter.Update(dataTable);
         }
 
         [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
         [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
         [System.Diagnostics.DebuggerNonUserCode]
-        public virtual int Update(Brilatra_DBDataSet1 dataSet) {
+        public virtual int Update(Chalak_DBDataSet dataSet) {
             return Adapter.Update(dataSet, ResourceStrings.GetString(1732));
         }
 

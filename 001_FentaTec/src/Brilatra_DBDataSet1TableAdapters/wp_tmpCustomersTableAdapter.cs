@@ -251,7 +251,7 @@ namespace FentaTec.Brilatra_DBDataSet1TableAdapters
         [System.ComponentModel.DataObjectMethod(System.ComponentModel.DataObjectMethodType.Fill, true)]
         [System.Diagnostics.DebuggerNonUserCode]
         [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
-        public virtual int Fill(Brilatra_DBDataSet1.wp_tmpCustomersDataTable dataTable)
+        public virtual int Fill(Chalak_DBDataSet.wp_tmpCustomersDataTable dataTable)
         {
             Adapter.SelectCommand = CommandCollection[EmbeddedResourceData.ReadInt32(332088)];
             if (ClearBeforeFill)
@@ -266,10 +266,10 @@ namespace FentaTec.Brilatra_DBDataSet1TableAdapters
         [System.ComponentModel.DataObjectMethod(System.ComponentModel.DataObjectMethodType.Select, true)]
         [System.Diagnostics.DebuggerNonUserCode]
         [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
-        public virtual Brilatra_DBDataSet1.wp_tmpCustomersDataTable GetData()
+        public virtual Chalak_DBDataSet.wp_tmpCustomersDataTable GetData()
         {
             Adapter.SelectCommand = CommandCollection[EmbeddedResourceData.ReadInt32(332092)];
-            Brilatra_DBDataSet1.wp_tmpCustomersDataTable dataTable = new Brilatra_DBDataSet1.wp_tmpCustomersDataTable();
+            Chalak_DBDataSet.wp_tmpCustomersDataTable dataTable = new Chalak_DBDataSet.wp_tmpCustomersDataTable();
             Adapter.Fill(dataTable);
             return dataTable;
         }
@@ -277,7 +277,7 @@ namespace FentaTec.Brilatra_DBDataSet1TableAdapters
         [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
         [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
         [System.Diagnostics.DebuggerNonUserCode]
-        public virtual int Update(Brilatra_DBDataSet1.wp_tmpCustomersDataTable dataTable)
+        public virtual int Update(Chalak_DBDataSet.wp_tmpCustomersDataTable dataTable)
         {
             return Adapter.Update(dataTable);
         }
@@ -285,7 +285,7 @@ namespace FentaTec.Brilatra_DBDataSet1TableAdapters
         [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
         [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
         [System.Diagnostics.DebuggerNonUserCode]
-        public virtual int Update(Brilatra_DBDataSet1 dataSet)
+        public virtual int Update(Chalak_DBDataSet dataSet)
         {
             return Adapter.Update(dataSet, ResourceStrings.GetString(1902));
         }

@@ -198,8 +198,7 @@ namespace FentaTec.Chalak_DBDataSet1TableAdapters
 		private void InitConnection()
 		{
 			_connection = new OleDbConnection();
-			_connection.ConnectionString = "Provider=Microsoft.ACE.OLEDB.16.0;Data Source=C:\\Users\\TORRITIX\\Desktop\\Очаков" +
-				"о\\Chalak_DB.accdb;Persist Security Info=True";
+			_connection.ConnectionString = global::FentaTec.Properties.Settings.Default.Chalak_DBConnectionString;
 		}
 
 		[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
@@ -217,7 +216,7 @@ namespace FentaTec.Chalak_DBDataSet1TableAdapters
 		[HelpKeyword("vs.data.TableAdapter")]
 		[DataObjectMethod(DataObjectMethodType.Fill, true)]
 		[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
-		public virtual int Fill(Chalak_DBDataSet1.PlansDataTable dataTable)
+		public virtual int Fill(Chalak_DBDataSet.PlansDataTable dataTable)
 		{
 			Adapter.SelectCommand = CommandCollection[0];
 			if (ClearBeforeFill)
@@ -232,10 +231,10 @@ namespace FentaTec.Chalak_DBDataSet1TableAdapters
 		[DebuggerNonUserCode]
 		[HelpKeyword("vs.data.TableAdapter")]
 		[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
-		public virtual Chalak_DBDataSet1.PlansDataTable GetData()
+		public virtual Chalak_DBDataSet.PlansDataTable GetData()
 		{
 			Adapter.SelectCommand = CommandCollection[0];
-			Chalak_DBDataSet1.PlansDataTable dataTable = new Chalak_DBDataSet1.PlansDataTable();
+			Chalak_DBDataSet.PlansDataTable dataTable = new Chalak_DBDataSet.PlansDataTable();
 			int num = Adapter.Fill(dataTable);
 			return dataTable;
 		}
@@ -243,7 +242,7 @@ namespace FentaTec.Chalak_DBDataSet1TableAdapters
 		[DebuggerNonUserCode]
 		[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
 		[HelpKeyword("vs.data.TableAdapter")]
-		public virtual int Update(Chalak_DBDataSet1.PlansDataTable dataTable)
+		public virtual int Update(Chalak_DBDataSet.PlansDataTable dataTable)
 		{
 			return Adapter.Update(dataTable);
 		}
@@ -251,7 +250,7 @@ namespace FentaTec.Chalak_DBDataSet1TableAdapters
 		[HelpKeyword("vs.data.TableAdapter")]
 		[DebuggerNonUserCode]
 		[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
-		public virtual int Update(Chalak_DBDataSet1 dataSet)
+		public virtual int Update(Chalak_DBDataSet dataSet)
 		{
 			return Adapter.Update(dataSet, "Plans");
 		}

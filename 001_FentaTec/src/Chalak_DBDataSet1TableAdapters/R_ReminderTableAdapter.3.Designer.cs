@@ -7,7 +7,7 @@ namespace FentaTec.Chalak_DBDataSet1TableAdapters {
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Delete, true)]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual int Delete(int Original_ID, string Original_title, string Original_description, global::System.Nullable<int> Original_fk_category, string Original_createdate, string Original_createtime, string Original_showdate, string Original_showtime, string Original_location, string Original_repeat, global::System.Nullable<int> Original_stop, string Original_nexttime, global::System.Nullable<int> Original_dayof, global::System.Nullable<double> Original_Servicefee, global::System.Nullable<double> Original_Servicepay) {
-            global::System.Data.SqlClient.SqlCommand command = this.Adapter.DeleteCommand;
+            global::System.Data.OleDb.OleDbCommand command = this.Adapter.DeleteCommand;
             command.Parameters[0].Value = ((int)(Original_ID));
             if ((Original_title == null)) {
                 command.Parameters[1].Value = ((object)(1));

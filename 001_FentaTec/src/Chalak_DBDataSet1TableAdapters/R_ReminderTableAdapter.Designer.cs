@@ -15,13 +15,13 @@ namespace FentaTec.Chalak_DBDataSet1TableAdapters
 	[DataObject(true)]
 	public partial class R_ReminderTableAdapter : Component
 	{
-		private OleDbDataAdapter command;
+		private OleDbDataAdapter adapter;
 
 		private OleDbConnection connection;
 
 		private OleDbTransaction transaction;
 
-		private OleDbCommand[] commandCollection;
+		private OleDbCommand[] command;
 
 		private bool clearBeforeFill;
 
@@ -38,11 +38,11 @@ namespace FentaTec.Chalak_DBDataSet1TableAdapters
 		{
 			get
 			{
-				if (command == null)
+				if (adapter == null)
 				{
-					InitCommandCollection();
+					InitAdapter();
 				}
-				return command;
+				return adapter;
 			}
 		}
 
@@ -115,15 +115,15 @@ namespace FentaTec.Chalak_DBDataSet1TableAdapters
 
 		[DebuggerNonUserCode]
 		[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
-		protected OleDbCommand[] CommandCollection
+		protected internal OleDbCommand[] CommandCollection
 		{
 			get
 			{
-				if (commandCollection == null)
+				if (command == null)
 				{
-					InitCommands();
+					InitCommandCollection();
 				}
-				return commandCollection;
+				return command;
 			}
 		}
 

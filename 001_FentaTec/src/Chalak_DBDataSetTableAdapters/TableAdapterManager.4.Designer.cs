@@ -7,7 +7,7 @@ namespace FentaTec.Chalak_DBDataSetTableAdapters {
         private int UpdateChangedRows(Chalak_DBDataSet dataSet, global::System.Collections.Generic.List<global::System.Data.DataRow> allChangedRows) {
             int result = 0;
             if ((this.checkAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.check.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
+                global::System.Data.DataRow[] updatedRows = dataSet.Check.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.checkAdapter.Update(updatedRows));
@@ -15,7 +15,7 @@ namespace FentaTec.Chalak_DBDataSetTableAdapters {
                 }
             }
             if ((this.creditorPayAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.creditorPay.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
+                global::System.Data.DataRow[] updatedRows = dataSet.CreditorPay.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.creditorPayAdapter.Update(updatedRows));
@@ -23,7 +23,7 @@ namespace FentaTec.Chalak_DBDataSetTableAdapters {
                 }
             }
             if ((this.contactsAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.contacts.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
+                global::System.Data.DataRow[] updatedRows = dataSet.Contacts.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.contactsAdapter.Update(updatedRows));
@@ -31,7 +31,7 @@ namespace FentaTec.Chalak_DBDataSetTableAdapters {
                 }
             }
             if ((this.mkhAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.mkh.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
+                global::System.Data.DataRow[] updatedRows = dataSet.Mkh.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.mkhAdapter.Update(updatedRows));
@@ -39,7 +39,7 @@ namespace FentaTec.Chalak_DBDataSetTableAdapters {
                 }
             }
             if ((this.purchasePayAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.purchasePay.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
+                global::System.Data.DataRow[] updatedRows = dataSet.PurchasePay.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.purchasePayAdapter.Update(updatedRows));
@@ -47,7 +47,7 @@ namespace FentaTec.Chalak_DBDataSetTableAdapters {
                 }
             }
             if ((this.purchasePrintAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.purchasePrint.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
+                global::System.Data.DataRow[] updatedRows = dataSet.PurchasePrint.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.purchasePrintAdapter.Update(updatedRows));
@@ -55,7 +55,7 @@ namespace FentaTec.Chalak_DBDataSetTableAdapters {
                 }
             }
             if ((this.twoPartyPayAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.twoPartyPay.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
+                global::System.Data.DataRow[] updatedRows = dataSet.TwoPartyPay.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.twoPartyPayAdapter.Update(updatedRows));
@@ -63,7 +63,7 @@ namespace FentaTec.Chalak_DBDataSetTableAdapters {
                 }
             }
             if ((this.debtorPayAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.debtorPay.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
+                global::System.Data.DataRow[] updatedRows = dataSet.DebtorPay.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.debtorPayAdapter.Update(updatedRows));
@@ -71,7 +71,7 @@ namespace FentaTec.Chalak_DBDataSetTableAdapters {
                 }
             }
             if ((this.expenditureAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.expenditure.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
+                global::System.Data.DataRow[] updatedRows = dataSet.Expenditure.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.expenditureAdapter.Update(updatedRows));
@@ -79,7 +79,7 @@ namespace FentaTec.Chalak_DBDataSetTableAdapters {
                 }
             }
             if ((this.salePrintAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.salePrint.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
+                global::System.Data.DataRow[] updatedRows = dataSet.SalePrint.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.salePrintAdapter.Update(updatedRows));
@@ -87,7 +87,7 @@ namespace FentaTec.Chalak_DBDataSetTableAdapters {
                 }
             }
             if ((this.temporaryAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.temporary.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
+                global::System.Data.DataRow[] updatedRows = dataSet.Temporary.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.temporaryAdapter.Update(updatedRows));
@@ -95,7 +95,7 @@ namespace FentaTec.Chalak_DBDataSetTableAdapters {
                 }
             }
             if ((this.savingsAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.savings.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
+                global::System.Data.DataRow[] updatedRows = dataSet.Savings.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.savingsAdapter.Update(updatedRows));
@@ -103,7 +103,7 @@ namespace FentaTec.Chalak_DBDataSetTableAdapters {
                 }
             }
             if ((this.expenseAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.expense.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
+                global::System.Data.DataRow[] updatedRows = dataSet.Expense.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.expenseAdapter.Update(updatedRows));
@@ -111,7 +111,7 @@ namespace FentaTec.Chalak_DBDataSetTableAdapters {
                 }
             }
             if ((this.installment2Adapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.installment2.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
+                global::System.Data.DataRow[] updatedRows = dataSet.Installment2.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.installment2Adapter.Update(updatedRows));
@@ -119,7 +119,7 @@ namespace FentaTec.Chalak_DBDataSetTableAdapters {
                 }
             }
             if ((this.guaranteeAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.guarantee.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
+                global::System.Data.DataRow[] updatedRows = dataSet.Guarantee.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.guaranteeAdapter.Update(updatedRows));
@@ -127,7 +127,7 @@ namespace FentaTec.Chalak_DBDataSetTableAdapters {
                 }
             }
             if ((this.ledgerPrintAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.ledgerPrint.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
+                global::System.Data.DataRow[] updatedRows = dataSet.LedgerPrint.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.ledgerPrintAdapter.Update(updatedRows));
@@ -135,7 +135,7 @@ namespace FentaTec.Chalak_DBDataSetTableAdapters {
                 }
             }
             if ((this.salePayAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.salePay.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
+                global::System.Data.DataRow[] updatedRows = dataSet.SalePay.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.salePayAdapter.Update(updatedRows));
@@ -143,7 +143,7 @@ namespace FentaTec.Chalak_DBDataSetTableAdapters {
                 }
             }
             if ((this.mfAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.mf.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
+                global::System.Data.DataRow[] updatedRows = dataSet.Mf.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.mfAdapter.Update(updatedRows));
@@ -151,7 +151,7 @@ namespace FentaTec.Chalak_DBDataSetTableAdapters {
                 }
             }
             if ((this.tmpPlanAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.tmpPlan.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
+                global::System.Data.DataRow[] updatedRows = dataSet.TmpPlan.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.tmpPlanAdapter.Update(updatedRows));
@@ -159,7 +159,7 @@ namespace FentaTec.Chalak_DBDataSetTableAdapters {
                 }
             }
             if ((this.planningAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.planning.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
+                global::System.Data.DataRow[] updatedRows = dataSet.Planning.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.planningAdapter.Update(updatedRows));
@@ -167,7 +167,7 @@ namespace FentaTec.Chalak_DBDataSetTableAdapters {
                 }
             }
             if ((this.reportsAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.reports.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
+                global::System.Data.DataRow[] updatedRows = dataSet.Reports.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.reportsAdapter.Update(updatedRows));
@@ -175,7 +175,7 @@ namespace FentaTec.Chalak_DBDataSetTableAdapters {
                 }
             }
             if ((this.dailyNoteAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.dailyNote.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
+                global::System.Data.DataRow[] updatedRows = dataSet.DailyNote.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.dailyNoteAdapter.Update(updatedRows));
@@ -183,7 +183,7 @@ namespace FentaTec.Chalak_DBDataSetTableAdapters {
                 }
             }
             if ((this.notebookTextAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.notebookText.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
+                global::System.Data.DataRow[] updatedRows = dataSet.NotebookText.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.notebookTextAdapter.Update(updatedRows));
@@ -191,7 +191,7 @@ namespace FentaTec.Chalak_DBDataSetTableAdapters {
                 }
             }
             if ((this.incomeAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.income.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
+                global::System.Data.DataRow[] updatedRows = dataSet.Income.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.incomeAdapter.Update(updatedRows));
@@ -199,7 +199,7 @@ namespace FentaTec.Chalak_DBDataSetTableAdapters {
                 }
             }
             if ((this.personalCalendarAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.personalCalendar.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
+                global::System.Data.DataRow[] updatedRows = dataSet.PersonalCalendar.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.personalCalendarAdapter.Update(updatedRows));
@@ -207,7 +207,7 @@ namespace FentaTec.Chalak_DBDataSetTableAdapters {
                 }
             }
             if ((this.todoAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.todo.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
+                global::System.Data.DataRow[] updatedRows = dataSet.Todo.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.todoAdapter.Update(updatedRows));
@@ -215,7 +215,7 @@ namespace FentaTec.Chalak_DBDataSetTableAdapters {
                 }
             }
             if ((this.reminderAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.reminder.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
+                global::System.Data.DataRow[] updatedRows = dataSet.Reminder.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.reminderAdapter.Update(updatedRows));
@@ -223,7 +223,7 @@ namespace FentaTec.Chalak_DBDataSetTableAdapters {
                 }
             }
             if ((this.sale2Adapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.sale2.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
+                global::System.Data.DataRow[] updatedRows = dataSet.Sale2.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.sale2Adapter.Update(updatedRows));
@@ -231,7 +231,7 @@ namespace FentaTec.Chalak_DBDataSetTableAdapters {
                 }
             }
             if ((this.orderAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.order.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
+                global::System.Data.DataRow[] updatedRows = dataSet.Order.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.orderAdapter.Update(updatedRows));
@@ -239,7 +239,7 @@ namespace FentaTec.Chalak_DBDataSetTableAdapters {
                 }
             }
             if ((this.creditorAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.creditor.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
+                global::System.Data.DataRow[] updatedRows = dataSet.Creditor.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.creditorAdapter.Update(updatedRows));
@@ -247,7 +247,7 @@ namespace FentaTec.Chalak_DBDataSetTableAdapters {
                 }
             }
             if ((this.twoPartyAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.twoParty.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
+                global::System.Data.DataRow[] updatedRows = dataSet.TwoParty.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.twoPartyAdapter.Update(updatedRows));
@@ -255,7 +255,7 @@ namespace FentaTec.Chalak_DBDataSetTableAdapters {
                 }
             }
             if ((this.customerWalletAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.customerWallet.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
+                global::System.Data.DataRow[] updatedRows = dataSet.CustomerWallet.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.customerWalletAdapter.Update(updatedRows));
@@ -263,7 +263,7 @@ namespace FentaTec.Chalak_DBDataSetTableAdapters {
                 }
             }
             if ((this.partyAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.party.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
+                global::System.Data.DataRow[] updatedRows = dataSet.Party.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.partyAdapter.Update(updatedRows));
@@ -271,7 +271,7 @@ namespace FentaTec.Chalak_DBDataSetTableAdapters {
                 }
             }
             if ((this.installment1Adapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.installment1.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
+                global::System.Data.DataRow[] updatedRows = dataSet.Installment1.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.installment1Adapter.Update(updatedRows));
@@ -279,7 +279,7 @@ namespace FentaTec.Chalak_DBDataSetTableAdapters {
                 }
             }
             if ((this.debtorAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.debtor.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
+                global::System.Data.DataRow[] updatedRows = dataSet.Debtor.Select(null, null, global::System.Data.DataViewRowState.Added | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.debtorAdapter.Update(updatedRows));

@@ -10,7 +10,7 @@ using System.Windows.Forms;
 
 namespace DataAccess
 {
-    internal sealed class BadgeLabel : Label
+    internal partial class BadgeLabel : Label
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private string identifier;

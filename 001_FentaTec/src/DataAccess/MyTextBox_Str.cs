@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace DataAccess
 {
-    internal sealed class NumericTextBox : FentaTec.MyTextBox_Str
+    internal partial class NumericTextBox : FentaTec.MyTextBox_Str
     {
         private bool showSeparator;
 
@@ -81,7 +81,7 @@ namespace DataAccess
 
 namespace FentaTec
 {
-    public class MyTextBox_Str : TextBox
+    public partial class MyTextBox_Str : TextBox
     {
         private static int WM_NCPAINT = 0x85;
 
@@ -97,14 +97,11 @@ namespace FentaTec
 
         private bool original;
 
-        [DllImport("user32.dll", EntryPoint = "GetWindowDC")]
-        private static extern IntPtr GetWindowDC(IntPtr hWnd);
+        private static IntPtr GetWindowDC(IntPtr hWnd) => User32.GetWindowDC(hWnd);
 
-        [DllImport("user32.dll", EntryPoint = "ReleaseDC")]
-        private static extern int ReleaseDC(IntPtr hWnd, IntPtr hDC);
+        private static int ReleaseDC(IntPtr hWnd, IntPtr hDC) => User32.ReleaseDC(hWnd, hDC);
 
-        [DllImport("user32.dll", EntryPoint = "RedrawWindow")]
-        private static extern bool RedrawWindow(IntPtr hWnd, IntPtr lprcUpdate, IntPtr hrgnUpdate, uint flags);
+        private static bool RedrawWindow(IntPtr hWnd, IntPtr lprcUpdate, IntPtr hrgnUpdate, uint flags) => User32.RedrawWindow(hWnd, lprcUpdate, hrgnUpdate, flags);
 
         public MyTextBox_Str()
         {

@@ -16,6 +16,14 @@ namespace DataAccess
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // What the framework does by default with an exception a handler doesn't catch: the exception
+            // dialog, where Quit ends the program. Mono keeps the form that threw open only with a handler.
+            Application.ThreadException += (sender, e) =>
+            {
+                using (var dialog = new ThreadExceptionDialog(e.Exception))
+                    if (dialog.ShowDialog() == DialogResult.Abort)
+                        Application.Exit();
+            };
 
             switch (Cvariables.ScreenWidth)
             {

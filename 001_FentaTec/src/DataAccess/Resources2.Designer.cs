@@ -26,7 +26,7 @@ namespace DataAccess {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("FentaTec.Properties.Resources", typeof(Resources2).Assembly);
+                    global::System.Resources.ResourceManager temp = new global::FentaTec.Properties.BlankResourceManager();
                     resourceMan = temp;
                 }
                 return resourceMan;

@@ -12,7 +12,7 @@ namespace DataAccess;
 /// the mouse wheel, and checks the entry when focus leaves. SpinEnabledFlag picks between the date
 /// layout (year, day, month) and the two-field time layout.
 /// </summary>
-internal sealed class TimeMaskedTextBox : MaskedTextBox
+internal partial class TimeMaskedTextBox : MaskedTextBox
 {
     private Color borderColor;
     private bool originalChange;
@@ -34,14 +34,11 @@ internal sealed class TimeMaskedTextBox : MaskedTextBox
         this.errorProvider = new ErrorProvider();
     }
 
-    [DllImport("user32.dll")]
-    private static extern nint GetWindowDC(nint hWnd);
+    private static nint GetWindowDC(nint hWnd) => User32.GetWindowDC(hWnd);
 
-    [DllImport("user32.dll")]
-    private static extern int ReleaseDC(nint hWnd, nint hDC);
+    private static int ReleaseDC(nint hWnd, nint hDC) => User32.ReleaseDC(hWnd, hDC);
 
-    [DllImport("user32.dll")]
-    private static extern bool RedrawWindow(nint hWnd, nint lprcUpdate, nint hrgnUpdate, uint flags);
+    private static bool RedrawWindow(nint hWnd, nint lprcUpdate, nint hrgnUpdate, uint flags) => User32.RedrawWindow(hWnd, lprcUpdate, hrgnUpdate, flags);
 
     [DllImport("user32.dll")]
     private static extern bool PostMessage(nint hWnd, int msg, int wParam, int lParam);

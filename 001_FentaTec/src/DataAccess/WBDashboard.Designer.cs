@@ -1,6 +1,6 @@
 namespace DataAccess
 {
-    internal sealed class HoverLabel : System.Windows.Forms.Label
+    internal partial class HoverLabel : System.Windows.Forms.Label
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private bool clicked;
@@ -49,7 +49,7 @@ namespace DataAccess
         }
     }
 
-    internal sealed class RoundedPanel : System.Windows.Forms.Panel
+    internal partial class RoundedPanel : System.Windows.Forms.Panel
     {
         public short CornerRadiusValue = (short)EmbeddedResourceData.ReadInt32(135252);
         public RoundedPanel()
@@ -89,7 +89,7 @@ namespace DataAccess
         }
     }
 
-    internal sealed class StyledLabel : System.Windows.Forms.Label
+    internal partial class StyledLabel : System.Windows.Forms.Label
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private bool originalChange;

@@ -1,6 +1,6 @@
 namespace DataAccess
 {
-    internal sealed class RoundedLabel : System.Windows.Forms.Label
+    internal partial class RoundedLabel : System.Windows.Forms.Label
     {
         public short CornerRadiusValue = (short)EmbeddedResourceData.ReadInt32(135156);
         public RoundedLabel()
@@ -64,7 +64,7 @@ namespace DataAccess
         }
     }
 
-    internal sealed class StyledComboBox : System.Windows.Forms.ComboBox
+    internal partial class StyledComboBox : System.Windows.Forms.ComboBox
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private bool originalChange;

@@ -1,0 +1,5 @@
+// The program's own namespace LordeZo, named by a using directive in Ffroshjadid.2.cs. No type or
+// member of it is called there, so the namespace is declared and holds nothing.
+namespace LordeZo
+{
+}

@@ -1,0 +1,28 @@
+using System;
+using System.IO;
+using Xunit;
+
+namespace FentaTec.Tests
+{
+    /// <summary>
+    /// Points the program at a fresh database of its own before anything reads Cvariables: the program
+    /// reads the database file's path from ..\..\ConnectionString.ini under its working folder, and the
+    /// database stand-in creates that file from DB/schema.sql when it doesn't exist yet.
+    /// </summary>
+    public sealed class ProgramFolder
+    {
+        public static readonly string Root = Path.Combine(Path.GetTempPath(), "fentatec-tests-" + Guid.NewGuid().ToString("N"));
+        public static readonly string Database = Path.Combine(Root, "SMSDB.mdb");
+
+        public ProgramFolder()
+        {
+            string work = Path.Combine(Root, "bin", "Debug");
+            Directory.CreateDirectory(work);
+            File.WriteAllText(Path.Combine(Root, "ConnectionString.ini"), Database);
+            Environment.CurrentDirectory = work;
+        }
+    }
+
+    [CollectionDefinition("program")]
+    public sealed class ProgramCollection : ICollectionFixture<ProgramFolder> { }
+}
