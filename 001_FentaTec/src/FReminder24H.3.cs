@@ -114,10 +114,10 @@ namespace FentaTec
         {
             string text = "";
             text = ((Label)sender).Text;
-            // The dialog from InstanceHolder1435 is shown modally before the question is asked,
-            // and disposed only after the answer is in.
+            // The backdrop from InstanceHolder1435 is shown before the question is asked, and
+            // disposed only after the answer is in.
             FBlakUi fBlakUi = InstanceHolder1435.Invoke();
-            fBlakUi.ShowDialog();
+            fBlakUi.Show();
             DialogResult dialogResult = DefaultHolder012.Invoke(Holder0573.Invoke(this.dateText, text));
             fBlakUi.Dispose();
             // Alerts stay on only when the user answers Yes; any other answer switches them off.

@@ -1261,3 +1261,20 @@ CREATE TABLE "کالا" (
     "ID" INTEGER PRIMARY KEY AUTOINCREMENT,
     "موجودی" DOUBLE
 );
+
+-- PlannerHelpers.cs (Cdatabase: the periods of plan entries)
+CREATE TABLE "Periods" (
+    "ID" INTEGER PRIMARY KEY AUTOINCREMENT,
+    "TableName" TEXT,
+    "IdRecord" TEXT,
+    "Title" TEXT,
+    "FromDate" TEXT,
+    "ToDate" TEXT
+);
+
+-- FReminder24H.2.cs
+CREATE TABLE "ANGKUT_P" (
+    "HD_NOMOR" TEXT,
+    "SA_PELAYARAN" TEXT,
+    "PEKERJAAN" TEXT
+);
