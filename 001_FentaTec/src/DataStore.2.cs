@@ -217,6 +217,7 @@ namespace FentaTec
         /// </summary>
         public static bool MySqlExecute(string _Procedure)
         {
+            Cvariables.ReturnMsg = false;
             OleDbConnection con = new OleDbConnection(Cvariables.ConnectionString);
             con.Open();
             OleDbCommand cmd = new OleDbCommand(_Procedure, con);

@@ -87,7 +87,7 @@ namespace FentaTec
             {
                 FBlakUi BlackUi = new FBlakUi();
                 BlackUi.Show();
-                MessageBox.Show(msg.Killogger("DeleteMsg"));
+                new FMessage(msg.Killogger("DeleteMsg")).ShowDialog();
                 BlackUi.Close();
                 if (Cvariables.ReturnMsg)
                 {
@@ -116,7 +116,7 @@ namespace FentaTec
             {
                 FBlakUi BlackUi = new FBlakUi();
                 BlackUi.Show();
-                MessageBox.Show(msg.Killogger("DeleteMsg"));
+                new FMessage(msg.Killogger("DeleteMsg")).ShowDialog();
                 BlackUi.Close();
                 if (Cvariables.ReturnMsg)
                 {
