@@ -20,6 +20,8 @@ namespace FentaTec.Tests
             Directory.CreateDirectory(work);
             File.WriteAllText(Path.Combine(Root, "ConnectionString.ini"), Database);
             Environment.CurrentDirectory = work;
+            // The table adapters read the same file through the settings' connection string.
+            Properties.Settings.Default.Chalak_DBConnectionString = "Data Source=" + Database;
         }
     }
 
