@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.OleDb;
 using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 using DataAccess;
 
@@ -189,14 +190,13 @@ namespace FentaTec
     public static class HelpfullFonctions
     {
         /// <summary>
-        /// Runs an update whose parameters are the shared dictionary's values in order, then, when
-        /// the count asks for one more, the id.
+        /// Runs an update of the row _Id whose parameters are the first _Count of the shared
+        /// dictionary's values in order, then the id.
         /// </summary>
         public static void ExecQu(string _Sql, string _Id, int _Count)
         {
-            Dictionary<string, string> Values = new Dictionary<string, string>(DataStore.MyDictionary);
-            if (_Count > Values.Count)
-                Values.Add("@Id", _Id);
+            Dictionary<string, string> Values = DataStore.MyDictionary.Take(_Count).ToDictionary(x => x.Key, x => x.Value);
+            Values.Add("@Id", _Id);
             DataStore.ExecuteSql(_Sql, Values);
         }
     }
