@@ -12,6 +12,7 @@ namespace FentaTec
         private Panel Panel2;
         private Label Label3;
         private RoundedLabel AsnadForosh;
+        private RoundedLabel NewBedehkar;
         private Label Label1;
         private Label Label2;
         private RoundedLabel FchkF;
@@ -79,6 +80,7 @@ namespace FentaTec
             this.Column12 = new DataGridViewTextBoxColumn();
             this.Panel2 = new Panel();
             this.AsnadForosh = new RoundedLabel();
+            this.NewBedehkar = new RoundedLabel();
             this.CheckBox2 = new CheckBox();
             this.Label2 = new Label();
             this.Label3 = new Label();
@@ -312,6 +314,7 @@ namespace FentaTec
             // 
             this.Panel2.BackColor = Color.FromArgb(236, 240, 241);
             this.Panel2.Controls.Add(this.AsnadForosh);
+            this.Panel2.Controls.Add(this.NewBedehkar);
             this.Panel2.Controls.Add(this.CheckBox2);
             this.Panel2.Dock = DockStyle.Bottom;
             this.Panel2.Location = new Point(0, 550);
@@ -334,6 +337,19 @@ namespace FentaTec
             this.AsnadForosh.Text = dic._122;
             this.AsnadForosh.TextAlign = ContentAlignment.MiddleCenter;
             this.AsnadForosh.Click += new System.EventHandler(this.AsnadForosh_Click);
+            // 
+            // NewBedehkar: a new debtor
+            // 
+            this.NewBedehkar.BackColor = Color.SteelBlue;
+            this.NewBedehkar.Cursor = Cursors.Hand;
+            this.NewBedehkar.Location = new Point(160, 10);
+            this.NewBedehkar.Name = "NewBedehkar";
+            this.NewBedehkar.Radius = 10;
+            this.NewBedehkar.Size = new Size(140, 32);
+            this.NewBedehkar.TabIndex = 2;
+            this.NewBedehkar.Text = "New debtor";
+            this.NewBedehkar.TextAlign = ContentAlignment.MiddleCenter;
+            this.NewBedehkar.Click += new System.EventHandler(this.NewBedehkar_Click);
             // 
             // CheckBox2
             // 

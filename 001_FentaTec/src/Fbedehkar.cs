@@ -144,6 +144,14 @@ namespace FentaTec
             frm.Close();
         }
 
+        private void NewBedehkar_Click(object sender, EventArgs e)
+        {
+            FBlakUi frm = new FBlakUi();
+            frm.Show();
+            new FbedehkarAx().ShowDialog();
+            frm.Close();
+        }
+
         private void Bdg1_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
         {
             try

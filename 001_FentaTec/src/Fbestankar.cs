@@ -13,6 +13,7 @@ namespace FentaTec
         private AppRuntime.ItemSource cLable_GrandTotal;
         private AppRuntime.CheckOption cButton_Excel;
         private AppRuntime.CheckOption cButton_Print;
+        private AppRuntime.CheckOption cButton_New;
         private CheckBox cCheckBox_Number;
         private Label cLabel_Title;
         private DataAccess.RoundedPanel cPanel_Search;
@@ -181,6 +182,13 @@ namespace FentaTec
             DialogResult Result = new Fprint().ShowDialog();
             _FBlakUi.Close();
         }
+        private void cButton_New_Click(object sender, EventArgs e)
+        {
+            FBlakUi _FBlakUi = new FBlakUi();
+            _FBlakUi.Show();
+            new FbestankarAx().ShowDialog();
+            _FBlakUi.Close();
+        }
         private void cCheckBox_Number_CheckedChanged(object sender, EventArgs e)
         {
             Fill_DataGrid();
@@ -319,6 +327,7 @@ namespace FentaTec
             this.Column13 = new DataGridViewTextBoxColumn();
             this.cPanel_Bottom = new Panel();
             this.cButton_Excel = new AppRuntime.CheckOption();
+            this.cButton_New = new AppRuntime.CheckOption();
             this.cPanel_Top.SuspendLayout();
             this.cPanel_Search.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.cDgv_OutStanding)).BeginInit();
@@ -647,6 +656,7 @@ namespace FentaTec
             // 
             this.cPanel_Bottom.BackColor = Color.FromArgb(240, 240, 240);
             this.cPanel_Bottom.Controls.Add(this.cButton_Excel);
+            this.cPanel_Bottom.Controls.Add(this.cButton_New);
             this.cPanel_Bottom.Controls.Add(this.cCheckBox_Number);
             this.cPanel_Bottom.Dock = DockStyle.Bottom;
             this.cPanel_Bottom.Location = new Point(0, 550);
@@ -669,6 +679,19 @@ namespace FentaTec
             this.cButton_Excel.Text = "";
             this.cButton_Excel.TextAlign = ContentAlignment.MiddleCenter;
             this.cButton_Excel.Click += new EventHandler(this.ExcelToClassToExce);
+            // 
+            // cButton_New: a new creditor
+            // 
+            this.cButton_New.BackColor = Color.SteelBlue;
+            this.cButton_New.BorderColor = Color.Transparent;
+            this.cButton_New.Location = new Point(830, 7);
+            this.cButton_New.Name = "cButton_New";
+            this.cButton_New.CornerRadius = ((short)(10));
+            this.cButton_New.Size = new Size(120, 36);
+            this.cButton_New.TabIndex = 1;
+            this.cButton_New.Text = "New creditor";
+            this.cButton_New.TextAlign = ContentAlignment.MiddleCenter;
+            this.cButton_New.Click += new EventHandler(this.cButton_New_Click);
             // 
             // Fbestankar
             // 

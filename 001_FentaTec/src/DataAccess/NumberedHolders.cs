@@ -82,9 +82,10 @@ namespace DataAccess
         public static Graphics Invoke(IntPtr hdc) => Graphics.FromHdc(hdc);
     }
 
+    // A plan's row opens the plan for editing (its detail column opens its instalments).
     public abstract class DefaultHolder056
     {
-        public static FghestList Invoke(string id) => new FghestList(id);
+        public static FghestAx Invoke(string id) => new FghestAx(id);
     }
 
     public abstract class DefaultHolder067
