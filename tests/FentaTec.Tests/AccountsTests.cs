@@ -42,6 +42,12 @@ namespace FentaTec.Tests
                 Call(form, "Button1_Click_1");
                 Assert.Equal("plan-1", Field<TextBox>(form, "textBoxStr2").Text);
                 Assert.Equal("3", Field<TextBox>(form, "itemSource1").Text);
+                // Only the plan is rewritten, so the count and the step of its instalments are
+                // locked and Update stands in for Save.
+                Assert.False(Field<Control>(form, "itemSource1").Enabled);
+                Assert.False(Field<Control>(form, "itemSource4").Enabled);
+                Assert.False(Field<Control>(form, "checkOption1").Enabled);
+                Assert.True(Field<Control>(form, "checkOption2").Enabled);
                 Field<TextBox>(form, "textBoxStr2").Text = "plan-1b";
                 Call(form, "Buttonadd_Click");
             }
