@@ -106,6 +106,7 @@ namespace FentaTec {
             menuItemArray[DataAccess.EmbeddedResourceData.ReadInt32(129436)] = separatorMenu;
             menuItemArray[DataAccess.EmbeddedResourceData.ReadInt32(129440)] = menuRefresh;
             DataAccess.SingletonHolder0445.Invoke(menuItems, menuItemArray);
+            menuItems.Add(new System.Windows.Forms.ToolStripMenuItem("SMS", null, (sender, e) => new FsendSms().ShowDialog()));
             DataAccess.InstanceHolder044.Invoke(gridContextMenu, DataAccess.ResourceStrings.Get(34323));
             DataAccess.SingletonHolder0203.Invoke(gridContextMenu, (System.Windows.Forms.RightToLeft)DataAccess.EmbeddedResourceData.ReadInt32(129444));
             DataAccess.SizeSetter.Invoke(gridContextMenu, new System.Drawing.Size(DataAccess.EmbeddedResourceData.ReadInt32(129448), DataAccess.EmbeddedResourceData.ReadInt32(129452)));

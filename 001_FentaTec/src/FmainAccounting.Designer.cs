@@ -21,6 +21,7 @@ namespace FentaTec
         BadgeLabel expenseSlot;
         BadgeLabel incomeSlot;
         BadgeLabel invoiceIncomeSlot;
+        BadgeLabel incomeGroupsSlot;
 
         private void InitializeComponent()
         {
@@ -47,6 +48,7 @@ namespace FentaTec
             this.expenseSlot = new BadgeLabel();
             this.incomeSlot = new BadgeLabel();
             this.invoiceIncomeSlot = new BadgeLabel();
+            this.incomeGroupsSlot = new BadgeLabel();
             this.gridPanel = new Panel();
             this.dataGrid = new DataGridView();
             this.codeColumn = new DataGridViewTextBoxColumn();
@@ -127,6 +129,7 @@ namespace FentaTec
             this.contentPanel.Controls.Add(this.expenseSlot);
             this.contentPanel.Controls.Add(this.incomeSlot);
             this.contentPanel.Controls.Add(this.invoiceIncomeSlot);
+            this.contentPanel.Controls.Add(this.incomeGroupsSlot);
             this.contentPanel.Dock = DockStyle.Right;
             this.contentPanel.Name = "contentPanel";
             this.contentPanel.Size = new System.Drawing.Size(270, 600);
@@ -299,6 +302,16 @@ namespace FentaTec
             this.invoiceIncomeSlot.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.invoiceIncomeSlot.Click += new System.EventHandler(this.OpenInvoiceIncome);
             // 
+            // incomeGroupsSlot
+            // 
+            this.incomeGroupsSlot.Location = new System.Drawing.Point(10, 554);
+            this.incomeGroupsSlot.Name = "incomeGroupsSlot";
+            this.incomeGroupsSlot.Size = new System.Drawing.Size(240, 30);
+            this.incomeGroupsSlot.TabIndex = 16;
+            this.incomeGroupsSlot.Text = "Income groups";
+            this.incomeGroupsSlot.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.incomeGroupsSlot.Click += new System.EventHandler(this.OpenIncomeGroups);
+            // 
             // gridPanel
             // 
             this.gridPanel.Controls.Add(this.dataGrid);
@@ -464,6 +477,11 @@ namespace FentaTec
         private void OpenInvoiceIncome(object sender, EventArgs e)
         {
             OpenScreen(new FdaramadFaktor());
+        }
+
+        private void OpenIncomeGroups(object sender, EventArgs e)
+        {
+            OpenScreen(new FGrohAx("ax"));
         }
     }
 }

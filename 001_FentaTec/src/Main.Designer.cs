@@ -15,6 +15,7 @@ namespace FentaTec
             this.thirdMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.fourthMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.contactMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.targetingMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.printMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.mainMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.optionsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -94,6 +95,7 @@ namespace FentaTec
             this.thirdMenuItem,
             this.fourthMenuItem,
             this.contactMenuItem,
+            this.targetingMenuItem,
             this.printMenuItem,
             this.mainMenuItem,
             this.optionsMenuItem,
@@ -128,6 +130,9 @@ namespace FentaTec
             this.contactMenuItem.Name = "contactMenuItem";
             this.contactMenuItem.Text = "Contacts";
             this.contactMenuItem.Click += new System.EventHandler(this.OnContactMenuClick);
+            this.targetingMenuItem.Name = "targetingMenuItem";
+            this.targetingMenuItem.Text = "Targeting";
+            this.targetingMenuItem.Click += (sender, e) => new Ftargetings().ShowDialog();
             this.printMenuItem.Name = "printMenuItem";
             this.printMenuItem.Text = "Print";
             this.printMenuItem.Click += new System.EventHandler(this.OnPrintMenuClick);
@@ -519,6 +524,7 @@ namespace FentaTec
         private System.Windows.Forms.ToolStripMenuItem thirdMenuItem;
         private System.Windows.Forms.ToolStripMenuItem fourthMenuItem;
         private System.Windows.Forms.ToolStripMenuItem contactMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem targetingMenuItem;
         private System.Windows.Forms.ToolStripMenuItem printMenuItem;
         private System.Windows.Forms.ToolStripMenuItem mainMenuItem;
         private System.Windows.Forms.ToolStripMenuItem optionsMenuItem;

@@ -4,7 +4,8 @@ using System.Windows.Forms;
 namespace FentaTec
 {
     /// <summary>
-    /// The card of one task of a target in Ftargetings: its name, planned and actual percentages.
+    /// The card of one task of a target in Ftargetings: its name, planned and actual percentages; a
+    /// click opens the task's reports (FtaskReports).
     /// </summary>
     public class UC_TargetTask : UserControl
     {
@@ -25,6 +26,7 @@ namespace FentaTec
             lblTask = new Label();
             lblTask.Dock = DockStyle.Fill;
             lblTask.TextAlign = ContentAlignment.MiddleLeft;
+            lblTask.Click += (sender, e) => new FtaskReports(UC_TaskID).ShowDialog();
             Controls.Add(lblTask);
             BackColor = Color.White;
             Size = new Size(Cvariables.width_pnlTargeting, Cvariables.controlsHeight);

@@ -399,12 +399,6 @@ CREATE TABLE "Green_" (
     "Green_Tatil" TEXT
 );
 
--- FGrohAx.cs
-CREATE TABLE "GrohD" (
-    "Type" TEXT,
-    "Name" TEXT
-);
-
 -- harchiTableAdapter.Designer.cs
 CREATE TABLE "Harchi" (
     "my_id" INTEGER PRIMARY KEY AUTOINCREMENT,
