@@ -38,8 +38,8 @@ FillGrid();
 private void FillGrid()
 {
      // Single quotes are doubled so that a type value containing a quote stays inside the SQL
-     // literal. A null TypeGroh matches rows whose GroupTitle is empty.
-     string SqlQuery = "Select * From Msg Where GroupTitle='" + (TypeGroh ?? "").Replace("'", "''") + "'";
+     // literal. A null TypeGroh matches rows whose Type is empty.
+     string SqlQuery = "Select * From GrohD Where Type='" + (TypeGroh ?? "").Replace("'", "''") + "'";
      
      DataStore.ShowData(SqlQuery, this.DataGridView, "Name", 2);
      ClearForm();
@@ -146,10 +146,10 @@ private void FGroh_FormClosing(object sender, System.Windows.Forms.FormClosingEv
     // Only the "Hazine" and "ax" types refresh a shared list. The other types leave the shared
     // lists unchanged on close.
     if (TypeGroh == "Hazine")
-       Cvariables.GrohHazine = DataStore.AddToList("Select Name From Msg Where GroupTitle='Hazine'");
+       Cvariables.GrohHazine = DataStore.AddToList("Select Name From GrohD Where Type='Hazine'");
        else
        if (TypeGroh == "ax")
-       Cvariables.GrohDaramad = DataStore.AddToList("Select Name From Msg Where GroupTitle='ax'");
+       Cvariables.GrohDaramad = DataStore.AddToList("Select Name From GrohD Where Type='ax'");
 }
 //------------------------------ Dispose -------------------
 protected override void Dispose(bool disposing)

@@ -611,6 +611,9 @@ CREATE TABLE "Msg" (
     "GroupTitle" TEXT
 );
 
+-- FGrohAx.cs writes the groups to Msg and reads them back through the query GrohD.
+CREATE VIEW "GrohD" AS SELECT "Code", "Name", "GroupTitle" AS "Type" FROM "Msg";
+
 -- ChesabMoshtari.cs
 CREATE TABLE "Pardakht" (
     "Tarikh_pardakht" TEXT,
