@@ -373,6 +373,7 @@ namespace FentaTec
             ((System.ComponentModel.ISupportInitialize)(this.dataGrid)).EndInit();
             this.bottomPanel.ResumeLayout(false);
             this.ResumeLayout(false);
+            AddSalesTiles();
         }
 
         // The text read at load is the menu's title.
