@@ -125,11 +125,11 @@ namespace FentaTec.Tests
         }
 
         [Fact]
-        public void TheCustomersChequeReportShowsHisChequesBetweenTheTwoDates()
+        public void TheCustomersChequeReportShowsHisChequesFromTheFirstDateToTheLastInclusive()
         {
             string customer = new Random().Next(100000, 999999).ToString();
             string first = Mark(), second = Mark();
-            Insert("Checkdaryaft", "Fk_moshtari", "Tarikh", "1405/02/10", "Shomareh_Check", second, "Bank", "b", "Mablaq", "200", "Fk_moshtari", customer);
+            Insert("Checkdaryaft", "Fk_moshtari", "Tarikh", "1405/02/31", "Shomareh_Check", second, "Bank", "b", "Mablaq", "200", "Fk_moshtari", customer);
             Insert("Checkdaryaft", "Fk_moshtari", "Tarikh", "1405/01/10", "Shomareh_Check", first, "Bank", "b", "Mablaq", "100", "Fk_moshtari", customer);
             Insert("Checkdaryaft", "Fk_moshtari", "Tarikh", "1405/03/01", "Shomareh_Check", Mark(), "Bank", "b", "Mablaq", "300", "Fk_moshtari", customer);
             Insert("Checkdaryaft", "Fk_moshtari", "Tarikh", "1405/01/20", "Shomareh_Check", Mark(), "Bank", "b", "Mablaq", "400", "Fk_moshtari", customer + "1");
