@@ -65,10 +65,7 @@ namespace FentaTec
                 int hour = Time2.Substring(0, 2).ToInt();
                 int minute = Time2.Substring(3, 2).ToInt();
                 DateTime second;
-                DateTime now = DateTime.Now;
-                // The second moment takes the current clock second while the first uses zero, so
-                // the result can be off by up to 59 seconds' worth of hours.
-                second = calendar.ToDateTime(year, month, day, hour, minute, now.Second, 0);
+                second = calendar.ToDateTime(year, month, day, hour, minute, 0, 0);
                 // First minus second: positive when Date1/time1 is later. For example, 1402/01/02
                 // 10:00 against 1402/01/01 08:00 gives about 26.
                 TimeSpan difference = first - second;
@@ -346,11 +343,9 @@ namespace FentaTec
             dateRange = new string[5];
             string month = GetMonth(_Date);
             string year = GetYear(_Date);
-            int lastDay = 31;
-            // Month text "07".."12" ends on day 30. Any value below 7 is set to 29 by the next
-            // line, and anything else keeps 31.
-            if (Array.IndexOf("07,08,09,10,11,12".Split(','), month) >= 0) lastDay = 30;
-            if (Gen.ToByte(month) < 7) lastDay = 29;
+            // The month's own length: 31 days for months 1-6, 30 for 7-11, and 29 for month 12
+            // (30 in a leap year).
+            int lastDay = Pcal.GetDaysInMonth(year.ToInt(), month.ToInt());
             dateRange[0] = year.ConvertToStr("/", month, "/01");
             string[] range = dateRange;
             int index = 1;

@@ -50,8 +50,8 @@ namespace FentaTec
             _tk = Convert.ToInt32(_xgm);
             _tn = Tarikh[0].ToString() + Tarikh[1].ToString() + Tarikh[2].ToString() + Tarikh[3].ToString();
             // The maxday passed in is one more than the month length, because MahToTaghvim stops
-            // at maxday - 1. For example, 32 gives 31 days for months 1-6. A month outside 1-12
-            // matches no case, and nothing is drawn.
+            // at maxday - 1. For example, 32 gives 31 days for months 1-6, and month 12 has 30
+            // days in a leap year. A month outside 1-12 matches no case, and nothing is drawn.
             switch (_tk)
             {
                 case 1:
@@ -114,7 +114,7 @@ namespace FentaTec
                 case 12:
                     Tarikh = _tn + "/12/01";
                     _to = Convert.ToInt32(Cdate.GetDayOfWeek(Tarikh, "day"));
-                    MahToTaghvim(Tarikh, 30, _to, PnlCtl);
+                    MahToTaghvim(Tarikh, Cdate.Pcal.GetDaysInMonth(Convert.ToInt32(_tn), 12) + 1, _to, PnlCtl);
                     break;
             }
             // The TabIndex of the panel at index 6 is reset after every redraw.
@@ -139,13 +139,13 @@ namespace FentaTec
             }
         }
         /// <summary>
-        /// PnlCtl must hold at least 9 panels. Index 0 is the container that gets cleared. Weekdays
-        /// 0-6 map to indexes 1, 2, 3, 4, 5, 7 and 8, and index 6 never receives a day.
+        /// PnlCtl holds 8 panels. Index 0 is the container that gets cleared. avalRooz is the
+        /// weekday number of sarTarikh (1 Saturday .. 7 Friday); weekdays map to indexes 1 to 7.
         /// </summary>
         private static void MahToTaghvim(string sarTarikh, int maxday, int avalRooz, params Panel[] PnlCtl)
         {
             Chpanels(PnlCtl[0]);
-            int _vch = avalRooz;
+            int _vch = avalRooz - 1;
             string Vce = sarTarikh;
             // Creates maxday - 1 day controls, one per date, starting at sarTarikh.
             for (int Vcq = 1; Vcq <= maxday - 1; Vcq = Vcq + 1)
@@ -179,11 +179,11 @@ namespace FentaTec
                         _vch = 5;
                         break;
                     case 5:
-                        PnlCtl[7].Controls.Add(xxp);
+                        PnlCtl[6].Controls.Add(xxp);
                         _vch = 6;
                         break;
                     case 6:
-                        PnlCtl[8].Controls.Add(xxp);
+                        PnlCtl[7].Controls.Add(xxp);
                         _vch = 0;
                         break;
                 }

@@ -87,7 +87,7 @@ namespace FentaTec
             {
                 FBlakUi BlackUi = new FBlakUi();
                 BlackUi.Show();
-                MessageBox.Show(msg.Killogger("DeleteMsg"));
+                Cvariables.ReturnMsg = MessageBox.Show(msg.Killogger("DeleteMsg"), "", MessageBoxButtons.YesNo) == DialogResult.Yes;
                 BlackUi.Close();
                 if (Cvariables.ReturnMsg)
                 {

@@ -59,6 +59,9 @@ namespace FentaTec
         {
             Variables();
             SentinelSlot064.Invoke(this, Cvariables.FormHeight);
+            // A new calendar record, from the records list's own menu.
+            pListHour.ContextMenuStrip = new ContextMenuStrip();
+            pListHour.ContextMenuStrip.Items.Add("New record", null, (s, e) => new FCalendar_New().ShowDialog());
         }
 
         private void FCalendar_Activated(object sender, EventArgs e)

@@ -94,6 +94,11 @@ namespace FentaTec
                     cmb_sortDirection.SelectedIndex = EmbeddedResourceData.ReadInt32(149732);
             }
             EditMode = EmbeddedResourceData.ReadInt32(149736) != 0;
+            // The other views of the reminders, from the list's own menu.
+            pnlReminders.ContextMenuStrip = new ContextMenuStrip();
+            pnlReminders.ContextMenuStrip.Items.Add("Today's reminders", null, (s, e) => new FRemindersToday(Cdate.Today()).ShowDialog());
+            pnlReminders.ContextMenuStrip.Items.Add("Late reminders", null, (s, e) => new FremindersLate().ShowDialog());
+            pnlReminders.ContextMenuStrip.Items.Add("24 hours", null, (s, e) => new FReminder24H(Cdate.Today()).ShowDialog());
         }
 
         private void FReminders_Activated(object sender, EventArgs e)

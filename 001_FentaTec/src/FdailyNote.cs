@@ -57,6 +57,9 @@ namespace FentaTec
             InitializeComponent();
 
             SentinelSlot064.Invoke(this, Cvariables.FormHeight);
+            // The notebook, beside the daily notes.
+            panelButtons.ContextMenuStrip = new ContextMenuStrip();
+            panelButtons.ContextMenuStrip.Items.Add("Notebook", null, (s, e) => new FnoteBookAdd().ShowDialog());
         }
 
         private void FdailyNote_Activated(object sender, EventArgs e)

@@ -15,6 +15,8 @@ namespace FentaTec
             this.thirdMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.fourthMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.contactMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.albumMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.plansMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.printMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.mainMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.optionsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -94,6 +96,8 @@ namespace FentaTec
             this.thirdMenuItem,
             this.fourthMenuItem,
             this.contactMenuItem,
+            this.albumMenuItem,
+            this.plansMenuItem,
             this.printMenuItem,
             this.mainMenuItem,
             this.optionsMenuItem,
@@ -128,6 +132,12 @@ namespace FentaTec
             this.contactMenuItem.Name = "contactMenuItem";
             this.contactMenuItem.Text = "Contacts";
             this.contactMenuItem.Click += new System.EventHandler(this.OnContactMenuClick);
+            this.albumMenuItem.Name = "albumMenuItem";
+            this.albumMenuItem.Text = "Album";
+            this.albumMenuItem.Click += (sender, e) => new FalbomShow().ShowDialog();
+            this.plansMenuItem.Name = "plansMenuItem";
+            this.plansMenuItem.Text = "Plans";
+            this.plansMenuItem.Click += (sender, e) => new FCreatePlans().ShowDialog();
             this.printMenuItem.Name = "printMenuItem";
             this.printMenuItem.Text = "Print";
             this.printMenuItem.Click += new System.EventHandler(this.OnPrintMenuClick);
@@ -519,6 +529,8 @@ namespace FentaTec
         private System.Windows.Forms.ToolStripMenuItem thirdMenuItem;
         private System.Windows.Forms.ToolStripMenuItem fourthMenuItem;
         private System.Windows.Forms.ToolStripMenuItem contactMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem albumMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem plansMenuItem;
         private System.Windows.Forms.ToolStripMenuItem printMenuItem;
         private System.Windows.Forms.ToolStripMenuItem mainMenuItem;
         private System.Windows.Forms.ToolStripMenuItem optionsMenuItem;

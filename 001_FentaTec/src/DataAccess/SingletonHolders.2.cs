@@ -365,7 +365,7 @@ namespace DataAccess
     // Fills the month's day columns.
     public abstract class SingletonHolder099
     {
-        public static void Call(string date, Panel[] panels) => FentaTec.CtaghvimKochk.ShowTaghvim(date, panels);
+        public static void Call(string date, Panel[] panels) => FentaTec.CoCalendar.ShowTaghvim(date, panels);
     }
 
     public abstract class SingletonHolder0443
