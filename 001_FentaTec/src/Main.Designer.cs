@@ -16,6 +16,8 @@ namespace FentaTec
             this.fourthMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.contactMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.targetingMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.albumMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.plansMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.printMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.mainMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.optionsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -96,6 +98,8 @@ namespace FentaTec
             this.fourthMenuItem,
             this.contactMenuItem,
             this.targetingMenuItem,
+            this.albumMenuItem,
+            this.plansMenuItem,
             this.printMenuItem,
             this.mainMenuItem,
             this.optionsMenuItem,
@@ -133,6 +137,12 @@ namespace FentaTec
             this.targetingMenuItem.Name = "targetingMenuItem";
             this.targetingMenuItem.Text = "Targeting";
             this.targetingMenuItem.Click += (sender, e) => new Ftargetings().ShowDialog();
+            this.albumMenuItem.Name = "albumMenuItem";
+            this.albumMenuItem.Text = "Album";
+            this.albumMenuItem.Click += (sender, e) => new FalbomShow().ShowDialog();
+            this.plansMenuItem.Name = "plansMenuItem";
+            this.plansMenuItem.Text = "Plans";
+            this.plansMenuItem.Click += (sender, e) => new FCreatePlans().ShowDialog();
             this.printMenuItem.Name = "printMenuItem";
             this.printMenuItem.Text = "Print";
             this.printMenuItem.Click += new System.EventHandler(this.OnPrintMenuClick);
@@ -525,6 +535,8 @@ namespace FentaTec
         private System.Windows.Forms.ToolStripMenuItem fourthMenuItem;
         private System.Windows.Forms.ToolStripMenuItem contactMenuItem;
         private System.Windows.Forms.ToolStripMenuItem targetingMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem albumMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem plansMenuItem;
         private System.Windows.Forms.ToolStripMenuItem printMenuItem;
         private System.Windows.Forms.ToolStripMenuItem mainMenuItem;
         private System.Windows.Forms.ToolStripMenuItem optionsMenuItem;
