@@ -298,7 +298,7 @@ namespace FentaTec
                 string number = Tell[0];
                 // The message and settings are inserted into the JSON text unescaped. SmsPanel.txt
                 // must have at least three lines: agency, code and type.
-                string result = HttpPostForGetInfo("{\"agencyNum\":\"" + agencyNum + "\",\"code\":\"" + code + "\",\"msg\":\"" + MatnSms + "\",\"type\":\"" + type + "\",\"number\":\"" + number);
+                string result = HttpPostForGetInfo("{\"agencyNum\":\"" + agencyNum + "\",\"code\":\"" + code + "\",\"msg\":\"" + MatnSms + "\",\"type\":\"" + type + "\",\"number\":\"" + number + "\"}");
                 JavaScriptSerializer _JavaScriptSerializer = new JavaScriptSerializer();
                 object _Result = _JavaScriptSerializer.DeserializeObject(result);
                 Dictionary<string, object> dates = (Dictionary<string, object>)_Result;

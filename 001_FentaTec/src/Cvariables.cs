@@ -105,8 +105,8 @@ namespace FentaTec
         /// This list is shared across the app, so entries stay until code clears it.
         /// </summary>
         public static List<string> SmsMobilesList = new List<string>();
-        public static string _FontName = null;
-        public static int _FontSize = 0;
+        public static string _FontName = ScaleFont.Name;
+        public static int _FontSize = (int)ScaleFont.Size;
         public static string _simepleReminder = "";
         public static string TitleAndTozihatReminder = "";
         public static string ApplicationName = Application.ProductName;

@@ -39,7 +39,7 @@ namespace FentaTec
                     // File.Copy without overwrite throws if a file of the same name exists. Two
                     // backups to the same folder in the same minute therefore land in the error
                     // branch.
-                    File.Copy(Path.Combine(Application.StartupPath, "Database.mdf"), fd.FileName);
+                    File.Copy(Path.Combine(Application.StartupPath, FentaTec.Views.DatabaseHelper.GetDatabaseName()), fd.FileName);
                     string message = "تهیه پشتیبان با موفقیت انجام شد";
                     string separator = "\n";
                     string title = "پیغام";
@@ -78,7 +78,7 @@ namespace FentaTec
                                 + "-" + DateTime.Now.Hour
                                 + "-" + DateTime.Now.Minute
                                 + ".sql";
-                        File.Copy(Path.Combine(Application.StartupPath, "Database.mdf"), fileName);
+                        File.Copy(Path.Combine(Application.StartupPath, FentaTec.Views.DatabaseHelper.GetDatabaseName()), fileName);
                         string question = "عملیات با موفقیت انجام شد\n";
                             string iran = "آیا مایل به پاک کردن تمام اطلاعات برنامه هستید؟";
                         string title = "";

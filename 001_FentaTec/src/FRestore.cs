@@ -10,9 +10,9 @@ namespace FentaTec
     public class Frestore : FInheritance
     {
         /// <summary>
-        /// Starts with a backslash because it is appended directly to Application.StartupPath.
+        /// The program's database file, named by its connection (ConnectionString.ini).
         /// </summary>
-        private const string DataFileName = @"\DATA_FILE";
+        private static readonly string DataFileName = Path.Combine(Application.StartupPath, FentaTec.Views.DatabaseHelper.GetDatabaseName());
 
         private Label lblToolTitle;
         private Panel pnlHeader;
@@ -76,14 +76,14 @@ namespace FentaTec
                         // here aborts the restore with the data file still in place. File.Copy
                         // does not overwrite, so a second restore in the same minute fails on the
                         // existing backup name.
-                        File.Copy(Application.StartupPath + DataFileName, Application.StartupPath + @"\backup\" + fileNmae);
+                        File.Copy(DataFileName, Application.StartupPath + @"\backup\" + fileNmae);
 
                         // Deleting first is needed because the next File.Copy does not overwrite;
                         // if that copy then fails, only the backup folder copy of the old data
                         // remains.
-                        File.Delete(Application.StartupPath + DataFileName);
+                        File.Delete(DataFileName);
 
-                        File.Copy(FileName, Application.StartupPath + DataFileName);
+                        File.Copy(FileName, DataFileName);
 
                         string MS = "با تأیید شما اطلاعات قبلی پاک و اطلاعات جدید لود می شوند" + @"می خواهید ادامه دهید؟";
                         string T = "اخطار";

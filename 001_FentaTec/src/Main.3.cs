@@ -26,6 +26,14 @@ namespace FentaTec
             blackUi.Close();
         }
 
+        void OnRestoreClick(object sender, EventArgs e)
+        {
+            FBlakUi blackUi = new FBlakUi();
+            blackUi.Show();
+            DialogResult result = new Frestore().ShowDialog();
+            blackUi.Close();
+        }
+
         void OnExitClick(object sender, EventArgs e)
         {
             Application.Exit();

@@ -28,6 +28,7 @@ namespace FentaTec
             this.settingsContextItem = new System.Windows.Forms.ToolStripMenuItem();
             this.confirmSettingsContextItem = new System.Windows.Forms.ToolStripMenuItem();
             this.confirmExitContextItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.restoreContextItem = new System.Windows.Forms.ToolStripMenuItem();
             this.reportContextItem = new System.Windows.Forms.ToolStripMenuItem();
             this.optionsContextItem = new System.Windows.Forms.ToolStripMenuItem();
             this.aboutContextItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -123,7 +124,7 @@ namespace FentaTec
             this.thirdMenuItem.Text = "Events";
             this.thirdMenuItem.Click += new System.EventHandler(this.OnThirdMenuClick);
             this.fourthMenuItem.Name = "fourthMenuItem";
-            this.fourthMenuItem.Text = "Accounts";
+            this.fourthMenuItem.Text = "Targeting";
             this.fourthMenuItem.Click += new System.EventHandler(this.OnFourthMenuClick);
             this.contactMenuItem.Name = "contactMenuItem";
             this.contactMenuItem.Text = "Contacts";
@@ -162,6 +163,7 @@ namespace FentaTec
             this.settingsContextItem,
             this.confirmSettingsContextItem,
             this.confirmExitContextItem,
+            this.restoreContextItem,
             this.reportContextItem,
             this.optionsContextItem,
             this.aboutContextItem,
@@ -180,6 +182,9 @@ namespace FentaTec
             this.confirmExitContextItem.Name = "confirmExitContextItem";
             this.confirmExitContextItem.Text = "Backup";
             this.confirmExitContextItem.Click += new System.EventHandler(this.OnConfirmExitClick);
+            this.restoreContextItem.Name = "restoreContextItem";
+            this.restoreContextItem.Text = "Restore";
+            this.restoreContextItem.Click += new System.EventHandler(this.OnRestoreClick);
             this.reportContextItem.Name = "reportContextItem";
             this.reportContextItem.Text = "Report files";
             this.reportContextItem.Click += new System.EventHandler(this.OnReportClick);
@@ -532,6 +537,7 @@ namespace FentaTec
         private System.Windows.Forms.ToolStripMenuItem settingsContextItem;
         private System.Windows.Forms.ToolStripMenuItem confirmSettingsContextItem;
         private System.Windows.Forms.ToolStripMenuItem confirmExitContextItem;
+        private System.Windows.Forms.ToolStripMenuItem restoreContextItem;
         private System.Windows.Forms.ToolStripMenuItem reportContextItem;
         private System.Windows.Forms.ToolStripMenuItem optionsContextItem;
         private System.Windows.Forms.ToolStripMenuItem aboutContextItem;

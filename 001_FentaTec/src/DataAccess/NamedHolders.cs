@@ -634,9 +634,11 @@ namespace DataAccess
         public static int Apply(ComboBox.ObjectCollection items, object item) => items.Add(item);
     }
 
+    // Ends the program: Main calls it from its FormClosing, where Mono's Application.Exit would
+    // raise FormClosing again without end; ExitThread closes the forms and ends the message loop.
     public abstract class GraniteStamp
     {
-        public static void Invoke() => Application.Exit();
+        public static void Invoke() => Application.ExitThread();
     }
 
     public abstract class GraniteTag

@@ -692,10 +692,10 @@ namespace DataAccess
         public static void cf46e00ef85f1480398ebdf2f558faf3b(DataGridViewCell cell, object value) => cell.Value = value;
     }
 
-    // The fourth main menu opens the accounting menu.
+    // The fourth main menu opens the targeting (projects) module, as the second opens accounting.
     public abstract class Holder1353
     {
-        public static FmainAccounting Invoke() => new FmainAccounting();
+        public static Ftargetings Invoke() => new Ftargetings();
     }
 
     public abstract class Holder1363
