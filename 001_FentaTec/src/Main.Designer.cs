@@ -15,7 +15,6 @@ namespace FentaTec
             this.thirdMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.fourthMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.contactMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.targetingMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.albumMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.plansMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.printMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -98,7 +97,6 @@ namespace FentaTec
             this.thirdMenuItem,
             this.fourthMenuItem,
             this.contactMenuItem,
-            this.targetingMenuItem,
             this.albumMenuItem,
             this.plansMenuItem,
             this.printMenuItem,
@@ -135,9 +133,6 @@ namespace FentaTec
             this.contactMenuItem.Name = "contactMenuItem";
             this.contactMenuItem.Text = "Contacts";
             this.contactMenuItem.Click += new System.EventHandler(this.OnContactMenuClick);
-            this.targetingMenuItem.Name = "targetingMenuItem";
-            this.targetingMenuItem.Text = "Targeting";
-            this.targetingMenuItem.Click += (sender, e) => new Ftargetings().ShowDialog();
             this.albumMenuItem.Name = "albumMenuItem";
             this.albumMenuItem.Text = "Album";
             this.albumMenuItem.Click += (sender, e) => new FalbomShow().ShowDialog();
@@ -539,7 +534,6 @@ namespace FentaTec
         private System.Windows.Forms.ToolStripMenuItem thirdMenuItem;
         private System.Windows.Forms.ToolStripMenuItem fourthMenuItem;
         private System.Windows.Forms.ToolStripMenuItem contactMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem targetingMenuItem;
         private System.Windows.Forms.ToolStripMenuItem albumMenuItem;
         private System.Windows.Forms.ToolStripMenuItem plansMenuItem;
         private System.Windows.Forms.ToolStripMenuItem printMenuItem;
