@@ -26,7 +26,7 @@ namespace FentaTec.Tests
         [Fact]
         public void ReminderSmsSendsEachNumberOfAChequeDueWithinThreeDaysAndMarksItOnlyWhenTheGatewayAccepts()
         {
-            File.WriteAllLines("SmsPanel.txt", new[] { "agency7", "code7", "type7" });
+            string agency = File.ReadAllLines("SmsPanel.txt")[0];
             string today = Helper.GetDate();
             int due = AddCheque(Helper.AddDays(today, 1, "/"), "0", "09120000101,09120000102", "Cheque 101 is due");
             int later = AddCheque(Helper.AddDays(today, 10, "/"), "0", "09120000103", "Cheque 103 is due");
@@ -40,7 +40,7 @@ namespace FentaTec.Tests
 
             List<string> sent = RunWithGateway("{\"ok\":true,\"status\":\"accepted\"}", CsendReminderSms.SendSms).Where(body => body.Contains("\"number\":\"0912000010")).ToList();
             Assert.Equal(2, sent.Count);
-            Assert.Contains(sent, body => body.Contains("\"number\":\"09120000101") && body.Contains("\"msg\":\"Cheque 101 is due\"") && body.Contains("\"agencyNum\":\"agency7\""));
+            Assert.Contains(sent, body => body.Contains("\"number\":\"09120000101") && body.Contains("\"msg\":\"Cheque 101 is due\"") && body.Contains("\"agencyNum\":\"" + agency + "\""));
             Assert.Contains(sent, body => body.Contains("\"number\":\"09120000102") && body.Contains("\"msg\":\"Cheque 101 is due\""));
             Assert.Equal("1", Value("SELECT Reminded FROM checks WHERE PK_Check = " + due));
             Assert.Equal("0", Value("SELECT Reminded FROM checks WHERE PK_Check = " + later));

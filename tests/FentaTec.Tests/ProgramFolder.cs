@@ -20,6 +20,9 @@ namespace FentaTec.Tests
             Directory.CreateDirectory(work);
             File.WriteAllText(Path.Combine(Root, "ConnectionString.ini"), Database);
             Environment.CurrentDirectory = work;
+            // The SMS account files ship beside the program; the senders read them from its folder.
+            foreach (string file in new[] { "SmsPanel.txt", "SmsGroup.txt" })
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file), file);
             // The table adapters read the same file through the settings' connection string.
             Properties.Settings.Default.Chalak_DBConnectionString = "Data Source=" + Database;
         }

@@ -251,7 +251,7 @@ namespace FentaTec.Tests
         [Fact]
         public void TheReminderSmsItemSendsADueChequeToTheGatewayAsJson()
         {
-            File.WriteAllLines("SmsPanel.txt", new[] { "agency9", "code9", "type9" });
+            string[] panel = File.ReadAllLines("SmsPanel.txt");
             DataStore.MyDictionary.Clear();
             DataStore.MyDictionary.Add("Reminded", "0");
             DataStore.MyDictionary.Add("CheckDate", Helper.AddDays(Helper.GetDate(), 2, "/"));
@@ -318,7 +318,7 @@ namespace FentaTec.Tests
 
             // One request, a whole JSON object (its closing quote and brace included).
             lock (bodies)
-                Assert.Equal("{\"agencyNum\":\"agency9\",\"code\":\"code9\",\"msg\":\"Cheque 901 is due\",\"type\":\"type9\",\"number\":\"09120000901\"}",
+                Assert.Equal("{\"agencyNum\":\"" + panel[0] + "\",\"code\":\"" + panel[1] + "\",\"msg\":\"Cheque 901 is due\",\"type\":\"" + panel[2] + "\",\"number\":\"09120000901\"}",
                     Assert.Single(bodies, text => text.Contains("09120000901")));
             Assert.Equal("1", DataStore.KEY("SELECT COUNT(*) FROM SmsLog WHERE Mobile = '09120000901'"));
         }
