@@ -35,7 +35,6 @@ namespace FentaTec
                 string amoozeshi = row[3].ToString();
                 string zarib = row[4].ToString();
                 mande = mande + Convert.ToDouble(zarib);
-                mande = mande + Convert.ToDouble(row[4]);
                 DataStore.MyDictionary.Clear();
                 DataStore.MyDictionary.Add("Tarikh", Tarikh);
                 DataStore.MyDictionary.Add("mande", mande.ToString(mande.ToString().Length > 1 && mande.ToString().Substring(mande.ToString().Length - 2).StartsWith("/") ? "N1" : "N0"));
