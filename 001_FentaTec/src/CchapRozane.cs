@@ -9,7 +9,7 @@ namespace FentaTec
     {
         public static  void Chap(string AZ,string TA)
         {
-            string SQL = "SELECT Motoon,Farsi,Amoozeshi,Zarib,Gheymat FROM Getrozane where Az|"+AZ+"&|TA|"+TA;
+            string SQL = "SELECT Motoon,Farsi,Amoozeshi,Zarib,Gheymat FROM Getrozane where Az="+AZ+"&TA="+TA;
 
             OleDbConnection cn = new OleDbConnection(Cvariables.ConnectionString);
             cn.Open();
@@ -24,11 +24,11 @@ namespace FentaTec
                 string motoon = row[0].ToString();
                 try
                 {
-                    gheymat = Convert.ToDouble(Convert.ToString(row[2]).Replace(",", ""));
+                    gheymat = Convert.ToDouble(Convert.ToString(row[4]).Replace(",", ""));
                 }
                 catch
                 {
-                    gheymat = Convert.ToDouble(row[2]);
+                    gheymat = Convert.ToDouble(row[4]);
                 }
                 string farsi = row[1].ToString();
                 string amoozeshi = row[2].ToString();
@@ -71,8 +71,8 @@ namespace FentaTec
              
                  a = Convert.ToDouble(Convert.ToString(ro[2]).Replace(",", "")).ToString("N0");
                 f = ro[3].ToString();
-                 am = ro[4].ToString();
-                t = ro[5].ToString();
+                 am = Convert.ToString(ro[4]);
+                t = Convert.ToString(ro[5]);
 
                 DataStore.MyDictionary.Clear();
 
@@ -97,7 +97,8 @@ namespace FentaTec
             c1.Open();
             OleDbCommand cm1r = new OleDbCommand(S1, c1);
             object sum = cm1r.ExecuteScalar();
-            double f1 = Convert.ToDouble(Convert.ToString(sum).Replace(",", ""));
+            c1.Close();
+            double f1 = Convert.ToString(sum) != "" ? Convert.ToDouble(Convert.ToString(sum).Replace(",", "")) : 0;
            
             var ss = f1.ToString(f1.ToString().Length > 1 && f1.ToString().Substring(f1.ToString().Length - 2).StartsWith("/") ? "N1" : "N0");
   
@@ -107,6 +108,7 @@ namespace FentaTec
             c2.Open();
             OleDbCommand cm2 = new OleDbCommand(S2, c2);
             object sum2 = cm2.ExecuteScalar();
+            c2.Close();
              am1 = Convert.ToString(sum2);
             double f2;
             if(am1!="")
