@@ -17,6 +17,7 @@ namespace FentaTec {
             public chapfroshRow AddchapfroshRow(string moshtari, string faktor, string tarikh, string kala, string sharh, string tedad, string fi, string kol, string jari, string ghabli, string kolmande, string vahedpol, string ezafe, string tozihat, string takhfif) {
                 chapfroshRow rowchapfroshRow = ((chapfroshRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
+                        null,
                         moshtari,
                         faktor,
                         tarikh,
@@ -116,6 +117,9 @@ namespace FentaTec {
                 base.Columns.Add(this.columntakhfif);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnid}, true));
+                this.columnid.AutoIncrement = true;
+                this.columnid.AutoIncrementSeed = -1;
+                this.columnid.AutoIncrementStep = -1;
                 this.columnid.AllowDBNull = false;
                 this.columnid.Unique = true;
                 this.columnmoshtari.Caption = "moshtari";
