@@ -51,6 +51,7 @@ namespace FentaTec {
             public chekRow AddchekRow(string r, string nam, string type, string bank, double mablagh, string shomare, string tarikh, string vaziat, string tozihat, string sh_hesab, int reminder, string showdate, string showtime, int fk_cat, string kmeli, string daryaft) {
                 chekRow rowchekRow = ((chekRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
+                        null,
                         r,
                         nam,
                         type,
