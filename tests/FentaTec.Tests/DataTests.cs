@@ -72,7 +72,7 @@ namespace FentaTec.Tests
         {
             string plan = Mark();
             DataStore.MyDictionary.Clear();
-            DataStore.MyDictionary.Add("title", "t");
+            DataStore.MyDictionary.Add("title", plan);
             DataStore.MyDictionary.Add("b_id", plan);
             DataStore.Insert("Plans", false);
 
@@ -80,7 +80,7 @@ namespace FentaTec.Tests
             var table = new Chalak_DBDataSet.PlansDataTable();
             adapter.Fill(table);
 
-            Assert.Contains(((object)table as DataTable).Rows.Cast<DataRow>(), r => (string)r["b_id"] == plan);
+            Assert.Contains(((object)table as DataTable).Rows.Cast<DataRow>(), r => (string)r["title"] == plan);
         }
 
         [Fact]

@@ -208,7 +208,7 @@ namespace FentaTec.Chalak_DBDataSet1TableAdapters
 			_commandCollection = new OleDbCommand[1];
 			_commandCollection[0] = new OleDbCommand();
 			((OleDbCommand)_commandCollection[0]).Connection = Connection;
-			((OleDbCommand)_commandCollection[0]).CommandText = "SELECT b_id FROM [Plans] ORDER BY b_id DESC";
+			((OleDbCommand)_commandCollection[0]).CommandText = "SELECT id, r, title, timing, tasks FROM [Plans] ORDER BY id DESC";
 			((OleDbCommand)_commandCollection[0]).CommandType = CommandType.Text;
 		}
 
