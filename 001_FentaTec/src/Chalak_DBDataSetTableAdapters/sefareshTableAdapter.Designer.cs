@@ -48,8 +48,8 @@ namespace FentaTec.Chalak_DBDataSetTableAdapters {
             this.command.InsertCommand = new global::System.Data.OleDb.OleDbCommand();
             this.command.InsertCommand.Connection = this.Connection;
             this.command.InsertCommand.CommandText = "INSERT INTO Sefaresh (DateTime, Name, Ravangar, Darjat, SericeNo, Sefaresh, Addres" +
-                "s, CumDate, TollDate) VALUES (@prmDateTime, @prmName, @prmRavangar, @prmDarjat, " +
-                "@prmSericeNo, @prmSefaresh, @prmAddress, @prmCumDate, @prmTollDate)";
+                "s, CumDate, TollDate, CumDate_Jalali) VALUES (@prmDateTime, @prmName, @prmRavangar, @prmDarjat, " +
+                "@prmSericeNo, @prmSefaresh, @prmAddress, @prmCumDate, @prmTollDate, @prmCumDate_Jalali)";
             this.command.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this.command.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("DateTime", global::System.Data.OleDb.OleDbType.VarWChar, 255, global::System.Data.ParameterDirection.Input, 0, 0, "DateTime", global::System.Data.DataRowVersion.Current, global::System.Convert.ToBoolean(0), null));
             this.command.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Name", global::System.Data.OleDb.OleDbType.VarWChar, 255, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, global::System.Convert.ToBoolean(0), null));
@@ -63,7 +63,7 @@ namespace FentaTec.Chalak_DBDataSetTableAdapters {
             this.command.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("CumDate_Jalali", global::System.Data.OleDb.OleDbType.VarWChar, 255, global::System.Data.ParameterDirection.Input, 0, 0, "CumDate_Jalali", global::System.Data.DataRowVersion.Current, global::System.Convert.ToBoolean(0), null));
             this.command.UpdateCommand = new global::System.Data.OleDb.OleDbCommand();
             this.command.UpdateCommand.Connection = this.Connection;
-            this.command.UpdateCommand.CommandText = @"UPDATE      Sefaresh SET DateTime = @prmDateTime, Name = @prmName, Ravangar = @prmRavangar, Darjat = @prmDarjat, SericeNo = @prmSericeNo, Sefaresh = @prmSefaresh, Address = @prmAddress, CumDate = @prmCumDate, TollDate = @prmTollDate WHERE (SefareshID = @prmSefareshID)";
+            this.command.UpdateCommand.CommandText = @"UPDATE      Sefaresh SET DateTime = @prmDateTime, Name = @prmName, Ravangar = @prmRavangar, Darjat = @prmDarjat, SericeNo = @prmSericeNo, Sefaresh = @prmSefaresh, Address = @prmAddress, CumDate = @prmCumDate, TollDate = @prmTollDate, CumDate_Jalali = @prmCumDate_Jalali WHERE (SefareshID = @prmSefareshID)";
             this.command.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this.command.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("DateTime", global::System.Data.OleDb.OleDbType.VarWChar, 255, global::System.Data.ParameterDirection.Input, 0, 0, "DateTime", global::System.Data.DataRowVersion.Current, global::System.Convert.ToBoolean(0), null));
             this.command.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Name", global::System.Data.OleDb.OleDbType.VarWChar, 255, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, global::System.Convert.ToBoolean(0), null));
