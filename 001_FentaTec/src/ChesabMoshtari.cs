@@ -20,7 +20,7 @@ namespace FentaTec
         public static void ChapPardakhtha(string Fk_moshtari, string AZ, string TA)
         {
             Cvariables._ReportTable  = "ReportFishPar";
-            string SQL = "Select Tarikh_pardakht,Mablaq,Nahve_pardakht,Shomareh_fish From Pardakht where Fk_moshtari=" + Fk_moshtari + " AND Tarikh_pardakht >= " + AZ + " AND Tarikh_pardakht <= " + TA + ";" ;
+            string SQL = "Select Tarikh_pardakht,Mablaq,Nahve_pardakht,Shomareh_fish From Pardakht where Fk_moshtari=" + Fk_moshtari + " AND Tarikh_pardakht >= #" + AZ + "# AND Tarikh_pardakht <= #" + TA + "#;" ;
             Cvariables._ReportQuery = SQL;
             
             Cvariables._ReportDescription = string.Concat(new string[] { "مانده از", AZ, " تا ", TA });
