@@ -137,6 +137,7 @@ namespace FentaTec
         public static void AddGrops(Panel PnlSection, Panel PnlRangi, string _sqlCmd, Panel pnl3Dot)
         {
             PnlSection.Controls.Clear();
+            pnl3Dot.Controls.Clear();
 
             PnlSection.BackgroundImage = null;
             PnlRangi.Controls.Clear();
