@@ -126,7 +126,9 @@ namespace FentaTec
         /// </summary>
         private static void Chpanels(Panel sender)
         {
-            foreach (Control VcN in sender.Controls)
+            Control[] _vcs = new Control[sender.Controls.Count];
+            sender.Controls.CopyTo(_vcs, 0);
+            foreach (Control VcN in _vcs)
             {
                 if (VcN is Panel)
                 {
