@@ -35,9 +35,9 @@ namespace FentaTec
         {
             var queryParts = new string[EmbeddedResourceData.ReadInt32(59024)];
             queryParts[EmbeddedResourceData.ReadInt32(59028)] = ResourceStrings.GetString(81323);
-            queryParts[EmbeddedResourceData.ReadInt32(59032)] = SecondaryKeyField.Text;
+            queryParts[EmbeddedResourceData.ReadInt32(59032)] = SecondaryKeyField.Text.Replace("'", "''");
             queryParts[EmbeddedResourceData.ReadInt32(59036)] = ResourceStrings.GetString(81509);
-            queryParts[EmbeddedResourceData.ReadInt32(59040)] = PrimaryKeyField.Text;
+            queryParts[EmbeddedResourceData.ReadInt32(59040)] = PrimaryKeyField.Text.Replace("'", "''");
             queryParts[EmbeddedResourceData.ReadInt32(59044)] = ResourceStrings.GetString(17861);
 
             var query = string.Concat(queryParts);
