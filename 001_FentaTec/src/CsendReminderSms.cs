@@ -25,9 +25,11 @@ namespace FentaTec
             {
                 "SELECT `PK_Check` FROM `checks` WHERE `Reminded` = 0 AND (`CheckDate` > '",
                 today,
-                "' OR `CheckTime` > '",
+                "' OR (`CheckDate` = '",
+                today,
+                "' AND `CheckTime` > '",
                 time,
-                "') AND `CheckDate` <= '",
+                "')) AND `CheckDate` <= '",
                 lastDate,
                 "'"
             });
