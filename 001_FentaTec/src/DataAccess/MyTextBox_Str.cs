@@ -30,9 +30,9 @@ namespace DataAccess
                 {
                     var provider = new NumberFormatInfo();
                     provider.CurrencyDecimalDigits = 3;
-                    // Parsing uses the current culture; text that does not parse throws and is
+                    // Parsing uses the same format provider; text that does not parse throws and is
                     // ignored, leaving the typed text unchanged.
-                    var result = decimal.Parse(this.Text, NumberStyles.Currency);
+                    var result = decimal.Parse(this.Text, NumberStyles.Currency, provider);
                     // Setting Text here raises OnTextChanged again; the reformatted currency
                     // string must parse back to itself for this to settle.
                     this.Text = result.ToString("C", provider);
