@@ -120,7 +120,8 @@ namespace FentaTec
                 BlackUi.Close();
                 if (Cvariables.ReturnMsg)
                 {
-                    DataStore.ExecuteQuary(Sql, Values);
+                    if (DataStore.ExecuteQuary(Sql, Values) == null)
+                        return false;
                     MessageBox.Show(msg.Killogger("DeleteSucc"));
                     return true;
                 }
