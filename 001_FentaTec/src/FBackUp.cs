@@ -96,13 +96,20 @@ namespace FentaTec
                 }
             }
             // The guardian-approval notice appears only after a backup has succeeded. If no drive
-            // accepted the file, nothing is shown at all.
+            // accepted the file, an error message is shown instead.
             if(execute == true)
             {
                 string question = "برای پاک کردن اطلاعات اصلی برنامه بایستی مجوز های امنیتی مربوط به شما غیرفعال گردد";
                 string title = "مجوزسرپرست خانواده";
                 string iran = "آیا با این کار موافقید";
                 DialogResult result = MessageBox.Show(question + title + iran + "\n");
+            }
+            else
+            {
+                string message = "عملیات موفقیت آمیز نبود لطفا بعدا تلاش کنید";
+                string separator = "\n";
+                string title = "خطا";
+                MessageBox.Show(message + separator + title + "\n");
             }
             
         }
