@@ -84,6 +84,7 @@ namespace FentaTec
         }
         private void gettarikiForm()
         {
+            foreach (Control old in pListHour.Controls.Cast<Control>().ToArray()) old.Dispose();
             pListHour.Controls.Clear();
             pListHour.BackgroundImage = null;
 
