@@ -77,14 +77,17 @@ namespace FentaTec
             InstanceHolder0873.Call(ibxTitle);
         }
         /// <summary>
-        /// Runs on every activation, not once, so the reminder date and time are overwritten with
-        /// the current values each time the dialog regains focus, including those loaded for an
-        /// existing entry. Buttons are chosen by whether myID is empty.
+        /// Runs on every activation, not once, so for a new entry the reminder date and time are
+        /// overwritten with the current values each time the dialog regains focus; those loaded for
+        /// an existing entry are kept. Buttons are chosen by whether myID is empty.
         /// </summary>
         private void FCalendar_New_Activated(object sender, EventArgs e)
         {
-            ibxReminderDate.Text = DateProvider.Invoke();
-            ibxReminderTime.Text = Holder0443.Invoke();
+            if (myID == "")
+            {
+                ibxReminderDate.Text = DateProvider.Invoke();
+                ibxReminderTime.Text = Holder0443.Invoke();
+            }
             if (SentinelSlot065.Invoke(myID, ""))
             {
                 ibtOk.Visible = EmbeddedResourceData.ReadInt32(164844) != 0;
