@@ -147,6 +147,7 @@ namespace FentaTec
                     // The file is first copied into imageStream and the file-based image is
                     // disposed, so photoBox holds an image backed by memory and the photo file
                     // stays unlocked for later copying or replacing.
+                    imageStream.Position = 0;
                     photoBox.Image = Image.FromStream(imageStream);
                     imageStream.Flush();
                     // savedPhotoPath records where the current photo came from; it stays empty
