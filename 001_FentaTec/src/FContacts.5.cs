@@ -120,9 +120,10 @@ namespace FentaTec
                             F_Message.MessageFBlakUi(F_Message.Message_W_NS(Msg1, Msg3 + Cvariables.carr2 + Msg2, "", F_Message.MessageBlak));
                             LoadContacts("");
                         }
-                        catch (Exception)
+                        catch (Exception ex)
                         {
-
+                            MessageBox.Show(ex.Message, Cvariables.OpenFD_Title, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            LoadContacts("");
                         }
                     }
                 }
