@@ -57,9 +57,8 @@ namespace FentaTec
 		}
 
 		/// <summary>
-		/// Wired to Activated, so this runs every time the form regains focus: the list is cleared
-		/// and, for an existing record, the fields are reloaded from the stored record, replacing
-		/// any unsaved edits.
+		/// Wired to Load, so this runs once when the form is first shown: the list is cleared
+		/// and, for an existing record, the fields are loaded from the stored record.
 		/// </summary>
 		private void initialForm(object e, EventArgs m)
 		{
@@ -157,12 +156,12 @@ namespace FentaTec
 		private void getFullKartabl()
 		{
 			string text = "";
-			if (TBDesc.Text != "")
+			if (LBPlan.Items.Count > 0)
 			{
 				foreach (string text2 in LBPlan.Items)
 				{
 					// Every step, including the last, is followed by the separator. The steps text
-					// stays empty when the description is empty, whatever the list holds.
+					// stays empty when the list is empty.
 					text = text + text2 + ResourceStrings.GetString(127471);
 				}
 			}
@@ -393,7 +392,7 @@ namespace FentaTec
 			this.MinimizeBox = EmbeddedResourceData.ReadInt32(140524) != 0;
 			this.Name = ResourceStrings.GetString(139299);
 			this.Text = ResourceStrings.GetString(139324);
-			this.Activated += new System.EventHandler(initialForm);
+			this.Load += new System.EventHandler(initialForm);
 			this.Controls.SetChildIndex(LBLdesk, EmbeddedResourceData.ReadInt32(140528));
 			this.Controls.SetChildIndex(TBCanceleShowPlan, EmbeddedResourceData.ReadInt32(140532));
 			this.Controls.SetChildIndex(LBLListPlan, EmbeddedResourceData.ReadInt32(140536));
