@@ -19,6 +19,7 @@ namespace FentaTec
         /// </summary>
         private string _filterState;
         private string _notes;
+        private bool _defaultsApplied;
         /// <summary>
         /// Required designer variable.
         /// </summary>
@@ -97,8 +98,8 @@ namespace FentaTec
         }
 
         /// <summary>
-        /// Runs on every activation, not once, so the else branch puts the report type, the two
-        /// times and the notes setup back each time the form regains focus. The branch depends on
+        /// Runs on every activation; the else branch sets the report type, the two times and the
+        /// notes setup only on the first activation. The branch depends on
         /// _id, which the first constructor leaves empty and the second sets from ID.
         /// </summary>
         private void Form_Activated(object e, EventArgs m)
@@ -114,10 +115,14 @@ namespace FentaTec
                 InstanceHolder0855.Apply(btnExport, EmbeddedResourceData.ReadInt32(61272) != 0);
                 InstanceHolder0855.Apply(btnDelete, EmbeddedResourceData.ReadInt32(61276) != 0);
                 InstanceHolder0855.Apply(btnAction, EmbeddedResourceData.ReadInt32(61280) != 0);
-                SingletonHolder0945.Apply(cmbReportType, EmbeddedResourceData.ReadInt32(61284));
-                ControlText.Apply(txtFromTime, Holder0443.Invoke());
-                ControlText.Apply(txtToTime, Holder0443.Invoke());
-                bool bs = InstanceHolder0873.Apply(txtNotes);
+                if (!_defaultsApplied)
+                {
+                    _defaultsApplied = true;
+                    SingletonHolder0945.Apply(cmbReportType, EmbeddedResourceData.ReadInt32(61284));
+                    ControlText.Apply(txtFromTime, Holder0443.Invoke());
+                    ControlText.Apply(txtToTime, Holder0443.Invoke());
+                    bool bs = InstanceHolder0873.Apply(txtNotes);
+                }
             }
         }
 
