@@ -77,7 +77,9 @@ namespace FentaTec
 
         private void LoadEvents(string filter = "")
         {
+            Control[] oldCards = pnlEvents.Controls.Cast<Control>().ToArray();
             pnlEvents.Controls.Clear();
+            foreach (Control oldCard in oldCards) oldCard.Dispose();
             pnlEvents.BackgroundImage = null;
             int column = EmbeddedResourceData.ReadInt32(164292);
             int top = EmbeddedResourceData.ReadInt32(164296);
