@@ -54,6 +54,7 @@ namespace FentaTec
         {
           image.Save(memoryStream, image.RawFormat);
         }
+        memoryStream.Position = 0;
         this.pictureBox1.Image = Image.FromStream(memoryStream);
         memoryStream.Close();
       }
@@ -71,7 +72,7 @@ namespace FentaTec
       if (this._EventID == "")
       {
         // With an empty _FilePath this selects the full path of the frn folder itself.
-        this.comboBoxFile.SelectedItem = Path.GetFullPath("frn\\" + this._FilePath);
+        this.comboBoxFile.SelectedItem = Path.GetFullPath(Path.Combine("frn", this._FilePath));
         this.buttonSave.Enabled = true;
         this.buttonEdit.Enabled = false;
         this.buttonDelete.Enabled = false;
@@ -85,7 +86,9 @@ namespace FentaTec
         {
           // The empty catch covers an empty combo, where index 0 throws
           // ArgumentOutOfRangeException.
+          string filePath = this._FilePath;
           this.comboBoxFile.SelectedIndex = 0;
+          this._FilePath = filePath;
         }
         catch (Exception)
         {
