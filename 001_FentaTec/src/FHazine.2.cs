@@ -60,9 +60,12 @@ namespace FentaTec
 					Result += Val(DataStore.ToStr(dataGrid.Rows[i].Cells[0].Value));
 				totalBox.Text = Result.ToString();
 			}
-			catch
+			catch (Exception ex)
 			{
 				infoLabel.Text = "";
+				dataGrid.Rows.Clear();
+				totalBox.Text = "";
+				MessageBox.Show(ex.Message);
 			}
 		}
 
