@@ -30,7 +30,7 @@ namespace FentaTec
                     string CC_FilePath = uC_ReportFile._fileNamePath;
                     string DD_FilePath = path + Cvariables.PACK_NAME_START + uC_ReportFile._fileName +
                                          Cvariables.PACK_NAME_END + uC_ReportFile._Ext;
-                    File.Copy(CC_FilePath, DD_FilePath);
+                    File.Copy(CC_FilePath, DD_FilePath, true);
 
                     uC_ReportFile._EditOrAdd = Cvariables.NotAct;
                 }
