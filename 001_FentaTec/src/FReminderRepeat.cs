@@ -147,7 +147,7 @@ namespace FentaTec
         }
         private void RecalculateReminderDate(object e, System.EventArgs m)
         {
-            reminderDate = DataAccess.InstanceHolder88.ExecuteScalar(DataAccess.StringFormatter.Concat(DataAccess.ResourceStrings.GetString(147476), DataAccess.InstanceHolder0826.GetText(dueDateCheck), DataAccess.ResourceStrings.GetString(12308)));
+            reminderDate = DataAccess.InstanceHolder88.ExecuteScalar(DataAccess.StringFormatter.Concat(DataAccess.ResourceStrings.GetString(147476), DataAccess.InstanceHolder0826.GetText(dueDateCheck).Replace("'", "''"), DataAccess.ResourceStrings.GetString(12308)));
         }
         private void ToggleRepeatOptions(object e, System.EventArgs m)
         {
