@@ -164,9 +164,9 @@ namespace FentaTec
 
             try
             {
-                foreach (UC_Reminder item in pnlReminders.Controls)
+                for (int i = pnlReminders.Controls.Count - 1; i >= 0; i--)
                 {
-                    item.Dispose();
+                    pnlReminders.Controls[i].Dispose();
                 }
             }
             catch { }
