@@ -37,8 +37,11 @@ namespace FentaTec {
 
             // Removing while iterating Controls can throw once the collection shifts, so failures
             // are swallowed and the Clear below removes whatever is left.
+            Control[] oldControls = new Control[panelReminder.Controls.Count];
+            panelReminder.Controls.CopyTo(oldControls, 0);
             try { foreach (UC_Reminder ucBlankDateWiseSummary in panelReminder.Controls) panelReminder.Controls.Remove(ucBlankDateWiseSummary); } catch { }
             panelReminder.Controls.Clear();
+            foreach (Control oldControl in oldControls) oldControl.Dispose();
             // The background is reset here because it is chosen again after loading, based on how
             // many cards were added.
             panelReminder.BackgroundImage = null;
