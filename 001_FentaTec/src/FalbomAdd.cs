@@ -36,6 +36,7 @@ namespace FentaTec
         private OpenFileDialog ofdFile = new OpenFileDialog(); 
         private int Person = DataAccess.EmbeddedResourceData.ReadInt32(47928); 
         private List<Control> FilesList = new List<Control>(); 
+        private bool _Loaded = false; 
 
 
         private IContainer components = null;
@@ -70,8 +71,11 @@ namespace FentaTec
 
         private void FalbomAdd_Activated(object sender, EventArgs e)
         {
-            // The date field is filled on every activation. In edit mode line 89 then overwrites
-            // it with the stored value.
+            if (_Loaded)
+                return;
+            _Loaded = true;
+            // The date field is filled on the first activation. In edit mode it is then
+            // overwritten with the stored value.
             DataAccess.ControlText.Invoke(MyTxtDescription, DataAccess.DateProvider.Execute());
             // The parameterless constructor sets _Group to the same resource string compared here.
             // For a new album the handler only sets the button visibility and returns before
@@ -98,8 +102,7 @@ namespace FentaTec
                 DataAccess.ControlText.Invoke(lbl_lnk_AgrSite, DataAccess.BirchCedar.Invoke(strLine[DataAccess.EmbeddedResourceData.ReadInt32(47056)]));
                 DataAccess.ControlText.Invoke(MyTxtDescriptionE, DataAccess.BirchCedar.Invoke(strLine[DataAccess.EmbeddedResourceData.ReadInt32(47060)]));
                 string[] result = DataAccess.SingletonHolder1285.Execute(DataAccess.StringFormatter.Execute(Cvariables.AlbumPath, DataAccess.ResourceStrings.GetString(25888), _GrdID));
-                // Activated fires each time the form regains focus, so the tiles are rebuilt from
-                // the folder each time.
+                // The tiles are built from the folder once, on the first activation.
                 CreateFileControlsAndDisplay(result);
             }
             catch
@@ -293,7 +296,7 @@ namespace FentaTec
                             {
                                 // The cast assumes every control in pnlSourceFiles is an iFileBox.
                                 // Any other control throws InvalidCastException, which the catch
-                                // below swallows, so the save stops with the album folder created
+                                // below reports, so the save stops with the album folder created
                                 // and only the earlier tiles copied.
                                 iFileBox SourceFile = (iFileBox)DataAccess.InstanceHolder1304.Invoke(E_);
                                 string FilePath = SourceFile._Masir;
@@ -349,11 +352,12 @@ namespace FentaTec
                         bool AlbExist = DataAccess.InstanceHolder0873.Invoke(MyTxtName);
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    DataAccess.StaticHolder042.Execute(DataAccess.SharedHolder001.Invoke(ex));
                 }
 
-                // This runs after both branches and after any swallowed exception, so
+                // This runs after both branches and after any reported exception, so
                 // FlagStore.IsEnabled is always reset when a save attempt ends.
                 DataAccess.FlagStore.IsEnabled = DataAccess.EmbeddedResourceData.ReadInt32(47188) != 0;
             }
