@@ -419,7 +419,7 @@ namespace FentaTec
 			InstanceHolder1035.Invoke(this, EmbeddedResourceData.ReadInt32(81384) != 0);
 			InstanceHolder044.Invoke(this, ResourceStrings.Get(98751));
 			ControlText.Apply(this, ResourceStrings.Get(98774));
-			FormActivatedBinder.Invoke(this, new EventHandler(FbardashtAx_Load));
+			Load += new EventHandler(FbardashtAx_Load);
 			ControlBinder.Apply(ControlsAccessor.Invoke(this), txtCustomer, EmbeddedResourceData.ReadInt32(81388));
 			ControlBinder.Apply(ControlsAccessor.Invoke(this), txtDate, EmbeddedResourceData.ReadInt32(81392));
 			ControlBinder.Apply(ControlsAccessor.Invoke(this), txtDescription, EmbeddedResourceData.ReadInt32(81396));
