@@ -174,6 +174,7 @@ namespace FentaTec
         {
             try
             {
+                if (e.RowIndex < 0) return;
                 string ID = Bdg1.CurrentRow.Cells[Bedehkar_id.Name].Value.ToString();
                 // These column indexes must match the labels written in GetGridTotal: 10 opens the
                 // details, 12 records a payment and 1 deletes the record.
