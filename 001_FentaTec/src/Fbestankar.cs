@@ -74,11 +74,11 @@ namespace FentaTec
                     DataGridViewCell myCell = cDgv_OutStanding.Rows[i].Cells[1];
                     // Commas are stripped before parsing, so "1,234.50" becomes 1234.50 and is
                     // written back as "1,234.50" with two decimals under the "N" format.
-                    decimal d = decimal.Parse(myCell.Value.ToString().Replace(",", ""), System.Globalization.NumberStyles.AllowThousands | System.Globalization.NumberStyles.AllowCurrencySymbol);
+                    decimal d = decimal.Parse(myCell.Value.ToString().Replace(",", ""), System.Globalization.NumberStyles.AllowThousands | System.Globalization.NumberStyles.AllowCurrencySymbol | System.Globalization.NumberStyles.AllowDecimalPoint | System.Globalization.NumberStyles.AllowLeadingSign);
                     myCell.Value = d.ToString("N", provider);
 
                     DataGridViewCell myCellDiff = cDgv_OutStanding.Rows[i].Cells[2];
-                    d = decimal.Parse(myCellDiff.Value.ToString().Replace(",", ""), System.Globalization.NumberStyles.AllowThousands | System.Globalization.NumberStyles.AllowCurrencySymbol);
+                    d = decimal.Parse(myCellDiff.Value.ToString().Replace(",", ""), System.Globalization.NumberStyles.AllowThousands | System.Globalization.NumberStyles.AllowCurrencySymbol | System.Globalization.NumberStyles.AllowDecimalPoint | System.Globalization.NumberStyles.AllowLeadingSign);
                     myCellDiff.Value = d.ToString("N", provider);
                 }
                 catch
