@@ -10,6 +10,7 @@ namespace FentaTec
         {
             try
             {
+                filterText = "";
                 filterText = dataGrid.CurrentRow.Cells[EmbeddedResourceData.ReadInt32(89548)].Value.ToString();
                 busyIndicator.Text = dataGrid.CurrentRow.Cells[EmbeddedResourceData.ReadInt32(89552)].Value.ToString();
                 amountField.Text = dataGrid.CurrentRow.Cells[EmbeddedResourceData.ReadInt32(89556)].Value.ToString();
@@ -29,7 +30,7 @@ namespace FentaTec
 
             try
             {
-                if (e.ColumnIndex == EmbeddedResourceData.ReadInt32(89576))
+                if (e.ColumnIndex == EmbeddedResourceData.ReadInt32(89576) && filterText != "")
                 {
                     DataStore.MyDictionary.Clear();
                     DataStore.MyDictionary.Add(ResourceStrings.Get(21000), filterText);
