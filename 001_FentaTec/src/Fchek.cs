@@ -159,6 +159,7 @@ namespace FentaTec
 				// GotCode is reset on every row so a code parsed for an earlier row never carries
 				// into this one.
 				GotCode = DataAccess.EmbeddedResourceData.ReadInt32(91200);
+				EXStatus = "";
 				Lin = DataAccess.DateProvider.Call();
 				_MyDataType = DataAccess.BirchCedar.Invoke(
 					DataAccess.CellStringConverter.Invoke(
