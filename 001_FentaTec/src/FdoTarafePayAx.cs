@@ -496,7 +496,7 @@ namespace FentaTec
             SingletonHolder1035.Invoke(this, EmbeddedResourceData.ReadInt32(35360) != 0);
             this.Name = ResourceStrings.Get(56433);
             this.Text = ResourceStrings.Get(56462);
-            FormActivatedBinder.Invoke(this, new System.EventHandler(this.V_Load));
+            this.Load += new System.EventHandler(this.V_Load);
             this.Controls.SetChildIndex(this.TbTarafe, EmbeddedResourceData.ReadInt32(35364));
             this.Controls.SetChildIndex(this.TbTime, EmbeddedResourceData.ReadInt32(35368));
             this.Controls.SetChildIndex(this.TbNumber, EmbeddedResourceData.ReadInt32(35372));
