@@ -32,6 +32,7 @@ namespace FentaTec
         MyTextBox_Str txtParent;
         Label lbltitle;
         private string idfrosh = "";
+        private bool fieldsLoaded = false;
         string itypefaktor = "";
         private IContainer components = null;
 
@@ -64,7 +65,7 @@ namespace FentaTec
 
         /// <summary>
         /// Wired to Activated, so this runs every time the window regains focus, not just once. In
-        /// edit mode the fields are re-read from the stored line on each activation.
+        /// edit mode the fields are read from the stored line on the first activation only.
         /// </summary>
         void fillData(object sender, EventArgs e)
         {
@@ -85,6 +86,7 @@ namespace FentaTec
                 Bins.Visible = EmbeddedResourceData.ReadInt32(111208) != 0;
                 btnEdit.Visible = EmbeddedResourceData.ReadInt32(111212) != 0;
                 btnDelete.Visible = EmbeddedResourceData.ReadInt32(111216) != 0;
+                if (fieldsLoaded) return;
                 // The returned array is indexed by fixed positions, so the column order of this
                 // query and the indexes below must stay in step.
                 string[] query = InstanceHolder0402.Invoke(ResourceStrings.Get(115227) + SqlText(idfrosh));
@@ -94,6 +96,7 @@ namespace FentaTec
                 cmbType.Text = query[EmbeddedResourceData.ReadInt32(111232)].Trim();
                 txtGheymatForosh.Text = query[EmbeddedResourceData.ReadInt32(111236)].Trim();
                 txtMablaghForoosh.Text = query[EmbeddedResourceData.ReadInt32(111240)].Trim();
+                fieldsLoaded = true;
             }
         }
 
