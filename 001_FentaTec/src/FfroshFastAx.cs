@@ -164,7 +164,7 @@ namespace FentaTec
 
         private void FillRecord()
         {
-            productId = InstanceHolder88.Invoke(ResourceStrings.Get(50138) + comboProduct.Text + ResourceStrings.Get(12308));
+            productId = InstanceHolder88.Invoke(ResourceStrings.Get(50138) + comboProduct.Text.Replace("'", "''") + ResourceStrings.Get(12308));
             if (productId != ResourceStrings.Get(4497))
             {
                 string quantity = textQuantity.Text;
