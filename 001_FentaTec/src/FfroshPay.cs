@@ -40,6 +40,7 @@ namespace FentaTec
                 // Setting the combo text by code may not raise SelectedIndexChanged, so FillRef is
                 // called directly here.
                 cboxName.Text = tNumroo;
+                idPerson = DataStore.CReturnStringFromSQLCommand(ResourceStrings.GetString(59693) + Cfunction.MultiApostropheInString(cboxName.Text) + ResourceStrings.GetString(12308));
                 FillRef();
                 DataStore.DatagridSkin(DgvFfroosh);
             }
