@@ -37,6 +37,7 @@ namespace FentaTec
         private string recordId = "";
         private string customerCode = "";
         private string customerName = "";
+        private bool formLoaded;
         private System.ComponentModel.IContainer components = null;
 
         public FfroshPayAx(string idrecord, string fk_moshtari, string NamMoshtari)
@@ -54,6 +55,9 @@ namespace FentaTec
         }
         private void FfroshPayAxload(object e, EventArgs m)
         {
+            if (formLoaded)
+                return;
+            formLoaded = true;
             txtPayer._AutoComplate = EmbeddedResourceData.ReadInt32(96800) != 0;
             InstanceHolder012.Call(txtPayer, ResourceStrings.Get(886), ResourceStrings.Get(18498));
             SingletonHolder0942.Call(ResourceStrings.Get(32211), cmbAccount);
@@ -161,7 +165,7 @@ namespace FentaTec
 
         private void cmbAccount_SelectedIndexChanged(object e, EventArgs m)
         {
-            accountCode = InstanceHolder88.Call(StringFormatter.Call(ResourceStrings.Get(32787), InstanceHolder0826.Apply(cmbAccount), ResourceStrings.Get(12308)));
+            accountCode = InstanceHolder88.Call(StringFormatter.Call(ResourceStrings.Get(32787), InstanceHolder0826.Apply(cmbAccount).Replace("'", "''"), ResourceStrings.Get(12308)));
         }
 
         private void btnSave_Click(object e, EventArgs m)
