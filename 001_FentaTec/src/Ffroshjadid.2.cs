@@ -203,6 +203,8 @@ namespace FentaTec
                     // account key is written back before the second setting write, so that write
                     // sees just that one key.
                     DialogResult answer = DataAccess2.SingletonHolder0253.Call(DataAccess2.ResourceStrings.GetString(59963), DataAccess2.ResourceStrings.GetString(60016), (MessageBoxButtons)DataAccess2.EmbeddedResourceData.ReadInt32(39560), (MessageBoxIcon)DataAccess2.EmbeddedResourceData.ReadInt32(39564));
+                    if (answer == DialogResult.No || answer == DialogResult.Cancel)
+                        return;
                     DataAccess2.SentinelSlot019.Invoke(DataStore.MyDictionary);
                     DataAccess2.DictionaryWriter.Invoke(DataStore.MyDictionary, DataAccess2.ResourceStrings.GetString(3350), DataAccess2.InstanceHolder0826.Invoke(accountKey));
                     DataAccess2.SingletonHolder1225.Call(DataAccess2.ResourceStrings.GetString(1361), DataAccess2.InstanceHolder0045.Call(DataAccess2.ResourceStrings.GetString(48682), DataAccess2.InstanceHolder0826.Invoke(inputBox)), DataAccess2.EmbeddedResourceData.ReadInt32(39568) != 0);
