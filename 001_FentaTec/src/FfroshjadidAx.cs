@@ -23,6 +23,8 @@ namespace FentaTec
 
 		private bool dialogFlag;
 
+		private bool accountsLoaded;
+
 		private IContainer components;
 
 		private StyledLabel lblCurrencyNote;
@@ -117,6 +119,11 @@ namespace FentaTec
 		private void FfroshjadidAx_Activated(object e, EventArgs m)
 		{
 			ControlText.Apply(this.lblTitle, InstanceHolder0357.Execute("کاربر ", this.fkFaktor, " ", this.customerName));
+			if (this.accountsLoaded)
+			{
+				return;
+			}
+			this.accountsLoaded = true;
 			SingletonHolder0942.Execute("شامسول", this.cmbAccount);
 			int itemCount = Holder0062.Apply(InstanceHolder0904.Apply(this.cmbAccount));
 			if (itemCount == EmbeddedResourceData.ReadInt32(40904))
@@ -359,12 +366,17 @@ namespace FentaTec
 		}
 
 		/// <summary>
-		/// Recompute writes to the front-desk queue with a DetailReport key for idRecord and then
-		/// closes the form.
+		/// When PrepareDictionary has set factorNumber, recompute writes to the front-desk queue
+		/// with a DetailReport key for idRecord and then closes the form.
 		/// </summary>
 		private void btnRecompute_Click(object e, EventArgs m)
 		{
 			this.PrepareDictionary();
+			if (!SentinelSlot065.Execute(this.factorNumber, ""))
+			{
+				DialogResult dialogResult = SingletonHolder0253.Execute("ارسال اطلاعات پایگاه داده", "پیش فاکتور شما قابل ارسال نمی باشد", (MessageBoxButtons)EmbeddedResourceData.ReadInt32(41056), (MessageBoxIcon)EmbeddedResourceData.ReadInt32(41060));
+				return;
+			}
 			SingletonHolder1225.Execute("پیشخوان", InstanceHolder0045.Execute("DetailReport", this.idRecord), EmbeddedResourceData.ReadInt32(41064) != 0);
 			Sentinel74.Execute(this.factorNumber);
 			Cvariables.ReloadForm = "کالا";
