@@ -59,8 +59,8 @@ namespace FentaTec
         private void Button1_Click_1(object e, EventArgs m)
         {
 
-            // This runs on every Activated event, so in edit mode the fields are reloaded from the
-            // database each time the form regains focus.
+            // This runs on the Activated event, and in edit mode the fields are loaded from the
+            // database only the first time the form is activated.
             if (IDrecordFGhestAx == "")
             {
                 checkOption1.Enabled = true;
@@ -91,6 +91,7 @@ namespace FentaTec
                 itemSource1.Enabled = false;
                 itemSource3.Enabled = false;
                 itemSource4.Enabled = false;
+                this.Activated -= Button1_Click_1;
             }
         }
 
