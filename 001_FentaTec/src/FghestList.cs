@@ -154,10 +154,9 @@ namespace FentaTec
             }
             catch
             {
-                // On any failure all three totals are reset together, so the boxes never show a
-                // mix of old and new values.
+                // On any failure the paid and remaining totals are reset together. The owed amount
+                // loaded from the record is kept, since nothing here reloads it.
                 CtxtJam.Text = ResourceStrings.GetString(4497);
-                CtxtMabDare.Text = ResourceStrings.GetString(4497);
                 CtxtMande.Text = ResourceStrings.GetString(4497);
             }
         }
@@ -260,10 +259,10 @@ namespace FentaTec
         {
             try
             {
-                if (e.ColumnIndex == EmbeddedResourceData.ReadInt32(113552))
+                if (e.RowIndex >= 0 && e.ColumnIndex == EmbeddedResourceData.ReadInt32(113552))
                 {
                     // The row id comes from CurrentRow rather than from e.RowIndex. A click on the
-                    // header row, or with no current row, throws and is silently ignored.
+                    // header row is ignored, and a click with no current row throws and is silently ignored.
                     string srowid = grd.CurrentRow.Cells[EmbeddedResourceData.ReadInt32(113556)].Value.ToString();
                     DataStore.MyDictionary.Clear();
                     DataStore.MyDictionary.Add(ResourceStrings.GetString(21000), srowid);
