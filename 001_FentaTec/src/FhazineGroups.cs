@@ -15,6 +15,7 @@ namespace FentaTec
         private DataAccess.StyledLabel lblTitle;
         private string groupId = "";
         private string groupType = "";
+        private bool titleLoaded = false;
         private System.ComponentModel.IContainer components = null;
 
         public FhazineGroups(string GrohType)
@@ -73,14 +74,18 @@ namespace FentaTec
                     DataAccess.EmbeddedResourceData.ReadInt32(22032) != 0
                 );
 
-                // In this branch the title is reloaded from groupId on each activation, which
-                // replaces any text typed but not yet saved.
-                DataAccess.ControlText.Apply(
-                    txtTitle,
-                    DataAccess.InstanceHolder88.Invoke(
-                        DataAccess.InstanceHolder0045.Invoke(
-                            DataAccess.ResourceStrings.GetString(41436),
-                            groupId)));
+                // In this branch the title is loaded from groupId on the first activation only,
+                // so text typed but not yet saved is kept.
+                if (!titleLoaded)
+                {
+                    DataAccess.ControlText.Apply(
+                        txtTitle,
+                        DataAccess.InstanceHolder88.Invoke(
+                            DataAccess.InstanceHolder0045.Invoke(
+                                DataAccess.ResourceStrings.GetString(41436),
+                                groupId)));
+                    titleLoaded = true;
+                }
             }
         }
 
