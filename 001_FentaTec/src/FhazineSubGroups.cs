@@ -19,6 +19,7 @@ namespace FentaTec
     private AppRuntime.LabelText lblField;
     string TABLE = "";
     string Table_Attach = "";
+    bool nameLoaded = false;
     private System.ComponentModel.IContainer components = null;
 
     public FhazineSubGroups(string IDnode)
@@ -55,7 +56,11 @@ namespace FentaTec
         InstanceHolder0855.Apply(bAdd, EmbeddedResourceData.ReadInt32(21552) != 0);
         InstanceHolder0855.Apply(bOk_InManageUsers, EmbeddedResourceData.ReadInt32(21556) != 0);
         InstanceHolder0855.Apply(bDelete, EmbeddedResourceData.ReadInt32(21560) != 0);
-        Field_Name.Text = InstanceHolder88.Invoke(InstanceHolder0045.Invoke(ResourceStrings.Get(41111), Table_Attach));
+        if (!nameLoaded)
+        {
+          Field_Name.Text = InstanceHolder88.Invoke(InstanceHolder0045.Invoke(ResourceStrings.Get(41111), Table_Attach));
+          nameLoaded = true;
+        }
       }
     }
 
