@@ -44,6 +44,10 @@ namespace FentaTec
 
         private void FkharidAx_Activated(object sender, EventArgs e)
         {
+            if (this.dialogActive)
+            {
+                return;
+            }
             this.invoiceInfoLabel.Text = InstanceHolder0357.Call(ResourceStrings.Get(38362), this.invoiceId, ResourceStrings.Get(49401), this.partyName);
             SingletonHolder0942.Call(ResourceStrings.Get(49430), this.groupComboBox);
             int num = this.groupComboBox.Items.Count;
