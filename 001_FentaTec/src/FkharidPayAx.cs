@@ -40,6 +40,7 @@ namespace FentaTec
         private DataAccess.StyledComboBox accountCombo;
         private DataAccess.StyledLabel accountLabel;
         private string idRecord = "";
+        private bool formLoaded;
         private System.ComponentModel.IContainer components = null;
         
         public FkharidPayAx(String fkTaraf, String TarafName) : base()
@@ -74,9 +75,13 @@ namespace FentaTec
 
         private void Form_Activated(object sender, System.EventArgs e)
         {
-            // This runs on every activation, not once. Refocusing the form reloads the lists and
-            // resets both date boxes to the current date, then reloads the record if idRecord is
-            // set.
+            // This runs on the first activation only. It loads the lists and sets both date boxes
+            // to the current date, then loads the record if idRecord is set.
+            if (formLoaded)
+            {
+                return;
+            }
+            formLoaded = true;
             ownerBox._AutoComplate = DataAccess.EmbeddedResourceData.ReadInt32(29052) != 0;
             
             DataAccess.InstanceHolder012.Invoke(ownerBox, DataAccess.ResourceStrings.Get(886), DataAccess.ResourceStrings.Get(18498));
@@ -164,6 +169,12 @@ namespace FentaTec
             DataAccess.DefaultHolder096.Invoke(DataAccess.ResourceStrings.Get(490));
             if (Cvariables.ReturnMsg)
             {
+                if (DataAccess.SentinelSlot065.Invoke(result, DataAccess.ResourceStrings.Get(4497)))
+                {
+                    DataAccess.SentinelSlot019.Apply(DataStore.MyDictionary);
+                    DataAccess.DictionaryWriter.Apply(DataStore.MyDictionary, DataAccess.ResourceStrings.Get(21000), result);
+                    DataAccess.LocalMarker25.Invoke(DataAccess.ResourceStrings.Get(886), DataAccess.EmbeddedResourceData.ReadInt32(29168) != 0);
+                }
 
                 Cvariables.ReloadForm = DataAccess.ResourceStrings.Get(2868);
                 DataAccess.FormCloser.Invoke(this);
