@@ -55,9 +55,8 @@ namespace FentaTec
         }
 
         /// <summary>
-        /// Wired to Activated rather than Load, so it runs every time the form regains focus. Each
-        /// run resets the date range and report type from the config file and refills the brand
-        /// list, discarding what the user typed.
+        /// Wired to Load, so it runs once when the form is first shown. It sets the date range and
+        /// report type from the config file and fills the brand list.
         /// </summary>
         private void FormLoad(object sender, EventArgs e)
         {
@@ -84,10 +83,10 @@ namespace FentaTec
             dataGridView4.Columns[EmbeddedResourceData.ReadInt32(18288)].Width = EmbeddedResourceData.ReadInt32(18292);
             dataGridView4.Columns[EmbeddedResourceData.ReadInt32(18296)].Width = EmbeddedResourceData.ReadInt32(18300);
             // The remaining column takes the width left after two fixed amounts, so it resizes
-            // with the grid. A narrow grid can make this negative, and DataGridView rejects widths
-            // below its minimum.
+            // with the grid. A narrow grid can make this negative, so it is held at the column's
+            // minimum width, below which DataGridView rejects widths.
             int lastWidth = dataGridView4.Width - EmbeddedResourceData.ReadInt32(18304) - EmbeddedResourceData.ReadInt32(18308);
-            dataGridView4.Columns[EmbeddedResourceData.ReadInt32(18312)].Width = lastWidth;
+            dataGridView4.Columns[EmbeddedResourceData.ReadInt32(18312)].Width = Math.Max(lastWidth, dataGridView4.Columns[EmbeddedResourceData.ReadInt32(18312)].MinimumWidth);
         }
 
         /// <summary>
@@ -369,14 +368,14 @@ namespace FentaTec
         /// </summary>
         private void cgridView_SelectionChanged(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.ColumnIndex == EmbeddedResourceData.ReadInt32(18680))
+            if (e.ColumnIndex == EmbeddedResourceData.ReadInt32(18680) && e.RowIndex >= 0)
             {
-                // CurrentRow is used rather than e.RowIndex. A header click reports RowIndex −1,
-                // and CurrentRow may then be a different row.
-                string Set = dataGridView4.CurrentRow.Cells[EmbeddedResourceData.ReadInt32(18684)].Value.ToString();
+                // e.RowIndex identifies the clicked row. A header click reports RowIndex −1 and is
+                // ignored.
+                string Set = dataGridView4.Rows[e.RowIndex].Cells[EmbeddedResourceData.ReadInt32(18684)].Value.ToString();
                 if (Set == ResourceStrings.Get(16677))
                 {
-                    string Record = dataGridView4.CurrentRow.Cells[EmbeddedResourceData.ReadInt32(18688)].Value.ToString();
+                    string Record = dataGridView4.Rows[e.RowIndex].Cells[EmbeddedResourceData.ReadInt32(18688)].Value.ToString();
                     new Fkharid(Record).ShowDialog();
                 }
             }
@@ -903,7 +902,7 @@ namespace FentaTec
             this.Controls.Add(this.panelButtons);
             this.Name = ResourceStrings.Get(38292);
             this.Text = ResourceStrings.Get(38317);
-            this.Activated += new EventHandler(this.FormLoad);
+            this.Load += new EventHandler(this.FormLoad);
             this.KeyDown += new KeyEventHandler(this.CTestNumberKeyDown);
             this.Controls.SetChildIndex(this.panelButtons, EmbeddedResourceData.ReadInt32(19620));
             this.Controls.SetChildIndex(this.panelTop, EmbeddedResourceData.ReadInt32(19624));
