@@ -847,7 +847,7 @@ namespace FentaTec
             Controls.Add(Panel_Footer);
             Name = ResourceStrings.Get(38292);
             Text = ResourceStrings.Get(38317);
-            Activated += new EventHandler(EventLoadForm);
+            Load += new EventHandler(EventLoadForm);
             KeyDown += new KeyEventHandler(Event_Control);
             Controls.SetChildIndex(Panel_Footer, EmbeddedResourceData.ReadInt32(32820));
             Controls.SetChildIndex(Panel_Header, EmbeddedResourceData.ReadInt32(32824));
