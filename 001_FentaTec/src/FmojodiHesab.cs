@@ -211,6 +211,7 @@ namespace FentaTec
                 dateText = "";
                 for (int i = ReadInt32(23452); i < GridRowCount(); i += ReadInt32(23520))
                 {
+                    isNegative = ReadInt32(23448) != 0;
                     dateText = CellText(i, ReadInt32(23456));
                     Holder1344.Invoke(GridCell(i, ReadInt32(23460)), StringFormatter.InvokeStatic(dateText, GetString(2871), CellText(i, ReadInt32(23464))));
                     rawValue = CellText(i, ReadInt32(23468));
@@ -224,9 +225,8 @@ namespace FentaTec
                         DataGridViewCell valueCell = GridCell(i, ReadInt32(23476));
                         absolute = InstanceHolder0572.InvokeStatic(InstanceHolder1154.InvokeStatic(CellText(i, ReadInt32(23480))));
                         Holder1344.Invoke(valueCell, DoubleFormatter.InvokeStatic(ref absolute));
-                        // isNegative is set here and never reset inside the loop. Once one
-                        // negative balance has been seen, every row after it is also marked with
-                        // the minus text.
+                        // isNegative is set here and cleared again at the start of each row, so
+                        // only a row with a negative balance is marked with the minus text.
                         isNegative = ReadInt32(23484) != 0;
                     }
                     format = SingletonHolder1195.InvokeStatic();
@@ -775,7 +775,7 @@ namespace FentaTec
             InstanceHolder1035.InvokeStatic(this, ReadInt32(24620) != 0);
             InstanceHolder044.InvokeStatic(this, GetString(46058));
             ControlText.Invoke(this, GetString(46083));
-            FormActivatedBinder.InvokeStatic(this, new EventHandler(FmojodiHesab_Load));
+            Load += new EventHandler(FmojodiHesab_Load);
             ControlBinder.Invoke(ControlsAccessor.InvokeStatic(this), panelBottom, ReadInt32(24624));
             ControlBinder.Invoke(ControlsAccessor.InvokeStatic(this), panelTop, ReadInt32(24628));
             ControlBinder.Invoke(ControlsAccessor.InvokeStatic(this), dataGridView1, ReadInt32(24632));
