@@ -70,8 +70,14 @@ namespace FentaTec
                 // returns.
                 FBlakUi blak = new FBlakUi();
                 blak.Show();
-                ShowForm.ShowPic(path).ShowDialog();
-                blak.Close();
+                try
+                {
+                    ShowForm.ShowPic(path).ShowDialog();
+                }
+                finally
+                {
+                    blak.Close();
+                }
             }
             catch 
             {
@@ -105,7 +111,7 @@ namespace FentaTec
             try
             {
                 // Only clicks in the delete column act; clicks in any other cell are ignored.
-                if (e.ColumnIndex == EmbeddedResourceData.ReadInt32(105096))
+                if (e.RowIndex >= 0 && e.ColumnIndex == EmbeddedResourceData.ReadInt32(105096))
                 {
                     string code = dgv.CurrentRow.Cells[EmbeddedResourceData.ReadInt32(105100)].Value.ToString();
                     // Delete takes its key from the shared dictionary, so it is cleared and given
