@@ -19,6 +19,7 @@ namespace FentaTec
 
         private void FmoshtariKifAx_Activated(object sender, EventArgs e)
         {
+            this.Activated -= new EventHandler(this.FmoshtariKifAx_Activated);
             txt_Time.Text = ResourceStrings.GetString(33688);
             cmb_subj.SelectedItem = ResourceStrings.GetString(112059);
             cmb_Type.SelectedItem = ResourceStrings.GetString(17682);
