@@ -71,8 +71,8 @@ namespace FentaTec
             // The insert and update calls read their column values from this shared dictionary, so
             // it is cleared first to drop values left by an earlier call.
             DataStore.MyDictionary.Clear();
-            DataStore.MyDictionary["TimD"] = this.txtName.Text;
-            DataStore.MyDictionary["entity_name"] = this.mytxtDate.Text;
+            DataStore.MyDictionary["TimD"] = this.mytxtDate.Text;
+            DataStore.MyDictionary["entity_name"] = this.txtName.Text;
         }
 
         private void CheckForErrors()
