@@ -13,7 +13,7 @@ namespace FentaTec
     /// <summary>
     /// Form that shows one Persian month as seven day columns inside pnlDays. Day cells are laid
     /// out on the UI thread, and each day's occasion and holiday text is filled in by a separate
-    /// thread started on every refill.
+    /// thread started on every refill, which hands that work back to the UI thread.
     /// </summary>
     public class FofficialCalendar : FInheritance
     {
@@ -380,12 +380,18 @@ namespace FentaTec
         }
 
         /// <summary>
-        /// Runs on holidayThread. For every day control in every column panel, it looks up the day
+        /// Started on holidayThread, it passes its work to the UI thread. For every day control in
+        /// every column panel, it looks up the day
         /// by its _TarikhShamsi and copies the occasion and holiday fields. Every child of a column
         /// is cast to UC_Ocalendar, so any other control type there throws.
         /// </summary>
         private void LoadHolidays()
         {
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new System.Windows.Forms.MethodInvoker(this.LoadHolidays));
+                return;
+            }
             System.Collections.IEnumerator columns;
             columns = EnumeratorProvider2.Invoke(ControlsAccessor.Invoke(this.pnlDays));
             System.IDisposable disposable;
@@ -769,7 +775,7 @@ namespace FentaTec
             InstanceHolder0757.Invoke(ControlsAccessor.Call(this), this.pnlHeader);
             InstanceHolder044.Call(this, ResourceStrings.Get(126222));
             ControlText.Invoke(this, ResourceStrings.Get(126257));
-            FormActivatedBinder.Call(this, new System.EventHandler(this.FofficialCalendar_Load));
+            this.Load += new System.EventHandler(this.FofficialCalendar_Load);
             InstanceHolder1125.Call(this, new System.EventHandler(this.FofficialCalendar_Resize));
             ControlBinder.Invoke(ControlsAccessor.Call(this), this.pnlHeader, EmbeddedResourceData.ReadInt32(122480));
             ControlBinder.Invoke(ControlsAccessor.Call(this), this.pnlDays, EmbeddedResourceData.ReadInt32(122484));
