@@ -30,6 +30,8 @@ namespace FentaTec
         void LoadReminders(string e = " ")
         {
             // Clears old cards first so repeated loads (activation, refresh) never duplicate them.
+            for (int i = pnlReminders.Controls.Count - 1; i >= 0; i--)
+                pnlReminders.Controls[i].Dispose();
             pnlReminders.Controls.Clear();
 
             int left = 20, top = 70;
