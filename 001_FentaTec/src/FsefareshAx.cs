@@ -33,6 +33,7 @@ namespace FentaTec
         //--------------MY CODE
 
         string recordId = "";
+        bool recordLoaded = false;
 
         private IContainer components = null;
 
@@ -54,6 +55,8 @@ namespace FentaTec
 
         private void FsefareshAx_Activated(object e, EventArgs m)
         {//Tazmin
+            if (recordLoaded) return;
+            recordLoaded = true;
 
             SingletonHolder0942.Execute(ResourceStrings.Get(113480), optionComboBox);
 
@@ -91,8 +94,8 @@ namespace FentaTec
             }
             //--دانلود اطلاعات کاربر
             InstanceHolder012.Execute(firstTextBox, ResourceStrings.Get(627), ResourceStrings.Get(57952));
-            // Both text boxes are filled on every activation, which also runs each time the form
-            // regains focus, not only on first show.
+            // Both text boxes are filled on the first activation only; a later return to the form
+            // runs none of this handler, so the user's unsaved edits stay.
             InstanceHolder012.Execute(secondTextBox, ResourceStrings.Get(114340), ResourceStrings.Get(1453));
 
             // A non-empty recordId means the form was opened through the ID constructor, so the
