@@ -11,6 +11,7 @@ namespace FentaTec
         /// to load, edit and delete.
         /// </summary>
         string idtaraf = "";
+        bool loaded = false;
         public FtarafAx()
         {
             
@@ -26,11 +27,13 @@ namespace FentaTec
         }
 
         /// <summary>
-        /// Activated fires each time the form regains focus, so this reloads the stored record and
-        /// overwrites anything typed since the last activation.
+        /// Activated fires each time the form regains focus, so this loads the stored record only
+        /// on the first activation and keeps anything typed since then.
         /// </summary>
         private void FtarafAx_Activated(object sender, EventArgs e)
         {
+            if (this.loaded) return;
+            this.loaded = true;
             this.mtxt_input.Text = ResourceStrings.Get(33688);
             this.cbo_balancetype.Text = ResourceStrings.Get(17695);
             if (this.idtaraf == "")
