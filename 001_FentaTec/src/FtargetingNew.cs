@@ -42,6 +42,8 @@ namespace FentaTec
 
         private string @Targeting_ID = "";
 
+        private bool informationLoaded = false;
+
         private IContainer components = null;
 
         public FtargetingNew()
@@ -59,12 +61,17 @@ namespace FentaTec
         }
 
         /// <summary>
-        /// Runs on each form activation, not only on first show, so the fields are reloaded and any
-        /// unsaved edits are overwritten when the form regains focus.
+        /// Bound to form activation but fills the fields only on the first activation, so edits
+        /// made afterwards are kept when the form regains focus.
         /// </summary>
         private void GiveInformation(object e, EventArgs m)
         {
-            // Branch is chosen on every activation by whether the id is empty, so the
+            if (informationLoaded)
+            {
+                return;
+            }
+            informationLoaded = true;
+            // Branch is chosen on the first activation by whether the id is empty, so the
             // parameterless constructor always lands in the add branch.
             if (SentinelSlot065.Call(@Targeting_ID, ""))
             {
