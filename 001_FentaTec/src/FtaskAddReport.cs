@@ -104,7 +104,11 @@ namespace FentaTec
 			_roleCode = row[EmbeddedResourceData.ReadInt32(155252)].ToString();
 			if (_reminderFlag == ResourceStrings.Get(2868))
 			{
+				string reminderDate = _reminderDateBox.Text;
+				string reminderTime = _reminderTimeBox.Text;
 				_reminderCheckBox.Checked = EmbeddedResourceData.ReadInt32(155256) != 0;
+				_reminderDateBox.Text = reminderDate;
+				_reminderTimeBox.Text = reminderTime;
 			}
 			// Maps the stored role code to its combo item; this is the inverse of
 			// RoleCombo_Changed, and an unmatched code leaves the selection from the line above.
@@ -198,8 +202,15 @@ namespace FentaTec
 					Directory.CreateDirectory(folder);
 					string sourcePath = reportFile._fileNamePath;
 					string destinationPath = string.Concat(folder, ResourceStrings.Get(25888), reportFile._fileName, ResourceStrings.Get(22110), DualHolder084.Call(reportFile));
-					File.Copy(sourcePath, destinationPath);
-					reportFile._EditOrAdd = ResourceStrings.Get(20628);
+					try
+					{
+						File.Copy(sourcePath, destinationPath);
+						reportFile._EditOrAdd = ResourceStrings.Get(20628);
+					}
+					catch (IOException ex)
+					{
+						MessageBox.Show(ex.Message);
+					}
 				}
 			}
 			// Rebuilds the list from disk, so the panel shows what was actually copied.
