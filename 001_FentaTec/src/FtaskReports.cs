@@ -120,7 +120,10 @@ namespace FentaTec
 
         private void ShowReports(string q)
         {
+            Control[] oldReports = new Control[pnlReports.Controls.Count];
+            pnlReports.Controls.CopyTo(oldReports, 0);
             pnlReports.Controls.Clear();
+            foreach (Control oldReport in oldReports) oldReport.Dispose();
             int Y = ReadInt32(155392);
             DataTable table = InstanceHolder1354.InvokeStatic(q);
             if (table != null)
