@@ -11,6 +11,7 @@ namespace FentaTec
 
         private string TitleIfo = ResourceStrings.Get(4497);
         private string KindID = "";
+        private bool NewDefaultsApplied = false;
 
         public FtaskTargeting(string FkTarget)
         {
@@ -73,11 +74,15 @@ namespace FentaTec
                 BtSave.Visible = EmbeddedResourceData.ReadInt32(158048) != 0;
                 BtDelete.Visible = EmbeddedResourceData.ReadInt32(158052) != 0;
                 BtAdd.Visible = EmbeddedResourceData.ReadInt32(158056) != 0;
-                // New records get a default kind and the current time in both time boxes each time
-                // the form is activated, overwriting anything typed before the form lost focus.
-                KindCmb.Text = ResourceStrings.Get(155978);
-                FirstTimeTxt.Text = Holder0443.Execute();
-                SecondTimeTxt.Text = Holder0443.Execute();
+                // New records get a default kind and the current time in both time boxes on the
+                // first activation only, so later activations keep what the user typed.
+                if (!NewDefaultsApplied)
+                {
+                    NewDefaultsApplied = true;
+                    KindCmb.Text = ResourceStrings.Get(155978);
+                    FirstTimeTxt.Text = Holder0443.Execute();
+                    SecondTimeTxt.Text = Holder0443.Execute();
+                }
             }
 
         }
