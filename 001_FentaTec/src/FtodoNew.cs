@@ -12,6 +12,7 @@ namespace FentaTec
         private string mystartdate;
         private string myexpiredate;
         private string mydocumentcode;
+        private bool activatedOnce;
         private IContainer components;
         private RoundedLabel button3;
         private MyTextBox_Str textBox1;
@@ -106,6 +107,11 @@ namespace FentaTec
         /// </summary>
         private void simpleButton4_Click(object e, EventArgs m)
         {
+            if (this.activatedOnce)
+            {
+                return;
+            }
+            this.activatedOnce = true;
             SingletonHolder0942.Execute(ResourceStrings.Get(157905), this.comboBox3);
             if (SentinelSlot065.Execute(this.mydocumentname, ""))
             {
