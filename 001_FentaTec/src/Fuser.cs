@@ -11,6 +11,7 @@ namespace FentaTec
     public partial class Fuser : FInheritance
     {
         private string _f;
+        private bool _loaded;
         private AppRuntime.CheckOption btnAddNewRecord;
         private MyTextBox_Str MyFamiliaTextBox;
         private AppRuntime.LabelText labelText1;
@@ -40,10 +41,12 @@ namespace FentaTec
         }
         private void Fuser_Activated(object sender, System.EventArgs e)
         {
-            // The saved file is read on every activation, not just once, so returning to the form
-            // from another window reloads the stored values over any unsaved edits. It needs at
+            // The saved file is read only on the first activation, so returning to the form
+            // from another window keeps any unsaved edits. It needs at
             // least five lines, in the order surname, category, patronymic, photo path, picture
             // mode.
+            if (_loaded) return;
+            _loaded = true;
             var sprt = File.ReadAllLines(ResourceStrings.Get(175515));
             MyFamiliaTextBox.Text = (sprt[0].Trim());
             comboBox1.Text = (sprt[1].Trim());
@@ -61,8 +64,7 @@ namespace FentaTec
                     try
                     {
                         PictureBoxFuser.Image = Image.FromFile(_f);
-                        // A successful file load switches the mode, so the path branch above is
-                        // not taken again on the next activation unless the file says so.
+                        // A successful file load switches the mode.
                         WhatToDo = EmbeddedResourceData.ReadInt32(173908);
                     }
                     catch
