@@ -420,7 +420,7 @@ namespace FentaTec
             this.MinimizeBox = EmbeddedResourceData.ReadInt32(82148) != 0;
             this.Name = ResourceStrings.Get(98981);
             this.Text = ResourceStrings.Get(98774);
-            this.Activated += new EventHandler(this.FvarizAx_Activated);
+            this.Load += new EventHandler(this.FvarizAx_Activated);
             this.Controls.SetChildIndex(this.txt_Id, EmbeddedResourceData.ReadInt32(82152));
             this.Controls.SetChildIndex(this.txt_Date, EmbeddedResourceData.ReadInt32(82156));
             this.Controls.SetChildIndex(this.txt_Mobile, EmbeddedResourceData.ReadInt32(82160));
