@@ -48,7 +48,7 @@ namespace FentaTec {
       // The prefix and service pack are added only when a name was matched, so an unknown system
       // returns an empty string.
       if ( windowsEdis != "" ) {
-        windowsEdis = "Windows " + windowsEdis;
+        if ( !windowsEdis.StartsWith( "Windows" ) ) windowsEdis = "Windows " + windowsEdis;
         // The service pack text follows a "|" separator.
         if ( os.ServicePack != "" ) {
           windowsEdis = windowsEdis + "|" + os.ServicePack;
