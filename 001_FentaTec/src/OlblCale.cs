@@ -60,10 +60,10 @@ namespace FentaTec
             this.Height = (int)(EGLS._knspShift*1.125);
             this.TextAlign = ContentAlignment.MiddleRight;
             RoundButton(0);
-            // Characters 5 and 6 of the stored date are taken as the day number, so the date
-            // string must be at least 7 characters long or Substring throws; a value like
-            // "1402/07/05" gives "07".
-            string td = _TarikhShamsi.Substring(5, 2);
+            // Characters 8 and 9 of the stored date are taken as the day number, so the date
+            // string must be at least 10 characters long or Substring throws; a value like
+            // "1402/07/05" gives "05".
+            string td = _TarikhShamsi.Substring(8, 2);
             char tem = td[0];
             // A leading zero is dropped so "05" shows as "5", while "12" stays unchanged.
             if (tem == '0')
