@@ -244,6 +244,7 @@ namespace FentaTec
                 }
                 // Image.FromStream needs its stream to stay open for the image's lifetime;
                 // disposing a MemoryStream leaves its buffer readable, which this order relies on.
+                memoryStream.Position = 0;
                 this.pbItem.Image = Image.FromStream(memoryStream);
                 memoryStream.Dispose();
             }
