@@ -113,14 +113,11 @@ namespace FentaTec
 
         protected override void OnPaint(PaintEventArgs e)
         {
-            this.Invalidate();
             // The clip region is rebuilt from the current size on each paint, so the rounded
             // corners keep up with size changes. A depth of zero or less leaves the existing
             // region as it is.
             Ro((short)Cvariables.Gerd_OfiCalendar);
             base.OnPaint(e);
-            if (DesignMode)
-                this.OnPaint(e);
         }
 
         protected override void OnResize(EventArgs e)
