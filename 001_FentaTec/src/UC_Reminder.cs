@@ -31,8 +31,8 @@ namespace FentaTec
         public UC_Reminder()
         {
             InitializeComponent();
-            // The region is built from the size the control has at this point. OnResize does not
-            // rebuild it.
+            // The region is built from the size the control has at this point. OnResize rebuilds
+            // it when the size changes.
             SetRoundedRegion((short)DataAccess2.EmbeddedResourceData.ReadInt32(9604));
             DataAccess2.SentinelSlot064.Invoke(this, Cvariables.controlsHeight);
             DataAccess2.InstanceHolder0544.Apply(lblTitle, Cvariables.ScaleFont);
@@ -123,6 +123,7 @@ namespace FentaTec
             // a parent layout cannot stretch one card away from the others.
             DataAccess2.ControlWidthSetter.Invoke(this, Cvariables.width_pnlReminder);
             DataAccess2.SentinelSlot064.Invoke(this, Cvariables.controlsHeight);
+            SetRoundedRegion((short)DataAccess2.EmbeddedResourceData.ReadInt32(9604));
         }
 
         protected override void OnPaint(PaintEventArgs e)
