@@ -177,7 +177,7 @@ namespace FentaTec
             }
             catch { }
 
-            double XXX = Convert.ToDouble(Now_m);
+            double XXX = Math.Abs(Convert.ToDouble(Now_m));
             // A month is taken as 30 days. Hours come from XXX modulo one day rather than from D1,
             // which gives the same result because 30 days is a whole number of days.
             double Mo1 = Math.Floor(XXX / (60 * 60 * 24 * 30));
