@@ -175,7 +175,7 @@ namespace FentaTec
 				if (d)
 				{
 					DialogResult cm = MessageBox.Show("آیا می خواهید " + "فایل را حذف کنید", "حذف", MessageBoxButtons.YesNo);
-					if ((Cvariables.ReturnMsg))
+					if (cm == DialogResult.Yes)
 					{
 						try
 						{
