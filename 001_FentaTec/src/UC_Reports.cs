@@ -112,6 +112,9 @@ namespace FentaTec
             int countLines = lines.ToInt32();
             int Hight = countLines * HightLine;
             lbl_ReportContent.Height = Hight;
+            Font measureFont = txt.Font;
+            txt.Dispose();
+            measureFont.Dispose();
         }
 
         private void _DoFiles()
