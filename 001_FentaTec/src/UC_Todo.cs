@@ -357,14 +357,10 @@ namespace FentaTec
 		private void RefreshProgress()
 		{
 			int barWidth = prgProgress.Width;
-			double remainder = barWidth % 60;
-			double whole = barWidth / 60;
-			string factorText = whole.ToString(CultureInfo.InvariantCulture) + "." + remainder.ToString(CultureInfo.InvariantCulture);
-			// The scale factor is the bar width divided by 60, written as whole part, a dot, then
-			// the remainder. For a 237-pixel bar that is 3 and 57, giving 3.57, so a progress of
-			// 50 fills Math.Round(178.5) = 178 pixels. The checked cast throws rather than
+			// The scale factor is the bar width divided by 60, so each unit of progress fills one
+			// sixtieth of the bar. The checked cast throws rather than
 			// wrapping if the product overflows an int.
-			int fillWidth = checked((int)Math.Round(_Progress * Convert.ToDouble(factorText, CultureInfo.InvariantCulture)));
+			int fillWidth = checked((int)Math.Round(_Progress * (barWidth / 60.0)));
 			lblPRG.Width = fillWidth;
 			lblPRG.Text = Cvariables.MRand + _Progress.ToString();
 		}
