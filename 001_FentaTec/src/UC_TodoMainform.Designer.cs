@@ -58,7 +58,7 @@ namespace FentaTec
 
             lblTitleTodo.Text = _Title;
             lblEditTodo.Text = _Progress.ToString();
-            if (Function.ReminderTime(int.Parse(_Priority), _EndDate))
+            if (_Priority != null && Function.ReminderTime(int.Parse(_Priority), _EndDate))
             {
                 if (Cvariables.ReminderCheck(int.Parse(_Priority), _EndDate, _showTimer))
                 {
