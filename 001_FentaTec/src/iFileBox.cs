@@ -195,7 +195,7 @@ namespace FentaTec
                 if (_Masir != "" && _Masir != null)
                 {
                     string r = NameFile_Cut(_Masir); // "دریافت نام فایل با مسیر هتا نتها برنده فایل
-                    string Str1 = r.Substring(0, r.Length - 1);
+                    string Str1 = Path.GetExtension(r);
                     if (Str1.EndsWith(@"\"))
                         Str1 = r.Substring(0, r.Length - 1);
                     _PaternFile = Str1; // "مسیر فایل بود که در بالا به دست آوردیم
