@@ -58,7 +58,7 @@ namespace FentaTec
                                 query = "SELECT Date_reminder FROM Reminder " + " WHERE Del<>'TRUE'  AND  ID_title =" + idTitle + " AND Date_reminder = '" + Cdate.Today() + "' ";
                                 if (DataStore.CReturnStringFromSQLCommand(query) == "")
                                     AddReminder(idTitle, Cdate.Today());
-                                nextDate = Cdate.AddToDate(Cdate.Today(), 1, "day");
+                                nextDate = Cdate.AddToDate(Cdate.Today(), 7, "day");
                                 query = "SELECT Date_reminder FROM Reminder " + " WHERE Del<>'TRUE'  AND  ID_title =" + idTitle + " AND Date_reminder = '" + nextDate + "' ";
                                 if (DataStore.CReturnStringFromSQLCommand(query) == "")
                                     AddReminder(idTitle, nextDate);
@@ -81,9 +81,9 @@ namespace FentaTec
                             break;
 
                         case "Once":
-                            // Compares the sum of day and month of startDate with today's; the
+                            // Compares the day and the month of startDate with today's; the
                             // next entry is one year on.
-                            if (Cdate.GetDay(startDate) + Cdate.GetMonth(startDate) == Cdate.GetDay(Cdate.Today()) + Cdate.GetMonth(Cdate.Today()))
+                            if (Cdate.GetDay(startDate) == Cdate.GetDay(Cdate.Today()) && Cdate.GetMonth(startDate) == Cdate.GetMonth(Cdate.Today()))
                             {
                                 query = "SELECT Date_reminder FROM Reminder " + " WHERE Del<>'TRUE'  AND  ID_title =" + idTitle + " AND Date_reminder = '" + Cdate.Today() + "' ";
                                 if (DataStore.CReturnStringFromSQLCommand(query) == "")

@@ -142,7 +142,7 @@ namespace FentaTec.Tests
             for (int id = 711; id <= 717; id++) CRepeatReminder.Repeat(id.ToString());
             CRepeatReminder.Repeat("not a number");
 
-            Assert.Equal(new[] { today, Cdate.AddToDate(today, 1, "day") }, Dates(711));
+            Assert.Equal(new[] { today, Cdate.AddToDate(today, 7, "day") }, Dates(711));
             Assert.Empty(Dates(712));
             Assert.Equal(new[] { today, Cdate.AddToDate(today, 1, "month") }, Dates(713));
             Assert.Empty(Dates(714));
