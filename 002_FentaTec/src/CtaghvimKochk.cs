@@ -50,7 +50,7 @@ public static class CtaghvimKochk
         Tarikh = Tarikh.Substring(0, 6) + "01";
        
 
-        String z1 = Tarikh[6].ToString() + Tarikh[7].ToString() ;
+        String z1 = Tarikh[4].ToString() + Tarikh[5].ToString() ;
         int fmonth = Convert.ToInt16(z1);
         // These are the first four characters, reused as the prefix of every built date.
         String Tarikh2 = Tarikh[0].ToString() + Tarikh[1].ToString() +
@@ -68,27 +68,27 @@ public static class CtaghvimKochk
             case 02:
                         Tarikh = Tarikh2 + "0701";
                         int fmonthDay2 = Convert.ToInt16(Cdate.GetDayOfWeek(Tarikh, "false"));
-                FillDay(Tarikh, 31, fmonthDay2, PnlCtl);
+                FillDay(Tarikh, 30, fmonthDay2, PnlCtl);
                 break;
             case 03:
                         Tarikh = Tarikh2 + "0801";
                         int fmonthDay3 = Convert.ToInt16(Cdate.GetDayOfWeek(Tarikh, "false"));
-                FillDay(Tarikh, 31, fmonthDay3, PnlCtl);
+                FillDay(Tarikh, 30, fmonthDay3, PnlCtl);
                 break;
             case 04:
                         Tarikh = Tarikh2 + "0901";
                         int fmonthDay4 = Convert.ToInt16(Cdate.GetDayOfWeek(Tarikh, "false"));
-                FillDay(Tarikh, 31, fmonthDay4, PnlCtl);
+                FillDay(Tarikh, 30, fmonthDay4, PnlCtl);
                 break;
             case 05:
                         Tarikh = Tarikh2 + "1001";
                         int fmonthDay5 = Convert.ToInt16(Cdate.GetDayOfWeek(Tarikh, "false"));
-                FillDay(Tarikh, 31, fmonthDay5, PnlCtl);
+                FillDay(Tarikh, 30, fmonthDay5, PnlCtl);
                 break;
             case 06:
                         Tarikh = Tarikh2 + "1101";
                         int fmonthDay6 = Convert.ToInt16(Cdate.GetDayOfWeek(Tarikh, "false"));
-                FillDay(Tarikh, 31, fmonthDay6, PnlCtl);
+                FillDay(Tarikh, 30, fmonthDay6, PnlCtl);
                 break;
             case 07:
                         Tarikh = Tarikh2 + "1201";
@@ -153,7 +153,9 @@ public static class CtaghvimKochk
 
     private static void ClearCalendarPanelControls(Panel p)
     {
-        var val = p.Controls.GetEnumerator();
+        var controls = new Control[p.Controls.Count];
+        p.Controls.CopyTo(controls, 0);
+        var val = controls.GetEnumerator();
         while (val.MoveNext())
         {
             Control PnlControls = (Control)val.Current;
@@ -252,7 +254,7 @@ public static class CtaghvimKochk
             }
 
 
-            tarikh = Cdate.AddToDate(tarikh, -1, "Day");
+            tarikh = Cdate.AddToDate(tarikh, 1, "Day");
         }
     }
 }
