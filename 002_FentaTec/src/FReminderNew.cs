@@ -331,7 +331,7 @@ namespace FentaTec
 
             // Only items marked as newly added are copied into the directory named after MyID.
             // They are then re-marked so a second call skips them. CreateDirectory does nothing if
-            // the directory exists. File.Copy throws if a file of the same name is already there.
+            // the directory exists. File.Copy replaces a file of the same name already there.
             string DirectoryPath = Cvariables._ReminderFilePath + MyID;
             foreach (UC_ReportFiles item in PnlAllFiles.Controls)
             {
@@ -340,7 +340,7 @@ namespace FentaTec
                     DirectoryInfo Dir = System.IO.Directory.CreateDirectory(DirectoryPath);
                     string oldPath = item._fileNamePath;
                     string newPath = DirectoryPath + StringTable.GetString(2444) + item._fileName + StringTable.GetString(6519) + item._FileType;
-                    System.IO.File.Copy(oldPath, newPath);
+                    System.IO.File.Copy(oldPath, newPath, true);
                     item._EditOrAdd = StringTable.GetString(1560);
                 }
             }
