@@ -11,6 +11,7 @@ namespace FentaTec
         private string oldParentName;
         private string myID;
         private string msg;
+        private bool reminderDefaultsSet;
         private System.ComponentModel.IContainer components = null;
         private AppRuntime.CheckOption ibtOk;
         private MyTextBox_Str ibxTitle;
@@ -77,14 +78,15 @@ namespace FentaTec
             InstanceHolder0873.Call(ibxTitle);
         }
         /// <summary>
-        /// Runs on every activation, not once, so for a new entry the reminder date and time are
-        /// overwritten with the current values each time the dialog regains focus; those loaded for
-        /// an existing entry are kept. Buttons are chosen by whether myID is empty.
+        /// Runs on every activation; a new entry's reminder date and time get the current values on
+        /// the first activation only, and those loaded for an existing entry are kept. Buttons are
+        /// chosen by whether myID is empty.
         /// </summary>
         private void FCalendar_New_Activated(object sender, EventArgs e)
         {
-            if (myID == "")
+            if (myID == "" && !reminderDefaultsSet)
             {
+                reminderDefaultsSet = true;
                 ibxReminderDate.Text = DateProvider.Invoke();
                 ibxReminderTime.Text = Holder0443.Invoke();
             }
