@@ -32,7 +32,7 @@ namespace FentaTec
         }
 
         /// <summary>
-        /// Method which is executed when the form is activated
+        /// Method which is executed once when the form is loaded
         /// </summary>
         private void Form_OnLoad(object sender, EventArgs e)
         {
@@ -264,7 +264,7 @@ namespace FentaTec
             this.Controls.Add(this.MyTextBox_Title);
             this.Name = ResourceStrings.GetString(126466);
             this.Text = ResourceStrings.GetString(41779);
-            this.Activated += new EventHandler(this.Form_OnLoad);
+            this.Load += new EventHandler(this.Form_OnLoad);
             this.Controls.SetChildIndex(this.MyTextBox_Title, EmbeddedResourceData.ReadInt32(122876));
             this.Controls.SetChildIndex(this.panel1, EmbeddedResourceData.ReadInt32(122880));
             this.Controls.SetChildIndex(this.help, EmbeddedResourceData.ReadInt32(122884));
