@@ -75,7 +75,7 @@ namespace FentaTec
 		{
 			try
 			{
-				if (e.ColumnIndex == 1)
+				if (e.RowIndex >= 0 && e.ColumnIndex == 1)
 				{
 					DataStore.MyDictionary.Clear();
 					DataStore.MyDictionary.Add(ResourceStrings.GetString(21000), DataStore.ToStr(dataGrid.CurrentRow.Cells[0].Value));
