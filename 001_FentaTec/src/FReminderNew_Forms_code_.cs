@@ -135,7 +135,7 @@ namespace FentaTec
 
         private void OnFolderSelected(object sender, System.EventArgs e)
         {
-            OwnerName = InstanceHolder88.Call(StringFormatter.Call(ResourceStrings.Get(147476), InstanceHolder0826.Invoke(reminderKey), ResourceStrings.Get(12308)));
+            OwnerName = InstanceHolder88.Call(StringFormatter.Call(ResourceStrings.Get(147476), InstanceHolder0826.Invoke(reminderKey).Replace("'", "''"), ResourceStrings.Get(12308)));
         }
 
         /// <summary>
