@@ -41,13 +41,9 @@ namespace FentaTec
         {
             try
             {
-                // Every child is cast to UC_Reminder; a child of any other type throws, and the
-                // empty catch then skips disposing the remaining children before Clear removes
-                // them.
-                foreach (var row in pnlReminder.Controls)
+                for (int i = pnlReminder.Controls.Count - 1; i >= 0; i--)
                 {
-                    var rows = (UC_Reminder)row;
-                    rows.Dispose();
+                    pnlReminder.Controls[i].Dispose();
                 }
             }
             catch { }
