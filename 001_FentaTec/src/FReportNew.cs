@@ -106,8 +106,15 @@ namespace FentaTec
                     string destinationB = uc._fileNamePath;
                     string[] stringArrayC = { DownloadPath, ResourceStrings.GetString(25888), uc._fileName, ResourceStrings.GetString(22110), uc.Text };
                     string destinationPath = string.Concat(stringArrayC);
-                    File.Copy(destinationB, destinationPath);
-                    uc._EditOrAdd = ResourceStrings.GetString(20628);
+                    try
+                    {
+                        File.Copy(destinationB, destinationPath);
+                        uc._EditOrAdd = ResourceStrings.GetString(20628);
+                    }
+                    catch (IOException ex)
+                    {
+                        MessageBox.Show(ex.Message);
+                    }
                 }
             }
             LoadFiles();
