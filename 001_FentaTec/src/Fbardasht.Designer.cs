@@ -630,7 +630,7 @@ namespace FentaTec
             try
             {
                 string p = System.Convert.ToString(dataGridView1.CurrentRow.Cells[EmbeddedResourceData.ReadInt32(78000)].Value);
-                if (e.ColumnIndex == EmbeddedResourceData.ReadInt32(78004))
+                if (e.RowIndex >= 0 && e.ColumnIndex == EmbeddedResourceData.ReadInt32(78004))
                 {
                     DataStore.MyDictionary.Clear();
                     DataStore.MyDictionary.Add(ResourceStrings.Get(21000), p);
