@@ -10,6 +10,7 @@ namespace FentaTec
         {
             try
             {
+                pendingKey = "";
                 pendingKey = itemsGrid.CurrentRow.Cells[EmbeddedResourceData.ReadInt32(85768)].Value.ToString();
                 pendingSource.Text = itemsGrid.CurrentRow.Cells[EmbeddedResourceData.ReadInt32(85772)].Value.ToString();
                 reportDateBox.Text = itemsGrid.CurrentRow.Cells[EmbeddedResourceData.ReadInt32(85776)].Value.ToString();
@@ -26,7 +27,7 @@ namespace FentaTec
             catch { }
             try
             {
-                if (e.ColumnIndex == EmbeddedResourceData.ReadInt32(85796))
+                if (e.RowIndex >= 0 && e.ColumnIndex == EmbeddedResourceData.ReadInt32(85796) && pendingKey != "")
                 {
                     DataStore.MyDictionary.Clear();
                     DataStore.MyDictionary.Add(ResourceStrings.GetString(21000), pendingKey);
