@@ -197,6 +197,7 @@ namespace FentaTec
         {
             try
             {
+                if (e.RowIndex < 0) return;
                 // Column 0 is hidden but holds the document number that every action uses.
                 string DocNo = cDgv_OutStanding.CurrentRow.Cells[0].Value.ToString();
                 // Column 3 runs the stored procedure directly and refills the grid only when
