@@ -321,7 +321,7 @@ namespace FentaTec
             InstanceHolder1035.Set(this, EmbeddedResourceData.ReadInt32(89344) != 0);
             this.Name = ResourceStrings.Get(101632);
             this.Text = ResourceStrings.Get(101657);
-            this.Activated += new System.EventHandler(this.FbestankarAx_Activated);
+            this.Load += new System.EventHandler(this.FbestankarAx_Activated);
             this.Controls.SetChildIndex(this.TB_STR_GHICHU, EmbeddedResourceData.ReadInt32(89348));
             this.Controls.SetChildIndex(this.TB_TIME, EmbeddedResourceData.ReadInt32(89352));
             this.Controls.SetChildIndex(this.TB_STR_SOXE, EmbeddedResourceData.ReadInt32(89356));
