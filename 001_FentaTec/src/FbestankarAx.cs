@@ -37,8 +37,6 @@ namespace FentaTec
                 LbUpdate.Enabled = EmbeddedResourceData.ReadInt32(88608) != 0;
                 LbDelete.Enabled = EmbeddedResourceData.ReadInt32(88612) != 0;
 
-                // This reload runs on every activation, so switching away and back replaces
-                // unsaved edits with the stored values.
                 string[] mystr = DataStore.GetRow(ResourceStrings.Get(101538) + ID_IN_MAIN_TABLE);
                 TB_STR_GHICHU.Text = DataStore.ToStr(mystr[EmbeddedResourceData.ReadInt32(88616)]);
                 TB_STR_HOATDONGKYDANGKY.Text = DataStore.ToStr(mystr[EmbeddedResourceData.ReadInt32(88620)]);
