@@ -30,7 +30,7 @@ namespace FentaTec
 
             try
             {
-                if (e.ColumnIndex == EmbeddedResourceData.ReadInt32(89576) && filterText != "")
+                if (e.RowIndex >= 0 && e.ColumnIndex == EmbeddedResourceData.ReadInt32(89576) && filterText != "")
                 {
                     DataStore.MyDictionary.Clear();
                     DataStore.MyDictionary.Add(ResourceStrings.Get(21000), filterText);
