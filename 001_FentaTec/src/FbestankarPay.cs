@@ -176,7 +176,7 @@ namespace FentaTec
             // The last column takes whatever width is left after two fixed amounts are taken off,
             // so it tracks the grid's current width.
             int lastWidth = dataGrid.Width - EmbeddedResourceData.ReadInt32(89512) - EmbeddedResourceData.ReadInt32(89516);
-            dataGrid.Columns[EmbeddedResourceData.ReadInt32(89520)].Width = lastWidth;
+            dataGrid.Columns[EmbeddedResourceData.ReadInt32(89520)].Width = Math.Max(lastWidth, dataGrid.Columns[EmbeddedResourceData.ReadInt32(89520)].MinimumWidth);
         }
         /// <summary>
         /// Sums one grid column into the total box, then shows the stored supplier value minus that
