@@ -57,9 +57,8 @@ namespace FentaTec
         }
 
         /// <summary>
-        /// Runs on every activation, not just once, so the lists reload after other forms change
-        /// them. In edit mode the fields are refilled from the database each time the form regains
-        /// focus.
+        /// Wired to Load, so it runs once when the form is first shown. It fills the lists, and in
+        /// edit mode the fields from the database.
         /// </summary>
         private void FdaramadAX_Activated(object e, EventArgs m)
         {
@@ -664,7 +663,7 @@ namespace FentaTec
             InstanceHolder044.Run(this, ResourceStrings.Get(95955));
             ControlText.Apply(this, ResourceStrings.Get(95976));
             FormLoadBinder.Run(this, new EventHandler(FdaramadAX_Load));
-            FormActivatedBinder.Run(this, new EventHandler(FdaramadAX_Activated));
+            FormLoadBinder.Run(this, new EventHandler(FdaramadAX_Activated));
             ControlBinder.Apply(ControlsAccessor.Run(this), txt_Fee, EmbeddedResourceData.ReadInt32(72604));
             ControlBinder.Apply(ControlsAccessor.Run(this), txt_Fdate, EmbeddedResourceData.ReadInt32(72608));
             ControlBinder.Apply(ControlsAccessor.Run(this), txt_Mablagh, EmbeddedResourceData.ReadInt32(72612));
