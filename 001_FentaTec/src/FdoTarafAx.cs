@@ -61,8 +61,6 @@ namespace FentaTec
                 btn_Set.Visible = EmbeddedResourceData.ReadInt32(94056) != 0;
                 btn_Edit.Visible = EmbeddedResourceData.ReadInt32(94060) != 0;
                 btn_Delete.Visible = EmbeddedResourceData.ReadInt32(94064) != 0;
-                // Activated fires each time the form regains focus, so this reload overwrites any
-                // unsaved edits in the text boxes.
                 String[] Result = DataStore.GetRow(ResourceStrings.Get(103490) + SqlText(Menu_ID));
                 // Result is indexed by column position, so these indexes must match the column
                 // order of the select text.
@@ -336,7 +334,7 @@ namespace FentaTec
             MinimizeBox = EmbeddedResourceData.ReadInt32(94664) != 0;
             Name = ResourceStrings.Get(103631);
             Text = ResourceStrings.Get(103652);
-            Activated += FormActivated;
+            Load += FormActivated;
             Controls.SetChildIndex(txt_Field2, EmbeddedResourceData.ReadInt32(94668));
             Controls.SetChildIndex(txt_Field4, EmbeddedResourceData.ReadInt32(94672));
             Controls.SetChildIndex(txt_Field3, EmbeddedResourceData.ReadInt32(94676));
