@@ -203,7 +203,7 @@ namespace FentaTec
         {
             // MyCmbBank follows every change of the account selection, replacing the value read at
             // load.
-            MyCmbBank = InstanceHolder88.Invoke(StringFormatter.Invoke(ResourceStrings.Get(32787), BirchCedar.Apply(FlintStamp.Apply(CbAccount)), ResourceStrings.Get(17861)));
+            MyCmbBank = InstanceHolder88.Invoke(StringFormatter.Invoke(ResourceStrings.Get(32787), BirchCedar.Apply(FlintStamp.Apply(CbAccount)).Replace("'", "''"), ResourceStrings.Get(17861)));
         }
 
         protected override void Dispose(bool disposing)
