@@ -76,7 +76,7 @@ public partial class FfroshFast : FInheritance
         dgvdata.Columns[EmbeddedResourceData.ReadInt32(36600)].Width = EmbeddedResourceData.ReadInt32(36604);
         dgvdata.Columns[EmbeddedResourceData.ReadInt32(36608)].Width = EmbeddedResourceData.ReadInt32(36612);
         int remainingWidth = dgvdata.Width - EmbeddedResourceData.ReadInt32(36616) - EmbeddedResourceData.ReadInt32(36620);
-        dgvdata.Columns[EmbeddedResourceData.ReadInt32(36624)].Width = remainingWidth;
+        dgvdata.Columns[EmbeddedResourceData.ReadInt32(36624)].Width = Math.Max(remainingWidth, dgvdata.Columns[EmbeddedResourceData.ReadInt32(36624)].MinimumWidth);
     }
 
     private void LoadData()
@@ -112,7 +112,7 @@ public partial class FfroshFast : FInheritance
     {
         try
         {
-            if (e.ColumnIndex == EmbeddedResourceData.ReadInt32(36668))
+            if (e.RowIndex >= 0 && e.ColumnIndex == EmbeddedResourceData.ReadInt32(36668))
             {
                 #region dele
                 string id = dgvdata.CurrentRow.Cells[EmbeddedResourceData.ReadInt32(36672)].Value.ToString();
