@@ -236,6 +236,11 @@ namespace FentaTec
         private void buttonEdit_Click(object sender, System.EventArgs e)
         {
             FillRecord();
+            if (productId == ResourceStrings.Get(4497))
+            {
+                MessageBox.Show(ResourceStrings.Get(49977), ResourceStrings.Get(50107), (MessageBoxButtons)EmbeddedResourceData.ReadInt32(38012), (MessageBoxIcon)EmbeddedResourceData.ReadInt32(38016));
+                return;
+            }
             SingletonHolder1225.Invoke(ResourceStrings.Get(1662), ResourceStrings.Get(3459) + idRecord, EmbeddedResourceData.ReadInt32(38020) != 0);
             Sentinel74.Invoke(productId);
             Cvariables.ReloadForm = ResourceStrings.Get(2868);
