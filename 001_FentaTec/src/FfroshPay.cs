@@ -147,7 +147,7 @@ namespace FentaTec
             {
                 // Only one column acts as the delete button; clicks in other cells do nothing. Any
                 // exception from the delete is swallowed.
-                if (e.ColumnIndex == EmbeddedResourceData.ReadInt32(95828))
+                if (e.RowIndex >= 0 && e.ColumnIndex == EmbeddedResourceData.ReadInt32(95828))
                 {
                     DeletePayment();
                 }
