@@ -64,8 +64,8 @@ namespace FentaTec
 		}
 
         /// <summary>
-        /// Runs on every activation, not just once, so autocomplete lists are refilled and both
-        /// dates are reset to today and the computed due date each time the form regains focus.
+        /// Wired to Load, so it runs once when the form is first shown: it fills the autocomplete
+        /// lists, sets both dates to today and the computed due date, and loads an existing record.
         /// </summary>
         private void FgarantiAX_Activated(object sender, System.EventArgs e)
 		{
@@ -94,7 +94,7 @@ namespace FentaTec
                 // below or the lookup throws.
                 string[] row = DataStore.GetRow(ResourceStrings.GetString(106196) + ID);
                 // Loaded values overwrite the default dates set above, so an existing record keeps
-                // its stored dates until the next activation resets them.
+                // its stored dates.
                 txt_Field1.Text = row[EmbeddedResourceData.ReadInt32(99204)].Trim();
                 txt_Field2.Text = row[EmbeddedResourceData.ReadInt32(99208)].Trim();
                 txt_Date.Text = row[EmbeddedResourceData.ReadInt32(99212)].Trim();
@@ -558,7 +558,7 @@ namespace FentaTec
             this.Controls.Add(this.label8);
             this.Name = ResourceStrings.GetString(106891);
             this.Text = ResourceStrings.GetString(106912);
-            this.Activated += new System.EventHandler(this.FgarantiAX_Activated);
+            this.Load += new System.EventHandler(this.FgarantiAX_Activated);
             this.Controls.SetChildIndex(this.label8, EmbeddedResourceData.ReadInt32(100116));
             this.Controls.SetChildIndex(this.label5, EmbeddedResourceData.ReadInt32(100120));
             this.Controls.SetChildIndex(this.label1, EmbeddedResourceData.ReadInt32(100124));
