@@ -60,7 +60,7 @@ namespace FentaTec
             dataGridViewShow.Columns[EmbeddedResourceData.ReadInt32(43348)].Width = EmbeddedResourceData.ReadInt32(43352);
 
             var i = dataGridViewShow.Width - EmbeddedResourceData.ReadInt32(43356) - EmbeddedResourceData.ReadInt32(43360);
-            dataGridViewShow.Columns[EmbeddedResourceData.ReadInt32(43364)].Width = i;
+            dataGridViewShow.Columns[EmbeddedResourceData.ReadInt32(43364)].Width = Math.Max(i, dataGridViewShow.Columns[EmbeddedResourceData.ReadInt32(43364)].MinimumWidth);
         }
 
         private static string SqlText(string value)
