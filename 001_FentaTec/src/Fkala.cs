@@ -87,7 +87,7 @@ namespace FentaTec
             cbR_Kala.Columns[ReadInt32(100940)].Width = ReadInt32(100944);
             cbR_Kala.Columns[ReadInt32(100948)].Width = ReadInt32(100952);
             int Rest = cbR_Kala.Width - ReadInt32(100956) - ReadInt32(100960);
-            cbR_Kala.Columns[ReadInt32(100964)].Width = Rest;
+            cbR_Kala.Columns[ReadInt32(100964)].Width = Math.Max(Rest, cbR_Kala.Columns[ReadInt32(100964)].MinimumWidth);
         }
 
         void WidthCbRW()
@@ -95,7 +95,7 @@ namespace FentaTec
             cbRW_Kala.Columns[ReadInt32(100968)].Width = ReadInt32(100972);
             cbRW_Kala.Columns[ReadInt32(100976)].Width = ReadInt32(100980);
             int Rest = cbRW_Kala.Width - ReadInt32(100984);
-            cbRW_Kala.Columns[ReadInt32(100988)].Width = Rest;
+            cbRW_Kala.Columns[ReadInt32(100988)].Width = Math.Max(Rest, cbRW_Kala.Columns[ReadInt32(100988)].MinimumWidth);
         }
 
         void cbRW_KalaSelect()
