@@ -70,7 +70,7 @@ namespace FentaTec
         {
             // accountValue is updated only by this handler. If the account text never changes,
             // FillPaymentFields writes whatever value was stored last, or null.
-            accountValue = DataAccess.InstanceHolder88.Invoke(DataAccess.StringFormatter.Invoke(DataAccess.ResourceStrings.Get(32787), DataAccess.InstanceHolder0826.Apply(accountCombo), DataAccess.ResourceStrings.Get(12308)));
+            accountValue = DataAccess.InstanceHolder88.Invoke(DataAccess.StringFormatter.Invoke(DataAccess.ResourceStrings.Get(32787), DataAccess.InstanceHolder0826.Apply(accountCombo).Replace("'", "''"), DataAccess.ResourceStrings.Get(12308)));
         }
 
         private void Form_Activated(object sender, System.EventArgs e)
