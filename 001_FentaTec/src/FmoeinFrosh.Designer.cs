@@ -416,7 +416,7 @@ namespace FentaTec
             this.Controls.Add(this.panel3);
             this.Name = ResourceStrings.GetString(110083);
             this.Text = ResourceStrings.GetString(110106);
-            this.Activated += new System.EventHandler(this.FmoeinFrosh_Activated);
+            this.Load += new System.EventHandler(this.FmoeinFrosh_Activated);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FmoeinFrosh_KeyDown);
             this.Controls.SetChildIndex(this.panel3, 0);
             this.Controls.SetChildIndex(this.panel2, 0);
