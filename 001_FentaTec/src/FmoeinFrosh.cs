@@ -24,8 +24,8 @@ namespace FentaTec
         }
         
         /// <summary>
-        /// This runs on every activation, not only on first show. Returning from a dialog refills
-        /// the person list and resets the operation and the date range.
+        /// Wired to Load, so it runs once when the form is first shown. It fills the person list
+        /// and sets the operation and the date range.
         /// </summary>
         private void FmoeinFrosh_Activated(object sender, EventArgs e)
         {
@@ -47,9 +47,10 @@ namespace FentaTec
             dgDataGridView.Columns[7].Width = 40;
             // The description column takes whatever width is left after the fixed columns; 640 is
             // the sum of the widths set above, and 20 leaves room for the scrollbar. On a grid
-            // narrower than 660 pixels j goes negative.
+            // narrower than 660 pixels j goes negative, so it is held at the column's minimum
+            // width.
             int j = dgDataGridView.Width - 640 - 20;
-            dgDataGridView.Columns[3].Width = j;
+            dgDataGridView.Columns[3].Width = Math.Max(j, dgDataGridView.Columns[3].MinimumWidth);
         }
         
         private void cbPerson_SelectionChangeCommitted(object sender, EventArgs e)
@@ -307,12 +308,12 @@ namespace FentaTec
         {
             // Only the icon column opens a document, and only for invoice rows. Payment rows
             // ignore the double click.
-            if (e.ColumnIndex == 7)
+            if (e.ColumnIndex == 7 && e.RowIndex >= 0)
             {
-                string Status = DataStore.ToStr(dgDataGridView.CurrentRow.Cells[8].Value);
+                string Status = DataStore.ToStr(dgDataGridView.Rows[e.RowIndex].Cells[8].Value);
                 if (Status == ResourceStrings.GetString(16677))
                 {
-                    string DocumentNumber = DataStore.ToStr(dgDataGridView.CurrentRow.Cells[11].Value);
+                    string DocumentNumber = DataStore.ToStr(dgDataGridView.Rows[e.RowIndex].Cells[11].Value);
                     MyFunctionAndTransdactionalScripts.Show_Invoice(DocumentNumber);
                 }
             }
