@@ -78,7 +78,7 @@ namespace FentaTec
 
             int lastWidth = DGV.Width - EmbeddedResourceData.ReadInt32(31540) - EmbeddedResourceData.ReadInt32(31544);
 
-            DGV.Columns[EmbeddedResourceData.ReadInt32(31548)].Width = lastWidth;
+            DGV.Columns[EmbeddedResourceData.ReadInt32(31548)].Width = Math.Max(lastWidth, DGV.Columns[EmbeddedResourceData.ReadInt32(31548)].MinimumWidth);
         }
 
         private void EventAccountChanged(object sender, EventArgs e)
