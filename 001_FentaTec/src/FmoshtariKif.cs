@@ -145,7 +145,7 @@ namespace FentaTec
                     string strconn;
                     // The extension is cut from the end of the file name by fixed length and
                     // chooses between two connection strings; a file name shorter than that length
-                    // throws and the outer catch ends the import silently.
+                    // throws and the outer catch shows the error.
                     string ext = openFileDialog.FileName.Substring(openFileDialog.FileName.Length - EmbeddedResourceData.ReadInt32(105120), EmbeddedResourceData.ReadInt32(105124));
                     if (ext == ResourceStrings.Get(25961))
                         strconn = ResourceStrings.Get(111072) + openFileDialog.FileName + ResourceStrings.Get(111163);
@@ -229,7 +229,7 @@ namespace FentaTec
                     // imported rows.
                     FillDgv();
                 }
-                catch { }
+                catch (Exception ex) { MessageBox.Show(ex.Message); FillDgv(); }
             }
         }
         private void bDesire_Click(object sender, EventArgs e)
