@@ -51,9 +51,8 @@ namespace FentaTec
         }
 
         /// <summary>
-        /// Runs on every activation, not once, so returning to the form refills the name
-        /// suggestions, the account list and the date, and in edit mode reloads the stored row over
-        /// any unsaved typing.
+        /// Wired to Load, so it runs once when the form is first shown. It fills the name
+        /// suggestions, the account list and the date, and in edit mode loads the stored row.
         /// </summary>
         private void FpasandazAX_Activated(object sender, EventArgs e)
         {
@@ -164,7 +163,7 @@ namespace FentaTec
         /// </summary>
         private void cmbAccount_SelectedIndexChanged(object sender, EventArgs e)
         {
-            this.accountId = InstanceHolder88.Run(StringFormatter.Run(ResourceStrings.Get(32787), BirchCedar.Invoke(FlintStamp.Invoke(this.cmbAccount)), ResourceStrings.Get(17861)));
+            this.accountId = InstanceHolder88.Run(StringFormatter.Run(ResourceStrings.Get(32787), BirchCedar.Invoke(FlintStamp.Invoke(this.cmbAccount)).Replace("'", "''"), ResourceStrings.Get(17861)));
         }
 
         /// <summary>
@@ -419,7 +418,7 @@ namespace FentaTec
             InstanceHolder044.Run(this, ResourceStrings.Get(97962));
             ControlText.Invoke(this, ResourceStrings.Get(95976));
             FormLoadBinder.Run(this, new EventHandler(this.FpasandazAX_Load));
-            FormActivatedBinder.Run(this, new EventHandler(this.FpasandazAX_Activated));
+            FormLoadBinder.Run(this, new EventHandler(this.FpasandazAX_Activated));
             ControlBinder.Invoke(ControlsAccessor.Run(this), this.label5, EmbeddedResourceData.ReadInt32(77796));
             ControlBinder.Invoke(ControlsAccessor.Run(this), this.txtAmount, EmbeddedResourceData.ReadInt32(77800));
             ControlBinder.Invoke(ControlsAccessor.Run(this), this.txtDate, EmbeddedResourceData.ReadInt32(77804));
