@@ -65,7 +65,7 @@ public class FsarResidShow : FInheritance
 		// The last column takes whatever grid width is left after the fixed reductions. Its width
 		// therefore depends on the grid size that CtrlAutoSize set in the constructor.
 		int width = this.RvUd.Width - EmbeddedResourceData.ReadInt32(107500) - EmbeddedResourceData.ReadInt32(107504);
-		this.RvUd.Columns[EmbeddedResourceData.ReadInt32(107508)].Width = width;
+		this.RvUd.Columns[EmbeddedResourceData.ReadInt32(107508)].Width = Math.Max(width, this.RvUd.Columns[EmbeddedResourceData.ReadInt32(107508)].MinimumWidth);
 	}
 
 	private void FormatRows()
