@@ -48,6 +48,17 @@ namespace FentaTec.Tests
             Assert.Equal(new[] { "09120000101", "09120000102" }, Column("SELECT Mobile FROM SmsLog WHERE Message = 'Cheque 101 is due' ORDER BY Mobile"));
         }
 
+        [Fact]
+        public void ReminderSmsSkipsAChequeDueYesterdayWhoseTimeIsLaterThanNow()
+        {
+            int overdue = AddCheque(Helper.AddDays(Helper.GetDate(), -1, "/"), "0", "09120000201", "Cheque 201 was due", "23:59");
+
+            List<string> sent = RunWithGateway("{\"ok\":true,\"status\":\"accepted\"}", CsendReminderSms.SendSms);
+
+            Assert.DoesNotContain(sent, body => body.Contains("\"number\":\"09120000201"));
+            Assert.Equal("0", Value("SELECT Reminded FROM checks WHERE PK_Check = " + overdue));
+        }
+
         // --- The income groups of the accounting menu (FGrohAx) ---
 
         [Fact]
@@ -182,12 +193,12 @@ namespace FentaTec.Tests
 
         // --- Helpers: rows entered and read through DataStore, private handlers by reflection ---
 
-        static int AddCheque(string date, string reminded, string mobiles, string message)
+        static int AddCheque(string date, string reminded, string mobiles, string message, string time = "10:00")
         {
             DataStore.MyDictionary.Clear();
             DataStore.MyDictionary.Add("Reminded", reminded);
             DataStore.MyDictionary.Add("CheckDate", date);
-            DataStore.MyDictionary.Add("CheckTime", "10:00");
+            DataStore.MyDictionary.Add("CheckTime", time);
             DataStore.MyDictionary.Add("Mobile", mobiles);
             DataStore.MyDictionary.Add("Tozihat", "");
             DataStore.MyDictionary.Add("Message", message);

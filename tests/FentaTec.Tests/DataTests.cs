@@ -255,5 +255,35 @@ namespace FentaTec.Tests
             Assert.Equal(1, adapter.Update(new[] { row }));
             Assert.Empty(DataStore.GetRow("select title from Plans where id=" + id));
         }
+
+        [Fact]
+        public void ATableAdaptersUpdateWritesTheEditedValuesOfALoadedRow()
+        {
+            // An invoice line (faktorbody), saved through the adapter's data adapter as its screens do.
+            string invoice = Mark();
+            DataStore.MyDictionary.Clear();
+            DataStore.MyDictionary.Add("faktorshomareh", invoice);
+            DataStore.MyDictionary.Add("noeekhadamat", "service");
+            DataStore.MyDictionary.Add("Noebargbedehkar", "debit");
+            DataStore.MyDictionary.Add("Namekala", "old");
+            DataStore.Insert("faktorbody", false);
+            DataTable lines = DataStore.ExecuteQuary("select * from faktorbody where faktorshomareh='" + invoice + "'");
+            lines.Rows[0]["Namekala"] = "new";
+            var faktorbody = new FentaTec.Brilatra_DBDataSet1TableAdapters.faktorbodyTableAdapter();
+            var adapter = (System.Data.Common.DbDataAdapter)faktorbody.GetType().GetProperty("Adapter", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(faktorbody);
+            Assert.Equal(1, adapter.Update(lines.Rows.Cast<DataRow>().ToArray()));
+            Assert.Equal("new", DataStore.CReturnStringFromSQLCommand("select Namekala from faktorbody where faktorshomareh='" + invoice + "'"));
+
+            // A Harchi row, through the adapter's own Update.
+            DataStore.MyDictionary.Clear();
+            DataStore.MyDictionary.Add("nabz", "7");
+            DataStore.MyDictionary.Add("fshark", "1");
+            DataStore.Insert("Harchi", false);
+            string id = DataStore.CReturnStringFromSQLCommand("select max(my_id) from Harchi");
+            DataTable harchi = DataStore.ExecuteQuary("select * from Harchi where my_id=" + id);
+            harchi.Rows[0]["fshark"] = 42;
+            Assert.Equal(1, new harchiTableAdapter().Update(harchi.Rows.Cast<DataRow>().ToArray()));
+            Assert.Equal(new[] { "7", "42" }, DataStore.GetRow("select nabz, fshark from Harchi where my_id=" + id));
+        }
     }
 }

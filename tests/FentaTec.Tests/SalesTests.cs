@@ -141,6 +141,20 @@ namespace FentaTec.Tests
         }
 
         [Fact]
+        public void TheCustomersPaymentReportShowsHisPaymentsFromTheFirstDateToTheLastInclusive()
+        {
+            string customer = new Random().Next(100000, 999999).ToString();
+            Insert("Pardakht", "Fk_moshtari", "Tarikh_pardakht", "1405/01/10", "Mablaq", "100", "Nahve_pardakht", "cash", "Shomareh_fish", Mark(), "Fk_moshtari", customer);
+            Insert("Pardakht", "Fk_moshtari", "Tarikh_pardakht", "1405/03/01", "Mablaq", "300", "Nahve_pardakht", "cash", "Shomareh_fish", Mark(), "Fk_moshtari", customer);
+            Insert("Pardakht", "Fk_moshtari", "Tarikh_pardakht", "1405/02/31", "Mablaq", "200", "Nahve_pardakht", "cash", "Shomareh_fish", Mark(), "Fk_moshtari", customer);
+            Insert("Pardakht", "Fk_moshtari", "Tarikh_pardakht", "1405/01/20", "Mablaq", "400", "Nahve_pardakht", "cash", "Shomareh_fish", Mark(), "Fk_moshtari", customer + "1");
+
+            DataTable rows = ReportRows(() => ChesabMoshtari.ChapPardakhtha(customer, "1405/01/01", "1405/02/31"));
+
+            Assert.Equal(new[] { 100.0, 200.0 }, rows.Rows.Cast<DataRow>().Select(r => Convert.ToDouble(r["Mablaq"])).OrderBy(m => m));
+        }
+
+        [Fact]
         public void TheSalesTurnoverReportSumsEachCustomersInvoicesAndFollowsAChangeAndADelete()
         {
             string customer = new Random().Next(100000, 999999).ToString();
