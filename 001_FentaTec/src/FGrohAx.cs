@@ -50,9 +50,9 @@ private void SetGridColumns()
 DataGridView.Columns[1].Width = 250;
 DataGridView.Columns[2].Width = 120;
 // Column 3 takes whatever the grid is wider than the first two columns. For example, 570 - 250 -
-// 120 = 200. A grid narrower than 370 gives a negative width, and DataGridView rejects it.
+// 120 = 200. A grid narrower than 370 leaves the column at its minimum width.
 int width = DataGridView.Width - 250 - 120;
-DataGridView.Columns[3].Width = width;
+DataGridView.Columns[3].Width = Math.Max(width, DataGridView.Columns[3].MinimumWidth);
 }
 //----------------------------- SetDictionary ---------------
 private void SetDictionary()

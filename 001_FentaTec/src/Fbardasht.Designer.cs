@@ -541,7 +541,7 @@ namespace FentaTec
             dataGridView1.Columns[EmbeddedResourceData.ReadInt32(77884)].Width = EmbeddedResourceData.ReadInt32(77888);
             dataGridView1.Columns[EmbeddedResourceData.ReadInt32(77892)].Width = EmbeddedResourceData.ReadInt32(77896);
             int width = dataGridView1.Width - EmbeddedResourceData.ReadInt32(77900) - EmbeddedResourceData.ReadInt32(77904);
-            dataGridView1.Columns[EmbeddedResourceData.ReadInt32(77908)].Width = width;
+            dataGridView1.Columns[EmbeddedResourceData.ReadInt32(77908)].Width = System.Math.Max(width, dataGridView1.Columns[EmbeddedResourceData.ReadInt32(77908)].MinimumWidth);
         }
 
         private void df_DataSet(string p = "")

@@ -95,7 +95,7 @@ namespace FentaTec
             // (40+120+120+100+40+40), with 20 more held back. For example, a 1000-wide grid gives
             // column 2 a width of 520.
             int width = Bdg1.Width - 460 - 20;
-            Bdg1.Columns[2].Width = width;
+            Bdg1.Columns[2].Width = Math.Max(width, Bdg1.Columns[2].MinimumWidth);
         }
 
         /// <summary>

@@ -124,9 +124,9 @@ namespace FentaTec
             itemsGrid.Columns[3].Width = 100;
             itemsGrid.Columns[4].Width = 100;
             // The fixed columns 0 to 4 take 450 pixels, and 20 more are kept back, so column 6
-            // gets what is left; a narrow grid makes this negative and the setter throws.
+            // gets what is left, and a narrow grid leaves it at its minimum width.
             int noteWidth = itemsGrid.Width - 450 - 20;
-            itemsGrid.Columns[6].Width = noteWidth;
+            itemsGrid.Columns[6].Width = Math.Max(noteWidth, itemsGrid.Columns[6].MinimumWidth);
         }
 
         private void ComputeTotals()

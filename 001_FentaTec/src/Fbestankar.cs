@@ -128,10 +128,10 @@ namespace FentaTec
             cDgv_OutStanding.Columns[5].Width = 90;
             cDgv_OutStanding.Columns[6].Width = 110;
             // Column 11 takes whatever width is left after 600 for the fixed columns plus 45 for
-            // borders and the scrollbar; on a grid 1100 wide it gets 455, and below 645 the result
-            // is negative.
+            // borders and the scrollbar; on a grid 1100 wide it gets 455, and below 645 the column
+            // is held at its minimum width.
             int LastWidth = cDgv_OutStanding.Width - 600 - 45;
-            cDgv_OutStanding.Columns[11].Width = LastWidth;
+            cDgv_OutStanding.Columns[11].Width = Math.Max(LastWidth, cDgv_OutStanding.Columns[11].MinimumWidth);
         }
         private void cCommon_CreateLinkDueSoReport(string DocNo)
         {

@@ -70,7 +70,7 @@ namespace FentaTec
             (
                 categoriesGrid
             ) - EmbeddedResourceData.ReadInt32(62464) - EmbeddedResourceData.ReadInt32(62468);
-            categoriesGrid.Columns[EmbeddedResourceData.ReadInt32(62472)].Width = R;
+            categoriesGrid.Columns[EmbeddedResourceData.ReadInt32(62472)].Width = Math.Max(R, categoriesGrid.Columns[EmbeddedResourceData.ReadInt32(62472)].MinimumWidth);
         }
         private void Faculty_Load(object sender, System.EventArgs e)
         {

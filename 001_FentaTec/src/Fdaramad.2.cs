@@ -49,7 +49,7 @@ namespace FentaTec
             ReportGrid.Columns[4].Width = 150;
             ReportGrid.Columns[5].Width = 120;
             int vSn = ReportGrid.ColumnCount - 2 - 3;
-            ReportGrid.Columns[6].Width = vSn;
+            ReportGrid.Columns[6].Width = Math.Max(vSn, ReportGrid.Columns[6].MinimumWidth);
         }
         private void HandlePaint(object sender, PaintEventArgs e)
         {

@@ -463,7 +463,7 @@ namespace FentaTec
             dgw.Columns[EmbeddedResourceData.ReadInt32(35456)].Width = EmbeddedResourceData.ReadInt32(35460);
             dgw.Columns[EmbeddedResourceData.ReadInt32(35464)].Width = EmbeddedResourceData.ReadInt32(35468);
             int restWidth = dgw.Width - EmbeddedResourceData.ReadInt32(35472) - EmbeddedResourceData.ReadInt32(35476);
-            dgw.Columns[EmbeddedResourceData.ReadInt32(35480)].Width = restWidth;
+            dgw.Columns[EmbeddedResourceData.ReadInt32(35480)].Width = Math.Max(restWidth, dgw.Columns[EmbeddedResourceData.ReadInt32(35480)].MinimumWidth);
         }
 
         private void txt_Str_TextChanged(object sender, System.EventArgs e)

@@ -100,7 +100,7 @@ namespace FentaTec
             // The last column takes whatever width the grid has left after the two subtracted
             // amounts, so changing the fixed widths above changes this one too.
             int restWidth = MyDGV.Width - EmbeddedResourceData.ReadInt32(112188) - EmbeddedResourceData.ReadInt32(112192);
-            MyDGV.Columns[EmbeddedResourceData.ReadInt32(112196)].Width = restWidth;
+            MyDGV.Columns[EmbeddedResourceData.ReadInt32(112196)].Width = Math.Max(restWidth, MyDGV.Columns[EmbeddedResourceData.ReadInt32(112196)].MinimumWidth);
         }
 
         private void getHesabFactor()

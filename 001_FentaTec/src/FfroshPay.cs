@@ -56,7 +56,7 @@ namespace FentaTec
             DgvFfroosh.Columns[EmbeddedResourceData.ReadInt32(95744)].Width = EmbeddedResourceData.ReadInt32(95748);
             DgvFfroosh.Columns[EmbeddedResourceData.ReadInt32(95752)].Width = EmbeddedResourceData.ReadInt32(95756);
             int width = DgvFfroosh.Width - EmbeddedResourceData.ReadInt32(95760) - EmbeddedResourceData.ReadInt32(95764);
-            DgvFfroosh.Columns[EmbeddedResourceData.ReadInt32(95768)].Width = width;
+            DgvFfroosh.Columns[EmbeddedResourceData.ReadInt32(95768)].Width = Math.Max(width, DgvFfroosh.Columns[EmbeddedResourceData.ReadInt32(95768)].MinimumWidth);
         }
 
         /// <summary>

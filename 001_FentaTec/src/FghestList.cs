@@ -50,9 +50,9 @@ namespace FentaTec
             grd.Columns[EmbeddedResourceData.ReadInt32(113332)].Width = EmbeddedResourceData.ReadInt32(113336);
             grd.Columns[EmbeddedResourceData.ReadInt32(113340)].Width = EmbeddedResourceData.ReadInt32(113344);
             // The last column takes whatever width is left after two fixed amounts are subtracted
-            // from the grid width. A narrow grid can make this value zero or negative.
+            // from the grid width, and no less than the column's minimum width.
             int iwidth = grd.Width - EmbeddedResourceData.ReadInt32(113348) - EmbeddedResourceData.ReadInt32(113352);
-            grd.Columns[EmbeddedResourceData.ReadInt32(113356)].Width = iwidth;
+            grd.Columns[EmbeddedResourceData.ReadInt32(113356)].Width = Math.Max(iwidth, grd.Columns[EmbeddedResourceData.ReadInt32(113356)].MinimumWidth);
         }
 
         void refreshDGV()

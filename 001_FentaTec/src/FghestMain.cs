@@ -94,10 +94,10 @@ namespace FentaTec
 			dataGridView1.Columns[EmbeddedResourceData.ReadInt32(117032)].Width = EmbeddedResourceData.ReadInt32(117036);
 			dataGridView1.Columns[EmbeddedResourceData.ReadInt32(117040)].Width = EmbeddedResourceData.ReadInt32(117044);
 			// The last column takes whatever width is left after two fixed amounts are subtracted
-			// from the grid width. If the grid is narrower than those amounts, the width goes
-			// negative and the assignment throws.
+			// from the grid width. If the grid is narrower than those amounts, the column
+			// is held at its minimum width.
 			int width = dataGridView1.Width - EmbeddedResourceData.ReadInt32(117048) - EmbeddedResourceData.ReadInt32(117052);
-			dataGridView1.Columns[EmbeddedResourceData.ReadInt32(117056)].Width = width;
+			dataGridView1.Columns[EmbeddedResourceData.ReadInt32(117056)].Width = Math.Max(width, dataGridView1.Columns[EmbeddedResourceData.ReadInt32(117056)].MinimumWidth);
 		}
 		private void FormActivated(object e, EventArgs m)
 		{

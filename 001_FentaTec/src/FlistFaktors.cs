@@ -39,7 +39,7 @@ namespace FentaTec
             // The last column takes the width that is left after two fixed amounts are subtracted
             // from the grid width.
             int width = BigdataGridView1.Width - EmbeddedResourceData.ReadInt32(110248) - EmbeddedResourceData.ReadInt32(110252);
-            BigdataGridView1.Columns[EmbeddedResourceData.ReadInt32(110256)].Width = width;
+            BigdataGridView1.Columns[EmbeddedResourceData.ReadInt32(110256)].Width = Math.Max(width, BigdataGridView1.Columns[EmbeddedResourceData.ReadInt32(110256)].MinimumWidth);
         }
 
         /// <summary>

@@ -168,9 +168,9 @@ namespace FentaTec
             dataGrid.Columns[EmbeddedResourceData.ReadInt32(117844)].Width = EmbeddedResourceData.ReadInt32(117848);
             // The second column takes the grid width minus a fixed amount read from the resource
             // data, so it stretches with the form; if the grid is narrower than that amount the
-            // result is negative and setting Width throws.
+            // column is held at its minimum width.
             int width = dataGrid.Width - EmbeddedResourceData.ReadInt32(117852);
-            dataGrid.Columns[EmbeddedResourceData.ReadInt32(117856)].Width = width;
+            dataGrid.Columns[EmbeddedResourceData.ReadInt32(117856)].Width = Math.Max(width, dataGrid.Columns[EmbeddedResourceData.ReadInt32(117856)].MinimumWidth);
         }
 
         private void ArrangeContentControls()

@@ -40,7 +40,7 @@ namespace FentaTec
             // The last column takes whatever width remains after subtracting two fixed amounts
             // from the grid width, so it follows the grid's size at load time.
             int size = dgv.Width - EmbeddedResourceData.ReadInt32(105024) - EmbeddedResourceData.ReadInt32(105028);
-            dgv.Columns[EmbeddedResourceData.ReadInt32(105032)].Width = size;
+            dgv.Columns[EmbeddedResourceData.ReadInt32(105032)].Width = Math.Max(size, dgv.Columns[EmbeddedResourceData.ReadInt32(105032)].MinimumWidth);
         }
         void FillDgv(string str="")
         {

@@ -66,7 +66,7 @@ namespace FentaTec
             dtgDisplay.Columns[EmbeddedResourceData.ReadInt32(79304)].Width = EmbeddedResourceData.ReadInt32(79308);
             dtgDisplay.Columns[EmbeddedResourceData.ReadInt32(79312)].Width = EmbeddedResourceData.ReadInt32(79316);
             int size = SingletonHolder10.Invoke(dtgDisplay) - EmbeddedResourceData.ReadInt32(79320) - EmbeddedResourceData.ReadInt32(79324);
-            dtgDisplay.Columns[EmbeddedResourceData.ReadInt32(79328)].Width = size;
+            dtgDisplay.Columns[EmbeddedResourceData.ReadInt32(79328)].Width = Math.Max(size, dtgDisplay.Columns[EmbeddedResourceData.ReadInt32(79328)].MinimumWidth);
         }
 
         private static string SqlText(string value)
