@@ -10,6 +10,7 @@ namespace FentaTec
         private string reminderId;
         private string repeatRule;
         private string reminderDate;
+        private bool fieldsFilled;
         private System.ComponentModel.IContainer components;
         private MyTextBox_Str titleTextBox;
         private DataAccess.StyledLabel weekdayCombo;
@@ -69,6 +70,8 @@ namespace FentaTec
         }
         private void FillFieldsFromRecord(object e, System.EventArgs m)
         {
+            if (fieldsFilled) return;
+            fieldsFilled = true;
             string[] recordMas = DataAccess.InstanceHolder0402.ReadRecord(DataAccess.InstanceHolder0045.Concat(DataAccess.ResourceStrings.GetString(147081), reminderId));
             reminderDate = DataAccess.BirchCedar.AsString(recordMas[DataAccess.EmbeddedResourceData.ReadInt32(146584)]);
 
@@ -147,7 +150,7 @@ namespace FentaTec
         }
         private void RecalculateReminderDate(object e, System.EventArgs m)
         {
-            reminderDate = DataAccess.InstanceHolder88.ExecuteScalar(DataAccess.StringFormatter.Concat(DataAccess.ResourceStrings.GetString(147476), DataAccess.InstanceHolder0826.GetText(dueDateCheck), DataAccess.ResourceStrings.GetString(12308)));
+            reminderDate = DataAccess.InstanceHolder88.ExecuteScalar(DataAccess.StringFormatter.Concat(DataAccess.ResourceStrings.GetString(147476), DataAccess.InstanceHolder0826.GetText(dueDateCheck).Replace("'", "''"), DataAccess.ResourceStrings.GetString(12308)));
         }
         private void ToggleRepeatOptions(object e, System.EventArgs m)
         {

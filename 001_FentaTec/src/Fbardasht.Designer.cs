@@ -541,7 +541,7 @@ namespace FentaTec
             dataGridView1.Columns[EmbeddedResourceData.ReadInt32(77884)].Width = EmbeddedResourceData.ReadInt32(77888);
             dataGridView1.Columns[EmbeddedResourceData.ReadInt32(77892)].Width = EmbeddedResourceData.ReadInt32(77896);
             int width = dataGridView1.Width - EmbeddedResourceData.ReadInt32(77900) - EmbeddedResourceData.ReadInt32(77904);
-            dataGridView1.Columns[EmbeddedResourceData.ReadInt32(77908)].Width = width;
+            dataGridView1.Columns[EmbeddedResourceData.ReadInt32(77908)].Width = System.Math.Max(width, dataGridView1.Columns[EmbeddedResourceData.ReadInt32(77908)].MinimumWidth);
         }
 
         private void df_DataSet(string p = "")
@@ -630,7 +630,7 @@ namespace FentaTec
             try
             {
                 string p = System.Convert.ToString(dataGridView1.CurrentRow.Cells[EmbeddedResourceData.ReadInt32(78000)].Value);
-                if (e.ColumnIndex == EmbeddedResourceData.ReadInt32(78004))
+                if (e.RowIndex >= 0 && e.ColumnIndex == EmbeddedResourceData.ReadInt32(78004))
                 {
                     DataStore.MyDictionary.Clear();
                     DataStore.MyDictionary.Add(ResourceStrings.Get(21000), p);

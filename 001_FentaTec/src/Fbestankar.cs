@@ -74,11 +74,11 @@ namespace FentaTec
                     DataGridViewCell myCell = cDgv_OutStanding.Rows[i].Cells[1];
                     // Commas are stripped before parsing, so "1,234.50" becomes 1234.50 and is
                     // written back as "1,234.50" with two decimals under the "N" format.
-                    decimal d = decimal.Parse(myCell.Value.ToString().Replace(",", ""), System.Globalization.NumberStyles.AllowThousands | System.Globalization.NumberStyles.AllowCurrencySymbol);
+                    decimal d = decimal.Parse(myCell.Value.ToString().Replace(",", ""), System.Globalization.NumberStyles.AllowThousands | System.Globalization.NumberStyles.AllowCurrencySymbol | System.Globalization.NumberStyles.AllowDecimalPoint | System.Globalization.NumberStyles.AllowLeadingSign);
                     myCell.Value = d.ToString("N", provider);
 
                     DataGridViewCell myCellDiff = cDgv_OutStanding.Rows[i].Cells[2];
-                    d = decimal.Parse(myCellDiff.Value.ToString().Replace(",", ""), System.Globalization.NumberStyles.AllowThousands | System.Globalization.NumberStyles.AllowCurrencySymbol);
+                    d = decimal.Parse(myCellDiff.Value.ToString().Replace(",", ""), System.Globalization.NumberStyles.AllowThousands | System.Globalization.NumberStyles.AllowCurrencySymbol | System.Globalization.NumberStyles.AllowDecimalPoint | System.Globalization.NumberStyles.AllowLeadingSign);
                     myCellDiff.Value = d.ToString("N", provider);
                 }
                 catch
@@ -128,10 +128,10 @@ namespace FentaTec
             cDgv_OutStanding.Columns[5].Width = 90;
             cDgv_OutStanding.Columns[6].Width = 110;
             // Column 11 takes whatever width is left after 600 for the fixed columns plus 45 for
-            // borders and the scrollbar; on a grid 1100 wide it gets 455, and below 645 the result
-            // is negative.
+            // borders and the scrollbar; on a grid 1100 wide it gets 455, and below 645 the column
+            // is held at its minimum width.
             int LastWidth = cDgv_OutStanding.Width - 600 - 45;
-            cDgv_OutStanding.Columns[11].Width = LastWidth;
+            cDgv_OutStanding.Columns[11].Width = Math.Max(LastWidth, cDgv_OutStanding.Columns[11].MinimumWidth);
         }
         private void cCommon_CreateLinkDueSoReport(string DocNo)
         {
@@ -197,6 +197,7 @@ namespace FentaTec
         {
             try
             {
+                if (e.RowIndex < 0) return;
                 // Column 0 is hidden but holds the document number that every action uses.
                 string DocNo = cDgv_OutStanding.CurrentRow.Cells[0].Value.ToString();
                 // Column 3 runs the stored procedure directly and refills the grid only when

@@ -203,7 +203,7 @@ namespace FentaTec
         {
             // MyCmbBank follows every change of the account selection, replacing the value read at
             // load.
-            MyCmbBank = InstanceHolder88.Invoke(StringFormatter.Invoke(ResourceStrings.Get(32787), BirchCedar.Apply(FlintStamp.Apply(CbAccount)), ResourceStrings.Get(17861)));
+            MyCmbBank = InstanceHolder88.Invoke(StringFormatter.Invoke(ResourceStrings.Get(32787), BirchCedar.Apply(FlintStamp.Apply(CbAccount)).Replace("'", "''"), ResourceStrings.Get(17861)));
         }
 
         protected override void Dispose(bool disposing)
@@ -496,7 +496,7 @@ namespace FentaTec
             SingletonHolder1035.Invoke(this, EmbeddedResourceData.ReadInt32(35360) != 0);
             this.Name = ResourceStrings.Get(56433);
             this.Text = ResourceStrings.Get(56462);
-            FormActivatedBinder.Invoke(this, new System.EventHandler(this.V_Load));
+            this.Load += new System.EventHandler(this.V_Load);
             this.Controls.SetChildIndex(this.TbTarafe, EmbeddedResourceData.ReadInt32(35364));
             this.Controls.SetChildIndex(this.TbTime, EmbeddedResourceData.ReadInt32(35368));
             this.Controls.SetChildIndex(this.TbNumber, EmbeddedResourceData.ReadInt32(35372));

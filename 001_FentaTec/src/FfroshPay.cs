@@ -40,6 +40,7 @@ namespace FentaTec
                 // Setting the combo text by code may not raise SelectedIndexChanged, so FillRef is
                 // called directly here.
                 cboxName.Text = tNumroo;
+                idPerson = DataStore.CReturnStringFromSQLCommand(ResourceStrings.GetString(59693) + Cfunction.MultiApostropheInString(cboxName.Text) + ResourceStrings.GetString(12308));
                 FillRef();
                 DataStore.DatagridSkin(DgvFfroosh);
             }
@@ -55,7 +56,7 @@ namespace FentaTec
             DgvFfroosh.Columns[EmbeddedResourceData.ReadInt32(95744)].Width = EmbeddedResourceData.ReadInt32(95748);
             DgvFfroosh.Columns[EmbeddedResourceData.ReadInt32(95752)].Width = EmbeddedResourceData.ReadInt32(95756);
             int width = DgvFfroosh.Width - EmbeddedResourceData.ReadInt32(95760) - EmbeddedResourceData.ReadInt32(95764);
-            DgvFfroosh.Columns[EmbeddedResourceData.ReadInt32(95768)].Width = width;
+            DgvFfroosh.Columns[EmbeddedResourceData.ReadInt32(95768)].Width = Math.Max(width, DgvFfroosh.Columns[EmbeddedResourceData.ReadInt32(95768)].MinimumWidth);
         }
 
         /// <summary>
@@ -146,7 +147,7 @@ namespace FentaTec
             {
                 // Only one column acts as the delete button; clicks in other cells do nothing. Any
                 // exception from the delete is swallowed.
-                if (e.ColumnIndex == EmbeddedResourceData.ReadInt32(95828))
+                if (e.RowIndex >= 0 && e.ColumnIndex == EmbeddedResourceData.ReadInt32(95828))
                 {
                     DeletePayment();
                 }

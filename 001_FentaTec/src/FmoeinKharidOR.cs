@@ -78,7 +78,7 @@ namespace FentaTec
 
             int lastWidth = DGV.Width - EmbeddedResourceData.ReadInt32(31540) - EmbeddedResourceData.ReadInt32(31544);
 
-            DGV.Columns[EmbeddedResourceData.ReadInt32(31548)].Width = lastWidth;
+            DGV.Columns[EmbeddedResourceData.ReadInt32(31548)].Width = Math.Max(lastWidth, DGV.Columns[EmbeddedResourceData.ReadInt32(31548)].MinimumWidth);
         }
 
         private void EventAccountChanged(object sender, EventArgs e)
@@ -847,7 +847,7 @@ namespace FentaTec
             Controls.Add(Panel_Footer);
             Name = ResourceStrings.Get(38292);
             Text = ResourceStrings.Get(38317);
-            Activated += new EventHandler(EventLoadForm);
+            Load += new EventHandler(EventLoadForm);
             KeyDown += new KeyEventHandler(Event_Control);
             Controls.SetChildIndex(Panel_Footer, EmbeddedResourceData.ReadInt32(32820));
             Controls.SetChildIndex(Panel_Header, EmbeddedResourceData.ReadInt32(32824));

@@ -40,7 +40,7 @@ namespace FentaTec
             // The last column takes whatever width remains after subtracting two fixed amounts
             // from the grid width, so it follows the grid's size at load time.
             int size = dgv.Width - EmbeddedResourceData.ReadInt32(105024) - EmbeddedResourceData.ReadInt32(105028);
-            dgv.Columns[EmbeddedResourceData.ReadInt32(105032)].Width = size;
+            dgv.Columns[EmbeddedResourceData.ReadInt32(105032)].Width = Math.Max(size, dgv.Columns[EmbeddedResourceData.ReadInt32(105032)].MinimumWidth);
         }
         void FillDgv(string str="")
         {
@@ -70,8 +70,14 @@ namespace FentaTec
                 // returns.
                 FBlakUi blak = new FBlakUi();
                 blak.Show();
-                ShowForm.ShowPic(path).ShowDialog();
-                blak.Close();
+                try
+                {
+                    ShowForm.ShowPic(path).ShowDialog();
+                }
+                finally
+                {
+                    blak.Close();
+                }
             }
             catch 
             {
@@ -105,7 +111,7 @@ namespace FentaTec
             try
             {
                 // Only clicks in the delete column act; clicks in any other cell are ignored.
-                if (e.ColumnIndex == EmbeddedResourceData.ReadInt32(105096))
+                if (e.RowIndex >= 0 && e.ColumnIndex == EmbeddedResourceData.ReadInt32(105096))
                 {
                     string code = dgv.CurrentRow.Cells[EmbeddedResourceData.ReadInt32(105100)].Value.ToString();
                     // Delete takes its key from the shared dictionary, so it is cleared and given
@@ -139,7 +145,7 @@ namespace FentaTec
                     string strconn;
                     // The extension is cut from the end of the file name by fixed length and
                     // chooses between two connection strings; a file name shorter than that length
-                    // throws and the outer catch ends the import silently.
+                    // throws and the outer catch shows the error.
                     string ext = openFileDialog.FileName.Substring(openFileDialog.FileName.Length - EmbeddedResourceData.ReadInt32(105120), EmbeddedResourceData.ReadInt32(105124));
                     if (ext == ResourceStrings.Get(25961))
                         strconn = ResourceStrings.Get(111072) + openFileDialog.FileName + ResourceStrings.Get(111163);
@@ -223,7 +229,7 @@ namespace FentaTec
                     // imported rows.
                     FillDgv();
                 }
-                catch { }
+                catch (Exception ex) { MessageBox.Show(ex.Message); FillDgv(); }
             }
         }
         private void bDesire_Click(object sender, EventArgs e)
