@@ -1,10 +1,10 @@
 #!/usr/bin/env python3
-"""Stand-in for the SMS web gateway (Cvariables.UrlSms, FsendSms, FsendSms.3's send URL).
+"""Stand-in for the SMS web gateway (Cvariables.UrlSms, FsendSms, FsendSms.BulkSend's send URL).
 
 A loopback HTTP server: every request, GET or POST, is accepted and appended as one JSON line
 (time, method, path with query, headers' content type, body) to the record file, and answered
 {"ok":true,"status":"accepted"} - the "ok" that Ccommon's senders read and the "accepted" that
-FsendSms.3 looks for.
+FsendSms.BulkSend looks for.
 
     python3 stubs/sms_gateway.py [--port 8765] [--record sms_gateway.log]
 

@@ -156,7 +156,7 @@ namespace FentaTec
         public static string _ProjectClause = "";
 
         /// <summary>
-        /// The report form that FKolFrosh3 hands to FPrintForm.EzShow.
+        /// The report form that FKolFrosh.Print hands to FPrintForm.EzShow.
         /// </summary>
         public static Form _MertzReport = null;
 
@@ -191,7 +191,7 @@ namespace FentaTec
         public static string StrtblContactSubGroupsClassName = "";
 
         /// <summary>
-        /// The import of contacts from a file (FContacts.5): its connection texts, queries, column
+        /// The import of contacts from a file (FContacts.FileImport): its connection texts, queries, column
         /// names and messages are shown nowhere; the table is Contacts.
         /// </summary>
         public static int OwnerVar = 0;

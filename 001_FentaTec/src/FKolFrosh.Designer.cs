@@ -4,7 +4,7 @@ using DataAccess;
 
 namespace FentaTec
 {
-    // The controls that FKolFrosh.3's InitializeComponent creates.
+    // The controls that FKolFrosh.Layout's InitializeComponent creates.
     public partial class FKolFrosh
     {
         private IContainer components = null;

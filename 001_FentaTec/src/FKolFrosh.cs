@@ -10,7 +10,7 @@ public partial class FKolFrosh : FInheritance
     public FKolFrosh()
     {
         InitializeComponent();
-        // The settlement check that enables the two mode options; FKolFrosh.3 does not create it.
+        // The settlement check that enables the two mode options; FKolFrosh.Layout does not create it.
         cbTasvieh = new CheckBox();
         cbTasvieh.Text = "تسویه";
         cbTasvieh.Location = new System.Drawing.Point(33, 160);

@@ -4,7 +4,7 @@ namespace FentaTec
     using DataAccess;
 
     /// <summary>
-    /// The designer fields of FsendSms: the controls that InitializeComponent (FsendSms.2.cs) creates.
+    /// The designer fields of FsendSms: the controls that InitializeComponent (FsendSms.Layout.cs) creates.
     /// </summary>
     public partial class FsendSms : FInheritance
     {

@@ -5,7 +5,7 @@ namespace FentaTec
 
     /// <summary>
     /// The members of FsendSms that its other pieces and InitializeComponent call but that no piece
-    /// holds: the constructor, the send button, the fields of the send (FsendSms.3.cs) and the
+    /// holds: the constructor, the send button, the fields of the send (FsendSms.BulkSend.cs) and the
     /// progress controls it fills.
     /// </summary>
     public partial class FsendSms : FInheritance

@@ -1,4 +1,4 @@
-// Stand-in for FarsiLibrary.Win (the Persian date controls), the namespace FKolFrosh3 imports: a
+// Stand-in for FarsiLibrary.Win (the Persian date controls), the namespace FKolFrosh.Print imports: a
 // box that holds a date and shows it in the Persian calendar as yyyy/MM/dd.
 using System;
 using System.Globalization;

@@ -1,4 +1,4 @@
-// Stand-in for Microsoft.Office.Interop.Excel (the Excel program), the members FContacts.4 and
+// Stand-in for Microsoft.Office.Interop.Excel (the Excel program), the members FContacts.ExcelExport and
 // FmoshtariKif call. There is no Excel window: each workbook is a text file BookN.txt in the
 // current folder, and every value put in a cell is added to it as a line "address<TAB>value".
 // Formatting (fonts, colours, borders, sizes, alignment) is accepted and not kept.

@@ -1,4 +1,4 @@
-// Stand-in for the Stimulsoft report that FKolFrosh3 prints (namespace StiTool): instead of a
+// Stand-in for the Stimulsoft report that FKolFrosh.Print prints (namespace StiTool): instead of a
 // designed report it shows, as a grid, the values handed to it in DataStore.MyDictionary.
 using System.Linq;
 using System.Windows.Forms;

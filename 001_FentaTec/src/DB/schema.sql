@@ -52,7 +52,7 @@ CREATE TABLE "blue" (
     "blue_tatil" TEXT
 );
 
--- Chalak_DBDataSet.5.Designer.cs, chapfroshTableAdapter.Designer.cs
+-- Chalak_DBDataSet.SalePrintTable.Designer.cs, chapfroshTableAdapter.Designer.cs
 CREATE TABLE "chapfrosh" (
     "q1" INTEGER PRIMARY KEY AUTOINCREMENT,
     "ID" TEXT,
@@ -192,7 +192,7 @@ CREATE TABLE "chek" (
     "daryaft" TEXT
 );
 
--- Chalak_DBDataSet.Tables.Designer.cs, FContacts.2.cs, FContacts.cs, StartHelpers.cs
+-- Chalak_DBDataSet.Tables.Designer.cs, FContacts.ContactTree.cs, FContacts.cs, StartHelpers.cs
 CREATE TABLE "Contacts" (
     "ID" INTEGER PRIMARY KEY AUTOINCREMENT,
     "r" TEXT,
@@ -567,7 +567,7 @@ CREATE TABLE "moshtari_kif" (
     "moshtari_kod_ras_b" DOUBLE
 );
 
--- Chalak_DBDataSet.6.Designer.cs, moshtariKifTableAdapter.Designer.cs
+-- Chalak_DBDataSet.CustomerWalletTable.Designer.cs, moshtariKifTableAdapter.Designer.cs
 CREATE TABLE "moshtariKif" (
     "ID" INTEGER PRIMARY KEY AUTOINCREMENT,
     "آدرس_محل_درگیری" TEXT,
@@ -651,7 +651,7 @@ CREATE TABLE "products" (
     "PK_ratio" INTEGER PRIMARY KEY AUTOINCREMENT
 );
 
--- R_ReminderTableAdapter.2.Designer.cs
+-- R_ReminderTableAdapter.Commands.Designer.cs
 CREATE TABLE "R_Reminder" (
     "VEHICLE_ID" DOUBLE,
     "VEHI_NO" TEXT,
@@ -827,7 +827,7 @@ CREATE TABLE "Sefaresh" (
     "CumDate_Jalali" TEXT
 );
 
--- Fdaramad.2.cs
+-- Fdaramad.Report.cs
 CREATE TABLE "Setting_Order_Table" (
     "Counter" INTEGER
 );
@@ -899,7 +899,7 @@ CREATE TABLE "tbl_AddAlertSms" (
     "Access_Token" TEXT
 );
 
--- Fdaramad.2.cs
+-- Fdaramad.Report.cs
 CREATE TABLE "tbl_Calc" (
     "Amount" DOUBLE,
     "Type" TEXT,
@@ -911,7 +911,7 @@ CREATE TABLE "tbl_Calc" (
     "Voucher_Id" TEXT
 );
 
--- Fdaramad.2.cs
+-- Fdaramad.Report.cs
 CREATE TABLE "tbl_Items" (
     "Type_Id" TEXT,
     "Item_Id" TEXT
@@ -941,14 +941,14 @@ CREATE TABLE "tbl_Reminder" (
     "IdRecord" INTEGER
 );
 
--- Fdaramad.2.cs
+-- Fdaramad.Report.cs
 CREATE TABLE "tbl_Voucher_Head" (
     "Voucher_Date" TEXT,
     "Voucher_Type_Id" TEXT,
     "Voucher_Id" TEXT
 );
 
--- Fdaramad.2.cs
+-- Fdaramad.Report.cs
 CREATE TABLE "tbl_Voucher_List" (
     "Voucher_Code" TEXT,
     "Subject" TEXT,
@@ -1079,7 +1079,7 @@ CREATE TABLE "temporay" (
     "Col20" DOUBLE
 );
 
--- Chalak_DBDataSet.4.Designer.cs, temporyTableAdapter.Designer.cs
+-- Chalak_DBDataSet.TemporaryTable.Designer.cs, temporyTableAdapter.Designer.cs
 CREATE TABLE "tempory" (
     "Date" TEXT,
     "StolenM" INTEGER,
@@ -1269,7 +1269,7 @@ CREATE TABLE "Periods" (
     "ToDate" TEXT
 );
 
--- FReminder24H.2.cs
+-- FReminder24H.LoadReminders.cs
 CREATE TABLE "ANGKUT_P" (
     "HD_NOMOR" TEXT,
     "SA_PELAYARAN" TEXT,

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace FentaTec
 {
-    // The handlers Fkharid.2.Designer.cs wires under names no other piece of Fkharid has: each one
+    // The handlers Fkharid.Layout.Designer.cs wires under names no other piece of Fkharid has: each one
     // is the purchase screen's own handler for that control.
     public partial class Fkharid
     {
