@@ -29,7 +29,7 @@ namespace FentaTec {
                     this.Tables.Add(global::DataAccess.SingletonHolder0263.Create(ds.Tables[global::DataAccess.ResourceStrings.GetString(291)]));
                 }
                 if ((ds.Tables[global::DataAccess.ResourceStrings.GetString(306)] != null)) {
-                    this.Tables.Add(global::DataAccess.HarborStamp.Create(ds.Tables[global::DataAccess.ResourceStrings.GetString(306)]));
+                    this.Tables.Add(global::DataAccess.BardashtQueryTableBuilder.Create(ds.Tables[global::DataAccess.ResourceStrings.GetString(306)]));
                 }
                 if ((ds.Tables[global::DataAccess.ResourceStrings.GetString(327)] != null)) {
                     this.Tables.Add(global::DataAccess.InstanceHolder0274.Create(ds.Tables[global::DataAccess.ResourceStrings.GetString(327)]));
@@ -56,7 +56,7 @@ namespace FentaTec {
                     this.Tables.Add(global::DataAccess.InstanceHolder0984.Create(ds.Tables[global::DataAccess.ResourceStrings.GetString(458)]));
                 }
                 if ((ds.Tables[global::DataAccess.ResourceStrings.GetString(469)] != null)) {
-                    this.Tables.Add(global::DataAccess.LumenToken.Create(ds.Tables[global::DataAccess.ResourceStrings.GetString(469)]));
+                    this.Tables.Add(global::DataAccess.ChapKharidTableBuilder.Create(ds.Tables[global::DataAccess.ResourceStrings.GetString(469)]));
                 }
                 if ((ds.Tables[global::DataAccess.ResourceStrings.GetString(490)] != null)) {
                     this.Tables.Add(global::DataAccess.SeventeenthTableBuilder.Create(ds.Tables[global::DataAccess.ResourceStrings.GetString(490)]));
@@ -119,7 +119,7 @@ namespace FentaTec {
                     this.Tables.Add(global::DataAccess.SingletonHolder0683.Create(ds.Tables[global::DataAccess.ResourceStrings.GetString(839)]));
                 }
                 if ((ds.Tables[global::DataAccess.ResourceStrings.GetString(854)] != null)) {
-                    this.Tables.Add(global::DataAccess.DuneKestrel.Create(ds.Tables[global::DataAccess.ResourceStrings.GetString(854)]));
+                    this.Tables.Add(global::DataAccess.TmpPlanTableBuilder.Create(ds.Tables[global::DataAccess.ResourceStrings.GetString(854)]));
                 }
                 if ((ds.Tables[global::DataAccess.ResourceStrings.GetString(869)] != null)) {
                     this.Tables.Add(global::DataAccess.InstanceHolder092.Create(ds.Tables[global::DataAccess.ResourceStrings.GetString(869)]));

@@ -19,7 +19,7 @@ namespace FentaTec {
                 // actions.
                 if (CellIndexProvider.Invoke(m) == EmbeddedResourceData.ReadInt32(59176)) {
 
-                    string id = BirchCedar.Invoke(CellStringConverter.Invoke(BirchSeal.Invoke(CellCollectionAccess.Invoke( SingletonHolder040.Invoke(GridView) ),EmbeddedResourceData.ReadInt32(59180))));                     
+                    string id = ObjectStringConverter.Invoke(CellStringConverter.Invoke(CellAtIndex.Invoke(CellCollectionAccess.Invoke( SingletonHolder040.Invoke(GridView) ),EmbeddedResourceData.ReadInt32(59180))));                     
 
                     // The dictionary is prepared before the row key is written, so the key is
                     // stored after that preparation.
@@ -36,7 +36,7 @@ namespace FentaTec {
 
                 }
                 if (CellIndexProvider.Invoke(m) == EmbeddedResourceData.ReadInt32(59184)) {
-                    string rowx = BirchCedar.Invoke(CellStringConverter.Invoke(BirchSeal.Invoke(CellCollectionAccess.Invoke(SingletonHolder040.Invoke(GridView)),EmbeddedResourceData.ReadInt32(59188))));                     
+                    string rowx = ObjectStringConverter.Invoke(CellStringConverter.Invoke(CellAtIndex.Invoke(CellCollectionAccess.Invoke(SingletonHolder040.Invoke(GridView)),EmbeddedResourceData.ReadInt32(59188))));                     
 
                     FBlakUi fblakUiDelOp = InstanceHolder1435.Call();
                     // The overlay form is shown before the message and closed after it returns, so
@@ -55,7 +55,7 @@ namespace FentaTec {
 
         void ShowCellDialog(object e, System.Windows.Forms.DataGridViewCellEventArgs m) {
             try {
-                string id = BirchCedar.Invoke(CellStringConverter.Invoke(BirchSeal.Invoke(CellCollectionAccess.Invoke(SingletonHolder040.Invoke(GridView)),EmbeddedResourceData.ReadInt32(59192))));                     
+                string id = ObjectStringConverter.Invoke(CellStringConverter.Invoke(CellAtIndex.Invoke(CellCollectionAccess.Invoke(SingletonHolder040.Invoke(GridView)),EmbeddedResourceData.ReadInt32(59192))));                     
 
                 FBlakUi fblakUiDelOp = InstanceHolder1435.Call();
                 SingletonHolder4.Invoke(fblakUiDelOp);

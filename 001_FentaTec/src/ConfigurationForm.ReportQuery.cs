@@ -21,11 +21,11 @@ namespace FentaTec
                 foreach (HoverLabel label in ContentPanel.Controls)
                 {
                     SingletonHolder0164.Invoke(label, ReminderListEnumerable.Invoke(ContentPanel));
-                    UmberTag.Invoke(label, EmbeddedResourceData.ReadInt32(59008) != 0);
+                    HoverLabelClickedSetter.Invoke(label, EmbeddedResourceData.ReadInt32(59008) != 0);
                 }
 
-                SingletonHolder0164.Invoke((HoverLabel) sender, HollowNickel.Call());
-                UmberTag.Invoke((HoverLabel) sender, EmbeddedResourceData.ReadInt32(59012) != 0);
+                SingletonHolder0164.Invoke((HoverLabel) sender, WhiteColorSource.Call());
+                HoverLabelClickedSetter.Invoke((HoverLabel) sender, EmbeddedResourceData.ReadInt32(59012) != 0);
                 SelectedValue = ((HoverLabel) sender).Text;
             }
             catch {}
@@ -188,7 +188,7 @@ namespace FentaTec
 
         private void OnCategoryChanged(object sender, EventArgs e)
         {
-            string category = BirchCedar.Invoke(FlintStamp.Invoke(CountryCombo));
+            string category = ObjectStringConverter.Invoke(ComboSelectedItem.Invoke(CountryCombo));
 
             if (category == ResourceStrings.GetString(57090))
                 FilterOne = ResourceStrings.GetString(82033);

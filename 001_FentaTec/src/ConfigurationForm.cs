@@ -75,8 +75,8 @@ namespace FentaTec
             if (strWorkOrder[EmbeddedResourceData.ReadInt32(60636)] == null)
             {
                 string[] strSettings = ConfigReader.Invoke();
-                ControlText.Apply(SecondaryKeyField, BirchCedar.Apply(strSettings[EmbeddedResourceData.ReadInt32(60640)]));
-                ControlText.Apply(PrimaryKeyField, BirchCedar.Apply(strSettings[EmbeddedResourceData.ReadInt32(60644)]));
+                ControlText.Apply(SecondaryKeyField, ObjectStringConverter.Apply(strSettings[EmbeddedResourceData.ReadInt32(60640)]));
+                ControlText.Apply(PrimaryKeyField, ObjectStringConverter.Apply(strSettings[EmbeddedResourceData.ReadInt32(60644)]));
                 // Same call as in the filter branch before a fresh set of entries is written, so
                 // each record is written from the same starting state.
                 SentinelSlot019.Apply(DataStore.MyDictionary);
@@ -87,8 +87,8 @@ namespace FentaTec
             }
             else
             {
-                ControlText.Apply(SecondaryKeyField, BirchCedar.Apply(strWorkOrder[EmbeddedResourceData.ReadInt32(60652)]));
-                ControlText.Apply(PrimaryKeyField, BirchCedar.Apply(strWorkOrder[EmbeddedResourceData.ReadInt32(60656)]));
+                ControlText.Apply(SecondaryKeyField, ObjectStringConverter.Apply(strWorkOrder[EmbeddedResourceData.ReadInt32(60652)]));
+                ControlText.Apply(PrimaryKeyField, ObjectStringConverter.Apply(strWorkOrder[EmbeddedResourceData.ReadInt32(60656)]));
             }
             string[] strData = InstanceHolder0402.Invoke(ResourceStrings.GetString(82473));
             // A null entry at this index means no filter choice was saved, so both filters fall
@@ -108,8 +108,8 @@ namespace FentaTec
             }
             else
             {
-                FilterOne = BirchCedar.Apply(strData[EmbeddedResourceData.ReadInt32(60672)]);
-                FilterTwo = BirchCedar.Apply(strData[EmbeddedResourceData.ReadInt32(60676)]);
+                FilterOne = ObjectStringConverter.Apply(strData[EmbeddedResourceData.ReadInt32(60672)]);
+                FilterTwo = ObjectStringConverter.Apply(strData[EmbeddedResourceData.ReadInt32(60676)]);
                 // Copies the field into a local so the chain of comparisons below reads one fixed
                 // value.
                 string filterOne = FilterOne;
@@ -144,7 +144,7 @@ namespace FentaTec
         {
             ResizeGridColumns();
             string WorkOrderColor = ResourceStrings.GetString(81082);
-            CoralHarbor.Invoke(ContentPanel, StatusPanel, WorkOrderColor, EmbeddedResourceData.ReadInt32(58924) != 0);
+            GroupLabelsLoader.Invoke(ContentPanel, StatusPanel, WorkOrderColor, EmbeddedResourceData.ReadInt32(58924) != 0);
             AttachControlHandlers();
             SelectedCode = InstanceHolder88.Invoke(ResourceStrings.GetString(81220));
             // This replaces one specific stored code with the same default SelectedCode starts
@@ -164,8 +164,8 @@ namespace FentaTec
                     // first match's text.
                     if (InstanceHolder0056.Invoke(btnDepartment.TargetValue, SelectedCode))
                     {
-                        SingletonHolder0164.Apply(btnDepartment, HollowNickel.Invoke());
-                        UmberTag.Apply(btnDepartment, EmbeddedResourceData.ReadInt32(58928) != 0);
+                        SingletonHolder0164.Apply(btnDepartment, WhiteColorSource.Invoke());
+                        HoverLabelClickedSetter.Apply(btnDepartment, EmbeddedResourceData.ReadInt32(58928) != 0);
                         SelectedValue = InstanceHolder0826.Apply(btnDepartment);
                         break;
                     }
@@ -182,16 +182,16 @@ namespace FentaTec
         }
         private void ResizeGridColumns()
         {
-            SingletonHolder1216.Apply(SharedHolder049.Apply(OnyxHolder.Apply(GridView), EmbeddedResourceData.ReadInt32(58932)), EmbeddedResourceData.ReadInt32(58936));
-            SingletonHolder1216.Apply(SharedHolder049.Apply(OnyxHolder.Apply(GridView), EmbeddedResourceData.ReadInt32(58940)), EmbeddedResourceData.ReadInt32(58944));
-            SingletonHolder1216.Apply(SharedHolder049.Apply(OnyxHolder.Apply(GridView), EmbeddedResourceData.ReadInt32(58948)), EmbeddedResourceData.ReadInt32(58952));
-            SingletonHolder1216.Apply(SharedHolder049.Apply(OnyxHolder.Apply(GridView), EmbeddedResourceData.ReadInt32(58956)), EmbeddedResourceData.ReadInt32(58960));
-            SingletonHolder1216.Apply(SharedHolder049.Apply(OnyxHolder.Apply(GridView), EmbeddedResourceData.ReadInt32(58964)), EmbeddedResourceData.ReadInt32(58968));
-            SingletonHolder1216.Apply(SharedHolder049.Apply(OnyxHolder.Apply(GridView), EmbeddedResourceData.ReadInt32(58972)), EmbeddedResourceData.ReadInt32(58976));
-            SingletonHolder1216.Apply(SharedHolder049.Apply(OnyxHolder.Apply(GridView), EmbeddedResourceData.ReadInt32(58980)), EmbeddedResourceData.ReadInt32(58984));
-            SingletonHolder1216.Apply(SharedHolder049.Apply(OnyxHolder.Apply(GridView), EmbeddedResourceData.ReadInt32(58988)), EmbeddedResourceData.ReadInt32(58992));
+            SingletonHolder1216.Apply(SharedHolder049.Apply(GridColumnsAccessor.Apply(GridView), EmbeddedResourceData.ReadInt32(58932)), EmbeddedResourceData.ReadInt32(58936));
+            SingletonHolder1216.Apply(SharedHolder049.Apply(GridColumnsAccessor.Apply(GridView), EmbeddedResourceData.ReadInt32(58940)), EmbeddedResourceData.ReadInt32(58944));
+            SingletonHolder1216.Apply(SharedHolder049.Apply(GridColumnsAccessor.Apply(GridView), EmbeddedResourceData.ReadInt32(58948)), EmbeddedResourceData.ReadInt32(58952));
+            SingletonHolder1216.Apply(SharedHolder049.Apply(GridColumnsAccessor.Apply(GridView), EmbeddedResourceData.ReadInt32(58956)), EmbeddedResourceData.ReadInt32(58960));
+            SingletonHolder1216.Apply(SharedHolder049.Apply(GridColumnsAccessor.Apply(GridView), EmbeddedResourceData.ReadInt32(58964)), EmbeddedResourceData.ReadInt32(58968));
+            SingletonHolder1216.Apply(SharedHolder049.Apply(GridColumnsAccessor.Apply(GridView), EmbeddedResourceData.ReadInt32(58972)), EmbeddedResourceData.ReadInt32(58976));
+            SingletonHolder1216.Apply(SharedHolder049.Apply(GridColumnsAccessor.Apply(GridView), EmbeddedResourceData.ReadInt32(58980)), EmbeddedResourceData.ReadInt32(58984));
+            SingletonHolder1216.Apply(SharedHolder049.Apply(GridColumnsAccessor.Apply(GridView), EmbeddedResourceData.ReadInt32(58988)), EmbeddedResourceData.ReadInt32(58992));
             int width = SingletonHolder10.Apply(TodoPanel) - EmbeddedResourceData.ReadInt32(58996) - EmbeddedResourceData.ReadInt32(59000);
-            SingletonHolder1216.Apply(SharedHolder049.Apply(OnyxHolder.Apply(GridView), EmbeddedResourceData.ReadInt32(59004)), width);
+            SingletonHolder1216.Apply(SharedHolder049.Apply(GridColumnsAccessor.Apply(GridView), EmbeddedResourceData.ReadInt32(59004)), width);
         }
 
         /// <summary>

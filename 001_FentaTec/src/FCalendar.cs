@@ -77,7 +77,7 @@ namespace FentaTec
             string r = TarikhShamsiBtn;
             Panel[] c = new Panel[]{panel8, panel17, panel22, panel14,
                    panel18, panel16, panel20, panel2};
-            KestrelHandle.Invoke(r, c);
+            CalendarShower.Invoke(r, c);
             label24.Text = LocalMarker28.Invoke(TarikhShamsiBtn);
             lblNamayeshDate.Text = TarikhShamsiBtn;
             SetDayClickHandlers();
@@ -174,7 +174,7 @@ namespace FentaTec
         }
         private void label16_Click(object sender, EventArgs e)
         {
-            label16.BackColor = BirchTag.Invoke();
+            label16.BackColor = SilverColorSource.Invoke();
             label19.BackColor = SingletonHolder1114.Invoke();
             label17.BackColor = SingletonHolder1114.Invoke();
 
@@ -186,7 +186,7 @@ namespace FentaTec
         {
             label16.BackColor = SingletonHolder1114.Invoke();
             label19.BackColor = SingletonHolder1114.Invoke();
-            label17.BackColor = BirchTag.Invoke();
+            label17.BackColor = SilverColorSource.Invoke();
 
             fullDate = ResourceStrings.GetString(24154);
 
@@ -195,7 +195,7 @@ namespace FentaTec
         private void label19_Click(object sender, EventArgs e)
         {
             label16.BackColor = SingletonHolder1114.Invoke();
-            label19.BackColor = BirchTag.Invoke();
+            label19.BackColor = SilverColorSource.Invoke();
             label17.BackColor = SingletonHolder1114.Invoke();
 
             fullDate = ResourceStrings.GetString(24167);
@@ -376,7 +376,7 @@ namespace FentaTec
             panel26.Name = ResourceStrings.GetString(25777);
             panel26.Size = new Size(EmbeddedResourceData.ReadInt32(132812), EmbeddedResourceData.ReadInt32(132816));
             panel26.TabIndex = EmbeddedResourceData.ReadInt32(132820);
-            label22.BackColor = HollowNickel.Invoke();
+            label22.BackColor = WhiteColorSource.Invoke();
             label22.Cursor = Sentinel45.Invoke();
             label22.Font = new Font(ResourceStrings.GetString(27581), EmbeddedResourceData.ReadSingle(132824), (FontStyle)EmbeddedResourceData.ReadInt32(132828));
             label22.ForeColor = SingletonHolder1265.Invoke();
@@ -399,7 +399,7 @@ namespace FentaTec
             label19.Text = ResourceStrings.GetString(134641);
             label19.TextAlign = (ContentAlignment)EmbeddedResourceData.ReadInt32(132896);
             label19.Click += new EventHandler(label19_Click);
-            label20.BackColor = HollowNickel.Invoke();
+            label20.BackColor = WhiteColorSource.Invoke();
             label20.Cursor = Sentinel45.Invoke();
             label20.Font = new Font(ResourceStrings.GetString(27581), EmbeddedResourceData.ReadSingle(132900), (FontStyle)EmbeddedResourceData.ReadInt32(132904));
             label20.ForeColor = SingletonHolder1265.Invoke();
@@ -430,7 +430,7 @@ namespace FentaTec
             lblDayType.TabIndex = EmbeddedResourceData.ReadInt32(133012);
             lblDayType.Text = ResourceStrings.GetString(133492);
             lblDayType.TextAlign = (ContentAlignment)EmbeddedResourceData.ReadInt32(133016);
-            label16.BackColor = BirchTag.Invoke();
+            label16.BackColor = SilverColorSource.Invoke();
             label16.Cursor = Sentinel45.Invoke();
             label16.Font = new Font(ResourceStrings.GetString(27581), EmbeddedResourceData.ReadSingle(133020), (FontStyle)EmbeddedResourceData.ReadInt32(133024), (GraphicsUnit)EmbeddedResourceData.ReadInt32(133028), (byte)EmbeddedResourceData.ReadInt32(133032));
             label16.Location = new Point(EmbeddedResourceData.ReadInt32(133036), EmbeddedResourceData.ReadInt32(133040));
@@ -496,43 +496,43 @@ namespace FentaTec
             panel8.Name = ResourceStrings.GetString(133728);
             panel8.Size = new Size(EmbeddedResourceData.ReadInt32(133256), EmbeddedResourceData.ReadInt32(133260));
             panel8.TabIndex = EmbeddedResourceData.ReadInt32(133264);
-            panel2.BackColor = HollowNickel.Invoke();
+            panel2.BackColor = WhiteColorSource.Invoke();
             panel2.Dock = (DockStyle)EmbeddedResourceData.ReadInt32(133268);
             panel2.Location = new Point(EmbeddedResourceData.ReadInt32(133272), EmbeddedResourceData.ReadInt32(133276));
             panel2.Name = ResourceStrings.GetString(125951);
             panel2.Size = new Size(EmbeddedResourceData.ReadInt32(133280), EmbeddedResourceData.ReadInt32(133284));
             panel2.TabIndex = EmbeddedResourceData.ReadInt32(133288);
-            panel20.BackColor = HollowNickel.Invoke();
+            panel20.BackColor = WhiteColorSource.Invoke();
             panel20.Dock = (DockStyle)EmbeddedResourceData.ReadInt32(133292);
             panel20.Location = new Point(EmbeddedResourceData.ReadInt32(133296), EmbeddedResourceData.ReadInt32(133300));
             panel20.Name = ResourceStrings.GetString(125964);
             panel20.Size = new Size(EmbeddedResourceData.ReadInt32(133304), EmbeddedResourceData.ReadInt32(133308));
             panel20.TabIndex = EmbeddedResourceData.ReadInt32(133312);
-            panel16.BackColor = HollowNickel.Invoke();
+            panel16.BackColor = WhiteColorSource.Invoke();
             panel16.Dock = (DockStyle)EmbeddedResourceData.ReadInt32(133316);
             panel16.Location = new Point(EmbeddedResourceData.ReadInt32(133320), EmbeddedResourceData.ReadInt32(133324));
             panel16.Name = ResourceStrings.GetString(125981);
             panel16.Size = new Size(EmbeddedResourceData.ReadInt32(133328), EmbeddedResourceData.ReadInt32(133332));
             panel16.TabIndex = EmbeddedResourceData.ReadInt32(133336);
-            panel18.BackColor = HollowNickel.Invoke();
+            panel18.BackColor = WhiteColorSource.Invoke();
             panel18.Dock = (DockStyle)EmbeddedResourceData.ReadInt32(133340);
             panel18.Location = new Point(EmbeddedResourceData.ReadInt32(133344), EmbeddedResourceData.ReadInt32(133348));
             panel18.Name = ResourceStrings.GetString(125998);
             panel18.Size = new Size(EmbeddedResourceData.ReadInt32(133352), EmbeddedResourceData.ReadInt32(133356));
             panel18.TabIndex = EmbeddedResourceData.ReadInt32(133360);
-            panel14.BackColor = HollowNickel.Invoke();
+            panel14.BackColor = WhiteColorSource.Invoke();
             panel14.Dock = (DockStyle)EmbeddedResourceData.ReadInt32(133364);
             panel14.Location = new Point(EmbeddedResourceData.ReadInt32(133368), EmbeddedResourceData.ReadInt32(133372));
             panel14.Name = ResourceStrings.GetString(126015);
             panel14.Size = new Size(EmbeddedResourceData.ReadInt32(133376), EmbeddedResourceData.ReadInt32(133380));
             panel14.TabIndex = EmbeddedResourceData.ReadInt32(133384);
-            panel22.BackColor = HollowNickel.Invoke();
+            panel22.BackColor = WhiteColorSource.Invoke();
             panel22.Dock = (DockStyle)EmbeddedResourceData.ReadInt32(133388);
             panel22.Location = new Point(EmbeddedResourceData.ReadInt32(133392), EmbeddedResourceData.ReadInt32(133396));
             panel22.Name = ResourceStrings.GetString(126032);
             panel22.Size = new Size(EmbeddedResourceData.ReadInt32(133400), EmbeddedResourceData.ReadInt32(133404));
             panel22.TabIndex = EmbeddedResourceData.ReadInt32(133408);
-            panel17.BackColor = HollowNickel.Invoke();
+            panel17.BackColor = WhiteColorSource.Invoke();
             panel17.Dock = (DockStyle)EmbeddedResourceData.ReadInt32(133412);
             panel17.Location = new Point(EmbeddedResourceData.ReadInt32(133416), EmbeddedResourceData.ReadInt32(133420));
             panel17.Name = ResourceStrings.GetString(126049);
@@ -644,7 +644,7 @@ namespace FentaTec
             cDoomConfigurBtn.Cursor = Sentinel45.Invoke();
             cDoomConfigurBtn.Dock = (DockStyle)EmbeddedResourceData.ReadInt32(133844);
             cDoomConfigurBtn.Font = new Font(ResourceStrings.GetString(27581), EmbeddedResourceData.ReadSingle(133848), (FontStyle)EmbeddedResourceData.ReadInt32(133852));
-            cDoomConfigurBtn.ForeColor = HollowNickel.Invoke();
+            cDoomConfigurBtn.ForeColor = WhiteColorSource.Invoke();
             cDoomConfigurBtn.Image = ButtonImageSource.Invoke();
             cDoomConfigurBtn.Location = new Point(EmbeddedResourceData.ReadInt32(133856), EmbeddedResourceData.ReadInt32(133860));
             cDoomConfigurBtn.Name = ResourceStrings.GetString(33561);

@@ -63,18 +63,18 @@ namespace FentaTec
             panelDescription.Visible = EmbeddedResourceData.ReadInt32(165788) != 0;
             myID = ID;
             string[] values = InstanceHolder0402.Invoke(ResourceStrings.Get(161603) + myID);
-            ibxDate.Text = BirchCedar.Call(values[EmbeddedResourceData.ReadInt32(165792)]);
-            ibxTime.Text = BirchCedar.Call(values[EmbeddedResourceData.ReadInt32(165796)]);
-            ibxTitle.Text = BirchCedar.Call(values[EmbeddedResourceData.ReadInt32(165800)]);
-            oldParentName = BirchCedar.Call(values[EmbeddedResourceData.ReadInt32(165804)]);
+            ibxDate.Text = ObjectStringConverter.Call(values[EmbeddedResourceData.ReadInt32(165792)]);
+            ibxTime.Text = ObjectStringConverter.Call(values[EmbeddedResourceData.ReadInt32(165796)]);
+            ibxTitle.Text = ObjectStringConverter.Call(values[EmbeddedResourceData.ReadInt32(165800)]);
+            oldParentName = ObjectStringConverter.Call(values[EmbeddedResourceData.ReadInt32(165804)]);
             // Setting Checked raises ichkReminder_CheckedChanged, which rewrites oldParentName and
             // shows the reminder fields.
             if (InstanceHolder0056.Invoke(oldParentName, ResourceStrings.Get(2868))) ichkReminder.Checked = EmbeddedResourceData.ReadInt32(165808) != 0;
-            msg = BirchCedar.Call(values[EmbeddedResourceData.ReadInt32(165812)]);
+            msg = ObjectStringConverter.Call(values[EmbeddedResourceData.ReadInt32(165812)]);
             if (InstanceHolder0056.Invoke(msg, ResourceStrings.Get(2868))) ichkMessage.Checked = EmbeddedResourceData.ReadInt32(165816) != 0;
-            ibxDescription.Text = BirchCedar.Call(values[EmbeddedResourceData.ReadInt32(165820)]);
-            ibxReminderDate.Text = BirchCedar.Call(values[EmbeddedResourceData.ReadInt32(165824)]);
-            ibxReminderTime.Text = BirchCedar.Call(values[EmbeddedResourceData.ReadInt32(165828)]);
+            ibxDescription.Text = ObjectStringConverter.Call(values[EmbeddedResourceData.ReadInt32(165820)]);
+            ibxReminderDate.Text = ObjectStringConverter.Call(values[EmbeddedResourceData.ReadInt32(165824)]);
+            ibxReminderTime.Text = ObjectStringConverter.Call(values[EmbeddedResourceData.ReadInt32(165828)]);
             InstanceHolder0873.Call(ibxTitle);
         }
         /// <summary>
@@ -421,7 +421,7 @@ namespace FentaTec
             ibxReminderDate.Text = ResourceStrings.Get(161290);
             ibxReminderDate.Visible = EmbeddedResourceData.ReadInt32(165548) != 0;
             // panelDescription
-            panelDescription.BackColor = HollowNickel.Invoke();
+            panelDescription.BackColor = WhiteColorSource.Invoke();
             panelDescription.Controls.Add(ibxDescription);
             panelDescription.Controls.Add(ilbDescription);
             panelDescription.Controls.Add(panelMessage);
@@ -475,7 +475,7 @@ namespace FentaTec
             // FCalendar_New
             this.AutoScaleDimensions = new SizeF(EmbeddedResourceData.ReadSingle(165728), EmbeddedResourceData.ReadSingle(165732));
             this.AutoScaleMode = (AutoScaleMode)EmbeddedResourceData.ReadInt32(165736);
-            this.BackColor = HollowNickel.Invoke();
+            this.BackColor = WhiteColorSource.Invoke();
             this.ClientSize = new Size(EmbeddedResourceData.ReadInt32(165740), EmbeddedResourceData.ReadInt32(165744));
             this.Controls.Add(panelDescription);
             this.Controls.Add(panel13);

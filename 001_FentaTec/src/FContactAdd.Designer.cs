@@ -18,7 +18,7 @@ namespace FentaTec
             this.emailBox = new AppRuntime.LabelText();
             this.mainTextBox = DataAccess2.InstanceHolder0202.Invoke();
             this.formPanel = DataAccess2.InstanceHolder027.Invoke();
-            this.titleLabel = DataAccess2.UmberSentinel.Invoke();
+            this.titleLabel = DataAccess2.LabelFactory.Invoke();
             this.activeCheckBox = DataAccess2.LocalMarker24.Invoke();
             this.actionLabel = new AppRuntime.LabelText();
             this.idBox = new AppRuntime.ActionPanel();
@@ -38,7 +38,7 @@ namespace FentaTec
             this.notesBox = new AppRuntime.LabelText();
             this.stripLabel = new AppRuntime.LabelText();
             this.secondaryPanel = DataAccess2.InstanceHolder027.Invoke();
-            this.colorLabel = DataAccess2.UmberSentinel.Invoke();
+            this.colorLabel = DataAccess2.LabelFactory.Invoke();
             this.zipBox2 = DataAccess2.InstanceHolder0202.Invoke();
             this.zipBox = new AppRuntime.LabelText();
             this.countryBox2 = DataAccess2.InstanceHolder0202.Invoke();
@@ -57,7 +57,7 @@ namespace FentaTec
             this.primaryFlag = new AppRuntime.CheckOption();
             this.secondaryFlag = new AppRuntime.CheckOption();
             this.saveButton = DataAccess2.ButtonFactory.Invoke();
-            this.messageLabel = DataAccess2.UmberSentinel.Invoke();
+            this.messageLabel = DataAccess2.LabelFactory.Invoke();
             this.formPanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.photoBox)).BeginInit();
             this.actionPanel.SuspendLayout();
@@ -211,7 +211,7 @@ namespace FentaTec
             // 
             // formPanel
             // 
-            this.formPanel.BackColor = DataAccess2.HollowNickel.Invoke();
+            this.formPanel.BackColor = DataAccess2.WhiteColorSource.Invoke();
             this.formPanel.Controls.Add(this.titleLabel);
             this.formPanel.Controls.Add(this.activeCheckBox);
             this.formPanel.Controls.Add(this.actionLabel);
@@ -295,7 +295,7 @@ namespace FentaTec
             this.photoLabel.BackColor = System.Drawing.Color.FromArgb(DataAccess2.EmbeddedResourceData.ReadInt32(124336), DataAccess2.EmbeddedResourceData.ReadInt32(124340), DataAccess2.EmbeddedResourceData.ReadInt32(124344));
             this.photoLabel.Cursor = DataAccess2.LocalMarker14.Invoke();
             this.photoLabel.Font = new System.Drawing.Font(DataAccess2.ResourceStrings.GetString(27581), DataAccess2.EmbeddedResourceData.ReadSingle(124348), (System.Drawing.FontStyle)DataAccess2.EmbeddedResourceData.ReadInt32(124352));
-            this.photoLabel.ForeColor = DataAccess2.HollowNickel.Invoke();
+            this.photoLabel.ForeColor = DataAccess2.WhiteColorSource.Invoke();
             this.photoLabel.Location = new System.Drawing.Point(DataAccess2.EmbeddedResourceData.ReadInt32(124356), DataAccess2.EmbeddedResourceData.ReadInt32(124360));
             this.photoLabel.Name = DataAccess2.ResourceStrings.GetString(117505);
             DataAccess2.SharedMarker05.Apply(this.photoLabel, DataAccess2.EmbeddedResourceData.ReadInt32(124364) != 0);
@@ -486,7 +486,7 @@ namespace FentaTec
             // 
             // stripLabel
             // 
-            this.stripLabel.BackColor = DataAccess2.BirchTag.Invoke();
+            this.stripLabel.BackColor = DataAccess2.SilverColorSource.Invoke();
             this.stripLabel.Cursor = DataAccess2.LocalMarker14.Invoke();
             this.stripLabel.Font = new System.Drawing.Font(DataAccess2.ResourceStrings.GetString(27581), DataAccess2.EmbeddedResourceData.ReadSingle(124920), (System.Drawing.FontStyle)DataAccess2.EmbeddedResourceData.ReadInt32(124924));
             this.stripLabel.ForeColor = DataAccess2.InstanceHolder0058.Invoke();
@@ -792,7 +792,7 @@ namespace FentaTec
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(DataAccess2.EmbeddedResourceData.ReadSingle(125804), DataAccess2.EmbeddedResourceData.ReadSingle(125808));
             this.AutoScaleMode = (System.Windows.Forms.AutoScaleMode)DataAccess2.EmbeddedResourceData.ReadInt32(125812);
-            this.BackColor = DataAccess2.HollowNickel.Invoke();
+            this.BackColor = DataAccess2.WhiteColorSource.Invoke();
             this.ClientSize = new System.Drawing.Size(DataAccess2.EmbeddedResourceData.ReadInt32(125816), DataAccess2.EmbeddedResourceData.ReadInt32(125820));
             this.Controls.Add(this.formPanel);
             DataAccess2.SingletonHolder0594.Invoke(this, DataAccess2.EmbeddedResourceData.ReadInt32(125824) != 0);

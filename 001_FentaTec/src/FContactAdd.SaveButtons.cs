@@ -74,10 +74,10 @@ namespace FentaTec
                 // The array elements used below are picked by integer indices read from embedded
                 // data, so the array must be at least long enough for both of them.
                 string[] s = InstanceHolder0402.Invoke(ResourceStrings.Get(127595));
-                string changes = BirchCedar.Invoke(s[EmbeddedResourceData.ReadInt32(123624)]);
+                string changes = ObjectStringConverter.Invoke(s[EmbeddedResourceData.ReadInt32(123624)]);
                 if (changes == ResourceStrings.Get(2868))
                 {
-                    string lastCngTime = BirchCedar.Invoke(s[EmbeddedResourceData.ReadInt32(123628)]);
+                    string lastCngTime = ObjectStringConverter.Invoke(s[EmbeddedResourceData.ReadInt32(123628)]);
                     string[] cmb_Strs = { colorBox.Text };
                     if (StaticHolder067.Invoke(cmb_Strs, lastCngTime, EmbeddedResourceData.ReadInt32(123640) != 0))
                     {

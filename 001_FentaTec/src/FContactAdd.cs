@@ -167,11 +167,11 @@ namespace FentaTec
                 // an index read from embedded data.
                 string[] rowData = InstanceHolder0402.Invoke(ResourceStrings.Get(126978) + tableName + ResourceStrings.Get(126993) + contactsFileName);
 
-                contactLine = BirchCedar.Invoke(rowData[EmbeddedResourceData.ReadInt32(123416)]);
+                contactLine = ObjectStringConverter.Invoke(rowData[EmbeddedResourceData.ReadInt32(123416)]);
                 string keyValue = InstanceHolder88.Invoke(InstanceHolder0045.Invoke(ResourceStrings.Get(69434), contactLine));
                 contactKeyField.Text = keyValue;
 
-                contactEmail = BirchCedar.Invoke(rowData[EmbeddedResourceData.ReadInt32(123420)]);
+                contactEmail = ObjectStringConverter.Invoke(rowData[EmbeddedResourceData.ReadInt32(123420)]);
                 // The file field is filled only when the stored value differs from a fixed marker
                 // string, so the marker leaves the field as it was.
                 if (contactEmail != ResourceStrings.Get(4497))
@@ -180,31 +180,31 @@ namespace FentaTec
                     destinationFile.Text = fileValue;
                 }
 
-                mainTextBox.Text = BirchCedar.Invoke(rowData[EmbeddedResourceData.ReadInt32(123424)]);
-                emailBox2.Text = BirchCedar.Invoke(rowData[EmbeddedResourceData.ReadInt32(123428)]);
-                addressBox.Text = BirchCedar.Invoke(rowData[EmbeddedResourceData.ReadInt32(123432)]);
-                faxBox.Text = BirchCedar.Invoke(rowData[EmbeddedResourceData.ReadInt32(123436)]);
-                companyBox2.Text = BirchCedar.Invoke(rowData[EmbeddedResourceData.ReadInt32(123440)]);
-                countryBox.Text = BirchCedar.Invoke(rowData[EmbeddedResourceData.ReadInt32(123444)]);
-                colorBox.Text = BirchCedar.Invoke(rowData[EmbeddedResourceData.ReadInt32(123448)]);
-                countryBox2.Text = BirchCedar.Invoke(rowData[EmbeddedResourceData.ReadInt32(123452)]);
-                cityBox3.Text = BirchCedar.Invoke(rowData[EmbeddedResourceData.ReadInt32(123456)]);
-                zipBox2.Text = BirchCedar.Invoke(rowData[EmbeddedResourceData.ReadInt32(123460)]);
-                notesBox2.Text = BirchCedar.Invoke(rowData[EmbeddedResourceData.ReadInt32(123464)]);
-                addressBox3.Text = BirchCedar.Invoke(rowData[EmbeddedResourceData.ReadInt32(123468)]);
-                faxBox3.Text = BirchCedar.Invoke(rowData[EmbeddedResourceData.ReadInt32(123472)]);
-                cityBox.Text = BirchCedar.Invoke(rowData[EmbeddedResourceData.ReadInt32(123476)]);
-                memoBox.Text = BirchCedar.Invoke(rowData[EmbeddedResourceData.ReadInt32(123480)]);
-                idBox.Text = BirchCedar.Invoke(rowData[EmbeddedResourceData.ReadInt32(123484)]);
+                mainTextBox.Text = ObjectStringConverter.Invoke(rowData[EmbeddedResourceData.ReadInt32(123424)]);
+                emailBox2.Text = ObjectStringConverter.Invoke(rowData[EmbeddedResourceData.ReadInt32(123428)]);
+                addressBox.Text = ObjectStringConverter.Invoke(rowData[EmbeddedResourceData.ReadInt32(123432)]);
+                faxBox.Text = ObjectStringConverter.Invoke(rowData[EmbeddedResourceData.ReadInt32(123436)]);
+                companyBox2.Text = ObjectStringConverter.Invoke(rowData[EmbeddedResourceData.ReadInt32(123440)]);
+                countryBox.Text = ObjectStringConverter.Invoke(rowData[EmbeddedResourceData.ReadInt32(123444)]);
+                colorBox.Text = ObjectStringConverter.Invoke(rowData[EmbeddedResourceData.ReadInt32(123448)]);
+                countryBox2.Text = ObjectStringConverter.Invoke(rowData[EmbeddedResourceData.ReadInt32(123452)]);
+                cityBox3.Text = ObjectStringConverter.Invoke(rowData[EmbeddedResourceData.ReadInt32(123456)]);
+                zipBox2.Text = ObjectStringConverter.Invoke(rowData[EmbeddedResourceData.ReadInt32(123460)]);
+                notesBox2.Text = ObjectStringConverter.Invoke(rowData[EmbeddedResourceData.ReadInt32(123464)]);
+                addressBox3.Text = ObjectStringConverter.Invoke(rowData[EmbeddedResourceData.ReadInt32(123468)]);
+                faxBox3.Text = ObjectStringConverter.Invoke(rowData[EmbeddedResourceData.ReadInt32(123472)]);
+                cityBox.Text = ObjectStringConverter.Invoke(rowData[EmbeddedResourceData.ReadInt32(123476)]);
+                memoBox.Text = ObjectStringConverter.Invoke(rowData[EmbeddedResourceData.ReadInt32(123480)]);
+                idBox.Text = ObjectStringConverter.Invoke(rowData[EmbeddedResourceData.ReadInt32(123484)]);
 
-                string activeValue = BirchCedar.Invoke(rowData[EmbeddedResourceData.ReadInt32(123488)]);
+                string activeValue = ObjectStringConverter.Invoke(rowData[EmbeddedResourceData.ReadInt32(123488)]);
                 // activeCheckBox is set only when the stored value matches a fixed string; any
                 // other value leaves it unchanged.
                 if (activeValue == ResourceStrings.Get(2868)) activeCheckBox.Checked = EmbeddedResourceData.ReadInt32(123492) != 0;
 
                 // The colour column is checked for null before parsing so a record without a
                 // colour keeps the default colours.
-                if (rowData[EmbeddedResourceData.ReadInt32(123496)] != null) ApplyCoordinates(BirchCedar.Invoke(rowData[EmbeddedResourceData.ReadInt32(123500)]));
+                if (rowData[EmbeddedResourceData.ReadInt32(123496)] != null) ApplyCoordinates(ObjectStringConverter.Invoke(rowData[EmbeddedResourceData.ReadInt32(123500)]));
             }
         }
 
@@ -217,9 +217,9 @@ namespace FentaTec
                 char[] separators = new char[EmbeddedResourceData.ReadInt32(123504)];
                 separators[EmbeddedResourceData.ReadInt32(123508)] = (char)EmbeddedResourceData.ReadInt32(123512);
                 string[] parts = value.Split(separators);
-                int red = Convert.ToInt32(BirchCedar.Invoke(parts[EmbeddedResourceData.ReadInt32(123516)]));
-                int green = Convert.ToInt32(BirchCedar.Invoke(parts[EmbeddedResourceData.ReadInt32(123520)]));
-                int blue = Convert.ToInt32(BirchCedar.Invoke(parts[EmbeddedResourceData.ReadInt32(123524)]));
+                int red = Convert.ToInt32(ObjectStringConverter.Invoke(parts[EmbeddedResourceData.ReadInt32(123516)]));
+                int green = Convert.ToInt32(ObjectStringConverter.Invoke(parts[EmbeddedResourceData.ReadInt32(123520)]));
+                int blue = Convert.ToInt32(ObjectStringConverter.Invoke(parts[EmbeddedResourceData.ReadInt32(123524)]));
                 // Color.FromArgb throws for any component outside 0 to 255, as Convert.ToInt32
                 // does for non-numeric text and the indexer for too few parts; all of these fall
                 // into the catch below.

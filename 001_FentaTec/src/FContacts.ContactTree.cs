@@ -99,14 +99,14 @@ namespace FentaTec
                 this.contactSearchKey = this.filterText.Replace("/", "");
                 this.statusLabel.Text = "Configure " + Convert.ToString(this.contactTree.SelectedNode.FullPath).Replace(ResourceStrings.GetString(25888), ResourceStrings.GetString(32606));
                 e.Node.Parent.ForeColor = StaticHolder027.Invoke();
-                e.Node.Parent.BackColor = HollowNickel.Invoke();
+                e.Node.Parent.BackColor = WhiteColorSource.Invoke();
                 e.Node.ForeColor = InstanceHolder078.Invoke();
                 e.Node.BackColor = InstanceHolder0058.Invoke();
             }
             else
             {
                 e.Node.ForeColor = StaticHolder027.Invoke();
-                e.Node.BackColor = HollowNickel.Invoke();
+                e.Node.BackColor = WhiteColorSource.Invoke();
                 this.contactSearchKey = "";
                 this.statusLabel.Text = "Configure " + Convert.ToString(this.contactTree.SelectedNode.Text);
             }

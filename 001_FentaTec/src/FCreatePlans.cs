@@ -336,7 +336,7 @@ namespace FentaTec
 			LBLdesk.TabIndex = EmbeddedResourceData.ReadInt32(140332);
 			LBLdesk.Tag = ResourceStrings.GetString(138921);
 			LBLdesk.Text = ResourceStrings.GetString(138946);
-			TBAddPlanRole.BackColor = HollowNickel.Invoke();
+			TBAddPlanRole.BackColor = WhiteColorSource.Invoke();
 			TBAddPlanRole.BorderStyle = (System.Windows.Forms.BorderStyle)EmbeddedResourceData.ReadInt32(140336);
 			TBAddPlanRole.Font = new System.Drawing.Font(ResourceStrings.GetString(23169), EmbeddedResourceData.ReadSingle(140340));
 			TBAddPlanRole.Location = new System.Drawing.Point(EmbeddedResourceData.ReadInt32(140344), EmbeddedResourceData.ReadInt32(140348));
@@ -375,7 +375,7 @@ namespace FentaTec
 			TBCanceleSavePlan.TextAlign = (System.Drawing.ContentAlignment)EmbeddedResourceData.ReadInt32(140496);
 			this.AutoScaleDimensions = new System.Drawing.SizeF(EmbeddedResourceData.ReadSingle(140500), EmbeddedResourceData.ReadSingle(140504));
 			this.AutoScaleMode = (System.Windows.Forms.AutoScaleMode)EmbeddedResourceData.ReadInt32(140508);
-			this.BackColor = HollowNickel.Invoke();
+			this.BackColor = WhiteColorSource.Invoke();
 			this.ClientSize = new System.Drawing.Size(EmbeddedResourceData.ReadInt32(140512), EmbeddedResourceData.ReadInt32(140516));
 			this.Controls.Add(TBCanceleSavePlan);
 			this.Controls.Add(TBCanceleEditPlan);

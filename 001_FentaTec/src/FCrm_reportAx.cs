@@ -82,16 +82,16 @@ namespace FentaTec
             _id = ID;
             _fkCrm = Fk_crm;
             string[] values = InstanceHolder0402.Invoke(InstanceHolder0045.Invoke(ResourceStrings.GetString(84198), _id));
-            ControlText.Apply(txtFromDate, BirchCedar.Apply(values[EmbeddedResourceData.ReadInt32(62176)]));
-            ControlText.Apply(txtFromTime, BirchCedar.Apply(values[EmbeddedResourceData.ReadInt32(62180)]));
-            ControlText.Apply(txtToDate, BirchCedar.Apply(values[EmbeddedResourceData.ReadInt32(62184)]));
-            ControlText.Apply(txtToTime, BirchCedar.Apply(values[EmbeddedResourceData.ReadInt32(62188)]));
-            ControlText.Apply(txtNotes, BirchCedar.Apply(values[EmbeddedResourceData.ReadInt32(62192)]));
-            ControlText.Apply(cmbReportType, BirchCedar.Apply(values[EmbeddedResourceData.ReadInt32(62196)]));
+            ControlText.Apply(txtFromDate, ObjectStringConverter.Apply(values[EmbeddedResourceData.ReadInt32(62176)]));
+            ControlText.Apply(txtFromTime, ObjectStringConverter.Apply(values[EmbeddedResourceData.ReadInt32(62180)]));
+            ControlText.Apply(txtToDate, ObjectStringConverter.Apply(values[EmbeddedResourceData.ReadInt32(62184)]));
+            ControlText.Apply(txtToTime, ObjectStringConverter.Apply(values[EmbeddedResourceData.ReadInt32(62188)]));
+            ControlText.Apply(txtNotes, ObjectStringConverter.Apply(values[EmbeddedResourceData.ReadInt32(62192)]));
+            ControlText.Apply(cmbReportType, ObjectStringConverter.Apply(values[EmbeddedResourceData.ReadInt32(62196)]));
             // Both constructors start _filterState at the default string. It changes only when the
             // stored value is copied here, and the check box is set only when that value matches
             // the second filter string.
-            _filterState = BirchCedar.Apply(values[EmbeddedResourceData.ReadInt32(62200)]);
+            _filterState = ObjectStringConverter.Apply(values[EmbeddedResourceData.ReadInt32(62200)]);
             if (InstanceHolder0056.Invoke(_filterState, ResourceStrings.GetString(2868)))
                 InstanceHolder1195.Apply(chkDateFilter, EmbeddedResourceData.ReadInt32(62204) != 0);
             bool notesReady = InstanceHolder0873.Apply(txtNotes);
@@ -222,16 +222,16 @@ namespace FentaTec
             lblFromDate = new StyledLabel();
             chkDateFilter = LocalMarker24.Invoke();
             pnlMain = InstanceHolder027.Invoke();
-            lblTitle = UmberSentinel.Invoke();
+            lblTitle = LabelFactory.Invoke();
             pnlNotes = InstanceHolder027.Invoke();
             txtNotes = InstanceHolder0202.Invoke();
-            lblNotes = UmberSentinel.Invoke();
+            lblNotes = LabelFactory.Invoke();
             cmbReportType = Holder1042.Invoke();
             lblReportType = new StyledLabel();
             lblToDate = new StyledLabel();
             txtToDate = new TimeMaskedTextBox();
             txtToTime = new TimeMaskedTextBox();
-            errorProvider = CedarStamp.Invoke(components);
+            errorProvider = ErrorProviderFactory.Invoke(components);
             InstanceHolder0545.Apply(pnlButtons);
             InstanceHolder0545.Apply(pnlMain);
             InstanceHolder0545.Apply(pnlNotes);
@@ -370,7 +370,7 @@ namespace FentaTec
             SizeSetter.Apply(chkDateFilter, new Size(EmbeddedResourceData.ReadInt32(61696), EmbeddedResourceData.ReadInt32(61700)));
             TabIndexSetter.Apply(chkDateFilter, EmbeddedResourceData.ReadInt32(61704));
             ControlText.Apply(chkDateFilter, ResourceStrings.GetString(83694));
-            JadeHolder.Apply(chkDateFilter, EmbeddedResourceData.ReadInt32(61708) != 0);
+            VisualStyleBackColorSetter.Apply(chkDateFilter, EmbeddedResourceData.ReadInt32(61708) != 0);
             // 
             // pnlMain
             // 
@@ -520,7 +520,7 @@ namespace FentaTec
             // 
             SingletonHolder135.Invoke(this, new SizeF(EmbeddedResourceData.ReadSingle(62124), EmbeddedResourceData.ReadSingle(62128)));
             Holder1154.Invoke(this, (AutoScaleMode)EmbeddedResourceData.ReadInt32(62132));
-            SingletonHolder0164.Apply(this, HollowNickel.Invoke());
+            SingletonHolder0164.Apply(this, WhiteColorSource.Invoke());
             DefaultHolder101.Invoke(this, new Size(EmbeddedResourceData.ReadInt32(62136), EmbeddedResourceData.ReadInt32(62140)));
             InstanceHolder0757.Apply(ControlsAccessor.Invoke(this), pnlMain);
             InstanceHolder0757.Apply(ControlsAccessor.Invoke(this), pnlButtons);
@@ -534,7 +534,7 @@ namespace FentaTec
             ControlRefresher.Apply(pnlMain);
             InstanceHolder35.Apply(pnlNotes, EmbeddedResourceData.ReadInt32(62160) != 0);
             ControlRefresher.Apply(pnlNotes);
-            JadeIsland.Apply(errorProvider);
+            EndInitCaller.Apply(errorProvider);
             InstanceHolder35.Invoke(this, EmbeddedResourceData.ReadInt32(62164) != 0);
         }
     }

@@ -84,7 +84,7 @@ namespace FentaTec
             this.lblSearch.Cursor = Sentinel45.Call();
             this.lblSearch.Dock = (DockStyle)EmbeddedResourceData.ReadInt32(164536);
             this.lblSearch.Font = new Font(ResourceStrings.GetString(27581), EmbeddedResourceData.ReadSingle(164540), (FontStyle)EmbeddedResourceData.ReadInt32(164544));
-            this.lblSearch.ForeColor = HollowNickel.Call();
+            this.lblSearch.ForeColor = WhiteColorSource.Call();
             this.lblSearch.Image = LabelImageSource.Call();
             this.lblSearch.Location = new Point(EmbeddedResourceData.ReadInt32(164548), EmbeddedResourceData.ReadInt32(164552));
             this.lblSearch.Name = ResourceStrings.GetString(33561);
@@ -137,7 +137,7 @@ namespace FentaTec
             // pnlEvents
             //
             EnabledSetterForPanel.Invoke(this.pnlEvents, EmbeddedResourceData.ReadInt32(164680) != 0);
-            this.pnlEvents.BackColor = HollowNickel.Call();
+            this.pnlEvents.BackColor = WhiteColorSource.Call();
             this.pnlEvents.Dock = (DockStyle)EmbeddedResourceData.ReadInt32(164684);
             this.pnlEvents.Location = new Point(EmbeddedResourceData.ReadInt32(164688), EmbeddedResourceData.ReadInt32(164692));
             this.pnlEvents.Name = ResourceStrings.GetString(70955);

@@ -20,7 +20,7 @@ namespace FentaTec
         private void FEvent_Activated(object sender, EventArgs e)
         {
             string filterSource = ResourceStrings.GetString(160589);
-            CoralHarbor.Call(pnlFilters, pnlFilterSpacer, filterSource, EmbeddedResourceData.ReadInt32(164276) != 0);
+            GroupLabelsLoader.Call(pnlFilters, pnlFilterSpacer, filterSource, EmbeddedResourceData.ReadInt32(164276) != 0);
             AttachFilterHandlers();
             selectedFilter = InstanceHolder88.Call(ResourceStrings.GetString(160731));
             if (selectedFilter == ResourceStrings.GetString(4497)) selectedFilter = ResourceStrings.GetString(23198);
@@ -28,8 +28,8 @@ namespace FentaTec
             {
                 if (label.TargetValue == selectedFilter)
                 {
-                    label.BackColor = HollowNickel.Call();
-                    UmberTag.Invoke(label, EmbeddedResourceData.ReadInt32(164280) != 0);
+                    label.BackColor = WhiteColorSource.Call();
+                    HoverLabelClickedSetter.Invoke(label, EmbeddedResourceData.ReadInt32(164280) != 0);
                     break;
                 }
             }
@@ -65,10 +65,10 @@ namespace FentaTec
                 foreach (HoverLabel label in pnlFilters.Controls)
                 {
                     label.BackColor = ReminderListEnumerable.Invoke(pnlFilters);
-                    UmberTag.Invoke(label, EmbeddedResourceData.ReadInt32(164284) != 0);
+                    HoverLabelClickedSetter.Invoke(label, EmbeddedResourceData.ReadInt32(164284) != 0);
                 }
-                ((HoverLabel)sender).BackColor = HollowNickel.Call();
-                UmberTag.Invoke((HoverLabel)sender, EmbeddedResourceData.ReadInt32(164288) != 0);
+                ((HoverLabel)sender).BackColor = WhiteColorSource.Call();
+                HoverLabelClickedSetter.Invoke((HoverLabel)sender, EmbeddedResourceData.ReadInt32(164288) != 0);
             }
             catch
             {
@@ -95,12 +95,12 @@ namespace FentaTec
                 {
                     UC_Event card = InstanceHolder077.Call();
                     card.Name = ResourceStrings.GetString(134922);
-                    InstanceHolder0586.Invoke(card, BirchCedar.Invoke(row.ItemArray[EmbeddedResourceData.ReadInt32(164300)]));
-                    SingletonHolder1244.Invoke(card, BirchCedar.Invoke(row.ItemArray[EmbeddedResourceData.ReadInt32(164304)]));
-                    InstanceHolder93.Invoke(card, BirchCedar.Invoke(row.ItemArray[EmbeddedResourceData.ReadInt32(164308)]));
-                    SingletonHolder32.Invoke(card, BirchCedar.Invoke(row.ItemArray[EmbeddedResourceData.ReadInt32(164312)]));
-                    HollowEmber.Invoke(card, BirchCedar.Invoke(row.ItemArray[EmbeddedResourceData.ReadInt32(164316)]));
-                    SingletonHolder97.Invoke(card, BirchCedar.Invoke(row.ItemArray[EmbeddedResourceData.ReadInt32(164320)]));
+                    InstanceHolder0586.Invoke(card, ObjectStringConverter.Invoke(row.ItemArray[EmbeddedResourceData.ReadInt32(164300)]));
+                    SingletonHolder1244.Invoke(card, ObjectStringConverter.Invoke(row.ItemArray[EmbeddedResourceData.ReadInt32(164304)]));
+                    InstanceHolder93.Invoke(card, ObjectStringConverter.Invoke(row.ItemArray[EmbeddedResourceData.ReadInt32(164308)]));
+                    SingletonHolder32.Invoke(card, ObjectStringConverter.Invoke(row.ItemArray[EmbeddedResourceData.ReadInt32(164312)]));
+                    EventCategorySetter.Invoke(card, ObjectStringConverter.Invoke(row.ItemArray[EmbeddedResourceData.ReadInt32(164316)]));
+                    SingletonHolder97.Invoke(card, ObjectStringConverter.Invoke(row.ItemArray[EmbeddedResourceData.ReadInt32(164320)]));
                     int cardWidth = card.Width;
                     int left = (pnlEvents.Width - EmbeddedResourceData.ReadInt32(164324) - cardWidth * EmbeddedResourceData.ReadInt32(164328)) / EmbeddedResourceData.ReadInt32(164332);
                     if (column == EmbeddedResourceData.ReadInt32(164336))

@@ -79,7 +79,7 @@ namespace FentaTec
             // 
             // topPanel
             // 
-            this.topPanel.BackColor = HollowNickel.Get();
+            this.topPanel.BackColor = WhiteColorSource.Get();
             this.topPanel.Controls.Add(this.messageLabel);
             this.topPanel.Controls.Add(this.groupComboBox);
             this.topPanel.Controls.Add(this.searchPanel);
@@ -154,7 +154,7 @@ namespace FentaTec
             this.reportLabel.Cursor = Sentinel45.Get();
             this.reportLabel.Dock = (System.Windows.Forms.DockStyle)EmbeddedResourceData.ReadInt32(73536);
             this.reportLabel.Font = new System.Drawing.Font(ResourceStrings.GetString(27581), EmbeddedResourceData.ReadSingle(73540), (System.Drawing.FontStyle)EmbeddedResourceData.ReadInt32(73544));
-            this.reportLabel.ForeColor = HollowNickel.Get();
+            this.reportLabel.ForeColor = WhiteColorSource.Get();
             this.reportLabel.Image = ReportImageSource.Get();
             this.reportLabel.Location = new System.Drawing.Point(EmbeddedResourceData.ReadInt32(73548), EmbeddedResourceData.ReadInt32(73552));
             this.reportLabel.Name = ResourceStrings.GetString(33561);
@@ -176,7 +176,7 @@ namespace FentaTec
             // totalBox
             // 
             this.totalBox.AcceptsReturn = EmbeddedResourceData.ReadInt32(73612) != 0;
-            this.totalBox.BackColor = HollowNickel.Get();
+            this.totalBox.BackColor = WhiteColorSource.Get();
             this.totalBox.BorderColor = SingletonHolder1265.Get();
             this.totalBox.BorderStyle = (System.Windows.Forms.BorderStyle)EmbeddedResourceData.ReadInt32(73616);
             this.totalBox.Enabled = EmbeddedResourceData.ReadInt32(73620) != 0;
@@ -196,9 +196,9 @@ namespace FentaTec
             // titleLabel
             // 
             this.titleLabel.AutoSize = EmbeddedResourceData.ReadInt32(73668) != 0;
-            this.titleLabel.BackColor = HollowNickel.Get();
+            this.titleLabel.BackColor = WhiteColorSource.Get();
             this.titleLabel.Font = new System.Drawing.Font(ResourceStrings.GetString(9689), EmbeddedResourceData.ReadSingle(73672), (System.Drawing.FontStyle)EmbeddedResourceData.ReadInt32(73676), (System.Drawing.GraphicsUnit)EmbeddedResourceData.ReadInt32(73680), (byte)EmbeddedResourceData.ReadInt32(73684));
-            this.titleLabel.ForeColor = JadeKestrel.Get();
+            this.titleLabel.ForeColor = BlackColorSource.Get();
             this.titleLabel.Location = new System.Drawing.Point(EmbeddedResourceData.ReadInt32(73688), EmbeddedResourceData.ReadInt32(73692));
             this.titleLabel.Name = ResourceStrings.GetString(33591);
             this.titleLabel.Size = new System.Drawing.Size(EmbeddedResourceData.ReadInt32(73696), EmbeddedResourceData.ReadInt32(73700));
@@ -262,9 +262,9 @@ namespace FentaTec
             dataGridViewCellStyle2.Alignment = (System.Windows.Forms.DataGridViewContentAlignment)EmbeddedResourceData.ReadInt32(73852);
             dataGridViewCellStyle2.BackColor = System.Drawing.Color.FromArgb(EmbeddedResourceData.ReadInt32(73856), EmbeddedResourceData.ReadInt32(73860), EmbeddedResourceData.ReadInt32(73864));
             dataGridViewCellStyle2.Font = new System.Drawing.Font(ResourceStrings.GetString(9689), EmbeddedResourceData.ReadSingle(73868), (System.Drawing.FontStyle)EmbeddedResourceData.ReadInt32(73872), (System.Drawing.GraphicsUnit)EmbeddedResourceData.ReadInt32(73876), (byte)EmbeddedResourceData.ReadInt32(73880));
-            dataGridViewCellStyle2.ForeColor = HollowNickel.Get();
+            dataGridViewCellStyle2.ForeColor = WhiteColorSource.Get();
             dataGridViewCellStyle2.SelectionBackColor = InstanceHolder0247.Get();
-            dataGridViewCellStyle2.SelectionForeColor = AmberGarnet.Get();
+            dataGridViewCellStyle2.SelectionForeColor = HighlightTextColorSource.Get();
             dataGridViewCellStyle2.WrapMode = (System.Windows.Forms.DataGridViewTriState)EmbeddedResourceData.ReadInt32(73884);
             this.dataGrid.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
             this.dataGrid.ColumnHeadersHeight = EmbeddedResourceData.ReadInt32(73888);
@@ -282,17 +282,17 @@ namespace FentaTec
             this.dataGrid.Cursor = LocalMarker14.Get();
             this.dataGrid.Dock = (System.Windows.Forms.DockStyle)EmbeddedResourceData.ReadInt32(73936);
             this.dataGrid.EnableHeadersVisualStyles = EmbeddedResourceData.ReadInt32(73940) != 0;
-            this.dataGrid.GridColor = BirchTag.Get();
+            this.dataGrid.GridColor = SilverColorSource.Get();
             this.dataGrid.Location = new System.Drawing.Point(EmbeddedResourceData.ReadInt32(73944), EmbeddedResourceData.ReadInt32(73948));
             this.dataGrid.MultiSelect = EmbeddedResourceData.ReadInt32(73952) != 0;
             this.dataGrid.Name = ResourceStrings.GetString(33733);
             this.dataGrid.ReadOnly = EmbeddedResourceData.ReadInt32(73956) != 0;
             this.dataGrid.RowHeadersVisible = EmbeddedResourceData.ReadInt32(73960) != 0;
-            dataGridViewCellStyle3.BackColor = HollowNickel.Get();
+            dataGridViewCellStyle3.BackColor = WhiteColorSource.Get();
             this.dataGrid.RowsDefaultCellStyle = dataGridViewCellStyle3;
             this.dataGrid.RowTemplate.DefaultCellStyle.Alignment = (System.Windows.Forms.DataGridViewContentAlignment)EmbeddedResourceData.ReadInt32(73964);
             this.dataGrid.RowTemplate.DefaultCellStyle.SelectionBackColor = System.Drawing.Color.FromArgb(EmbeddedResourceData.ReadInt32(73968), EmbeddedResourceData.ReadInt32(73972), EmbeddedResourceData.ReadInt32(73976));
-            this.dataGrid.RowTemplate.DefaultCellStyle.SelectionForeColor = HollowNickel.Get();
+            this.dataGrid.RowTemplate.DefaultCellStyle.SelectionForeColor = WhiteColorSource.Get();
             this.dataGrid.RowTemplate.Height = EmbeddedResourceData.ReadInt32(73980);
             this.dataGrid.SelectionMode = (System.Windows.Forms.DataGridViewSelectionMode)EmbeddedResourceData.ReadInt32(73984);
             this.dataGrid.ShowCellToolTips = EmbeddedResourceData.ReadInt32(73988) != 0;

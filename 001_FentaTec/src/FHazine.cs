@@ -151,10 +151,10 @@ namespace FentaTec
 			string[] dateParts = Holder1113.InvokeStatic(DateProvider.InvokeStatic());
 			// Both date boxes are filled from the same split of today's date. The indices choose
 			// which parts go into each box.
-			ControlText.Invoke(this.codeBox, BirchCedar.Invoke(dateParts[EmbeddedResourceData.ReadInt32(72692)]));
-			ControlText.Invoke(this.endDatePicker, BirchCedar.Invoke(dateParts[EmbeddedResourceData.ReadInt32(72696)]));
+			ControlText.Invoke(this.codeBox, ObjectStringConverter.Invoke(dateParts[EmbeddedResourceData.ReadInt32(72692)]));
+			ControlText.Invoke(this.endDatePicker, ObjectStringConverter.Invoke(dateParts[EmbeddedResourceData.ReadInt32(72696)]));
 			SingletonHolder0942.InvokeStatic(ResourceStrings.GetString(32211), this.categoryComboBox);
-			int foundIndex = GraniteHarbor.Invoke(InstanceHolder0904.Invoke(this.categoryComboBox), ResourceStrings.GetString(32262));
+			int foundIndex = ComboItemAdder.Invoke(InstanceHolder0904.Invoke(this.categoryComboBox), ResourceStrings.GetString(32262));
 			SingletonHolder073.Invoke(this.categoryComboBox, ResourceStrings.GetString(32262));
 			// isFiltered is reset here rather than relying on the constructor value, so every load
 			// starts from the same filter state.
@@ -179,7 +179,7 @@ namespace FentaTec
 			// right node.
 			this.nodeIndex = EmbeddedResourceData.ReadInt32(72712);
 			Holder0232.Invoke(InstanceHolder1088.Invoke(this.navigationTree));
-			System.Windows.Forms.TreeNode rootNode = OnyxHandle.Invoke(InstanceHolder1088.Invoke(this.navigationTree), ResourceStrings.GetString(23198), ResourceStrings.GetString(96050));
+			System.Windows.Forms.TreeNode rootNode = TreeNodeAdder.Invoke(InstanceHolder1088.Invoke(this.navigationTree), ResourceStrings.GetString(23198), ResourceStrings.GetString(96050));
 			string query = ResourceStrings.GetString(96083);
 			OleDbConnection connection = SingletonHolder0405.InvokeStatic(Cvariables.ConnectionString);
 			Holder0754.OpenConnection(connection);
@@ -192,13 +192,13 @@ namespace FentaTec
 				SharedHolder090.Invoke(reader, values);
 				// The category node is added before LoadEntries runs, because LoadEntries looks it
 				// up by position rather than by reference.
-				System.Windows.Forms.TreeNode categoryNode = OnyxHandle.Invoke(InstanceHolder1088.Invoke(this.navigationTree), BirchCedar.Invoke(values[EmbeddedResourceData.ReadInt32(72720)]), BirchCedar.Invoke(values[EmbeddedResourceData.ReadInt32(72724)]));
+				System.Windows.Forms.TreeNode categoryNode = TreeNodeAdder.Invoke(InstanceHolder1088.Invoke(this.navigationTree), ObjectStringConverter.Invoke(values[EmbeddedResourceData.ReadInt32(72720)]), ObjectStringConverter.Invoke(values[EmbeddedResourceData.ReadInt32(72724)]));
 				// LoadEntries opens its own connection while this reader is still open, so two
 				// connections are live during each pass.
-				this.LoadEntries(InstanceHolder0744.InvokeStatic(BirchCedar.Invoke(values[EmbeddedResourceData.ReadInt32(72728)])));
+				this.LoadEntries(InstanceHolder0744.InvokeStatic(ObjectStringConverter.Invoke(values[EmbeddedResourceData.ReadInt32(72728)])));
 			}
 			Sentinel71.CloseConnection(connection);
-			JadeToken.Invoke(this.navigationTree);
+			TreeExpander.Invoke(this.navigationTree);
 		}
 
 		/// <summary>
@@ -219,7 +219,7 @@ namespace FentaTec
 				int fieldCount = SharedHolder090.Invoke(reader, values);
 				// Entry text is built from a fixed marker string plus a field value. The selection
 				// handler tests for that marker to tell entries from categories.
-				System.Windows.Forms.TreeNode entryNode = OnyxHandle.Invoke(InstanceHolder1226.Invoke(EnumerableSkip.Invoke(InstanceHolder1088.Invoke(this.navigationTree), this.nodeIndex)), InstanceHolder0045.InvokeStatic(ResourceStrings.GetString(32572), BirchCedar.Invoke(values[EmbeddedResourceData.ReadInt32(72736)])), BirchCedar.Invoke(values[EmbeddedResourceData.ReadInt32(72740)]));
+				System.Windows.Forms.TreeNode entryNode = TreeNodeAdder.Invoke(InstanceHolder1226.Invoke(EnumerableSkip.Invoke(InstanceHolder1088.Invoke(this.navigationTree), this.nodeIndex)), InstanceHolder0045.InvokeStatic(ResourceStrings.GetString(32572), ObjectStringConverter.Invoke(values[EmbeddedResourceData.ReadInt32(72736)])), ObjectStringConverter.Invoke(values[EmbeddedResourceData.ReadInt32(72740)]));
 			}
 			Sentinel71.CloseConnection(connection);
 			// This advances even when the category has no entries, so the position still follows
@@ -234,40 +234,40 @@ namespace FentaTec
 			this.currentKey = "";
 			this.currentTitle = "";
 			this.isFilterEnabled = EmbeddedResourceData.ReadInt32(72748) != 0;
-			this.filterText = BirchCedar.Invoke(Holder0572.Invoke(SharedMarker25.Invoke(e)));
+			this.filterText = ObjectStringConverter.Invoke(Holder0572.Invoke(SharedMarker25.Invoke(e)));
 			this.currentKey = this.filterText;
 			this.errorMessage = InstanceHolder0348.Invoke(SharedMarker25.Invoke(e));
 			// All nodes are restyled to the default look before the selected node is highlighted
 			// below. Without this, earlier highlights would remain.
 			this.StyleTreeNodes();
 			this.filterSuffix = InstanceHolder0348.Invoke(SharedMarker25.Invoke(e));
-			char keyChar = JadeJuniper.Invoke(this.filterText, EmbeddedResourceData.ReadInt32(72752));
+			char keyChar = CharAtIndex.Invoke(this.filterText, EmbeddedResourceData.ReadInt32(72752));
 			// A node counts as an entry when the character at this index matches the marker used
 			// in LoadEntries. Category nodes take the else branch.
-			if (InstanceHolder0056.InvokeStatic(EmberSeal.InvokeStatic(ref keyChar), ResourceStrings.GetString(32572)))
+			if (InstanceHolder0056.InvokeStatic(CharStringConverter.InvokeStatic(ref keyChar), ResourceStrings.GetString(32572)))
 			{
 				this.isFilterEnabled = EmbeddedResourceData.ReadInt32(72756) != 0;
-				this.filterValue = BirchCedar.Invoke(Holder0572.Invoke(SingletonHolder0403.Invoke(SharedMarker25.Invoke(e))));
+				this.filterValue = ObjectStringConverter.Invoke(Holder0572.Invoke(SingletonHolder0403.Invoke(SharedMarker25.Invoke(e))));
 				this.errorMessage = InstanceHolder0348.Invoke(SingletonHolder0403.Invoke(SharedMarker25.Invoke(e)));
 				// For an entry, the report key comes from the related node found through the
 				// selected node, not from the entry text itself.
 				this.currentKey = this.filterValue;
 				// The title passes the same marker string with an empty replacement.
 				this.currentTitle = SingletonHolder1402.Invoke(this.filterText, ResourceStrings.GetString(32572), "");
-				ControlText.Invoke(this.infoLabel, InstanceHolder0045.InvokeStatic(ResourceStrings.GetString(96213), SingletonHolder1402.Invoke(BirchCedar.Invoke(Holder0742.Invoke(InstanceHolder0326.Invoke(this.navigationTree))), ResourceStrings.GetString(25888), ResourceStrings.GetString(32606))));
+				ControlText.Invoke(this.infoLabel, InstanceHolder0045.InvokeStatic(ResourceStrings.GetString(96213), SingletonHolder1402.Invoke(ObjectStringConverter.Invoke(Holder0742.Invoke(InstanceHolder0326.Invoke(this.navigationTree))), ResourceStrings.GetString(25888), ResourceStrings.GetString(32606))));
 				// Both nodes are recoloured here, so that the related node and the selected entry
 				// are marked together.
 				InstanceHolder0647.Invoke(SingletonHolder0403.Invoke(SharedMarker25.Invoke(e)), DefaultHolder067.InvokeStatic(EmbeddedResourceData.ReadInt32(72760), EmbeddedResourceData.ReadInt32(72764), EmbeddedResourceData.ReadInt32(72768)));
-				NodeBackColorSetter.Invoke(SingletonHolder0403.Invoke(SharedMarker25.Invoke(e)), HollowNickel.InvokeStatic());
+				NodeBackColorSetter.Invoke(SingletonHolder0403.Invoke(SharedMarker25.Invoke(e)), WhiteColorSource.InvokeStatic());
 				InstanceHolder0647.Invoke(SharedMarker25.Invoke(e), DefaultHolder067.InvokeStatic(EmbeddedResourceData.ReadInt32(72772), EmbeddedResourceData.ReadInt32(72776), EmbeddedResourceData.ReadInt32(72780)));
 				NodeBackColorSetter.Invoke(SharedMarker25.Invoke(e), InstanceHolder0058.InvokeStatic());
 			}
 			else
 			{
 				InstanceHolder0647.Invoke(SharedMarker25.Invoke(e), DefaultHolder067.InvokeStatic(EmbeddedResourceData.ReadInt32(72784), EmbeddedResourceData.ReadInt32(72788), EmbeddedResourceData.ReadInt32(72792)));
-				NodeBackColorSetter.Invoke(SharedMarker25.Invoke(e), HollowNickel.InvokeStatic());
+				NodeBackColorSetter.Invoke(SharedMarker25.Invoke(e), WhiteColorSource.InvokeStatic());
 				this.currentTitle = "";
-				ControlText.Invoke(this.infoLabel, InstanceHolder0045.InvokeStatic(ResourceStrings.GetString(96213), BirchCedar.Invoke(InstanceHolder0348.Invoke(InstanceHolder0326.Invoke(this.navigationTree)))));
+				ControlText.Invoke(this.infoLabel, InstanceHolder0045.InvokeStatic(ResourceStrings.GetString(96213), ObjectStringConverter.Invoke(InstanceHolder0348.Invoke(InstanceHolder0326.Invoke(this.navigationTree)))));
 			}
 			// The report always runs, for categories and entries alike, using the key and title
 			// set above.

@@ -164,7 +164,7 @@ namespace FentaTec
                 {
                     InstanceHolder1145.Invoke(text2, "Reload"),
                     "\r\n",
-                    IrisSeal.Invoke(text2),
+                    MonthGetter.Invoke(text2),
                     "\r\n",
                     LocalMarker28.Invoke(text2),
                     "\r\n",
@@ -243,7 +243,7 @@ namespace FentaTec
             {
                 InstanceHolder1145.Invoke(text2, "Reload"),
                 "\r\n",
-                IrisSeal.Invoke(text2),
+                MonthGetter.Invoke(text2),
                 "\r\n",
                 LocalMarker28.Invoke(text2),
                 "\r\n",
@@ -262,7 +262,7 @@ namespace FentaTec
             {
                 InstanceHolder1145.Invoke(text, "Reload"),
                 "\r\n",
-                IrisSeal.Invoke(text),
+                MonthGetter.Invoke(text),
                 "\r\n",
                 LocalMarker28.Invoke(text),
                 "\r\n",

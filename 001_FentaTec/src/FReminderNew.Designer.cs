@@ -28,9 +28,9 @@ namespace FentaTec
             attendeesBox = InstanceHolder0202.Execute();
             remarksBox = InstanceHolder0202.Execute();
             attendeeList = new NumericTextBox();
-            timeLabel = UmberSentinel.Execute();
+            timeLabel = LabelFactory.Execute();
             contactList = new NumericTextBox();
-            remarksLabel = UmberSentinel.Execute();
+            remarksLabel = LabelFactory.Execute();
             remindEditor = new StyledLabel();
             statusEditor = new StyledLabel();
             ownerEditor = new StyledLabel();
@@ -50,12 +50,12 @@ namespace FentaTec
             bodyPanel = InstanceHolder027.Execute();
             locationBox2 = InstanceHolder0202.Execute();
             autoCheck = LocalMarker24.Execute();
-            dateLabel = UmberSentinel.Execute();
-            errorProvider = CedarStamp.Execute(components);
+            dateLabel = LabelFactory.Execute();
+            errorProvider = ErrorProviderFactory.Execute(components);
             leftPanel = InstanceHolder027.Execute();
             ReportPanel = InstanceHolder027.Execute();
             buttonPanel = InstanceHolder027.Execute();
-            captionLabel = UmberSentinel.Execute();
+            captionLabel = LabelFactory.Execute();
             InstanceHolder0545.Invoke(headerPanel);
             InstanceHolder0545.Invoke(footerPanel);
             InstanceHolder0993.Invoke(StatusPictureBox);
@@ -177,7 +177,7 @@ namespace FentaTec
             SizeSetter.Invoke(allDayCheck, new Size(EmbeddedResourceData.ReadInt32(159700), EmbeddedResourceData.ReadInt32(159704)));
             TabIndexSetter.Invoke(allDayCheck, EmbeddedResourceData.ReadInt32(159708));
             ControlText.Invoke(allDayCheck, ResourceStrings.Get(147708));
-            JadeHolder.Invoke(allDayCheck, EmbeddedResourceData.ReadInt32(159712) != 0);
+            VisualStyleBackColorSetter.Invoke(allDayCheck, EmbeddedResourceData.ReadInt32(159712) != 0);
             InstanceHolder0392.Invoke(allDayCheck, new EventHandler(OnRepeatCheckChanged));
             InstanceHolder0757.Invoke(ControlsAccessor.Invoke(footerPanel), RepeatCheckBox);
             InstanceHolder0757.Invoke(ControlsAccessor.Invoke(footerPanel), StatusPictureBox);
@@ -529,7 +529,7 @@ namespace FentaTec
             SizeSetter.Invoke(autoCheck, new Size(EmbeddedResourceData.ReadInt32(161036), EmbeddedResourceData.ReadInt32(161040)));
             TabIndexSetter.Invoke(autoCheck, EmbeddedResourceData.ReadInt32(161044));
             ControlText.Invoke(autoCheck, ResourceStrings.Get(157259));
-            JadeHolder.Invoke(autoCheck, EmbeddedResourceData.ReadInt32(161048) != 0);
+            VisualStyleBackColorSetter.Invoke(autoCheck, EmbeddedResourceData.ReadInt32(161048) != 0);
             SingletonHolder0164.Invoke(dateLabel, SingletonHolder1114.Execute());
             InstanceHolder1045.Invoke(dateLabel, (DockStyle)EmbeddedResourceData.ReadInt32(161052));
             InstanceHolder0544.Invoke(dateLabel, SingletonHolder0524.Execute(ResourceStrings.Get(27581), EmbeddedResourceData.ReadSingle(161056), (FontStyle)EmbeddedResourceData.ReadInt32(161060)));
@@ -541,7 +541,7 @@ namespace FentaTec
             ControlText.Invoke(dateLabel, ResourceStrings.Get(157306));
             Holder1234.Invoke(dateLabel, (ContentAlignment)EmbeddedResourceData.ReadInt32(161084));
             ContainerSetter.Invoke(errorProvider, this);
-            SingletonHolder0164.Invoke(leftPanel, HollowNickel.Execute());
+            SingletonHolder0164.Invoke(leftPanel, WhiteColorSource.Execute());
             InstanceHolder0757.Invoke(ControlsAccessor.Invoke(leftPanel), ReportPanel);
             InstanceHolder0757.Invoke(ControlsAccessor.Invoke(leftPanel), buttonPanel);
             InstanceHolder1045.Invoke(leftPanel, (DockStyle)EmbeddedResourceData.ReadInt32(161088));
@@ -574,7 +574,7 @@ namespace FentaTec
             SentinelSlot138.Invoke(captionLabel, new EventHandler(ImportReportFiles));
             SingletonHolder135.Execute(this, new SizeF(EmbeddedResourceData.ReadSingle(161204), EmbeddedResourceData.ReadSingle(161208)));
             Holder1154.Execute(this, (AutoScaleMode)EmbeddedResourceData.ReadInt32(161212));
-            SingletonHolder0164.Invoke(this, HollowNickel.Execute());
+            SingletonHolder0164.Invoke(this, WhiteColorSource.Execute());
             DefaultHolder101.Execute(this, new Size(EmbeddedResourceData.ReadInt32(161216), EmbeddedResourceData.ReadInt32(161220)));
             InstanceHolder0757.Invoke(ControlsAccessor.Execute(this), bodyPanel);
             InstanceHolder0757.Invoke(ControlsAccessor.Execute(this), leftPanel);
@@ -591,12 +591,12 @@ namespace FentaTec
             InstanceHolder35.Invoke(headerPanel, EmbeddedResourceData.ReadInt32(161240) != 0);
             InstanceHolder35.Invoke(footerPanel, EmbeddedResourceData.ReadInt32(161244) != 0);
             ControlRefresher.Invoke(footerPanel);
-            JadeIsland.Invoke(StatusPictureBox);
+            EndInitCaller.Invoke(StatusPictureBox);
             InstanceHolder35.Invoke(visibilityPanel, EmbeddedResourceData.ReadInt32(161248) != 0);
             ControlRefresher.Invoke(visibilityPanel);
             InstanceHolder35.Invoke(bodyPanel, EmbeddedResourceData.ReadInt32(161252) != 0);
             ControlRefresher.Invoke(bodyPanel);
-            JadeIsland.Invoke(errorProvider);
+            EndInitCaller.Invoke(errorProvider);
             InstanceHolder35.Invoke(leftPanel, EmbeddedResourceData.ReadInt32(161256) != 0);
             InstanceHolder35.Invoke(buttonPanel, EmbeddedResourceData.ReadInt32(161260) != 0);
             InstanceHolder35.Execute(this, EmbeddedResourceData.ReadInt32(161264) != 0);

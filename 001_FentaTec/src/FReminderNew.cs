@@ -130,31 +130,31 @@ namespace FentaTec
             string[] s = InstanceHolder0402.GetRow(ResourceStrings.Get(157421) + this.ReminderId);
             // OwnerName is kept apart from ownerBox. OnSave uses the stored value, not whatever is
             // edited in the form.
-            OwnerName = BirchCedar.ToText(s[EmbeddedResourceData.ReadInt32(161284)]);
-            titleBox.Text = BirchCedar.ToText(s[EmbeddedResourceData.ReadInt32(161288)]);
-            ownerBox.Text = BirchCedar.ToText(s[EmbeddedResourceData.ReadInt32(161292)]);
-            startDate.Text = BirchCedar.ToText(s[EmbeddedResourceData.ReadInt32(161296)]);
-            endDate.Text = BirchCedar.ToText(s[EmbeddedResourceData.ReadInt32(161300)]);
-            endDate2.Text = BirchCedar.ToText(s[EmbeddedResourceData.ReadInt32(161304)]);
-            endTime.Text = BirchCedar.ToText(s[EmbeddedResourceData.ReadInt32(161308)]);
-            locationBox.Text = BirchCedar.ToText(s[EmbeddedResourceData.ReadInt32(161312)]);
-            dueTime.Text = BirchCedar.ToText(s[EmbeddedResourceData.ReadInt32(161316)]);
-            locationBox2.Text = BirchCedar.ToText(s[EmbeddedResourceData.ReadInt32(161320)]);
-            ReminderType = BirchCedar.ToText(s[EmbeddedResourceData.ReadInt32(161324)]);
+            OwnerName = ObjectStringConverter.ToText(s[EmbeddedResourceData.ReadInt32(161284)]);
+            titleBox.Text = ObjectStringConverter.ToText(s[EmbeddedResourceData.ReadInt32(161288)]);
+            ownerBox.Text = ObjectStringConverter.ToText(s[EmbeddedResourceData.ReadInt32(161292)]);
+            startDate.Text = ObjectStringConverter.ToText(s[EmbeddedResourceData.ReadInt32(161296)]);
+            endDate.Text = ObjectStringConverter.ToText(s[EmbeddedResourceData.ReadInt32(161300)]);
+            endDate2.Text = ObjectStringConverter.ToText(s[EmbeddedResourceData.ReadInt32(161304)]);
+            endTime.Text = ObjectStringConverter.ToText(s[EmbeddedResourceData.ReadInt32(161308)]);
+            locationBox.Text = ObjectStringConverter.ToText(s[EmbeddedResourceData.ReadInt32(161312)]);
+            dueTime.Text = ObjectStringConverter.ToText(s[EmbeddedResourceData.ReadInt32(161316)]);
+            locationBox2.Text = ObjectStringConverter.ToText(s[EmbeddedResourceData.ReadInt32(161320)]);
+            ReminderType = ObjectStringConverter.ToText(s[EmbeddedResourceData.ReadInt32(161324)]);
             // These flags are only ever set from the row and never cleared. When the marker text
             // is absent, the designer default stays.
             if (ReminderType.Contains(ResourceStrings.Get(2868))) autoCheck.Checked = EmbeddedResourceData.ReadInt32(161328) != 0;
-            string m = BirchCedar.ToText(s[EmbeddedResourceData.ReadInt32(161332)]);
+            string m = ObjectStringConverter.ToText(s[EmbeddedResourceData.ReadInt32(161332)]);
             if (m.Contains(ResourceStrings.Get(2868))) allDayCheck.Checked = EmbeddedResourceData.ReadInt32(161336) != 0;
 
             // The second query returns a separate row of detail fields for the same reminder. It
             // reuses s, so the first row is no longer reachable after this line.
             s = InstanceHolder0402.GetRow(ResourceStrings.Get(157703) + this.ReminderId);
-            contactList.Text = BirchCedar.ToText(s[EmbeddedResourceData.ReadInt32(161340)]);
-            attendeeList.Text = BirchCedar.ToText(s[EmbeddedResourceData.ReadInt32(161344)]);
-            attendeesBox.Text = BirchCedar.ToText(s[EmbeddedResourceData.ReadInt32(161348)]);
-            categoryBox.Text = BirchCedar.ToText(s[EmbeddedResourceData.ReadInt32(161352)]);
-            remarksBox.Text = BirchCedar.ToText(s[EmbeddedResourceData.ReadInt32(161356)]);
+            contactList.Text = ObjectStringConverter.ToText(s[EmbeddedResourceData.ReadInt32(161340)]);
+            attendeeList.Text = ObjectStringConverter.ToText(s[EmbeddedResourceData.ReadInt32(161344)]);
+            attendeesBox.Text = ObjectStringConverter.ToText(s[EmbeddedResourceData.ReadInt32(161348)]);
+            categoryBox.Text = ObjectStringConverter.ToText(s[EmbeddedResourceData.ReadInt32(161352)]);
+            remarksBox.Text = ObjectStringConverter.ToText(s[EmbeddedResourceData.ReadInt32(161356)]);
             // The attachments and the status image load after all fields are filled, so they see
             // the loaded values.
             LoadReportFiles();

@@ -38,7 +38,7 @@ namespace FentaTec
             toTimeField = new DataAccess2.TimeMaskedTextBox();
             dayCombo = new DataAccess2.StyledLabel();
             dueDateCheck = new DataAccess2.StyledComboBox();
-            validationErrors = DataAccess2.CedarStamp.Call(components);
+            validationErrors = DataAccess2.ErrorProviderFactory.Call(components);
             statusCombo = new DataAccess2.StyledLabel();
             reminderKey = new DataAccess2.StyledComboBox();
             optionsPanel = DataAccess2.InstanceHolder027.Call();
@@ -46,9 +46,9 @@ namespace FentaTec
             ownerBox = DataAccess2.InstanceHolder0202.Call();
             notesBox = DataAccess2.InstanceHolder0202.Call();
             dueDateField = new DataAccess2.NumericTextBox();
-            dueDateLabel = DataAccess2.UmberSentinel.Call();
+            dueDateLabel = DataAccess2.LabelFactory.Call();
             reminderDateField = new DataAccess2.NumericTextBox();
-            reminderDateLabel = DataAccess2.UmberSentinel.Call();
+            reminderDateLabel = DataAccess2.LabelFactory.Call();
             reminderHourCombo = new DataAccess2.StyledLabel();
             reminderMinuteCombo = new DataAccess2.StyledLabel();
             reminderSecondCombo = new DataAccess2.StyledLabel();
@@ -160,7 +160,7 @@ namespace FentaTec
             DataAccess2.SizeSetter.Invoke(allDayCheck, new Size(ResData.ReadInt32(147048), ResData.ReadInt32(147052)));
             DataAccess2.TabIndexSetter.Invoke(allDayCheck, ResData.ReadInt32(147056));
             DataAccess2.ControlText.Invoke(allDayCheck, ResText.Get(147708));
-            DataAccess2.JadeHolder.Invoke(allDayCheck, ResData.ReadInt32(147060) != 0);
+            DataAccess2.VisualStyleBackColorSetter.Invoke(allDayCheck, ResData.ReadInt32(147060) != 0);
             DataAccess2.InstanceHolder0392.Invoke(allDayCheck, new EventHandler(ToggleRepeatOptions));
             // locationBox
             DataAccess2.SentinelSlot050.Invoke(locationBox, ResData.ReadInt32(147064) != 0);
@@ -490,7 +490,7 @@ namespace FentaTec
             // FReminderRepeat
             DataAccess2.SingletonHolder135.Call(this, new SizeF(ResData.ReadSingle(148260), ResData.ReadSingle(148264)));
             DataAccess2.Holder1154.Call(this, (AutoScaleMode)ResData.ReadInt32(148268));
-            DataAccess2.SingletonHolder0164.Invoke(this, DataAccess2.HollowNickel.Call());
+            DataAccess2.SingletonHolder0164.Invoke(this, DataAccess2.WhiteColorSource.Call());
             DataAccess2.DefaultHolder101.Call(this, new Size(ResData.ReadInt32(148272), ResData.ReadInt32(148276)));
             DataAccess2.InstanceHolder0757.Invoke(DataAccess2.ControlsAccessor.Call(this), optionsPanel);
             DataAccess2.InstanceHolder0757.Invoke(DataAccess2.ControlsAccessor.Call(this), statusCombo);
@@ -538,7 +538,7 @@ namespace FentaTec
             DataAccess2.ControlBinder.Invoke(DataAccess2.ControlsAccessor.Call(this), statusCombo, ResData.ReadInt32(148356));
             DataAccess2.ControlBinder.Invoke(DataAccess2.ControlsAccessor.Call(this), optionsPanel, ResData.ReadInt32(148360));
             DataAccess2.InstanceHolder35.Invoke(repeatPanel, ResData.ReadInt32(148364) != 0);
-            DataAccess2.JadeIsland.Invoke(validationErrors);
+            DataAccess2.EndInitCaller.Invoke(validationErrors);
             DataAccess2.InstanceHolder35.Invoke(optionsPanel, ResData.ReadInt32(148368) != 0);
             DataAccess2.ControlRefresher.Invoke(optionsPanel);
             DataAccess2.InstanceHolder35.Call(this, ResData.ReadInt32(148372) != 0);

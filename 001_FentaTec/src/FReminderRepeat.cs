@@ -73,30 +73,30 @@ namespace FentaTec
             if (fieldsFilled) return;
             fieldsFilled = true;
             string[] recordMas = DataAccess.InstanceHolder0402.ReadRecord(DataAccess.InstanceHolder0045.Concat(DataAccess.ResourceStrings.GetString(147081), reminderId));
-            reminderDate = DataAccess.BirchCedar.AsString(recordMas[DataAccess.EmbeddedResourceData.ReadInt32(146584)]);
+            reminderDate = DataAccess.ObjectStringConverter.AsString(recordMas[DataAccess.EmbeddedResourceData.ReadInt32(146584)]);
 
-            DataAccess.ControlText.SetText(titleTextBox, DataAccess.BirchCedar.AsString(recordMas[DataAccess.EmbeddedResourceData.ReadInt32(146588)]));
-            DataAccess.ControlText.SetText(descriptionBox, DataAccess.BirchCedar.AsString(recordMas[DataAccess.EmbeddedResourceData.ReadInt32(146592)]));
-            DataAccess.ControlText.SetText(startTimeField, DataAccess.BirchCedar.AsString(recordMas[DataAccess.EmbeddedResourceData.ReadInt32(146596)]));
-            DataAccess.ControlText.SetText(endTimeField, DataAccess.BirchCedar.AsString(recordMas[DataAccess.EmbeddedResourceData.ReadInt32(146600)]));
-            DataAccess.ControlText.SetText(fromTimeField, DataAccess.BirchCedar.AsString(recordMas[DataAccess.EmbeddedResourceData.ReadInt32(146604)]));
-            DataAccess.ControlText.SetText(toTimeField, DataAccess.BirchCedar.AsString(recordMas[DataAccess.EmbeddedResourceData.ReadInt32(146608)]));
-            DataAccess.ControlText.SetText(locationBox, DataAccess.BirchCedar.AsString(recordMas[DataAccess.EmbeddedResourceData.ReadInt32(146612)]));
-            DataAccess.ControlText.SetText(noteCheck, DataAccess.BirchCedar.AsString(recordMas[DataAccess.EmbeddedResourceData.ReadInt32(146616)]));
+            DataAccess.ControlText.SetText(titleTextBox, DataAccess.ObjectStringConverter.AsString(recordMas[DataAccess.EmbeddedResourceData.ReadInt32(146588)]));
+            DataAccess.ControlText.SetText(descriptionBox, DataAccess.ObjectStringConverter.AsString(recordMas[DataAccess.EmbeddedResourceData.ReadInt32(146592)]));
+            DataAccess.ControlText.SetText(startTimeField, DataAccess.ObjectStringConverter.AsString(recordMas[DataAccess.EmbeddedResourceData.ReadInt32(146596)]));
+            DataAccess.ControlText.SetText(endTimeField, DataAccess.ObjectStringConverter.AsString(recordMas[DataAccess.EmbeddedResourceData.ReadInt32(146600)]));
+            DataAccess.ControlText.SetText(fromTimeField, DataAccess.ObjectStringConverter.AsString(recordMas[DataAccess.EmbeddedResourceData.ReadInt32(146604)]));
+            DataAccess.ControlText.SetText(toTimeField, DataAccess.ObjectStringConverter.AsString(recordMas[DataAccess.EmbeddedResourceData.ReadInt32(146608)]));
+            DataAccess.ControlText.SetText(locationBox, DataAccess.ObjectStringConverter.AsString(recordMas[DataAccess.EmbeddedResourceData.ReadInt32(146612)]));
+            DataAccess.ControlText.SetText(noteCheck, DataAccess.ObjectStringConverter.AsString(recordMas[DataAccess.EmbeddedResourceData.ReadInt32(146616)]));
 
-            string IsSpecialDate = DataAccess.BirchCedar.AsString(recordMas[DataAccess.EmbeddedResourceData.ReadInt32(146620)]);
+            string IsSpecialDate = DataAccess.ObjectStringConverter.AsString(recordMas[DataAccess.EmbeddedResourceData.ReadInt32(146620)]);
             if (DataAccess.InstanceHolder0056.AreEqual(IsSpecialDate, DataAccess.ResourceStrings.GetString(2868))) DataAccess.InstanceHolder1195.SetChecked(allDayCheck, DataAccess.EmbeddedResourceData.ReadInt32(146624) != 0);
 
-            repeatRule = DataAccess.BirchCedar.AsString(recordMas[DataAccess.EmbeddedResourceData.ReadInt32(146628)]);
+            repeatRule = DataAccess.ObjectStringConverter.AsString(recordMas[DataAccess.EmbeddedResourceData.ReadInt32(146628)]);
             DataAccess.SingletonHolder0945.SetSelectedValue(reminderKey, DataAccess.DefaultHolder047.Parse(repeatRule));
 
             recordMas = DataAccess.InstanceHolder0402.ReadRecord(DataAccess.InstanceHolder0045.Concat(DataAccess.ResourceStrings.GetString(20173), reminderId));
 
-            DataAccess.ControlText.SetText(reminderDateField, DataAccess.BirchCedar.AsString(recordMas[DataAccess.EmbeddedResourceData.ReadInt32(146632)]));
-            DataAccess.ControlText.SetText(dueDateField, DataAccess.BirchCedar.AsString(recordMas[DataAccess.EmbeddedResourceData.ReadInt32(146636)]));
-            DataAccess.ControlText.SetText(ownerBox, DataAccess.BirchCedar.AsString(recordMas[DataAccess.EmbeddedResourceData.ReadInt32(146640)]));
-            DataAccess.ControlText.SetText(contactBox, DataAccess.BirchCedar.AsString(recordMas[DataAccess.EmbeddedResourceData.ReadInt32(146644)]));
-            DataAccess.ControlText.SetText(notesBox, DataAccess.BirchCedar.AsString(recordMas[DataAccess.EmbeddedResourceData.ReadInt32(146648)]));
+            DataAccess.ControlText.SetText(reminderDateField, DataAccess.ObjectStringConverter.AsString(recordMas[DataAccess.EmbeddedResourceData.ReadInt32(146632)]));
+            DataAccess.ControlText.SetText(dueDateField, DataAccess.ObjectStringConverter.AsString(recordMas[DataAccess.EmbeddedResourceData.ReadInt32(146636)]));
+            DataAccess.ControlText.SetText(ownerBox, DataAccess.ObjectStringConverter.AsString(recordMas[DataAccess.EmbeddedResourceData.ReadInt32(146640)]));
+            DataAccess.ControlText.SetText(contactBox, DataAccess.ObjectStringConverter.AsString(recordMas[DataAccess.EmbeddedResourceData.ReadInt32(146644)]));
+            DataAccess.ControlText.SetText(notesBox, DataAccess.ObjectStringConverter.AsString(recordMas[DataAccess.EmbeddedResourceData.ReadInt32(146648)]));
 
             DataAccess.InstanceHolder0873.FocusControl(titleTextBox);
             DataAccess.InstanceHolder012.Configure(locationBox, DataAccess.ResourceStrings.GetString(17511), DataAccess.ResourceStrings.GetString(20094));

@@ -104,7 +104,7 @@ namespace FentaTec
         private void FReminders_Activated(object sender, EventArgs e)
         {
             string menuName = ResourceStrings.Get(71133);
-            CoralHarbor.Call(pnlCategories, pnlCategoryMenu, menuName, EmbeddedResourceData.ReadInt32(148384) != 0);
+            GroupLabelsLoader.Call(pnlCategories, pnlCategoryMenu, menuName, EmbeddedResourceData.ReadInt32(148384) != 0);
             FillPanel();
             ClassCode = InstanceHolder88.Call(ResourceStrings.Get(71279));
             if (ClassCode == ResourceStrings.Get(4497)) ClassCode = ResourceStrings.Get(23198);
@@ -112,8 +112,8 @@ namespace FentaTec
             {
                 if (item.TargetValue == ClassCode)
                 {
-                    item.BackColor = HollowNickel.Call();
-                    UmberTag.Invoke(item, EmbeddedResourceData.ReadInt32(148388) != 0);
+                    item.BackColor = WhiteColorSource.Call();
+                    HoverLabelClickedSetter.Invoke(item, EmbeddedResourceData.ReadInt32(148388) != 0);
                     break;
                 }
             }
@@ -146,10 +146,10 @@ namespace FentaTec
                 foreach (HoverLabel z in pnlCategories.Controls)
                 {
                     z.BackColor = ReminderListEnumerable.Invoke(pnlCategories);
-                    UmberTag.Invoke(z, EmbeddedResourceData.ReadInt32(148392) != 0);
+                    HoverLabelClickedSetter.Invoke(z, EmbeddedResourceData.ReadInt32(148392) != 0);
                 }
-                ((HoverLabel)sender).BackColor = HollowNickel.Call();
-                UmberTag.Invoke((HoverLabel)sender, EmbeddedResourceData.ReadInt32(148396) != 0);
+                ((HoverLabel)sender).BackColor = WhiteColorSource.Call();
+                HoverLabelClickedSetter.Invoke((HoverLabel)sender, EmbeddedResourceData.ReadInt32(148396) != 0);
             }
             catch { }
         }
@@ -386,7 +386,7 @@ namespace FentaTec
 
         private void cmb_sortColumn_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string selected = FlintStamp.Invoke(cmb_sortColumn).ToString();
+            string selected = ComboSelectedItem.Invoke(cmb_sortColumn).ToString();
             if (selected == ResourceStrings.Get(28240))
                 SortColumn = ResourceStrings.Get(72634);
             else if (selected == ResourceStrings.Get(34058))
@@ -506,7 +506,7 @@ namespace FentaTec
             this.lbl_search.Cursor = Sentinel45.Call();
             this.lbl_search.Dock = (System.Windows.Forms.DockStyle)EmbeddedResourceData.ReadInt32(148812);
             this.lbl_search.Font = new System.Drawing.Font(ResourceStrings.Get(27581), EmbeddedResourceData.ReadSingle(148816), (System.Drawing.FontStyle)EmbeddedResourceData.ReadInt32(148820));
-            this.lbl_search.ForeColor = HollowNickel.Call();
+            this.lbl_search.ForeColor = WhiteColorSource.Call();
             this.lbl_search.Image = SearchImageSource.Call();
             this.lbl_search.Location = new System.Drawing.Point(EmbeddedResourceData.ReadInt32(148824), EmbeddedResourceData.ReadInt32(148828));
             this.lbl_search.Name = ResourceStrings.Get(33561);

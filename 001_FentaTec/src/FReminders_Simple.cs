@@ -74,8 +74,8 @@ namespace FentaTec
 			if (lang[EmbeddedResourceData.ReadInt32(53644)] == null)
 			{
 				string[] range = Holder1113.Invoke(DateProvider.Invoke());
-				ControlText.Apply(endDate, BirchCedar.Apply(range[EmbeddedResourceData.ReadInt32(53648)]));
-				ControlText.Apply(endValue, BirchCedar.Apply(range[EmbeddedResourceData.ReadInt32(53652)]));
+				ControlText.Apply(endDate, ObjectStringConverter.Apply(range[EmbeddedResourceData.ReadInt32(53648)]));
+				ControlText.Apply(endValue, ObjectStringConverter.Apply(range[EmbeddedResourceData.ReadInt32(53652)]));
 				SentinelSlot019.Apply(DataStore.MyDictionary);
 				// The values are read back from the text boxes rather than from the range array,
 				// so what is stored matches what is displayed.
@@ -86,8 +86,8 @@ namespace FentaTec
 			}
 			else
 			{
-				ControlText.Apply(endDate, BirchCedar.Apply(lang[EmbeddedResourceData.ReadInt32(53660)]));
-				ControlText.Apply(endValue, BirchCedar.Apply(lang[EmbeddedResourceData.ReadInt32(53664)]));
+				ControlText.Apply(endDate, ObjectStringConverter.Apply(lang[EmbeddedResourceData.ReadInt32(53660)]));
+				ControlText.Apply(endValue, ObjectStringConverter.Apply(lang[EmbeddedResourceData.ReadInt32(53664)]));
 			}
 			var repeat = InstanceHolder0402.Invoke(ResourceStrings.Get(73490));
 			// The category/status filters follow the same rule as the dates: on the first run,
@@ -108,8 +108,8 @@ namespace FentaTec
 			{
 				// A saved category that matches none of the cases below leaves categoryBox at its
 				// designer state. The same goes for an unmatched status and cmbStatus.
-				category = BirchCedar.Apply(repeat[EmbeddedResourceData.ReadInt32(53680)]);
-				filterEnd = BirchCedar.Apply(repeat[EmbeddedResourceData.ReadInt32(53684)]);
+				category = ObjectStringConverter.Apply(repeat[EmbeddedResourceData.ReadInt32(53680)]);
+				filterEnd = ObjectStringConverter.Apply(repeat[EmbeddedResourceData.ReadInt32(53684)]);
 				switch (category)
 				{
 					case var m2 when InstanceHolder0056.Invoke(m2, ResourceStrings.Get(72634)):
@@ -145,7 +145,7 @@ namespace FentaTec
 		{
 			ConfigureGridColumns();
 			string q = ResourceStrings.Get(71133);
-			CoralHarbor.Invoke(pnlReminderList, pnlSummary, q, EmbeddedResourceData.ReadInt32(51936) != 0);
+			GroupLabelsLoader.Invoke(pnlReminderList, pnlSummary, q, EmbeddedResourceData.ReadInt32(51936) != 0);
 			HookReminderClicks();
 			selectedReminderId = InstanceHolder88.Invoke(ResourceStrings.Get(71279));
 			// If the stored id equals this value, it is replaced with the default id, so no label
@@ -157,8 +157,8 @@ namespace FentaTec
 				// there.
 				if (InstanceHolder0056.Invoke(label.TargetValue, selectedReminderId))
 				{
-					SingletonHolder0164.Apply(label, HollowNickel.Invoke());
-					UmberTag.Apply(label, EmbeddedResourceData.ReadInt32(51940) != 0);
+					SingletonHolder0164.Apply(label, WhiteColorSource.Invoke());
+					HoverLabelClickedSetter.Apply(label, EmbeddedResourceData.ReadInt32(51940) != 0);
 					break;
 				}
 			}
@@ -173,15 +173,15 @@ namespace FentaTec
 		/// </summary>
 		private void ConfigureGridColumns()
 		{
-			SingletonHolder1216.Apply(SharedHolder049.Apply(OnyxHolder.Apply(dgvReminders), EmbeddedResourceData.ReadInt32(51944)), EmbeddedResourceData.ReadInt32(51948));
-			SingletonHolder1216.Apply(SharedHolder049.Apply(OnyxHolder.Apply(dgvReminders), EmbeddedResourceData.ReadInt32(51952)), EmbeddedResourceData.ReadInt32(51956));
-			SingletonHolder1216.Apply(SharedHolder049.Apply(OnyxHolder.Apply(dgvReminders), EmbeddedResourceData.ReadInt32(51960)), EmbeddedResourceData.ReadInt32(51964));
-			SingletonHolder1216.Apply(SharedHolder049.Apply(OnyxHolder.Apply(dgvReminders), EmbeddedResourceData.ReadInt32(51968)), EmbeddedResourceData.ReadInt32(51972));
-			SingletonHolder1216.Apply(SharedHolder049.Apply(OnyxHolder.Apply(dgvReminders), EmbeddedResourceData.ReadInt32(51976)), EmbeddedResourceData.ReadInt32(51980));
-			SingletonHolder1216.Apply(SharedHolder049.Apply(OnyxHolder.Apply(dgvReminders), EmbeddedResourceData.ReadInt32(51984)), EmbeddedResourceData.ReadInt32(51988));
-			SingletonHolder1216.Apply(SharedHolder049.Apply(OnyxHolder.Apply(dgvReminders), EmbeddedResourceData.ReadInt32(51992)), EmbeddedResourceData.ReadInt32(51996));
+			SingletonHolder1216.Apply(SharedHolder049.Apply(GridColumnsAccessor.Apply(dgvReminders), EmbeddedResourceData.ReadInt32(51944)), EmbeddedResourceData.ReadInt32(51948));
+			SingletonHolder1216.Apply(SharedHolder049.Apply(GridColumnsAccessor.Apply(dgvReminders), EmbeddedResourceData.ReadInt32(51952)), EmbeddedResourceData.ReadInt32(51956));
+			SingletonHolder1216.Apply(SharedHolder049.Apply(GridColumnsAccessor.Apply(dgvReminders), EmbeddedResourceData.ReadInt32(51960)), EmbeddedResourceData.ReadInt32(51964));
+			SingletonHolder1216.Apply(SharedHolder049.Apply(GridColumnsAccessor.Apply(dgvReminders), EmbeddedResourceData.ReadInt32(51968)), EmbeddedResourceData.ReadInt32(51972));
+			SingletonHolder1216.Apply(SharedHolder049.Apply(GridColumnsAccessor.Apply(dgvReminders), EmbeddedResourceData.ReadInt32(51976)), EmbeddedResourceData.ReadInt32(51980));
+			SingletonHolder1216.Apply(SharedHolder049.Apply(GridColumnsAccessor.Apply(dgvReminders), EmbeddedResourceData.ReadInt32(51984)), EmbeddedResourceData.ReadInt32(51988));
+			SingletonHolder1216.Apply(SharedHolder049.Apply(GridColumnsAccessor.Apply(dgvReminders), EmbeddedResourceData.ReadInt32(51992)), EmbeddedResourceData.ReadInt32(51996));
 			var width = SingletonHolder10.Apply(dgvReminders) - EmbeddedResourceData.ReadInt32(52000) - EmbeddedResourceData.ReadInt32(52004);
-			SingletonHolder1216.Apply(SharedHolder049.Apply(OnyxHolder.Apply(dgvReminders), EmbeddedResourceData.ReadInt32(52008)), width);
+			SingletonHolder1216.Apply(SharedHolder049.Apply(GridColumnsAccessor.Apply(dgvReminders), EmbeddedResourceData.ReadInt32(52008)), width);
 		}
 
 		/// <summary>
@@ -221,10 +221,10 @@ namespace FentaTec
 				foreach (HoverLabel label in ControlsAccessor.Apply(pnlReminderList))
 				{
 					SingletonHolder0164.Apply(label, ReminderListEnumerable.Apply(pnlReminderList));
-					UmberTag.Apply(label, EmbeddedResourceData.ReadInt32(52012) != 0);
+					HoverLabelClickedSetter.Apply(label, EmbeddedResourceData.ReadInt32(52012) != 0);
 				}
-				SingletonHolder0164.Apply((HoverLabel)sender, HollowNickel.Invoke());
-				UmberTag.Apply((HoverLabel)sender, EmbeddedResourceData.ReadInt32(52016) != 0);
+				SingletonHolder0164.Apply((HoverLabel)sender, WhiteColorSource.Invoke());
+				HoverLabelClickedSetter.Apply((HoverLabel)sender, EmbeddedResourceData.ReadInt32(52016) != 0);
 			}
 			catch
 			{ }

@@ -73,8 +73,8 @@ namespace FentaTec
             if (savedDates[ReadInt32(164220)] == null)
             {
                 string[] defaultRange = Holder1113.Run(DateProvider.Run());
-                dateFromBox.Text = BirchCedar.Invoke(defaultRange[ReadInt32(164224)]);
-                dateToBox.Text = BirchCedar.Invoke(defaultRange[ReadInt32(164228)]);
+                dateFromBox.Text = ObjectStringConverter.Invoke(defaultRange[ReadInt32(164224)]);
+                dateToBox.Text = ObjectStringConverter.Invoke(defaultRange[ReadInt32(164228)]);
                 DataStore.MyDictionary.Clear();
                 DataStore.MyDictionary[GetString(72531)] = dateFromBox.Text;
                 DataStore.MyDictionary[GetString(72548)] = dateToBox.Text;
@@ -83,8 +83,8 @@ namespace FentaTec
             }
             else
             {
-                dateFromBox.Text = BirchCedar.Invoke(savedDates[ReadInt32(164236)]);
-                dateToBox.Text = BirchCedar.Invoke(savedDates[ReadInt32(164240)]);
+                dateFromBox.Text = ObjectStringConverter.Invoke(savedDates[ReadInt32(164236)]);
+                dateToBox.Text = ObjectStringConverter.Invoke(savedDates[ReadInt32(164240)]);
             }
 
             string[] savedOrder = InstanceHolder0402.Run(GetString(160504));
@@ -102,8 +102,8 @@ namespace FentaTec
             }
             else
             {
-                commentType = BirchCedar.Invoke(savedOrder[ReadInt32(164256)]);
-                sortOrder = BirchCedar.Invoke(savedOrder[ReadInt32(164260)]);
+                commentType = ObjectStringConverter.Invoke(savedOrder[ReadInt32(164256)]);
+                sortOrder = ObjectStringConverter.Invoke(savedOrder[ReadInt32(164260)]);
 
                 if (commentType == GetString(159997))
                     commentTypeComboBox.SelectedItem = GetString(159932);
@@ -130,7 +130,7 @@ namespace FentaTec
         private void FTodo_Activated(object sender, EventArgs e)
         {
             string backcolor = GetString(158698);
-            CoralHarbor.Run(filterPanel, filterSidePanel, backcolor, ReadInt32(162764) != 0);
+            GroupLabelsLoader.Run(filterPanel, filterSidePanel, backcolor, ReadInt32(162764) != 0);
             AttachFilterClickHandlers();
 
             selectedFilter = InstanceHolder88.Run(GetString(158838));
@@ -141,8 +141,8 @@ namespace FentaTec
             {
                 if (filteritem.TargetValue == selectedFilter)
                 {
-                    filteritem.BackColor = HollowNickel.Run();
-                    UmberTag.Invoke(filteritem, ReadInt32(162768) != 0);
+                    filteritem.BackColor = WhiteColorSource.Run();
+                    HoverLabelClickedSetter.Invoke(filteritem, ReadInt32(162768) != 0);
                     selectedFilterTitle = filteritem.Text;
                     break;
                 }
@@ -182,11 +182,11 @@ namespace FentaTec
                 foreach (HoverLabel filteritem in filterPanel.Controls)
                 {
                     filteritem.BackColor = ReminderListEnumerable.Invoke(filterPanel);
-                    UmberTag.Invoke(filteritem, ReadInt32(162772) != 0);
+                    HoverLabelClickedSetter.Invoke(filteritem, ReadInt32(162772) != 0);
                 }
 
-                ((HoverLabel)sender).BackColor = HollowNickel.Run();
-                UmberTag.Invoke((HoverLabel)sender, ReadInt32(162776) != 0);
+                ((HoverLabel)sender).BackColor = WhiteColorSource.Run();
+                HoverLabelClickedSetter.Invoke((HoverLabel)sender, ReadInt32(162776) != 0);
                 selectedFilterTitle = ((HoverLabel)sender).Text;
             }
             catch
@@ -232,19 +232,19 @@ namespace FentaTec
                 {
                     UC_Todo createdUC_Todolist_item = new UC_Todo();
                     createdUC_Todolist_item.Name = GetString(134922);
-                    Holder0953.Invoke(createdUC_Todolist_item, BirchCedar.Invoke(rowX.ItemArray[ReadInt32(162840)]));
-                    Holder0724.Invoke(createdUC_Todolist_item, BirchCedar.Invoke(rowX.ItemArray[ReadInt32(162844)]));
-                    TodoFieldSetter3.Invoke(createdUC_Todolist_item, BirchCedar.Invoke(rowX.ItemArray[ReadInt32(162848)]));
-                    TodoFieldSetter4.Invoke(createdUC_Todolist_item, BirchCedar.Invoke(rowX.ItemArray[ReadInt32(162852)]));
-                    TodoFieldSetter5.Invoke(createdUC_Todolist_item, Sentinel61.Run(InstanceHolder0246.Run(InstanceHolder1154.Run(BirchCedar.Invoke(rowX.ItemArray[ReadInt32(162856)])), ReadInt32(162860))));
-                    TodoFieldSetter6.Invoke(createdUC_Todolist_item, BirchCedar.Invoke(rowX.ItemArray[ReadInt32(162864)]));
-                    InstanceHolder1024.Invoke(createdUC_Todolist_item, BirchCedar.Invoke(rowX.ItemArray[ReadInt32(162868)]));
-                    SingletonHolder0853.Invoke(createdUC_Todolist_item, BirchCedar.Invoke(rowX.ItemArray[ReadInt32(162872)]));
-                    Sentinel08.Invoke(createdUC_Todolist_item, BirchCedar.Invoke(rowX.ItemArray[ReadInt32(162876)]));
-                    Sentinel31.Invoke(createdUC_Todolist_item, BirchCedar.Invoke(rowX.ItemArray[ReadInt32(162880)]));
-                    EagleHandle.Invoke(createdUC_Todolist_item, BirchCedar.Invoke(rowX.ItemArray[ReadInt32(162884)]));
-                    SharedMarker36.Invoke(createdUC_Todolist_item, BirchCedar.Invoke(rowX.ItemArray[ReadInt32(162888)]));
-                    TodoFieldSetter13.Invoke(createdUC_Todolist_item, BirchCedar.Invoke(rowX.ItemArray[ReadInt32(162892)]));
+                    Holder0953.Invoke(createdUC_Todolist_item, ObjectStringConverter.Invoke(rowX.ItemArray[ReadInt32(162840)]));
+                    Holder0724.Invoke(createdUC_Todolist_item, ObjectStringConverter.Invoke(rowX.ItemArray[ReadInt32(162844)]));
+                    TodoFieldSetter3.Invoke(createdUC_Todolist_item, ObjectStringConverter.Invoke(rowX.ItemArray[ReadInt32(162848)]));
+                    TodoFieldSetter4.Invoke(createdUC_Todolist_item, ObjectStringConverter.Invoke(rowX.ItemArray[ReadInt32(162852)]));
+                    TodoFieldSetter5.Invoke(createdUC_Todolist_item, Sentinel61.Run(InstanceHolder0246.Run(InstanceHolder1154.Run(ObjectStringConverter.Invoke(rowX.ItemArray[ReadInt32(162856)])), ReadInt32(162860))));
+                    TodoFieldSetter6.Invoke(createdUC_Todolist_item, ObjectStringConverter.Invoke(rowX.ItemArray[ReadInt32(162864)]));
+                    InstanceHolder1024.Invoke(createdUC_Todolist_item, ObjectStringConverter.Invoke(rowX.ItemArray[ReadInt32(162868)]));
+                    SingletonHolder0853.Invoke(createdUC_Todolist_item, ObjectStringConverter.Invoke(rowX.ItemArray[ReadInt32(162872)]));
+                    Sentinel08.Invoke(createdUC_Todolist_item, ObjectStringConverter.Invoke(rowX.ItemArray[ReadInt32(162876)]));
+                    Sentinel31.Invoke(createdUC_Todolist_item, ObjectStringConverter.Invoke(rowX.ItemArray[ReadInt32(162880)]));
+                    TodoPrioritySetter.Invoke(createdUC_Todolist_item, ObjectStringConverter.Invoke(rowX.ItemArray[ReadInt32(162884)]));
+                    SharedMarker36.Invoke(createdUC_Todolist_item, ObjectStringConverter.Invoke(rowX.ItemArray[ReadInt32(162888)]));
+                    TodoFieldSetter13.Invoke(createdUC_Todolist_item, ObjectStringConverter.Invoke(rowX.ItemArray[ReadInt32(162892)]));
 
                     SingletonHolder0093.Invoke(createdUC_Todolist_item, ReadInt32(162896) != 0);
                     X = (todoListPanel.Width - createdUC_Todolist_item.Width) / ReadInt32(162900);
@@ -290,7 +290,7 @@ namespace FentaTec
             DefaultHolder012.Run(InstanceHolder0838.Run(GetString(674)));
             wait.Close();
             FormCloser.Run(this);
-            DefaultHolder012.Run(CoralJuniper.Run());
+            DefaultHolder012.Run(TodoFormFactory.Run());
         }
 
         private void searchLabel_Click(object sender, EventArgs e)
@@ -407,7 +407,7 @@ namespace FentaTec
 
         private void commentTypeComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string selected = BirchCedar.Invoke(commentTypeComboBox.SelectedItem);
+            string selected = ObjectStringConverter.Invoke(commentTypeComboBox.SelectedItem);
             if (selected == GetString(159932))
                 commentType = GetString(159997);
             else if (selected == GetString(73288))
@@ -501,7 +501,7 @@ namespace FentaTec
             //
             // headerPanel
             //
-            this.headerPanel.BackColor = HollowNickel.Run();
+            this.headerPanel.BackColor = WhiteColorSource.Run();
             this.headerPanel.Controls.Add(this.titleLabel);
             this.headerPanel.Controls.Add(this.subtitleLabel);
             this.headerPanel.Controls.Add(this.scopeAllLabel);
@@ -521,7 +521,7 @@ namespace FentaTec
             //
             // titleLabel
             //
-            this.titleLabel.BackColor = HollowNickel.Run();
+            this.titleLabel.BackColor = WhiteColorSource.Run();
             this.titleLabel.Font = new Font(GetString(27581), ReadSingle(163060), (FontStyle)ReadInt32(163064), (GraphicsUnit)ReadInt32(163068), (byte)ReadInt32(163072));
             this.titleLabel.ForeColor = InstanceHolder0226.Run();
             this.titleLabel.Location = new Point(ReadInt32(163076), ReadInt32(163080));
@@ -533,7 +533,7 @@ namespace FentaTec
             //
             // subtitleLabel
             //
-            this.subtitleLabel.BackColor = HollowNickel.Run();
+            this.subtitleLabel.BackColor = WhiteColorSource.Run();
             this.subtitleLabel.Font = new Font(GetString(27581), ReadSingle(163100), (FontStyle)ReadInt32(163104), (GraphicsUnit)ReadInt32(163108), (byte)ReadInt32(163112));
             this.subtitleLabel.ForeColor = InstanceHolder0226.Run();
             this.subtitleLabel.Location = new Point(ReadInt32(163116), ReadInt32(163120));
@@ -545,7 +545,7 @@ namespace FentaTec
             //
             // scopeAllLabel
             //
-            this.scopeAllLabel.BackColor = HollowNickel.Run();
+            this.scopeAllLabel.BackColor = WhiteColorSource.Run();
             this.scopeAllLabel.Cursor = Sentinel45.Run();
             this.scopeAllLabel.Font = new Font(GetString(27581), ReadSingle(163140), (FontStyle)ReadInt32(163144), (GraphicsUnit)ReadInt32(163148), (byte)ReadInt32(163152));
             this.scopeAllLabel.Location = new Point(ReadInt32(163156), ReadInt32(163160));
@@ -558,7 +558,7 @@ namespace FentaTec
             //
             // scopeSecondLabel
             //
-            this.scopeSecondLabel.BackColor = HollowNickel.Run();
+            this.scopeSecondLabel.BackColor = WhiteColorSource.Run();
             this.scopeSecondLabel.Cursor = Sentinel45.Run();
             this.scopeSecondLabel.Font = new Font(GetString(27581), ReadSingle(163180), (FontStyle)ReadInt32(163184), (GraphicsUnit)ReadInt32(163188), (byte)ReadInt32(163192));
             this.scopeSecondLabel.ForeColor = InstanceHolder0226.Run();
@@ -572,7 +572,7 @@ namespace FentaTec
             //
             // scopeThirdLabel
             //
-            this.scopeThirdLabel.BackColor = HollowNickel.Run();
+            this.scopeThirdLabel.BackColor = WhiteColorSource.Run();
             this.scopeThirdLabel.Cursor = Sentinel45.Run();
             this.scopeThirdLabel.Font = new Font(GetString(27581), ReadSingle(163220), (FontStyle)ReadInt32(163224), (GraphicsUnit)ReadInt32(163228), (byte)ReadInt32(163232));
             this.scopeThirdLabel.ForeColor = InstanceHolder0226.Run();
@@ -648,7 +648,7 @@ namespace FentaTec
             this.searchLabel.Cursor = Sentinel45.Run();
             this.searchLabel.Dock = (DockStyle)ReadInt32(163488);
             this.searchLabel.Font = new Font(GetString(27581), ReadSingle(163492), (FontStyle)ReadInt32(163496));
-            this.searchLabel.ForeColor = HollowNickel.Run();
+            this.searchLabel.ForeColor = WhiteColorSource.Run();
             this.searchLabel.Image = SearchImageSource.Run();
             this.searchLabel.Location = new Point(ReadInt32(163500), ReadInt32(163504));
             this.searchLabel.Name = GetString(33561);
@@ -733,7 +733,7 @@ namespace FentaTec
             // todoListPanel
             //
             this.todoListPanel.AutoScroll = ReadInt32(163744) != 0;
-            this.todoListPanel.BackColor = HollowNickel.Run();
+            this.todoListPanel.BackColor = WhiteColorSource.Run();
             this.todoListPanel.Dock = (DockStyle)ReadInt32(163748);
             this.todoListPanel.Location = new Point(ReadInt32(163752), ReadInt32(163756));
             this.todoListPanel.Name = GetString(70955);
@@ -792,7 +792,7 @@ namespace FentaTec
             this.reportAllCheckBox.AutoSize = ReadInt32(163884) != 0;
             this.reportAllCheckBox.Cursor = Sentinel45.Run();
             this.reportAllCheckBox.Font = new Font(GetString(9689), ReadSingle(163888), (FontStyle)ReadInt32(163892), (GraphicsUnit)ReadInt32(163896), (byte)ReadInt32(163900));
-            this.reportAllCheckBox.ForeColor = JadeKestrel.Run();
+            this.reportAllCheckBox.ForeColor = BlackColorSource.Run();
             this.reportAllCheckBox.Location = new Point(ReadInt32(163904), ReadInt32(163908));
             this.reportAllCheckBox.Name = GetString(160220);
             this.reportAllCheckBox.Size = new Size(ReadInt32(163912), ReadInt32(163916));

@@ -97,10 +97,10 @@ namespace FentaTec
                 DataAccess.InstanceHolder0855.Invoke(lbl_lnk_ShowAuthoor, DataAccess.EmbeddedResourceData.ReadInt32(47040) != 0);
                 DataAccess.InstanceHolder0855.Invoke(lbl_lnk_ShowAuthoor, DataAccess.EmbeddedResourceData.ReadInt32(47044) != 0);
                 string[] strLine = DataAccess.InstanceHolder0402.Execute(DataAccess.InstanceHolder0045.Execute(DataAccess.ResourceStrings.GetString(66321), _GrdID));
-                DataAccess.ControlText.Invoke(MyTxtName, DataAccess.BirchCedar.Invoke(strLine[DataAccess.EmbeddedResourceData.ReadInt32(47048)]));
-                DataAccess.ControlText.Invoke(MyTxtDescription, DataAccess.BirchCedar.Invoke(strLine[DataAccess.EmbeddedResourceData.ReadInt32(47052)]));
-                DataAccess.ControlText.Invoke(lbl_lnk_AgrSite, DataAccess.BirchCedar.Invoke(strLine[DataAccess.EmbeddedResourceData.ReadInt32(47056)]));
-                DataAccess.ControlText.Invoke(MyTxtDescriptionE, DataAccess.BirchCedar.Invoke(strLine[DataAccess.EmbeddedResourceData.ReadInt32(47060)]));
+                DataAccess.ControlText.Invoke(MyTxtName, DataAccess.ObjectStringConverter.Invoke(strLine[DataAccess.EmbeddedResourceData.ReadInt32(47048)]));
+                DataAccess.ControlText.Invoke(MyTxtDescription, DataAccess.ObjectStringConverter.Invoke(strLine[DataAccess.EmbeddedResourceData.ReadInt32(47052)]));
+                DataAccess.ControlText.Invoke(lbl_lnk_AgrSite, DataAccess.ObjectStringConverter.Invoke(strLine[DataAccess.EmbeddedResourceData.ReadInt32(47056)]));
+                DataAccess.ControlText.Invoke(MyTxtDescriptionE, DataAccess.ObjectStringConverter.Invoke(strLine[DataAccess.EmbeddedResourceData.ReadInt32(47060)]));
                 string[] result = DataAccess.SingletonHolder1285.Execute(DataAccess.StringFormatter.Execute(Cvariables.AlbumPath, DataAccess.ResourceStrings.GetString(25888), _GrdID));
                 // The tiles are built from the folder once, on the first activation.
                 CreateFileControlsAndDisplay(result);
@@ -116,7 +116,7 @@ namespace FentaTec
         /// </summary>
         private void CreateFileControlsAndDisplay(string[] FilesList_)
         {
-            DataAccess.FernLantern.Invoke(DataAccess.ControlsAccessor.Invoke(pnlSourceFiles));
+            DataAccess.ControlsClearer.Invoke(DataAccess.ControlsAccessor.Invoke(pnlSourceFiles));
             if (null != FilesList_)
             {
                 // The panel point is set before adding tiles and again after the loop.
@@ -126,7 +126,7 @@ namespace FentaTec
                     string FilePath = FilesList_[Index];
                     try
                     {
-                        iFileBox NewFileBox = DataAccess.IronEmber.Execute();
+                        iFileBox NewFileBox = DataAccess.FileBoxFactory.Execute();
                         DataAccess.InstanceHolder044.Invoke(NewFileBox, DataAccess.ResourceStrings.GetString(66428));
                         NewFileBox._Masir = FilePath;
                         NewFileBox._Faal = DataAccess.EmbeddedResourceData.ReadInt32(47076) != 0;
@@ -404,7 +404,7 @@ namespace FentaTec
                 int Counter = DataAccess.EmbeddedResourceData.ReadInt32(47200);
                 try
                 {
-                    if ((int)DataAccess.XenonTag.Invoke(DialogFile) == DataAccess.EmbeddedResourceData.ReadInt32(47204))
+                    if ((int)DataAccess.CommonDialogShower.Invoke(DialogFile) == DataAccess.EmbeddedResourceData.ReadInt32(47204))
                     {
                         DataAccess.InstanceHolder0855.Invoke(pnlSourceFiles, DataAccess.EmbeddedResourceData.ReadInt32(47208) != 0);
                         string[] File_Path = DataAccess.SingletonHolder0272.Invoke(DialogFile);
@@ -412,12 +412,12 @@ namespace FentaTec
                         {
                             try
                             {
-                                iFileBox NewFileBox = DataAccess.IronEmber.Execute();
+                                iFileBox NewFileBox = DataAccess.FileBoxFactory.Execute();
                                 DataAccess.InstanceHolder044.Invoke(NewFileBox, DataAccess.ResourceStrings.GetString(66428));
                                 // Both arrays are read again from the dialog on every pass, so
                                 // they must stay the same length and order as File_Path.
-                                NewFileBox._Masir = DataAccess.BirchCedar.Invoke(DataAccess.SingletonHolder0272.Invoke(DialogFile)[Counter]);
-                                NewFileBox._NameFile = DataAccess.BirchCedar.Invoke(DataAccess.InstanceHolder47.Invoke(DialogFile)[Counter]);
+                                NewFileBox._Masir = DataAccess.ObjectStringConverter.Invoke(DataAccess.SingletonHolder0272.Invoke(DialogFile)[Counter]);
+                                NewFileBox._NameFile = DataAccess.ObjectStringConverter.Invoke(DataAccess.InstanceHolder47.Invoke(DialogFile)[Counter]);
                                 NewFileBox._Faal = DataAccess.EmbeddedResourceData.ReadInt32(47216) != 0;
                                 NewFileBox._RealDelete = DataAccess.EmbeddedResourceData.ReadInt32(47220) != 0;
                                 NewFileBox._Round = (short)DataAccess.EmbeddedResourceData.ReadInt32(47224);
@@ -591,15 +591,15 @@ namespace FentaTec
         private void InitializeComponent()
         {
             lbl_lnk_ShowCvrAuthoor = new DataAccess.RoundedLabel();
-            lblMessage = DataAccess.UmberSentinel.Execute();
-            lblFileCount = DataAccess.UmberSentinel.Execute();
-            label1 = DataAccess.UmberSentinel.Execute();
-            label2 = DataAccess.UmberSentinel.Execute();
+            lblMessage = DataAccess.LabelFactory.Execute();
+            lblFileCount = DataAccess.LabelFactory.Execute();
+            label1 = DataAccess.LabelFactory.Execute();
+            label2 = DataAccess.LabelFactory.Execute();
             MyTxtName = DataAccess.InstanceHolder0202.Execute();
-            label3 = DataAccess.UmberSentinel.Execute();
+            label3 = DataAccess.LabelFactory.Execute();
             MyTxtDescriptionE = DataAccess.InstanceHolder0202.Execute();
             MyTxtDescription = new DataAccess.TimeMaskedTextBox();
-            label4 = DataAccess.UmberSentinel.Execute();
+            label4 = DataAccess.LabelFactory.Execute();
             lbl_lnk_AgrSite = DataAccess.InstanceHolder0202.Execute();
             panel1 = DataAccess.InstanceHolder027.Execute();
             lbl_lnk_ShowG = new DataAccess.RoundedLabel();
@@ -712,7 +712,7 @@ namespace FentaTec
             DataAccess.InstanceHolder0107.Invoke(lbl_lnk_AgrSite, DataAccess.EmbeddedResourceData.ReadInt32(47696) != 0);
             DataAccess.SizeSetter.Invoke(lbl_lnk_AgrSite, new System.Drawing.Size(DataAccess.EmbeddedResourceData.ReadInt32(47700), DataAccess.EmbeddedResourceData.ReadInt32(47704)));
             DataAccess.TabIndexSetter.Invoke(lbl_lnk_AgrSite, DataAccess.EmbeddedResourceData.ReadInt32(47708));
-            DataAccess.SingletonHolder0164.Invoke(panel1, DataAccess.HollowNickel.Execute());
+            DataAccess.SingletonHolder0164.Invoke(panel1, DataAccess.WhiteColorSource.Execute());
             DataAccess.InstanceHolder0757.Invoke(DataAccess.ControlsAccessor.Invoke(panel1), lbl_lnk_ShowCvrAuthoor);
             DataAccess.InstanceHolder0757.Invoke(DataAccess.ControlsAccessor.Invoke(panel1), lbl_lnk_ShowG);
             DataAccess.InstanceHolder0757.Invoke(DataAccess.ControlsAccessor.Invoke(panel1), lbl_lnk_ShowAuthoor);

@@ -95,14 +95,14 @@ namespace FentaTec
 			InstanceHolder0855.Apply(lblEdit, EmbeddedResourceData.ReadInt32(80712) != 0);
 			InstanceHolder0855.Apply(lblDelete, EmbeddedResourceData.ReadInt32(80716) != 0);
 			string[] array = InstanceHolder0402.Invoke(InstanceHolder0045.Invoke(ResourceStrings.Get(98548), IDAx));
-			ControlText.Apply(txtCustomer, BirchCedar.Apply(array[EmbeddedResourceData.ReadInt32(80720)]));
+			ControlText.Apply(txtCustomer, ObjectStringConverter.Apply(array[EmbeddedResourceData.ReadInt32(80720)]));
 			// BardashtHCode must be set before the account lookup below, since that query is built
 			// from it.
-			BardashtHCode = BirchCedar.Apply(array[EmbeddedResourceData.ReadInt32(80724)]);
+			BardashtHCode = ObjectStringConverter.Apply(array[EmbeddedResourceData.ReadInt32(80724)]);
 			SingletonHolder073.Apply(cmbAccount, InstanceHolder88.Invoke(InstanceHolder0045.Invoke(ResourceStrings.Get(51894), BardashtHCode)));
-			ControlText.Apply(txtAmount, BirchCedar.Apply(array[EmbeddedResourceData.ReadInt32(80728)]));
-			ControlText.Apply(txtDate, BirchCedar.Apply(array[EmbeddedResourceData.ReadInt32(80732)]));
-			ControlText.Apply(txtDescription, BirchCedar.Apply(array[EmbeddedResourceData.ReadInt32(80736)]));
+			ControlText.Apply(txtAmount, ObjectStringConverter.Apply(array[EmbeddedResourceData.ReadInt32(80728)]));
+			ControlText.Apply(txtDate, ObjectStringConverter.Apply(array[EmbeddedResourceData.ReadInt32(80732)]));
+			ControlText.Apply(txtDescription, ObjectStringConverter.Apply(array[EmbeddedResourceData.ReadInt32(80736)]));
 		}
 
 		private void btnClear_Click(object s, EventArgs e)
@@ -150,11 +150,11 @@ namespace FentaTec
 
 		private void cmbAccount_SelectedIndexChanged(object s, EventArgs e)
 		{
-			string[] array = InstanceHolder0402.Invoke(StringFormatter.Invoke(ResourceStrings.Get(45419), BirchCedar.Apply(FlintStamp.Apply(cmbAccount)), ResourceStrings.Get(12308)));
+			string[] array = InstanceHolder0402.Invoke(StringFormatter.Invoke(ResourceStrings.Get(45419), ObjectStringConverter.Apply(ComboSelectedItem.Apply(cmbAccount)), ResourceStrings.Get(12308)));
 			// Selecting an account replaces BardashtHCode, so a later save or edit stores the
 			// newly chosen account rather than the one loaded with the record.
-			BardashtHCode = BirchCedar.Apply(array[EmbeddedResourceData.ReadInt32(80740)]);
-			string text = BirchCedar.Apply(array[EmbeddedResourceData.ReadInt32(80744)]);
+			BardashtHCode = ObjectStringConverter.Apply(array[EmbeddedResourceData.ReadInt32(80740)]);
+			string text = ObjectStringConverter.Apply(array[EmbeddedResourceData.ReadInt32(80744)]);
 			ShowBalance(text);
 		}
 
@@ -225,7 +225,7 @@ namespace FentaTec
 			lblDelete = new RoundedLabel();
 			lblEdit = new RoundedLabel();
 			cmbAccount = new StyledComboBox();
-			lblBalance = UmberSentinel.Invoke();
+			lblBalance = LabelFactory.Invoke();
 			label1 = new StyledLabel();
 			label2 = new StyledLabel();
 			label3 = new StyledLabel();
@@ -262,7 +262,7 @@ namespace FentaTec
 			TabIndexSetter.Apply(btnClear, EmbeddedResourceData.ReadInt32(80860));
 			Sentinel43.Apply(btnClear, EmbeddedResourceData.ReadInt32(80864) != 0);
 			ControlText.Apply(btnClear, ResourceStrings.Get(40324));
-			JadeHolder.Apply(btnClear, EmbeddedResourceData.ReadInt32(80868) != 0);
+			VisualStyleBackColorSetter.Apply(btnClear, EmbeddedResourceData.ReadInt32(80868) != 0);
 			SentinelSlot138.Apply(btnClear, new EventHandler(btnClear_Click));
 			SentinelSlot050.Apply(txtDescription, EmbeddedResourceData.ReadInt32(80872) != 0);
 			SingletonHolder111.Apply(txtDescription, SingletonHolder1265.Invoke());
@@ -400,7 +400,7 @@ namespace FentaTec
 			Holder1234.Apply(label5, (ContentAlignment)EmbeddedResourceData.ReadInt32(81340));
 			SingletonHolder135.Invoke(this, new SizeF(EmbeddedResourceData.ReadSingle(81344), EmbeddedResourceData.ReadSingle(81348)));
 			Holder1154.Invoke(this, (AutoScaleMode)EmbeddedResourceData.ReadInt32(81352));
-			SingletonHolder0164.Apply(this, HollowNickel.Invoke());
+			SingletonHolder0164.Apply(this, WhiteColorSource.Invoke());
 			DefaultHolder101.Invoke(this, new Size(EmbeddedResourceData.ReadInt32(81356), EmbeddedResourceData.ReadInt32(81360)));
 			InstanceHolder0757.Apply(ControlsAccessor.Invoke(this), label5);
 			InstanceHolder0757.Apply(ControlsAccessor.Invoke(this), label4);

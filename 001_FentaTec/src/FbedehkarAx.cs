@@ -69,13 +69,13 @@ namespace FentaTec
                 // Each field is read from G at a position taken from the embedded data, so G must
                 // have more elements than the largest of those positions or the load throws.
                 String[] G = InstanceHolder0402.Invoke(ResourceStrings.GetString(100476) + CustomerID);
-                this.txbText1.Text = BirchCedar.Apply(G[EmbeddedResourceData.ReadInt32(84844)]);
-                this.txbText2.Text = BirchCedar.Apply(G[EmbeddedResourceData.ReadInt32(84848)]);
-                this.txbAmount.Text = BirchCedar.Apply(G[EmbeddedResourceData.ReadInt32(84852)]);
-                this.txbDate.Text = BirchCedar.Apply(G[EmbeddedResourceData.ReadInt32(84856)]);
-                this.txbText3.Text = BirchCedar.Apply(G[EmbeddedResourceData.ReadInt32(84860)]);
-                this.txbText4.Text = BirchCedar.Apply(G[EmbeddedResourceData.ReadInt32(84864)]);
-                this.txbText5.Text = BirchCedar.Apply(G[EmbeddedResourceData.ReadInt32(84868)]);
+                this.txbText1.Text = ObjectStringConverter.Apply(G[EmbeddedResourceData.ReadInt32(84844)]);
+                this.txbText2.Text = ObjectStringConverter.Apply(G[EmbeddedResourceData.ReadInt32(84848)]);
+                this.txbAmount.Text = ObjectStringConverter.Apply(G[EmbeddedResourceData.ReadInt32(84852)]);
+                this.txbDate.Text = ObjectStringConverter.Apply(G[EmbeddedResourceData.ReadInt32(84856)]);
+                this.txbText3.Text = ObjectStringConverter.Apply(G[EmbeddedResourceData.ReadInt32(84860)]);
+                this.txbText4.Text = ObjectStringConverter.Apply(G[EmbeddedResourceData.ReadInt32(84864)]);
+                this.txbText5.Text = ObjectStringConverter.Apply(G[EmbeddedResourceData.ReadInt32(84868)]);
             }
         }
         private void btnClear_Click(object sender, EventArgs e)
@@ -421,7 +421,7 @@ namespace FentaTec
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(EmbeddedResourceData.ReadSingle(85524), EmbeddedResourceData.ReadSingle(85528));
             this.AutoScaleMode = (System.Windows.Forms.AutoScaleMode)EmbeddedResourceData.ReadInt32(85532);
-            this.BackColor = HollowNickel.Invoke();
+            this.BackColor = WhiteColorSource.Invoke();
             this.ClientSize = new System.Drawing.Size(EmbeddedResourceData.ReadInt32(85536), EmbeddedResourceData.ReadInt32(85540));
             this.Controls.Add(this.lblCaption7);
             this.Controls.Add(this.lblCaption6);

@@ -299,7 +299,7 @@ namespace FentaTec
             // 
             this.AutoScaleDimensions = new SizeF(EmbeddedResourceData.ReadSingle(89304), EmbeddedResourceData.ReadSingle(89308));
             this.AutoScaleMode = (AutoScaleMode)EmbeddedResourceData.ReadInt32(89312);
-            this.BackColor = HollowNickel.Get();
+            this.BackColor = WhiteColorSource.Get();
             this.ClientSize = new Size(EmbeddedResourceData.ReadInt32(89316), EmbeddedResourceData.ReadInt32(89320));
             this.Controls.Add(this.LH_1);
             this.Controls.Add(this.LH_2);

@@ -35,17 +35,17 @@ namespace FentaTec
             totalColumn = SingletonHolder114.Invoke();
             noteColumn = SingletonHolder114.Invoke();
             totalAmountLabel = new AppRuntime.ItemSource();
-            idLabel = UmberSentinel.Invoke();
+            idLabel = LabelFactory.Invoke();
             phoneBox = new AppRuntime.ItemSource();
             statusLabel = new AppRuntime.ActionPanel();
-            periodLabel = UmberSentinel.Invoke();
+            periodLabel = LabelFactory.Invoke();
             codeTextBox = TextBoxFactory.Invoke();
             nameTextBox = TextBoxFactory.Invoke();
-            nameLabel = UmberSentinel.Invoke();
-            codeLabel = UmberSentinel.Invoke();
-            dateLabel = UmberSentinel.Invoke();
+            nameLabel = LabelFactory.Invoke();
+            codeLabel = LabelFactory.Invoke();
+            dateLabel = LabelFactory.Invoke();
             addressBox = new AppRuntime.ItemSource();
-            noteLabel = UmberSentinel.Invoke();
+            noteLabel = LabelFactory.Invoke();
             headerPanel = InstanceHolder027.Invoke();
             amountValidator = new AppRuntime.CheckOption();
             footerPanel = InstanceHolder027.Invoke();
@@ -131,7 +131,7 @@ namespace FentaTec
             TabIndexSetter.Apply(saveButton, N(89824));
             Sentinel43.Apply(saveButton, N(89828) != 0);
             ControlText.Apply(saveButton, S(40324));
-            JadeHolder.Apply(saveButton, N(89832) != 0);
+            VisualStyleBackColorSetter.Apply(saveButton, N(89832) != 0);
             SentinelSlot138.Apply(saveButton, new EventHandler(ClearInputs));
             // 
             // dataGrid
@@ -142,18 +142,18 @@ namespace FentaTec
             AppRuntime.CellStyleBinder.Apply(dataGridViewCellStyle1, DefaultHolder067.Invoke(N(89848), N(89852), N(89856)));
             InstanceHolder075.Apply(dataGrid, dataGridViewCellStyle1);
             InstanceHolder0768.Apply(dataGrid, SingletonHolder1114.Invoke());
-            VioletSentinel.Apply(dataGrid, (BorderStyle)N(89860));
+            GridBorderStyleSetter.Apply(dataGrid, (BorderStyle)N(89860));
             AppRuntime.HeaderBorderStyleBinder.Apply(dataGrid, (DataGridViewHeaderBorderStyle)N(89864));
             CellAlignmentSetter.Apply(dataGridViewCellStyle2, (DataGridViewContentAlignment)N(89868));
             AppRuntime.CellStyleBinder.Apply(dataGridViewCellStyle2, DefaultHolder067.Invoke(N(89872), N(89876), N(89880)));
             Holder1062.Apply(dataGridViewCellStyle2, SentinelSlot116.Invoke(S(9689), F(89884), (FontStyle)N(89888), (GraphicsUnit)N(89892), (byte)N(89896)));
-            InstanceHolder76.Apply(dataGridViewCellStyle2, HollowNickel.Invoke());
+            InstanceHolder76.Apply(dataGridViewCellStyle2, WhiteColorSource.Invoke());
             InstanceHolder1046.Apply(dataGridViewCellStyle2, InstanceHolder0247.Invoke());
-            InstanceHolder0714.Apply(dataGridViewCellStyle2, AmberGarnet.Invoke());
+            InstanceHolder0714.Apply(dataGridViewCellStyle2, HighlightTextColorSource.Invoke());
             Holder0822.Apply(dataGridViewCellStyle2, (DataGridViewTriState)N(89900));
             Holder1212.Apply(dataGrid, dataGridViewCellStyle2);
             InstanceHolder1273.Apply(dataGrid, N(89904));
-            DataGridViewColumnCollection gridColumns = OnyxHolder.Apply(dataGrid);
+            DataGridViewColumnCollection gridColumns = GridColumnsAccessor.Apply(dataGrid);
             DataGridViewColumn[] columns = new DataGridViewColumn[N(89908)];
             columns[N(89912)] = idColumn;
             columns[N(89916)] = nameColumn;
@@ -167,12 +167,12 @@ namespace FentaTec
             InstanceHolder0283.Apply(gridColumns, columns);
             InstanceHolder1045.Apply(dataGrid, (DockStyle)N(89948));
             SingletonHolder052.Apply(dataGrid, N(89952) != 0);
-            InstanceHolder60.Apply(dataGrid, BirchTag.Invoke());
+            InstanceHolder60.Apply(dataGrid, SilverColorSource.Invoke());
             SingletonHolder0363.Apply(dataGrid, new Point(N(89956), N(89960)));
             InstanceHolder044.Apply(dataGrid, S(42328));
             InstanceHolder0657.Apply(dataGrid, N(89964) != 0);
             InstanceHolder1185.Apply(dataGrid, N(89968) != 0);
-            OasisHandle.Apply(dataGrid, N(89972));
+            RowHeadersWidthSetter.Apply(dataGrid, N(89972));
             CellAlignmentSetter.Apply(InstanceHolder0444.Apply(StaticHolder007.Apply(dataGrid)), (DataGridViewContentAlignment)N(89976));
             InstanceHolder1046.Apply(InstanceHolder0444.Apply(StaticHolder007.Apply(dataGrid)), DefaultHolder067.Invoke(N(89980), N(89984), N(89988)));
             InstanceHolder0714.Apply(InstanceHolder0444.Apply(StaticHolder007.Apply(dataGrid)), InstanceHolder0058.Invoke());
@@ -259,7 +259,7 @@ namespace FentaTec
             // totalAmountLabel
             // 
             SentinelSlot050.Apply(totalAmountLabel, N(90136) != 0);
-            SingletonHolder0164.Apply(totalAmountLabel, HollowNickel.Invoke());
+            SingletonHolder0164.Apply(totalAmountLabel, WhiteColorSource.Invoke());
             SingletonHolder111.Apply(totalAmountLabel, SingletonHolder1265.Invoke());
             InstanceHolder1249.Apply(totalAmountLabel, (BorderStyle)N(90140));
             InstanceHolder0544.Apply(totalAmountLabel, FontFactory.Invoke(S(23169), F(90144)));
@@ -389,7 +389,7 @@ namespace FentaTec
             // addressBox
             // 
             SentinelSlot050.Apply(addressBox, N(90524) != 0);
-            SingletonHolder0164.Apply(addressBox, HollowNickel.Invoke());
+            SingletonHolder0164.Apply(addressBox, WhiteColorSource.Invoke());
             SingletonHolder111.Apply(addressBox, SingletonHolder1265.Invoke());
             InstanceHolder1249.Apply(addressBox, (BorderStyle)N(90528));
             InstanceHolder0544.Apply(addressBox, FontFactory.Invoke(S(23169), F(90532)));
@@ -415,7 +415,7 @@ namespace FentaTec
             // 
             // headerPanel
             // 
-            SingletonHolder0164.Apply(headerPanel, HollowNickel.Invoke());
+            SingletonHolder0164.Apply(headerPanel, WhiteColorSource.Invoke());
             InstanceHolder0757.Apply(ControlsAccessor.Apply(headerPanel), amountValidator);
             InstanceHolder0757.Apply(ControlsAccessor.Apply(headerPanel), addressBox);
             InstanceHolder0757.Apply(ControlsAccessor.Apply(headerPanel), noteLabel);
@@ -462,7 +462,7 @@ namespace FentaTec
             // 
             // inputPanel
             // 
-            SingletonHolder0164.Apply(inputPanel, HollowNickel.Invoke());
+            SingletonHolder0164.Apply(inputPanel, WhiteColorSource.Invoke());
             InstanceHolder0757.Apply(ControlsAccessor.Apply(inputPanel), brushFive);
             InstanceHolder0757.Apply(ControlsAccessor.Apply(inputPanel), receiptBox);
             InstanceHolder0757.Apply(ControlsAccessor.Apply(inputPanel), brushOne);
@@ -606,7 +606,7 @@ namespace FentaTec
             ControlBinder.Apply(ControlsAccessor.Invoke(this), footerPanel, N(91056));
             ControlBinder.Apply(ControlsAccessor.Invoke(this), inputPanel, N(91060));
             ControlBinder.Apply(ControlsAccessor.Invoke(this), dataGrid, N(91064));
-            JadeIsland.Apply(dataGrid);
+            EndInitCaller.Apply(dataGrid);
             InstanceHolder35.Apply(headerPanel, N(91068) != 0);
             ControlRefresher.Apply(headerPanel);
             InstanceHolder35.Apply(footerPanel, N(91072) != 0);

@@ -114,7 +114,7 @@ namespace FentaTec
 
         private void ReadSelectedCode(object sender, EventArgs e)
         {
-            string[] row = InstanceHolder0402.Invoke(ResourceStrings.Get(45419) + FlintStamp.Invoke(receiptBox).ToString() + ResourceStrings.Get(12308));
+            string[] row = InstanceHolder0402.Invoke(ResourceStrings.Get(45419) + ComboSelectedItem.Invoke(receiptBox).ToString() + ResourceStrings.Get(12308));
             currentCode = row[EmbeddedResourceData.ReadInt32(89628)].ToString();
         }
 

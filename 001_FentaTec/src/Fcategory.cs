@@ -311,9 +311,9 @@ namespace FentaTec
             headerStyle.Alignment = (DataGridViewContentAlignment)EmbeddedResourceData.ReadInt32(62656);
             headerStyle.BackColor = Color.FromArgb(EmbeddedResourceData.ReadInt32(62660), EmbeddedResourceData.ReadInt32(62664), EmbeddedResourceData.ReadInt32(62668));
             headerStyle.Font = new Font(ResourceStrings.GetString(9689), EmbeddedResourceData.ReadSingle(62672), (FontStyle)EmbeddedResourceData.ReadInt32(62676), (GraphicsUnit)EmbeddedResourceData.ReadInt32(62680), (byte)EmbeddedResourceData.ReadInt32(62684));
-            headerStyle.ForeColor = HollowNickel.Call();
+            headerStyle.ForeColor = WhiteColorSource.Call();
             headerStyle.SelectionBackColor = InstanceHolder0247.Call();
-            headerStyle.SelectionForeColor = AmberGarnet.Call();
+            headerStyle.SelectionForeColor = HighlightTextColorSource.Call();
             headerStyle.WrapMode = (DataGridViewTriState)EmbeddedResourceData.ReadInt32(62688);
             categoriesGrid.ColumnHeadersDefaultCellStyle = headerStyle;
             categoriesGrid.ColumnHeadersHeight = EmbeddedResourceData.ReadInt32(62692);
@@ -331,11 +331,11 @@ namespace FentaTec
             categoriesGrid.Name = ResourceStrings.GetString(33733);
             categoriesGrid.ReadOnly = EmbeddedResourceData.ReadInt32(62736) != 0;
             categoriesGrid.RowHeadersVisible = EmbeddedResourceData.ReadInt32(62740) != 0;
-            rowsStyle.BackColor = HollowNickel.Call();
+            rowsStyle.BackColor = WhiteColorSource.Call();
             categoriesGrid.RowsDefaultCellStyle = rowsStyle;
             categoriesGrid.RowTemplate.DefaultCellStyle.Alignment = (DataGridViewContentAlignment)EmbeddedResourceData.ReadInt32(62744);
             categoriesGrid.RowTemplate.DefaultCellStyle.SelectionBackColor = Color.FromArgb(EmbeddedResourceData.ReadInt32(62748), EmbeddedResourceData.ReadInt32(62752), EmbeddedResourceData.ReadInt32(62756));
-            categoriesGrid.RowTemplate.DefaultCellStyle.SelectionForeColor = HollowNickel.Call();
+            categoriesGrid.RowTemplate.DefaultCellStyle.SelectionForeColor = WhiteColorSource.Call();
             categoriesGrid.RowTemplate.Height = EmbeddedResourceData.ReadInt32(62760);
             categoriesGrid.SelectionMode = (DataGridViewSelectionMode)EmbeddedResourceData.ReadInt32(62764);
             InstanceHolder1152.Invoke(categoriesGrid, EmbeddedResourceData.ReadInt32(62768) != 0);

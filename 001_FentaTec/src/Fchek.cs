@@ -62,25 +62,25 @@ namespace FentaTec
 			// width.
 			Misc();
 			DataAccess.SingletonHolder0942.Call(DataAccess.ResourceStrings.Get(102013), NUD_Line);
-			DataAccess.GraniteHarbor.Invoke(DataAccess.InstanceHolder0904.Invoke(NUD_Line), DataAccess.ResourceStrings.Get(102114));
+			DataAccess.ComboItemAdder.Invoke(DataAccess.InstanceHolder0904.Invoke(NUD_Line), DataAccess.ResourceStrings.Get(102114));
 			DataAccess.SingletonHolder073.Invoke(NUD_Line, DataAccess.ResourceStrings.Get(102114));
 		}
 
 		private void Misc()
 		{
-			DataAccess.SingletonHolder1216.Invoke(DataAccess.SharedHolder049.Invoke(DataAccess.OnyxHolder.Invoke(GrdReport), DataAccess.EmbeddedResourceData.ReadInt32(91084)), DataAccess.EmbeddedResourceData.ReadInt32(91088));
-			DataAccess.SingletonHolder1216.Invoke(DataAccess.SharedHolder049.Invoke(DataAccess.OnyxHolder.Invoke(GrdReport), DataAccess.EmbeddedResourceData.ReadInt32(91092)), DataAccess.EmbeddedResourceData.ReadInt32(91096));
-			DataAccess.SingletonHolder1216.Invoke(DataAccess.SharedHolder049.Invoke(DataAccess.OnyxHolder.Invoke(GrdReport), DataAccess.EmbeddedResourceData.ReadInt32(91100)), DataAccess.EmbeddedResourceData.ReadInt32(91104));
-			DataAccess.SingletonHolder1216.Invoke(DataAccess.SharedHolder049.Invoke(DataAccess.OnyxHolder.Invoke(GrdReport), DataAccess.EmbeddedResourceData.ReadInt32(91108)), DataAccess.EmbeddedResourceData.ReadInt32(91112));
-			DataAccess.SingletonHolder1216.Invoke(DataAccess.SharedHolder049.Invoke(DataAccess.OnyxHolder.Invoke(GrdReport), DataAccess.EmbeddedResourceData.ReadInt32(91116)), DataAccess.EmbeddedResourceData.ReadInt32(91120));
-			DataAccess.SingletonHolder1216.Invoke(DataAccess.SharedHolder049.Invoke(DataAccess.OnyxHolder.Invoke(GrdReport), DataAccess.EmbeddedResourceData.ReadInt32(91124)), DataAccess.EmbeddedResourceData.ReadInt32(91128));
-			DataAccess.SingletonHolder1216.Invoke(DataAccess.SharedHolder049.Invoke(DataAccess.OnyxHolder.Invoke(GrdReport), DataAccess.EmbeddedResourceData.ReadInt32(91132)), DataAccess.EmbeddedResourceData.ReadInt32(91136));
-			DataAccess.SingletonHolder1216.Invoke(DataAccess.SharedHolder049.Invoke(DataAccess.OnyxHolder.Invoke(GrdReport), DataAccess.EmbeddedResourceData.ReadInt32(91140)), DataAccess.EmbeddedResourceData.ReadInt32(91144));
-			DataAccess.SingletonHolder1216.Invoke(DataAccess.SharedHolder049.Invoke(DataAccess.OnyxHolder.Invoke(GrdReport), DataAccess.EmbeddedResourceData.ReadInt32(91148)), DataAccess.EmbeddedResourceData.ReadInt32(91152));
+			DataAccess.SingletonHolder1216.Invoke(DataAccess.SharedHolder049.Invoke(DataAccess.GridColumnsAccessor.Invoke(GrdReport), DataAccess.EmbeddedResourceData.ReadInt32(91084)), DataAccess.EmbeddedResourceData.ReadInt32(91088));
+			DataAccess.SingletonHolder1216.Invoke(DataAccess.SharedHolder049.Invoke(DataAccess.GridColumnsAccessor.Invoke(GrdReport), DataAccess.EmbeddedResourceData.ReadInt32(91092)), DataAccess.EmbeddedResourceData.ReadInt32(91096));
+			DataAccess.SingletonHolder1216.Invoke(DataAccess.SharedHolder049.Invoke(DataAccess.GridColumnsAccessor.Invoke(GrdReport), DataAccess.EmbeddedResourceData.ReadInt32(91100)), DataAccess.EmbeddedResourceData.ReadInt32(91104));
+			DataAccess.SingletonHolder1216.Invoke(DataAccess.SharedHolder049.Invoke(DataAccess.GridColumnsAccessor.Invoke(GrdReport), DataAccess.EmbeddedResourceData.ReadInt32(91108)), DataAccess.EmbeddedResourceData.ReadInt32(91112));
+			DataAccess.SingletonHolder1216.Invoke(DataAccess.SharedHolder049.Invoke(DataAccess.GridColumnsAccessor.Invoke(GrdReport), DataAccess.EmbeddedResourceData.ReadInt32(91116)), DataAccess.EmbeddedResourceData.ReadInt32(91120));
+			DataAccess.SingletonHolder1216.Invoke(DataAccess.SharedHolder049.Invoke(DataAccess.GridColumnsAccessor.Invoke(GrdReport), DataAccess.EmbeddedResourceData.ReadInt32(91124)), DataAccess.EmbeddedResourceData.ReadInt32(91128));
+			DataAccess.SingletonHolder1216.Invoke(DataAccess.SharedHolder049.Invoke(DataAccess.GridColumnsAccessor.Invoke(GrdReport), DataAccess.EmbeddedResourceData.ReadInt32(91132)), DataAccess.EmbeddedResourceData.ReadInt32(91136));
+			DataAccess.SingletonHolder1216.Invoke(DataAccess.SharedHolder049.Invoke(DataAccess.GridColumnsAccessor.Invoke(GrdReport), DataAccess.EmbeddedResourceData.ReadInt32(91140)), DataAccess.EmbeddedResourceData.ReadInt32(91144));
+			DataAccess.SingletonHolder1216.Invoke(DataAccess.SharedHolder049.Invoke(DataAccess.GridColumnsAccessor.Invoke(GrdReport), DataAccess.EmbeddedResourceData.ReadInt32(91148)), DataAccess.EmbeddedResourceData.ReadInt32(91152));
 			// The last column takes what is left of the grid's width after two fixed amounts. For
 			// example, a 1000-wide grid minus 40 and 60 leaves 900.
 			int w = DataAccess.SingletonHolder10.Invoke(GrdReport) - DataAccess.EmbeddedResourceData.ReadInt32(91156) - DataAccess.EmbeddedResourceData.ReadInt32(91160);
-			DataAccess.SingletonHolder1216.Invoke(DataAccess.SharedHolder049.Invoke(DataAccess.OnyxHolder.Invoke(GrdReport), DataAccess.EmbeddedResourceData.ReadInt32(91164)), w);
+			DataAccess.SingletonHolder1216.Invoke(DataAccess.SharedHolder049.Invoke(DataAccess.GridColumnsAccessor.Invoke(GrdReport), DataAccess.EmbeddedResourceData.ReadInt32(91164)), w);
 		}
 
 		private void FillGrid(string para = "")
@@ -129,13 +129,13 @@ namespace FentaTec
 			DataAccess.InstanceHolder76.Invoke(
 				DataAccess.InstanceHolder0444.Invoke(
 					DataAccess.SharedHolder049.Invoke(
-						DataAccess.OnyxHolder.Invoke(GrdReport),
+						DataAccess.GridColumnsAccessor.Invoke(GrdReport),
 						DataAccess.EmbeddedResourceData.ReadInt32(91176))),
 				DataAccess.LocalMarker26.Call());
 			DataAccess.InstanceHolder76.Invoke(
 				DataAccess.InstanceHolder0444.Invoke(
 					DataAccess.SharedHolder049.Invoke(
-						DataAccess.OnyxHolder.Invoke(GrdReport),
+						DataAccess.GridColumnsAccessor.Invoke(GrdReport),
 						DataAccess.EmbeddedResourceData.ReadInt32(91180))),
 				DataAccess.LocalMarker26.Call());
 			// The total starts from a fixed value and is formatted once after the loop, so an
@@ -148,9 +148,9 @@ namespace FentaTec
 			{
 				tempN =
 					tempN + DataAccess.InstanceHolder1154.Call(
-						DataAccess.BirchCedar.Invoke(
+						DataAccess.ObjectStringConverter.Invoke(
 							DataAccess.CellStringConverter.Invoke(
-								DataAccess.BirchSeal.Invoke(
+								DataAccess.CellAtIndex.Invoke(
 									DataAccess.CellCollectionAccess.Invoke(
 										DataAccess.InstanceHolder040.Invoke(
 											DataAccess.Holder115.Invoke(
@@ -161,9 +161,9 @@ namespace FentaTec
 				GotCode = DataAccess.EmbeddedResourceData.ReadInt32(91200);
 				EXStatus = "";
 				Lin = DataAccess.DateProvider.Call();
-				_MyDataType = DataAccess.BirchCedar.Invoke(
+				_MyDataType = DataAccess.ObjectStringConverter.Invoke(
 					DataAccess.CellStringConverter.Invoke(
-						DataAccess.BirchSeal.Invoke(
+						DataAccess.CellAtIndex.Invoke(
 							DataAccess.CellCollectionAccess.Invoke(
 								DataAccess.InstanceHolder040.Invoke(
 									DataAccess.Holder115.Invoke(
@@ -182,13 +182,13 @@ namespace FentaTec
 					    DataAccess.EmbeddedResourceData.ReadInt32(91212))
 					{
 						string sVal = DataAccess.ResourceStrings.Get(17968);
-						int iVal = DataAccess.GraniteTag.Call(GotCode);
+						int iVal = DataAccess.AbsoluteValue.Call(GotCode);
 						EXStatus = DataAccess.StringFormatter.Call(sVal,
 							DataAccess.SingletonHolder0024.Call(ref iVal),
 							DataAccess.ResourceStrings.Get(23751));
 						DataAccess.InstanceHolder76.Invoke(
 							DataAccess.SingletonHolder1154.Invoke(
-								DataAccess.BirchSeal.Invoke(
+								DataAccess.CellAtIndex.Invoke(
 									DataAccess.CellCollectionAccess.Invoke(
 										DataAccess.InstanceHolder040.Invoke(
 											DataAccess.Holder115.Invoke(
@@ -214,9 +214,9 @@ namespace FentaTec
 					// These two checks compare a cell's text with fixed strings and recolour the
 					// whole row; the second runs after the first and can override its colour.
 					if (DataAccess.InstanceHolder0056.Call(
-						    DataAccess.BirchCedar.Invoke(
+						    DataAccess.ObjectStringConverter.Invoke(
 							    DataAccess.CellStringConverter.Invoke(
-								    DataAccess.BirchSeal.Invoke(
+								    DataAccess.CellAtIndex.Invoke(
 									    DataAccess.CellCollectionAccess.Invoke(
 										    DataAccess.InstanceHolder040.Invoke(
 											    DataAccess.Holder115.Invoke(
@@ -234,9 +234,9 @@ namespace FentaTec
 					}
 
 					if (DataAccess.InstanceHolder0056.Call(
-						    DataAccess.BirchCedar.Invoke(
+						    DataAccess.ObjectStringConverter.Invoke(
 							    DataAccess.CellStringConverter.Invoke(
-								    DataAccess.BirchSeal.Invoke(
+								    DataAccess.CellAtIndex.Invoke(
 									    DataAccess.CellCollectionAccess.Invoke(
 										    DataAccess.InstanceHolder040.Invoke(
 											    DataAccess.Holder115.Invoke(
@@ -253,7 +253,7 @@ namespace FentaTec
 					}
 
 					DataAccess.Holder1344.Invoke(
-						DataAccess.BirchSeal.Invoke(
+						DataAccess.CellAtIndex.Invoke(
 							DataAccess.CellCollectionAccess.Invoke(
 								DataAccess.InstanceHolder040.Invoke(
 									DataAccess.Holder115.Invoke(
@@ -264,7 +264,7 @@ namespace FentaTec
 				catch
 				{
 					DataAccess.Holder1344.Invoke(
-						DataAccess.BirchSeal.Invoke(
+						DataAccess.CellAtIndex.Invoke(
 							DataAccess.CellCollectionAccess.Invoke(
 								DataAccess.InstanceHolder040.Invoke(
 									DataAccess.Holder115.Invoke(
@@ -296,9 +296,9 @@ namespace FentaTec
 			System.Windows.Forms.DataGridViewCellEventArgs m)
 		{
 			string filen =
-				DataAccess.BirchCedar.Invoke(
+				DataAccess.ObjectStringConverter.Invoke(
 					DataAccess.CellStringConverter.Invoke(
-						DataAccess.BirchSeal.Invoke(
+						DataAccess.CellAtIndex.Invoke(
 							DataAccess.CellCollectionAccess.Invoke(
 								DataAccess.SingletonHolder040.Invoke(
 									GrdReport)),
@@ -308,7 +308,7 @@ namespace FentaTec
 			FBlakUi Bk_Ui = DataAccess.InstanceHolder1435.Call();
 			DataAccess.SingletonHolder4.Invoke(Bk_Ui);
 			System.Windows.Forms.DialogResult dr = DataAccess.DefaultHolder012.Call(
-				DataAccess.ZephyrStamp.Call(filen));
+				DataAccess.DepositFormFactory.Call(filen));
 			DataAccess.FormCloser.Invoke(Bk_Ui);
 		}
 
@@ -343,9 +343,9 @@ namespace FentaTec
 		private void DeleteRow()
 		{
 			string _ID =
-				DataAccess.BirchCedar.Invoke(
+				DataAccess.ObjectStringConverter.Invoke(
 					DataAccess.CellStringConverter.Invoke(
-						DataAccess.BirchSeal.Invoke(
+						DataAccess.CellAtIndex.Invoke(
 							DataAccess.CellCollectionAccess.Invoke(
 								DataAccess.SingletonHolder040.Invoke(
 									GrdReport)),
@@ -489,16 +489,16 @@ namespace FentaTec
 		private void NUD_Line_SelectedIndexChanged(object e, System.EventArgs m)
 		{
 			if (DataAccess.InstanceHolder0056.Call(
-				    DataAccess.BirchCedar.Invoke(
-					    DataAccess.FlintStamp.Invoke(NUD_Line)),
+				    DataAccess.ObjectStringConverter.Invoke(
+					    DataAccess.ComboSelectedItem.Invoke(NUD_Line)),
 				    DataAccess.ResourceStrings.Get(102114)))
 				strSearch = DataAccess.ResourceStrings.Get(23198);
 			else strSearch =
 				DataAccess.InstanceHolder88.Call(
 					DataAccess.StringFormatter.Call(
 						DataAccess.ResourceStrings.Get(40189),
-						DataAccess.BirchCedar.Invoke(
-							DataAccess.FlintStamp.Invoke(
+						DataAccess.ObjectStringConverter.Invoke(
+							DataAccess.ComboSelectedItem.Invoke(
 								NUD_Line))?.Replace("'", "''"), DataAccess.ResourceStrings.Get(
 							102518)));
 			FillGrid();
@@ -541,8 +541,8 @@ namespace FentaTec
 			pnlSearch = new DataAccess.RoundedPanel();
 			Text_Search__2 = DataAccess.TextBoxFactory.Call();
 			lblSearch = new DataAccess.StyledLabel();
-			lblSpacer = DataAccess.UmberSentinel.Call();
-			lblShow2 = DataAccess.UmberSentinel.Call();
+			lblSpacer = DataAccess.LabelFactory.Call();
+			lblShow2 = DataAccess.LabelFactory.Call();
 			PrintData = new DataAccess.RoundedLabel();
 			GrdReport = DataAccess.SingletonHolder064.Call();
 			PartRepID = DataAccess.SingletonHolder114.Call();
@@ -594,7 +594,7 @@ namespace FentaTec
 				DataAccess.EmbeddedResourceData.ReadInt32(91384) != 0);
 			DataAccess.ControlText.Invoke(CheckBox2,
 				DataAccess.ResourceStrings.Get(102586));
-			DataAccess.JadeHolder.Invoke(CheckBox2,
+			DataAccess.VisualStyleBackColorSetter.Invoke(CheckBox2,
 				DataAccess.EmbeddedResourceData.ReadInt32(91388) != 0);
 			DataAccess.InstanceHolder0392.Invoke(CheckBox2,
 				new System.EventHandler(CheckBox2_CheckedChanged));
@@ -659,7 +659,7 @@ namespace FentaTec
 			DataAccess.SentinelSlot050.Invoke(REC_NOS,
 				DataAccess.EmbeddedResourceData.ReadInt32(91464) != 0);
 			DataAccess.SingletonHolder0164.Invoke(REC_NOS,
-				DataAccess.HollowNickel.Call());
+				DataAccess.WhiteColorSource.Call());
 			DataAccess.SingletonHolder111.Invoke(REC_NOS,
 				DataAccess.SingletonHolder1265.Call());
 			DataAccess.InstanceHolder1249.Invoke(REC_NOS,
@@ -697,7 +697,7 @@ namespace FentaTec
 				(System.Windows.Forms.HorizontalAlignment)
 				DataAccess.EmbeddedResourceData.ReadInt32(91516));
 			DataAccess.SingletonHolder0164.Invoke(c_state,
-				DataAccess.HollowNickel.Call());
+				DataAccess.WhiteColorSource.Call());
 			DataAccess.InstanceHolder0757.Invoke(
 				DataAccess.ControlsAccessor.Invoke(c_state), Label2);
 			DataAccess.InstanceHolder0757.Invoke(
@@ -830,7 +830,7 @@ namespace FentaTec
 					(System.Drawing.FontStyle)
 					DataAccess.EmbeddedResourceData.ReadInt32(91700)));
 			DataAccess.InstanceHolder0745.Invoke(lblSearch,
-				DataAccess.HollowNickel.Call());
+				DataAccess.WhiteColorSource.Call());
 			DataAccess.InstanceHolder32.Invoke(lblSearch,
 				DataAccess.CursorSource.Call());
 			DataAccess.SingletonHolder0363.Invoke(lblSearch, new System.Drawing.Point(
@@ -872,7 +872,7 @@ namespace FentaTec
 			DataAccess.InstanceHolder65.Invoke(lblShow2,
 				DataAccess.EmbeddedResourceData.ReadInt32(91768) != 0);
 			DataAccess.SingletonHolder0164.Invoke(lblShow2,
-				DataAccess.HollowNickel.Call());
+				DataAccess.WhiteColorSource.Call());
 			DataAccess.InstanceHolder0544.Invoke(lblShow2,
 				DataAccess.SentinelSlot116.Call(
 					DataAccess.ResourceStrings.Get(9689),
@@ -884,7 +884,7 @@ namespace FentaTec
 					(byte)
 					DataAccess.EmbeddedResourceData.ReadInt32(91784)));
 			DataAccess.InstanceHolder0745.Invoke(lblShow2,
-				DataAccess.JadeKestrel.Call());
+				DataAccess.BlackColorSource.Call());
 			DataAccess.SingletonHolder0363.Invoke(lblShow2, new System.Drawing.Point(
 				DataAccess.EmbeddedResourceData.ReadInt32(91788),
 				DataAccess.EmbeddedResourceData.ReadInt32(91792)));
@@ -952,7 +952,7 @@ namespace FentaTec
 				dataGridViewCellStyle52);
 			DataAccess.InstanceHolder0768.Invoke(GrdReport,
 				DataAccess.SingletonHolder1114.Call());
-			DataAccess.VioletSentinel.Invoke(GrdReport,
+			DataAccess.GridBorderStyleSetter.Invoke(GrdReport,
 				(System.Windows.Forms.BorderStyle)
 				DataAccess.EmbeddedResourceData.ReadInt32(91876));
 			DataAccess.HeaderBorderSetter.Invoke(GrdReport,
@@ -971,11 +971,11 @@ namespace FentaTec
 					DataAccess.ResourceStrings.Get(9689),
 					DataAccess.EmbeddedResourceData.ReadSingle(91900)));
 			DataAccess.InstanceHolder76.Invoke(dataGridViewCellStyle53,
-				DataAccess.HollowNickel.Call());
+				DataAccess.WhiteColorSource.Call());
 			DataAccess.InstanceHolder1046.Invoke(dataGridViewCellStyle53,
 				DataAccess.InstanceHolder0247.Call());
 			DataAccess.InstanceHolder0714.Invoke(dataGridViewCellStyle53,
-				DataAccess.AmberGarnet.Call());
+				DataAccess.HighlightTextColorSource.Call());
 			DataAccess.Holder0822.Invoke(dataGridViewCellStyle53,
 				(System.Windows.Forms.DataGridViewTriState)
 				DataAccess.EmbeddedResourceData.ReadInt32(91904));
@@ -984,7 +984,7 @@ namespace FentaTec
 			DataAccess.InstanceHolder1273.Invoke(GrdReport,
 				DataAccess.EmbeddedResourceData.ReadInt32(91908));
 			System.Windows.Forms.DataGridViewColumnCollection ye =
-				DataAccess.OnyxHolder.Invoke(GrdReport);
+				DataAccess.GridColumnsAccessor.Invoke(GrdReport);
 			System.Windows.Forms.DataGridViewColumn[] yf =
 				new System.Windows.Forms.DataGridViewColumn[DataAccess.EmbeddedResourceData.ReadInt32(91912)];
 			yf[DataAccess.EmbeddedResourceData.ReadInt32(91916)] = PartRepID;
@@ -1010,11 +1010,11 @@ namespace FentaTec
 			DataAccess.SingletonHolder052.Invoke(GrdReport,
 				DataAccess.EmbeddedResourceData.ReadInt32(91972) != 0);
 			DataAccess.InstanceHolder60.Invoke(GrdReport,
-				DataAccess.BirchTag.Call());
+				DataAccess.SilverColorSource.Call());
 			DataAccess.SingletonHolder0363.Invoke(GrdReport, new System.Drawing.Point(
 				DataAccess.EmbeddedResourceData.ReadInt32(91976),
 				DataAccess.EmbeddedResourceData.ReadInt32(91980)));
-			DataAccess.BirchGarnet.Invoke(GrdReport,
+			DataAccess.GridMultiSelectSetter.Invoke(GrdReport,
 				DataAccess.EmbeddedResourceData.ReadInt32(91984) != 0);
 			DataAccess.InstanceHolder044.Invoke(GrdReport,
 				DataAccess.ResourceStrings.Get(33733));
@@ -1023,7 +1023,7 @@ namespace FentaTec
 			DataAccess.InstanceHolder1185.Invoke(GrdReport,
 				DataAccess.EmbeddedResourceData.ReadInt32(91992) != 0);
 			DataAccess.StyleBackColorSetter.Invoke(dataGridViewCellStyle54,
-				DataAccess.HollowNickel.Call());
+				DataAccess.WhiteColorSource.Call());
 			DataAccess.SingletonHolder1026.Invoke(GrdReport,
 				dataGridViewCellStyle54);
 			DataAccess.CellAlignmentSetter.Invoke(
@@ -1041,7 +1041,7 @@ namespace FentaTec
 			DataAccess.InstanceHolder0714.Invoke(
 				DataAccess.InstanceHolder0444.Invoke(
 					DataAccess.StaticHolder007.Invoke(GrdReport)),
-				DataAccess.HollowNickel.Call());
+				DataAccess.WhiteColorSource.Call());
 			DataAccess.Holder0022.Invoke(
 				DataAccess.StaticHolder007.Invoke(GrdReport),
 				DataAccess.EmbeddedResourceData.ReadInt32(92012));
@@ -1293,7 +1293,7 @@ namespace FentaTec
 				(System.Windows.Forms.AutoScaleMode)
 				DataAccess.EmbeddedResourceData.ReadInt32(92320));
 			DataAccess.SingletonHolder0164.Invoke(this,
-				DataAccess.HollowNickel.Call());
+				DataAccess.WhiteColorSource.Call());
 			DataAccess.DefaultHolder101.Call(this, new System.Drawing.Size(
 				DataAccess.EmbeddedResourceData.ReadInt32(92324),
 				DataAccess.EmbeddedResourceData.ReadInt32(92328)));
@@ -1336,7 +1336,7 @@ namespace FentaTec
 			DataAccess.InstanceHolder35.Invoke(pnlSearch,
 				DataAccess.EmbeddedResourceData.ReadInt32(92360) != 0);
 			DataAccess.ControlRefresher.Invoke(pnlSearch);
-			DataAccess.JadeIsland.Invoke(GrdReport);
+			DataAccess.EndInitCaller.Invoke(GrdReport);
 			DataAccess.InstanceHolder35.Call(this,
 				DataAccess.EmbeddedResourceData.ReadInt32(92364) != 0);
 		}

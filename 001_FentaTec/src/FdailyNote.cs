@@ -83,7 +83,7 @@ namespace FentaTec
             f2[EmbeddedResourceData.ReadInt32(130984)] = panelLine3;
             f2[EmbeddedResourceData.ReadInt32(130988)] = panelLine2;
             f2[EmbeddedResourceData.ReadInt32(130992)] = panelLine1;
-            KestrelHandle.Invoke(f, f2);
+            CalendarShower.Invoke(f, f2);
             ControlText.Apply(lblToday, LocalMarker28.Invoke(r));
             ControlText.Apply(myDateLabel, r);
             HesabNemudarBar();
@@ -188,8 +188,8 @@ namespace FentaTec
                 ControlText.Apply(myDateLabel, MelatString);
                 string[] texts = SingletonHolder0234.Invoke(((OlblCal)m)._TarikhShamsi);
                 ControlText.Apply(label13,
-                    BirchCedar.Apply(texts[EmbeddedResourceData.ReadInt32(131004)]));
-                var upto = BirchCedar.Apply(texts[EmbeddedResourceData.ReadInt32(131008)]);
+                    ObjectStringConverter.Apply(texts[EmbeddedResourceData.ReadInt32(131004)]));
+                var upto = ObjectStringConverter.Apply(texts[EmbeddedResourceData.ReadInt32(131008)]);
                 var str = InstanceHolder1145.Invoke(((OlblCal)m)._TarikhShamsi, ResourceStrings.Get(2868));
                 if (InstanceHolder0056.Invoke(str, ResourceStrings.Get(20573)))
                 {
@@ -218,7 +218,7 @@ namespace FentaTec
             if (InstanceHolder11.Apply(InstanceHolder0826.Apply(myTextBox1)) >
                 EmbeddedResourceData.ReadInt32(131012))
             {
-                FernLantern.Apply(ControlsAccessor.Apply(panelHesabList));
+                ControlsClearer.Apply(ControlsAccessor.Apply(panelHesabList));
                 var namePoint = default(Point);
                 SentinelSlot071.Invoke(ref namePoint, EmbeddedResourceData.ReadInt32(131016));
                 SingletonHolder1072.Invoke(ref namePoint, EmbeddedResourceData.ReadInt32(131020));
@@ -250,8 +250,8 @@ namespace FentaTec
                             EmbeddedResourceData.ReadSingle(131064),
                             (FontStyle)EmbeddedResourceData.ReadInt32(131068)));
                     InstanceHolder65.Apply(b, EmbeddedResourceData.ReadInt32(131072) != 0);
-                    ControlText.Apply(b, BirchCedar.Apply(array[EmbeddedResourceData.ReadInt32(131076)]));
-                    b.TargetValue = BirchCedar.Apply(array[EmbeddedResourceData.ReadInt32(131080)]);
+                    ControlText.Apply(b, ObjectStringConverter.Apply(array[EmbeddedResourceData.ReadInt32(131076)]));
+                    b.TargetValue = ObjectStringConverter.Apply(array[EmbeddedResourceData.ReadInt32(131080)]);
                     ControlWidthSetter.Apply(b,
                         SingletonHolder10.Apply(panelHesabList) - EmbeddedResourceData.ReadInt32(131084));
                     SentinelSlot064.Apply(b, EmbeddedResourceData.ReadInt32(131088));
@@ -392,13 +392,13 @@ namespace FentaTec
             panelSearch = new RoundedPanel();
             myTextBox1 = TextBoxFactory.Invoke();
             myLabel1 = new StyledLabel();
-            label11 = UmberSentinel.Invoke();
-            label15 = UmberSentinel.Invoke();
-            label13 = UmberSentinel.Invoke();
+            label11 = LabelFactory.Invoke();
+            label15 = LabelFactory.Invoke();
+            label13 = LabelFactory.Invoke();
             roundedPanelSpace = new RoundedPanel();
-            lblToday = UmberSentinel.Invoke();
-            lblShift1 = UmberSentinel.Invoke();
-            lblShift2 = UmberSentinel.Invoke();
+            lblToday = LabelFactory.Invoke();
+            lblShift1 = LabelFactory.Invoke();
+            lblShift2 = LabelFactory.Invoke();
             PanelCaption = InstanceHolder027.Invoke();
             panelDaysInfo = InstanceHolder027.Invoke();
             panelLine1 = InstanceHolder027.Invoke();
@@ -409,18 +409,18 @@ namespace FentaTec
             panelLine6 = InstanceHolder027.Invoke();
             panelLine7 = InstanceHolder027.Invoke();
             panelWeekDays = InstanceHolder027.Invoke();
-            labelWeekDay1 = UmberSentinel.Invoke();
-            labelWeekDay2 = UmberSentinel.Invoke();
-            labelWeekDay3 = UmberSentinel.Invoke();
-            labelWeekDay4 = UmberSentinel.Invoke();
-            labelWeekDay5 = UmberSentinel.Invoke();
-            labelWeekDay6 = UmberSentinel.Invoke();
-            labelWeekDay7 = UmberSentinel.Invoke();
-            myDateLabel = UmberSentinel.Invoke();
+            labelWeekDay1 = LabelFactory.Invoke();
+            labelWeekDay2 = LabelFactory.Invoke();
+            labelWeekDay3 = LabelFactory.Invoke();
+            labelWeekDay4 = LabelFactory.Invoke();
+            labelWeekDay5 = LabelFactory.Invoke();
+            labelWeekDay6 = LabelFactory.Invoke();
+            labelWeekDay7 = LabelFactory.Invoke();
+            myDateLabel = LabelFactory.Invoke();
             panelBackReportText = InstanceHolder027.Invoke();
             panelHesabList = InstanceHolder027.Invoke();
             panelHesabCaption = InstanceHolder027.Invoke();
-            label12 = UmberSentinel.Invoke();
+            label12 = LabelFactory.Invoke();
             lblCloseList = new StyledLabel();
             roundedPanelBottom = new RoundedPanel();
             panelButtons = new RoundedPanel();
@@ -477,7 +477,7 @@ namespace FentaTec
             SingletonHolder0534.Apply(myLabel1, Sentinel45.Invoke());
             InstanceHolder1045.Apply(myLabel1, (DockStyle)EmbeddedResourceData.ReadInt32(131300));
             InstanceHolder0544.Apply(myLabel1, SingletonHolder0524.Invoke(ResourceStrings.Get(27581), EmbeddedResourceData.ReadSingle(131304), (FontStyle)EmbeddedResourceData.ReadInt32(131308)));
-            InstanceHolder0745.Apply(myLabel1, HollowNickel.Invoke());
+            InstanceHolder0745.Apply(myLabel1, WhiteColorSource.Invoke());
             InstanceHolder32.Apply(myLabel1, ImageProvider.Invoke());
             SingletonHolder0363.Apply(myLabel1, new Point(EmbeddedResourceData.ReadInt32(131312), EmbeddedResourceData.ReadInt32(131316)));
             InstanceHolder044.Apply(myLabel1, ResourceStrings.Get(33561));
@@ -521,7 +521,7 @@ namespace FentaTec
             SizeSetter.Apply(roundedPanelSpace, new Size(EmbeddedResourceData.ReadInt32(131488), EmbeddedResourceData.ReadInt32(131492)));
             TabIndexSetter.Apply(roundedPanelSpace, EmbeddedResourceData.ReadInt32(131496));
             // lblToday
-            SingletonHolder0164.Apply(lblToday, HollowNickel.Invoke());
+            SingletonHolder0164.Apply(lblToday, WhiteColorSource.Invoke());
             SingletonHolder0534.Apply(lblToday, Sentinel45.Invoke());
             InstanceHolder0544.Apply(lblToday, SentinelSlot116.Invoke(ResourceStrings.Get(27581), EmbeddedResourceData.ReadSingle(131500), (FontStyle)EmbeddedResourceData.ReadInt32(131504), (GraphicsUnit)EmbeddedResourceData.ReadInt32(131508), (byte)EmbeddedResourceData.ReadInt32(131512)));
             SingletonHolder0363.Apply(lblToday, new Point(EmbeddedResourceData.ReadInt32(131516), EmbeddedResourceData.ReadInt32(131520)));
@@ -532,7 +532,7 @@ namespace FentaTec
             Holder1234.Apply(lblToday, (ContentAlignment)EmbeddedResourceData.ReadInt32(131536));
             SentinelSlot138.Apply(lblToday, new EventHandler(lblToday_Click));
             // lblShift1
-            SingletonHolder0164.Apply(lblShift1, HollowNickel.Invoke());
+            SingletonHolder0164.Apply(lblShift1, WhiteColorSource.Invoke());
             SingletonHolder0534.Apply(lblShift1, Sentinel45.Invoke());
             InstanceHolder0544.Apply(lblShift1, SingletonHolder0524.Invoke(ResourceStrings.Get(27581), EmbeddedResourceData.ReadSingle(131540), (FontStyle)EmbeddedResourceData.ReadInt32(131544)));
             InstanceHolder0745.Apply(lblShift1, SingletonHolder1265.Invoke());
@@ -546,7 +546,7 @@ namespace FentaTec
             Holder1234.Apply(lblShift1, (ContentAlignment)EmbeddedResourceData.ReadInt32(131572));
             SentinelSlot138.Apply(lblShift1, new EventHandler(lblShift1_Click));
             // lblShift2
-            SingletonHolder0164.Apply(lblShift2, HollowNickel.Invoke());
+            SingletonHolder0164.Apply(lblShift2, WhiteColorSource.Invoke());
             SingletonHolder0534.Apply(lblShift2, Sentinel45.Invoke());
             InstanceHolder0544.Apply(lblShift2, SingletonHolder0524.Invoke(ResourceStrings.Get(27581), EmbeddedResourceData.ReadSingle(131576), (FontStyle)EmbeddedResourceData.ReadInt32(131580)));
             InstanceHolder0745.Apply(lblShift2, SingletonHolder1265.Invoke());
@@ -580,49 +580,49 @@ namespace FentaTec
             SizeSetter.Apply(panelDaysInfo, new Size(EmbeddedResourceData.ReadInt32(131644), EmbeddedResourceData.ReadInt32(131648)));
             TabIndexSetter.Apply(panelDaysInfo, EmbeddedResourceData.ReadInt32(131652));
             // panelLine1
-            SingletonHolder0164.Apply(panelLine1, HollowNickel.Invoke());
+            SingletonHolder0164.Apply(panelLine1, WhiteColorSource.Invoke());
             InstanceHolder1045.Apply(panelLine1, (DockStyle)EmbeddedResourceData.ReadInt32(131656));
             SingletonHolder0363.Apply(panelLine1, new Point(EmbeddedResourceData.ReadInt32(131660), EmbeddedResourceData.ReadInt32(131664)));
             InstanceHolder044.Apply(panelLine1, ResourceStrings.Get(125951));
             SizeSetter.Apply(panelLine1, new Size(EmbeddedResourceData.ReadInt32(131668), EmbeddedResourceData.ReadInt32(131672)));
             TabIndexSetter.Apply(panelLine1, EmbeddedResourceData.ReadInt32(131676));
             // panelLine2
-            SingletonHolder0164.Apply(panelLine2, HollowNickel.Invoke());
+            SingletonHolder0164.Apply(panelLine2, WhiteColorSource.Invoke());
             InstanceHolder1045.Apply(panelLine2, (DockStyle)EmbeddedResourceData.ReadInt32(131680));
             SingletonHolder0363.Apply(panelLine2, new Point(EmbeddedResourceData.ReadInt32(131684), EmbeddedResourceData.ReadInt32(131688)));
             InstanceHolder044.Apply(panelLine2, ResourceStrings.Get(125964));
             SizeSetter.Apply(panelLine2, new Size(EmbeddedResourceData.ReadInt32(131692), EmbeddedResourceData.ReadInt32(131696)));
             TabIndexSetter.Apply(panelLine2, EmbeddedResourceData.ReadInt32(131700));
             // panelLine3
-            SingletonHolder0164.Apply(panelLine3, HollowNickel.Invoke());
+            SingletonHolder0164.Apply(panelLine3, WhiteColorSource.Invoke());
             InstanceHolder1045.Apply(panelLine3, (DockStyle)EmbeddedResourceData.ReadInt32(131704));
             SingletonHolder0363.Apply(panelLine3, new Point(EmbeddedResourceData.ReadInt32(131708), EmbeddedResourceData.ReadInt32(131712)));
             InstanceHolder044.Apply(panelLine3, ResourceStrings.Get(125981));
             SizeSetter.Apply(panelLine3, new Size(EmbeddedResourceData.ReadInt32(131716), EmbeddedResourceData.ReadInt32(131720)));
             TabIndexSetter.Apply(panelLine3, EmbeddedResourceData.ReadInt32(131724));
             // panelLine4
-            SingletonHolder0164.Apply(panelLine4, HollowNickel.Invoke());
+            SingletonHolder0164.Apply(panelLine4, WhiteColorSource.Invoke());
             InstanceHolder1045.Apply(panelLine4, (DockStyle)EmbeddedResourceData.ReadInt32(131728));
             SingletonHolder0363.Apply(panelLine4, new Point(EmbeddedResourceData.ReadInt32(131732), EmbeddedResourceData.ReadInt32(131736)));
             InstanceHolder044.Apply(panelLine4, ResourceStrings.Get(125998));
             SizeSetter.Apply(panelLine4, new Size(EmbeddedResourceData.ReadInt32(131740), EmbeddedResourceData.ReadInt32(131744)));
             TabIndexSetter.Apply(panelLine4, EmbeddedResourceData.ReadInt32(131748));
             // panelLine5
-            SingletonHolder0164.Apply(panelLine5, HollowNickel.Invoke());
+            SingletonHolder0164.Apply(panelLine5, WhiteColorSource.Invoke());
             InstanceHolder1045.Apply(panelLine5, (DockStyle)EmbeddedResourceData.ReadInt32(131752));
             SingletonHolder0363.Apply(panelLine5, new Point(EmbeddedResourceData.ReadInt32(131756), EmbeddedResourceData.ReadInt32(131760)));
             InstanceHolder044.Apply(panelLine5, ResourceStrings.Get(126015));
             SizeSetter.Apply(panelLine5, new Size(EmbeddedResourceData.ReadInt32(131764), EmbeddedResourceData.ReadInt32(131768)));
             TabIndexSetter.Apply(panelLine5, EmbeddedResourceData.ReadInt32(131772));
             // panelLine6
-            SingletonHolder0164.Apply(panelLine6, HollowNickel.Invoke());
+            SingletonHolder0164.Apply(panelLine6, WhiteColorSource.Invoke());
             InstanceHolder1045.Apply(panelLine6, (DockStyle)EmbeddedResourceData.ReadInt32(131776));
             SingletonHolder0363.Apply(panelLine6, new Point(EmbeddedResourceData.ReadInt32(131780), EmbeddedResourceData.ReadInt32(131784)));
             InstanceHolder044.Apply(panelLine6, ResourceStrings.Get(126032));
             SizeSetter.Apply(panelLine6, new Size(EmbeddedResourceData.ReadInt32(131788), EmbeddedResourceData.ReadInt32(131792)));
             TabIndexSetter.Apply(panelLine6, EmbeddedResourceData.ReadInt32(131796));
             // panelLine7
-            SingletonHolder0164.Apply(panelLine7, HollowNickel.Invoke());
+            SingletonHolder0164.Apply(panelLine7, WhiteColorSource.Invoke());
             InstanceHolder1045.Apply(panelLine7, (DockStyle)EmbeddedResourceData.ReadInt32(131800));
             SingletonHolder0363.Apply(panelLine7, new Point(EmbeddedResourceData.ReadInt32(131804), EmbeddedResourceData.ReadInt32(131808)));
             InstanceHolder044.Apply(panelLine7, ResourceStrings.Get(126049));
@@ -749,7 +749,7 @@ namespace FentaTec
             // label12
             InstanceHolder1045.Apply(label12, (DockStyle)EmbeddedResourceData.ReadInt32(132216));
             InstanceHolder0544.Apply(label12, SentinelSlot116.Invoke(ResourceStrings.Get(9689), EmbeddedResourceData.ReadSingle(132220), (FontStyle)EmbeddedResourceData.ReadInt32(132224), (GraphicsUnit)EmbeddedResourceData.ReadInt32(132228), (byte)EmbeddedResourceData.ReadInt32(132232)));
-            InstanceHolder0745.Apply(label12, HollowNickel.Invoke());
+            InstanceHolder0745.Apply(label12, WhiteColorSource.Invoke());
             SingletonHolder0363.Apply(label12, new Point(EmbeddedResourceData.ReadInt32(132236), EmbeddedResourceData.ReadInt32(132240)));
             InstanceHolder044.Apply(label12, ResourceStrings.Get(28745));
             SizeSetter.Apply(label12, new Size(EmbeddedResourceData.ReadInt32(132244), EmbeddedResourceData.ReadInt32(132248)));

@@ -83,7 +83,7 @@ namespace FentaTec
             // 
             // mainPanel
             // 
-            this.mainPanel.BackColor = HollowNickel.Get();
+            this.mainPanel.BackColor = WhiteColorSource.Get();
             this.mainPanel.Controls.Add(this.averageBox);
             this.mainPanel.Controls.Add(this.footerLabel);
             this.mainPanel.Controls.Add(this.dataKeyBox);
@@ -101,7 +101,7 @@ namespace FentaTec
             // averageBox
             // 
             this.averageBox.AllowNegative = EmbeddedResourceData.ReadInt32(14560) != 0;
-            this.averageBox.BackColor = HollowNickel.Get();
+            this.averageBox.BackColor = WhiteColorSource.Get();
             this.averageBox.BorderColor = SingletonHolder1265.Get();
             this.averageBox.BorderStyle = (System.Windows.Forms.BorderStyle)EmbeddedResourceData.ReadInt32(14564);
             this.averageBox.DigitGrouping = EmbeddedResourceData.ReadInt32(14568) != 0;
@@ -121,9 +121,9 @@ namespace FentaTec
             // footerLabel
             // 
             this.footerLabel.AutoSize = EmbeddedResourceData.ReadInt32(14616) != 0;
-            this.footerLabel.BackColor = HollowNickel.Get();
+            this.footerLabel.BackColor = WhiteColorSource.Get();
             this.footerLabel.Font = new System.Drawing.Font(ResourceStrings.GetString(9689), EmbeddedResourceData.ReadSingle(14620), (System.Drawing.FontStyle)EmbeddedResourceData.ReadInt32(14624), (System.Drawing.GraphicsUnit)EmbeddedResourceData.ReadInt32(14628), (byte)EmbeddedResourceData.ReadInt32(14632));
-            this.footerLabel.ForeColor = JadeKestrel.Get();
+            this.footerLabel.ForeColor = BlackColorSource.Get();
             this.footerLabel.Location = new System.Drawing.Point(EmbeddedResourceData.ReadInt32(14636), EmbeddedResourceData.ReadInt32(14640));
             this.footerLabel.Name = ResourceStrings.GetString(28745);
             this.footerLabel.Size = new System.Drawing.Size(EmbeddedResourceData.ReadInt32(14644), EmbeddedResourceData.ReadInt32(14648));
@@ -184,7 +184,7 @@ namespace FentaTec
             this.amountBox.Cursor = Sentinel45.Get();
             this.amountBox.Dock = (System.Windows.Forms.DockStyle)EmbeddedResourceData.ReadInt32(14832);
             this.amountBox.Font = new System.Drawing.Font(ResourceStrings.GetString(27581), EmbeddedResourceData.ReadSingle(14836), (System.Drawing.FontStyle)EmbeddedResourceData.ReadInt32(14840));
-            this.amountBox.ForeColor = HollowNickel.Get();
+            this.amountBox.ForeColor = WhiteColorSource.Get();
             this.amountBox.Image = ImageHolder039.Get();
             this.amountBox.Location = new System.Drawing.Point(EmbeddedResourceData.ReadInt32(14844), EmbeddedResourceData.ReadInt32(14848));
             this.amountBox.Name = ResourceStrings.GetString(33561);
@@ -206,7 +206,7 @@ namespace FentaTec
             // totalBox
             // 
             this.totalBox.AllowNegative = EmbeddedResourceData.ReadInt32(14908) != 0;
-            this.totalBox.BackColor = HollowNickel.Get();
+            this.totalBox.BackColor = WhiteColorSource.Get();
             this.totalBox.BorderColor = SingletonHolder1265.Get();
             this.totalBox.BorderStyle = (System.Windows.Forms.BorderStyle)EmbeddedResourceData.ReadInt32(14912);
             this.totalBox.DigitGrouping = EmbeddedResourceData.ReadInt32(14916) != 0;
@@ -226,9 +226,9 @@ namespace FentaTec
             // statusLabel
             // 
             this.statusLabel.AutoSize = EmbeddedResourceData.ReadInt32(14964) != 0;
-            this.statusLabel.BackColor = HollowNickel.Get();
+            this.statusLabel.BackColor = WhiteColorSource.Get();
             this.statusLabel.Font = new System.Drawing.Font(ResourceStrings.GetString(9689), EmbeddedResourceData.ReadSingle(14968), (System.Drawing.FontStyle)EmbeddedResourceData.ReadInt32(14972), (System.Drawing.GraphicsUnit)EmbeddedResourceData.ReadInt32(14976), (byte)EmbeddedResourceData.ReadInt32(14980));
-            this.statusLabel.ForeColor = JadeKestrel.Get();
+            this.statusLabel.ForeColor = BlackColorSource.Get();
             this.statusLabel.Location = new System.Drawing.Point(EmbeddedResourceData.ReadInt32(14984), EmbeddedResourceData.ReadInt32(14988));
             this.statusLabel.Name = ResourceStrings.GetString(33591);
             this.statusLabel.Size = new System.Drawing.Size(EmbeddedResourceData.ReadInt32(14992), EmbeddedResourceData.ReadInt32(14996));
@@ -292,9 +292,9 @@ namespace FentaTec
             columnHeadersStyle.Alignment = (System.Windows.Forms.DataGridViewContentAlignment)EmbeddedResourceData.ReadInt32(15148);
             columnHeadersStyle.BackColor = System.Drawing.Color.FromArgb(EmbeddedResourceData.ReadInt32(15152), EmbeddedResourceData.ReadInt32(15156), EmbeddedResourceData.ReadInt32(15160));
             columnHeadersStyle.Font = new System.Drawing.Font(ResourceStrings.GetString(9689), EmbeddedResourceData.ReadSingle(15164), (System.Drawing.FontStyle)EmbeddedResourceData.ReadInt32(15168), (System.Drawing.GraphicsUnit)EmbeddedResourceData.ReadInt32(15172), (byte)EmbeddedResourceData.ReadInt32(15176));
-            columnHeadersStyle.ForeColor = HollowNickel.Get();
+            columnHeadersStyle.ForeColor = WhiteColorSource.Get();
             columnHeadersStyle.SelectionBackColor = InstanceHolder0247.Get();
-            columnHeadersStyle.SelectionForeColor = AmberGarnet.Get();
+            columnHeadersStyle.SelectionForeColor = HighlightTextColorSource.Get();
             columnHeadersStyle.WrapMode = (System.Windows.Forms.DataGridViewTriState)EmbeddedResourceData.ReadInt32(15180);
             this.ReportGrid.ColumnHeadersDefaultCellStyle = columnHeadersStyle;
             this.ReportGrid.ColumnHeadersHeight = EmbeddedResourceData.ReadInt32(15184);
@@ -313,17 +313,17 @@ namespace FentaTec
             this.ReportGrid.Cursor = LocalMarker14.Get();
             this.ReportGrid.Dock = (System.Windows.Forms.DockStyle)EmbeddedResourceData.ReadInt32(15232);
             this.ReportGrid.EnableHeadersVisualStyles = EmbeddedResourceData.ReadInt32(15236) != 0;
-            this.ReportGrid.GridColor = BirchTag.Get();
+            this.ReportGrid.GridColor = SilverColorSource.Get();
             this.ReportGrid.Location = new System.Drawing.Point(EmbeddedResourceData.ReadInt32(15240), EmbeddedResourceData.ReadInt32(15244));
             this.ReportGrid.MultiSelect = EmbeddedResourceData.ReadInt32(15248) != 0;
             this.ReportGrid.Name = ResourceStrings.GetString(33733);
             this.ReportGrid.ReadOnly = EmbeddedResourceData.ReadInt32(15252) != 0;
             this.ReportGrid.RowHeadersVisible = EmbeddedResourceData.ReadInt32(15256) != 0;
-            rowsStyle.BackColor = HollowNickel.Get();
+            rowsStyle.BackColor = WhiteColorSource.Get();
             this.ReportGrid.RowsDefaultCellStyle = rowsStyle;
             this.ReportGrid.RowTemplate.DefaultCellStyle.Alignment = (System.Windows.Forms.DataGridViewContentAlignment)EmbeddedResourceData.ReadInt32(15260);
             this.ReportGrid.RowTemplate.DefaultCellStyle.SelectionBackColor = System.Drawing.Color.FromArgb(EmbeddedResourceData.ReadInt32(15264), EmbeddedResourceData.ReadInt32(15268), EmbeddedResourceData.ReadInt32(15272));
-            this.ReportGrid.RowTemplate.DefaultCellStyle.SelectionForeColor = HollowNickel.Get();
+            this.ReportGrid.RowTemplate.DefaultCellStyle.SelectionForeColor = WhiteColorSource.Get();
             this.ReportGrid.RowTemplate.Height = EmbeddedResourceData.ReadInt32(15276);
             this.ReportGrid.SelectionMode = (System.Windows.Forms.DataGridViewSelectionMode)EmbeddedResourceData.ReadInt32(15280);
             this.ReportGrid.ShowCellToolTips = EmbeddedResourceData.ReadInt32(15284) != 0;

@@ -105,18 +105,18 @@ namespace FentaTec
                 InstanceHolder0855.Apply(lbl_Delete, EmbeddedResourceData.ReadInt32(71540) != 0);
 
                 string[] row = InstanceHolder0402.Run(InstanceHolder0045.Run(ResourceStrings.Get(95180), SqlText(ID)));
-                ControlText.Apply(txt_Onvan, BirchCedar.Apply(row[EmbeddedResourceData.ReadInt32(71544)]));
-                ControlText.Apply(txt_Tedad, BirchCedar.Apply(row[EmbeddedResourceData.ReadInt32(71548)]));
-                ControlText.Apply(txt_Fee, BirchCedar.Apply(row[EmbeddedResourceData.ReadInt32(71552)]));
-                ControlText.Apply(txt_Mablagh, BirchCedar.Apply(row[EmbeddedResourceData.ReadInt32(71556)]));
-                ControlText.Apply(txt_Fdate, BirchCedar.Apply(row[EmbeddedResourceData.ReadInt32(71560)]));
-                ControlText.Apply(txt_Tozih, BirchCedar.Apply(row[EmbeddedResourceData.ReadInt32(71564)]));
+                ControlText.Apply(txt_Onvan, ObjectStringConverter.Apply(row[EmbeddedResourceData.ReadInt32(71544)]));
+                ControlText.Apply(txt_Tedad, ObjectStringConverter.Apply(row[EmbeddedResourceData.ReadInt32(71548)]));
+                ControlText.Apply(txt_Fee, ObjectStringConverter.Apply(row[EmbeddedResourceData.ReadInt32(71552)]));
+                ControlText.Apply(txt_Mablagh, ObjectStringConverter.Apply(row[EmbeddedResourceData.ReadInt32(71556)]));
+                ControlText.Apply(txt_Fdate, ObjectStringConverter.Apply(row[EmbeddedResourceData.ReadInt32(71560)]));
+                ControlText.Apply(txt_Tozih, ObjectStringConverter.Apply(row[EmbeddedResourceData.ReadInt32(71564)]));
                 // KgroupID is read from the row before the category combo is set, so the combo's
                 // TextChanged handler recomputes the same ID from the displayed name.
-                KgroupID = BirchCedar.Apply(row[EmbeddedResourceData.ReadInt32(71568)]);
+                KgroupID = ObjectStringConverter.Apply(row[EmbeddedResourceData.ReadInt32(71568)]);
                 SingletonHolder073.Apply(cb_Kgroup, InstanceHolder88.Run(InstanceHolder0045.Run(ResourceStrings.Get(51894), SqlText(KgroupID))));
-                PN_StackHolder = BirchCedar.Apply(row[EmbeddedResourceData.ReadInt32(71572)]);
-                SN_Title = BirchCedar.Apply(row[EmbeddedResourceData.ReadInt32(71576)]);
+                PN_StackHolder = ObjectStringConverter.Apply(row[EmbeddedResourceData.ReadInt32(71572)]);
+                SN_Title = ObjectStringConverter.Apply(row[EmbeddedResourceData.ReadInt32(71576)]);
                 string stackHolderName = InstanceHolder88.Run(InstanceHolder0045.Run(ResourceStrings.Get(35776), SqlText(PN_StackHolder)));
                 SingletonHolder073.Apply(cb_StackHolder, stackHolderName);
                 // A title lookup runs only when the stored sub-item ID differs from the default,
@@ -238,7 +238,7 @@ namespace FentaTec
         {
             // The category name is trimmed and escaped before the lookup, and KgroupID follows
             // every edit of the combo box text.
-            KgroupID = InstanceHolder88.Run(StringFormatter.Run(ResourceStrings.Get(32787), SqlText(BirchCedar.Apply(FlintStamp.Apply(cb_Kgroup))), ResourceStrings.Get(12308)));
+            KgroupID = InstanceHolder88.Run(StringFormatter.Run(ResourceStrings.Get(32787), SqlText(ObjectStringConverter.Apply(ComboSelectedItem.Apply(cb_Kgroup))), ResourceStrings.Get(12308)));
         }
 
         private void lbl_Save_Click(object e, EventArgs m)
@@ -344,7 +344,7 @@ namespace FentaTec
             txt_Fdate = new TimeMaskedTextBox();
             txt_Fee = new NumericTextBox();
             txt_Onvan = InstanceHolder0202.Run();
-            lbl_Saved = UmberSentinel.Run();
+            lbl_Saved = LabelFactory.Run();
             cb_Kgroup = new StyledComboBox();
             label1 = new StyledLabel();
             label2 = new StyledLabel();
@@ -392,7 +392,7 @@ namespace FentaTec
             TabIndexSetter.Apply(btn_New, EmbeddedResourceData.ReadInt32(71756));
             Sentinel43.Apply(btn_New, EmbeddedResourceData.ReadInt32(71760) != 0);
             ControlText.Apply(btn_New, ResourceStrings.Get(40324));
-            JadeHolder.Apply(btn_New, EmbeddedResourceData.ReadInt32(71764) != 0);
+            VisualStyleBackColorSetter.Apply(btn_New, EmbeddedResourceData.ReadInt32(71764) != 0);
             SentinelSlot138.Apply(btn_New, new EventHandler(btn_New_Click));
             // lbl_Delete
             SingletonHolder0164.Apply(lbl_Delete, BackColorSource.Run());
@@ -463,7 +463,7 @@ namespace FentaTec
             SizeSetter.Apply(txt_Tedad, new Size(EmbeddedResourceData.ReadInt32(71956), EmbeddedResourceData.ReadInt32(71960)));
             TabIndexSetter.Apply(txt_Tedad, EmbeddedResourceData.ReadInt32(71964));
             ControlText.Apply(txt_Tedad, ResourceStrings.Get(4497));
-            RavenHolder.Apply(txt_Tedad, new EventHandler(txt_Tedad_TextChanged));
+            TextChangedBinder.Apply(txt_Tedad, new EventHandler(txt_Tedad_TextChanged));
             // txt_Mablagh
             SentinelSlot050.Apply(txt_Mablagh, EmbeddedResourceData.ReadInt32(71968) != 0);
             SingletonHolder111.Apply(txt_Mablagh, SingletonHolder1265.Run());
@@ -499,7 +499,7 @@ namespace FentaTec
             SizeSetter.Apply(txt_Fee, new Size(EmbeddedResourceData.ReadInt32(72060), EmbeddedResourceData.ReadInt32(72064)));
             TabIndexSetter.Apply(txt_Fee, EmbeddedResourceData.ReadInt32(72068));
             ControlText.Apply(txt_Fee, ResourceStrings.Get(4497));
-            RavenHolder.Apply(txt_Fee, new EventHandler(txt_Fee_TextChanged));
+            TextChangedBinder.Apply(txt_Fee, new EventHandler(txt_Fee_TextChanged));
             // txt_Onvan
             SentinelSlot050.Apply(txt_Onvan, EmbeddedResourceData.ReadInt32(72072) != 0);
             InstanceHolder060.Apply(txt_Onvan, (AutoCompleteMode)EmbeddedResourceData.ReadInt32(72076));

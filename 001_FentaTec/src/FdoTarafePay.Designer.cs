@@ -49,16 +49,16 @@ namespace FentaTec
         {
             for (int row = EmbeddedResourceData.ReadInt32(94724); row < Holder0244.cf46e00ef85f1480398ebdf2f558faf3b(Holder115.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid)); row += EmbeddedResourceData.ReadInt32(94752))
             {
-                string status = BirchCedar.cf46e00ef85f1480398ebdf2f558faf3b(CellStringConverter.cf46e00ef85f1480398ebdf2f558faf3b(BirchSeal.cf46e00ef85f1480398ebdf2f558faf3b(CellCollectionAccess.cf46e00ef85f1480398ebdf2f558faf3b(InstanceHolder040.cf46e00ef85f1480398ebdf2f558faf3b(Holder115.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid), row)), EmbeddedResourceData.ReadInt32(94728))));
+                string status = ObjectStringConverter.cf46e00ef85f1480398ebdf2f558faf3b(CellStringConverter.cf46e00ef85f1480398ebdf2f558faf3b(CellAtIndex.cf46e00ef85f1480398ebdf2f558faf3b(CellCollectionAccess.cf46e00ef85f1480398ebdf2f558faf3b(InstanceHolder040.cf46e00ef85f1480398ebdf2f558faf3b(Holder115.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid), row)), EmbeddedResourceData.ReadInt32(94728))));
                 if (InstanceHolder0056.c53c013aeed8908ee8be8b0db488f93c4(status, ResourceStrings.c4c164daa17f96ee116af119bdeb03cda(19075)))
                 {
                     InstanceHolder76.cf46e00ef85f1480398ebdf2f558faf3b(InstanceHolder0444.cf46e00ef85f1480398ebdf2f558faf3b(InstanceHolder040.cf46e00ef85f1480398ebdf2f558faf3b(Holder115.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid), row)), StaticHolder027.c53c013aeed8908ee8be8b0db488f93c4());
-                    Holder1344.cf46e00ef85f1480398ebdf2f558faf3b(BirchSeal.cf46e00ef85f1480398ebdf2f558faf3b(CellCollectionAccess.cf46e00ef85f1480398ebdf2f558faf3b(InstanceHolder040.cf46e00ef85f1480398ebdf2f558faf3b(Holder115.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid), row)), EmbeddedResourceData.ReadInt32(94732)), ResourceStrings.c4c164daa17f96ee116af119bdeb03cda(56152));
-                    Holder1062.cf46e00ef85f1480398ebdf2f558faf3b(SingletonHolder1154.cf46e00ef85f1480398ebdf2f558faf3b(BirchSeal.cf46e00ef85f1480398ebdf2f558faf3b(CellCollectionAccess.cf46e00ef85f1480398ebdf2f558faf3b(InstanceHolder040.cf46e00ef85f1480398ebdf2f558faf3b(Holder115.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid), row)), EmbeddedResourceData.ReadInt32(94736))), SingletonHolder0524.c53c013aeed8908ee8be8b0db488f93c4(ResourceStrings.c4c164daa17f96ee116af119bdeb03cda(33531), EmbeddedResourceData.ReadSingle(94740), (System.Drawing.FontStyle)EmbeddedResourceData.ReadInt32(94744)));
+                    Holder1344.cf46e00ef85f1480398ebdf2f558faf3b(CellAtIndex.cf46e00ef85f1480398ebdf2f558faf3b(CellCollectionAccess.cf46e00ef85f1480398ebdf2f558faf3b(InstanceHolder040.cf46e00ef85f1480398ebdf2f558faf3b(Holder115.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid), row)), EmbeddedResourceData.ReadInt32(94732)), ResourceStrings.c4c164daa17f96ee116af119bdeb03cda(56152));
+                    Holder1062.cf46e00ef85f1480398ebdf2f558faf3b(SingletonHolder1154.cf46e00ef85f1480398ebdf2f558faf3b(CellAtIndex.cf46e00ef85f1480398ebdf2f558faf3b(CellCollectionAccess.cf46e00ef85f1480398ebdf2f558faf3b(InstanceHolder040.cf46e00ef85f1480398ebdf2f558faf3b(Holder115.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid), row)), EmbeddedResourceData.ReadInt32(94736))), SingletonHolder0524.c53c013aeed8908ee8be8b0db488f93c4(ResourceStrings.c4c164daa17f96ee116af119bdeb03cda(33531), EmbeddedResourceData.ReadSingle(94740), (System.Drawing.FontStyle)EmbeddedResourceData.ReadInt32(94744)));
                 }
                 else
                 {
-                    Holder1344.cf46e00ef85f1480398ebdf2f558faf3b(BirchSeal.cf46e00ef85f1480398ebdf2f558faf3b(CellCollectionAccess.cf46e00ef85f1480398ebdf2f558faf3b(InstanceHolder040.cf46e00ef85f1480398ebdf2f558faf3b(Holder115.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid), row)), EmbeddedResourceData.ReadInt32(94748)), ResourceStrings.c4c164daa17f96ee116af119bdeb03cda(55993));
+                    Holder1344.cf46e00ef85f1480398ebdf2f558faf3b(CellAtIndex.cf46e00ef85f1480398ebdf2f558faf3b(CellCollectionAccess.cf46e00ef85f1480398ebdf2f558faf3b(InstanceHolder040.cf46e00ef85f1480398ebdf2f558faf3b(Holder115.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid), row)), EmbeddedResourceData.ReadInt32(94748)), ResourceStrings.c4c164daa17f96ee116af119bdeb03cda(55993));
                 }
             }
         }
@@ -99,20 +99,20 @@ namespace FentaTec
             SetColumnWidths();
             string[] settings;
             settings = InstanceHolder0402.c53c013aeed8908ee8be8b0db488f93c4(InstanceHolder0045.c53c013aeed8908ee8be8b0db488f93c4(ResourceStrings.c4c164daa17f96ee116af119bdeb03cda(103836), personId));
-            ControlText.cf46e00ef85f1480398ebdf2f558faf3b(personNameLabel, BirchCedar.cf46e00ef85f1480398ebdf2f558faf3b(settings[EmbeddedResourceData.ReadInt32(94784)]));
+            ControlText.cf46e00ef85f1480398ebdf2f558faf3b(personNameLabel, ObjectStringConverter.cf46e00ef85f1480398ebdf2f558faf3b(settings[EmbeddedResourceData.ReadInt32(94784)]));
             LoadPayments();
         }
 
         private void SetColumnWidths()
         {
-            SingletonHolder1216.cf46e00ef85f1480398ebdf2f558faf3b(SharedHolder049.cf46e00ef85f1480398ebdf2f558faf3b(OnyxHolder.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid), EmbeddedResourceData.ReadInt32(94788)), EmbeddedResourceData.ReadInt32(94792));
-            SingletonHolder1216.cf46e00ef85f1480398ebdf2f558faf3b(SharedHolder049.cf46e00ef85f1480398ebdf2f558faf3b(OnyxHolder.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid), EmbeddedResourceData.ReadInt32(94796)), EmbeddedResourceData.ReadInt32(94800));
-            SingletonHolder1216.cf46e00ef85f1480398ebdf2f558faf3b(SharedHolder049.cf46e00ef85f1480398ebdf2f558faf3b(OnyxHolder.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid), EmbeddedResourceData.ReadInt32(94804)), EmbeddedResourceData.ReadInt32(94808));
-            SingletonHolder1216.cf46e00ef85f1480398ebdf2f558faf3b(SharedHolder049.cf46e00ef85f1480398ebdf2f558faf3b(OnyxHolder.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid), EmbeddedResourceData.ReadInt32(94812)), EmbeddedResourceData.ReadInt32(94816));
-            SingletonHolder1216.cf46e00ef85f1480398ebdf2f558faf3b(SharedHolder049.cf46e00ef85f1480398ebdf2f558faf3b(OnyxHolder.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid), EmbeddedResourceData.ReadInt32(94820)), EmbeddedResourceData.ReadInt32(94824));
-            SingletonHolder1216.cf46e00ef85f1480398ebdf2f558faf3b(SharedHolder049.cf46e00ef85f1480398ebdf2f558faf3b(OnyxHolder.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid), EmbeddedResourceData.ReadInt32(94828)), EmbeddedResourceData.ReadInt32(94832));
+            SingletonHolder1216.cf46e00ef85f1480398ebdf2f558faf3b(SharedHolder049.cf46e00ef85f1480398ebdf2f558faf3b(GridColumnsAccessor.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid), EmbeddedResourceData.ReadInt32(94788)), EmbeddedResourceData.ReadInt32(94792));
+            SingletonHolder1216.cf46e00ef85f1480398ebdf2f558faf3b(SharedHolder049.cf46e00ef85f1480398ebdf2f558faf3b(GridColumnsAccessor.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid), EmbeddedResourceData.ReadInt32(94796)), EmbeddedResourceData.ReadInt32(94800));
+            SingletonHolder1216.cf46e00ef85f1480398ebdf2f558faf3b(SharedHolder049.cf46e00ef85f1480398ebdf2f558faf3b(GridColumnsAccessor.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid), EmbeddedResourceData.ReadInt32(94804)), EmbeddedResourceData.ReadInt32(94808));
+            SingletonHolder1216.cf46e00ef85f1480398ebdf2f558faf3b(SharedHolder049.cf46e00ef85f1480398ebdf2f558faf3b(GridColumnsAccessor.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid), EmbeddedResourceData.ReadInt32(94812)), EmbeddedResourceData.ReadInt32(94816));
+            SingletonHolder1216.cf46e00ef85f1480398ebdf2f558faf3b(SharedHolder049.cf46e00ef85f1480398ebdf2f558faf3b(GridColumnsAccessor.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid), EmbeddedResourceData.ReadInt32(94820)), EmbeddedResourceData.ReadInt32(94824));
+            SingletonHolder1216.cf46e00ef85f1480398ebdf2f558faf3b(SharedHolder049.cf46e00ef85f1480398ebdf2f558faf3b(GridColumnsAccessor.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid), EmbeddedResourceData.ReadInt32(94828)), EmbeddedResourceData.ReadInt32(94832));
             int remainingWidth = SingletonHolder10.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid) - EmbeddedResourceData.ReadInt32(94836) - EmbeddedResourceData.ReadInt32(94840);
-            SingletonHolder1216.cf46e00ef85f1480398ebdf2f558faf3b(SharedHolder049.cf46e00ef85f1480398ebdf2f558faf3b(OnyxHolder.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid), EmbeddedResourceData.ReadInt32(94844)), remainingWidth);
+            SingletonHolder1216.cf46e00ef85f1480398ebdf2f558faf3b(SharedHolder049.cf46e00ef85f1480398ebdf2f558faf3b(GridColumnsAccessor.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid), EmbeddedResourceData.ReadInt32(94844)), remainingWidth);
         }
 
         private void ShowTotals()
@@ -130,7 +130,7 @@ namespace FentaTec
         {
             try
             {
-                string rowId = BirchCedar.cf46e00ef85f1480398ebdf2f558faf3b(CellStringConverter.cf46e00ef85f1480398ebdf2f558faf3b(BirchSeal.cf46e00ef85f1480398ebdf2f558faf3b(CellCollectionAccess.cf46e00ef85f1480398ebdf2f558faf3b(SingletonHolder040.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid)), EmbeddedResourceData.ReadInt32(94848))));
+                string rowId = ObjectStringConverter.cf46e00ef85f1480398ebdf2f558faf3b(CellStringConverter.cf46e00ef85f1480398ebdf2f558faf3b(CellAtIndex.cf46e00ef85f1480398ebdf2f558faf3b(CellCollectionAccess.cf46e00ef85f1480398ebdf2f558faf3b(SingletonHolder040.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid)), EmbeddedResourceData.ReadInt32(94848))));
                 System.Windows.Forms.DialogResult result = DefaultHolder012.c53c013aeed8908ee8be8b0db488f93c4(Holder0374.c53c013aeed8908ee8be8b0db488f93c4(personId, rowId));
             }
             catch { }
@@ -140,7 +140,7 @@ namespace FentaTec
         {
             try
             {
-                string paymentId = BirchCedar.cf46e00ef85f1480398ebdf2f558faf3b(CellStringConverter.cf46e00ef85f1480398ebdf2f558faf3b(BirchSeal.cf46e00ef85f1480398ebdf2f558faf3b(CellCollectionAccess.cf46e00ef85f1480398ebdf2f558faf3b(SingletonHolder040.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid)), EmbeddedResourceData.ReadInt32(94852))));
+                string paymentId = ObjectStringConverter.cf46e00ef85f1480398ebdf2f558faf3b(CellStringConverter.cf46e00ef85f1480398ebdf2f558faf3b(CellAtIndex.cf46e00ef85f1480398ebdf2f558faf3b(CellCollectionAccess.cf46e00ef85f1480398ebdf2f558faf3b(SingletonHolder040.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid)), EmbeddedResourceData.ReadInt32(94852))));
                 if (CellIndexProvider.cf46e00ef85f1480398ebdf2f558faf3b(e) == EmbeddedResourceData.ReadInt32(94856))
                 {
                     SentinelSlot019.cf46e00ef85f1480398ebdf2f558faf3b(DataStore.MyDictionary);
@@ -211,15 +211,15 @@ namespace FentaTec
             savingColumn = SingletonHolder114.c53c013aeed8908ee8be8b0db488f93c4();
             noteColumn = SingletonHolder114.c53c013aeed8908ee8be8b0db488f93c4();
             salaryTextBox = new NumericTextBox();
-            titleLabel2 = UmberSentinel.c53c013aeed8908ee8be8b0db488f93c4();
+            titleLabel2 = LabelFactory.c53c013aeed8908ee8be8b0db488f93c4();
             headerPanel = InstanceHolder027.c53c013aeed8908ee8be8b0db488f93c4();
             balanceTextBox = new NumericTextBox();
             reportLabel = new RoundedLabel();
             paidTextBox = new NumericTextBox();
-            titleLabel1 = UmberSentinel.c53c013aeed8908ee8be8b0db488f93c4();
+            titleLabel1 = LabelFactory.c53c013aeed8908ee8be8b0db488f93c4();
             informationPanel = InstanceHolder027.c53c013aeed8908ee8be8b0db488f93c4();
             personLabel = new RoundedLabel();
-            personNameLabel = UmberSentinel.c53c013aeed8908ee8be8b0db488f93c4();
+            personNameLabel = LabelFactory.c53c013aeed8908ee8be8b0db488f93c4();
             InstanceHolder0993.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid);
             InstanceHolder0545.cf46e00ef85f1480398ebdf2f558faf3b(headerPanel);
             InstanceHolder0545.cf46e00ef85f1480398ebdf2f558faf3b(informationPanel);
@@ -229,20 +229,20 @@ namespace FentaTec
             CellBackColorSetter.cf46e00ef85f1480398ebdf2f558faf3b(gridStyle, DefaultHolder067.c53c013aeed8908ee8be8b0db488f93c4(EmbeddedResourceData.ReadInt32(94908), EmbeddedResourceData.ReadInt32(94912), EmbeddedResourceData.ReadInt32(94916)));
             InstanceHolder075.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid, gridStyle);
             InstanceHolder0768.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid, SingletonHolder1114.c53c013aeed8908ee8be8b0db488f93c4());
-            VioletSentinel.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid, (System.Windows.Forms.BorderStyle)EmbeddedResourceData.ReadInt32(94920));
+            GridBorderStyleSetter.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid, (System.Windows.Forms.BorderStyle)EmbeddedResourceData.ReadInt32(94920));
             Holder0792.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid, (System.Windows.Forms.DataGridViewCellBorderStyle)EmbeddedResourceData.ReadInt32(94924));
             HeaderBorderStyleSetter.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid, (System.Windows.Forms.DataGridViewHeaderBorderStyle)EmbeddedResourceData.ReadInt32(94928));
             CellAlignmentSetter.cf46e00ef85f1480398ebdf2f558faf3b(headerStyle, (System.Windows.Forms.DataGridViewContentAlignment)EmbeddedResourceData.ReadInt32(94932));
             CellBackColorSetter.cf46e00ef85f1480398ebdf2f558faf3b(headerStyle, DefaultHolder067.c53c013aeed8908ee8be8b0db488f93c4(EmbeddedResourceData.ReadInt32(94936), EmbeddedResourceData.ReadInt32(94940), EmbeddedResourceData.ReadInt32(94944)));
             Holder1062.cf46e00ef85f1480398ebdf2f558faf3b(headerStyle, SentinelSlot116.c53c013aeed8908ee8be8b0db488f93c4(ResourceStrings.c4c164daa17f96ee116af119bdeb03cda(9689), EmbeddedResourceData.ReadSingle(94948), (System.Drawing.FontStyle)EmbeddedResourceData.ReadInt32(94952), (System.Drawing.GraphicsUnit)EmbeddedResourceData.ReadInt32(94956), (byte)EmbeddedResourceData.ReadInt32(94960)));
-            InstanceHolder76.cf46e00ef85f1480398ebdf2f558faf3b(headerStyle, HollowNickel.c53c013aeed8908ee8be8b0db488f93c4());
+            InstanceHolder76.cf46e00ef85f1480398ebdf2f558faf3b(headerStyle, WhiteColorSource.c53c013aeed8908ee8be8b0db488f93c4());
             InstanceHolder1046.cf46e00ef85f1480398ebdf2f558faf3b(headerStyle, InstanceHolder0247.c53c013aeed8908ee8be8b0db488f93c4());
-            InstanceHolder0714.cf46e00ef85f1480398ebdf2f558faf3b(headerStyle, AmberGarnet.c53c013aeed8908ee8be8b0db488f93c4());
+            InstanceHolder0714.cf46e00ef85f1480398ebdf2f558faf3b(headerStyle, HighlightTextColorSource.c53c013aeed8908ee8be8b0db488f93c4());
             Holder0822.cf46e00ef85f1480398ebdf2f558faf3b(headerStyle, (System.Windows.Forms.DataGridViewTriState)EmbeddedResourceData.ReadInt32(94964));
             Holder1212.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid, headerStyle);
             InstanceHolder1273.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid, EmbeddedResourceData.ReadInt32(94968));
             System.Windows.Forms.DataGridViewColumnCollection gridColumns;
-            gridColumns = OnyxHolder.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid);
+            gridColumns = GridColumnsAccessor.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid);
             System.Windows.Forms.DataGridViewColumn[] columns = new System.Windows.Forms.DataGridViewColumn[EmbeddedResourceData.ReadInt32(94972)];
             columns[EmbeddedResourceData.ReadInt32(94976)] = idColumn;
             columns[EmbeddedResourceData.ReadInt32(94980)] = nameFamilyColumn;
@@ -255,12 +255,12 @@ namespace FentaTec
             InstanceHolder0283.cf46e00ef85f1480398ebdf2f558faf3b(gridColumns, columns);
             InstanceHolder1045.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid, (System.Windows.Forms.DockStyle)EmbeddedResourceData.ReadInt32(95008));
             SingletonHolder052.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid, EmbeddedResourceData.ReadInt32(95012) != 0);
-            InstanceHolder60.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid, BirchTag.c53c013aeed8908ee8be8b0db488f93c4());
+            InstanceHolder60.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid, SilverColorSource.c53c013aeed8908ee8be8b0db488f93c4());
             SingletonHolder0363.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid, new System.Drawing.Point(EmbeddedResourceData.ReadInt32(95016), EmbeddedResourceData.ReadInt32(95020)));
             InstanceHolder044.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid, ResourceStrings.c4c164daa17f96ee116af119bdeb03cda(42328));
             InstanceHolder0657.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid, EmbeddedResourceData.ReadInt32(95024) != 0);
             InstanceHolder1185.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid, EmbeddedResourceData.ReadInt32(95028) != 0);
-            OasisHandle.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid, EmbeddedResourceData.ReadInt32(95032));
+            RowHeadersWidthSetter.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid, EmbeddedResourceData.ReadInt32(95032));
             CellAlignmentSetter.cf46e00ef85f1480398ebdf2f558faf3b(InstanceHolder0444.cf46e00ef85f1480398ebdf2f558faf3b(StaticHolder007.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid)), (System.Windows.Forms.DataGridViewContentAlignment)EmbeddedResourceData.ReadInt32(95036));
             InstanceHolder1046.cf46e00ef85f1480398ebdf2f558faf3b(InstanceHolder0444.cf46e00ef85f1480398ebdf2f558faf3b(StaticHolder007.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid)), DefaultHolder067.c53c013aeed8908ee8be8b0db488f93c4(EmbeddedResourceData.ReadInt32(95040), EmbeddedResourceData.ReadInt32(95044), EmbeddedResourceData.ReadInt32(95048)));
             Holder0022.cf46e00ef85f1480398ebdf2f558faf3b(StaticHolder007.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid), EmbeddedResourceData.ReadInt32(95052));
@@ -402,7 +402,7 @@ namespace FentaTec
             TabIndexSetter.cf46e00ef85f1480398ebdf2f558faf3b(titleLabel1, EmbeddedResourceData.ReadInt32(95516));
             ControlText.cf46e00ef85f1480398ebdf2f558faf3b(titleLabel1, ResourceStrings.c4c164daa17f96ee116af119bdeb03cda(104102));
             Holder1234.cf46e00ef85f1480398ebdf2f558faf3b(titleLabel1, (System.Drawing.ContentAlignment)EmbeddedResourceData.ReadInt32(95520));
-            SingletonHolder0164.cf46e00ef85f1480398ebdf2f558faf3b(informationPanel, HollowNickel.c53c013aeed8908ee8be8b0db488f93c4());
+            SingletonHolder0164.cf46e00ef85f1480398ebdf2f558faf3b(informationPanel, WhiteColorSource.c53c013aeed8908ee8be8b0db488f93c4());
             InstanceHolder0757.cf46e00ef85f1480398ebdf2f558faf3b(ControlsAccessor.cf46e00ef85f1480398ebdf2f558faf3b(informationPanel), personLabel);
             InstanceHolder0757.cf46e00ef85f1480398ebdf2f558faf3b(ControlsAccessor.cf46e00ef85f1480398ebdf2f558faf3b(informationPanel), personNameLabel);
             InstanceHolder1045.cf46e00ef85f1480398ebdf2f558faf3b(informationPanel, (System.Windows.Forms.DockStyle)EmbeddedResourceData.ReadInt32(95524));
@@ -435,7 +435,7 @@ namespace FentaTec
             Holder1234.cf46e00ef85f1480398ebdf2f558faf3b(personNameLabel, (System.Drawing.ContentAlignment)EmbeddedResourceData.ReadInt32(95628));
             SingletonHolder135.c53c013aeed8908ee8be8b0db488f93c4(this, new System.Drawing.SizeF(EmbeddedResourceData.ReadSingle(95632), EmbeddedResourceData.ReadSingle(95636)));
             Holder1154.c53c013aeed8908ee8be8b0db488f93c4(this, (System.Windows.Forms.AutoScaleMode)EmbeddedResourceData.ReadInt32(95640));
-            SingletonHolder0164.cf46e00ef85f1480398ebdf2f558faf3b(this, HollowNickel.c53c013aeed8908ee8be8b0db488f93c4());
+            SingletonHolder0164.cf46e00ef85f1480398ebdf2f558faf3b(this, WhiteColorSource.c53c013aeed8908ee8be8b0db488f93c4());
             DefaultHolder101.c53c013aeed8908ee8be8b0db488f93c4(this, new System.Drawing.Size(EmbeddedResourceData.ReadInt32(95644), EmbeddedResourceData.ReadInt32(95648)));
             InstanceHolder0757.cf46e00ef85f1480398ebdf2f558faf3b(ControlsAccessor.c53c013aeed8908ee8be8b0db488f93c4(this), paymentsGrid);
             InstanceHolder0757.cf46e00ef85f1480398ebdf2f558faf3b(ControlsAccessor.c53c013aeed8908ee8be8b0db488f93c4(this), informationPanel);
@@ -450,7 +450,7 @@ namespace FentaTec
             ControlBinder.cf46e00ef85f1480398ebdf2f558faf3b(ControlsAccessor.c53c013aeed8908ee8be8b0db488f93c4(this), headerPanel, EmbeddedResourceData.ReadInt32(95676));
             ControlBinder.cf46e00ef85f1480398ebdf2f558faf3b(ControlsAccessor.c53c013aeed8908ee8be8b0db488f93c4(this), informationPanel, EmbeddedResourceData.ReadInt32(95680));
             ControlBinder.cf46e00ef85f1480398ebdf2f558faf3b(ControlsAccessor.c53c013aeed8908ee8be8b0db488f93c4(this), paymentsGrid, EmbeddedResourceData.ReadInt32(95684));
-            JadeIsland.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid);
+            EndInitCaller.cf46e00ef85f1480398ebdf2f558faf3b(paymentsGrid);
             InstanceHolder35.cf46e00ef85f1480398ebdf2f558faf3b(headerPanel, EmbeddedResourceData.ReadInt32(95688) != 0);
             ControlRefresher.cf46e00ef85f1480398ebdf2f558faf3b(headerPanel);
             InstanceHolder35.cf46e00ef85f1480398ebdf2f558faf3b(informationPanel, EmbeddedResourceData.ReadInt32(95692) != 0);

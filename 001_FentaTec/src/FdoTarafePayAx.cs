@@ -84,15 +84,15 @@ namespace FentaTec
                 // The returned array is indexed by fixed positions; a row with fewer columns than
                 // the highest index throws IndexOutOfRangeException.
                 string[] Date = InstanceHolder0402.Invoke(ResourceStrings.Get(56006) + Uid);
-                TbTarafe.Text = BirchCedar.Apply(Date[EmbeddedResourceData.ReadInt32(34620)]);
-                TbTime.Text = BirchCedar.Apply(Date[EmbeddedResourceData.ReadInt32(34624)]);
-                TbNumber.Text = BirchCedar.Apply(Date[EmbeddedResourceData.ReadInt32(34628)]);
-                CbType.Text = BirchCedar.Apply(Date[EmbeddedResourceData.ReadInt32(34632)]);
+                TbTarafe.Text = ObjectStringConverter.Apply(Date[EmbeddedResourceData.ReadInt32(34620)]);
+                TbTime.Text = ObjectStringConverter.Apply(Date[EmbeddedResourceData.ReadInt32(34624)]);
+                TbNumber.Text = ObjectStringConverter.Apply(Date[EmbeddedResourceData.ReadInt32(34628)]);
+                CbType.Text = ObjectStringConverter.Apply(Date[EmbeddedResourceData.ReadInt32(34632)]);
                 // Status defaults to the first option and switches to the other only when the
                 // stored field matches one specific value.
                 CbStatus.Text = ResourceStrings.Get(55993);
-                if (BirchCedar.Apply(Date[EmbeddedResourceData.ReadInt32(34636)]) == ResourceStrings.Get(19075)) CbStatus.Text = ResourceStrings.Get(56152);
-                MyCmbBank = BirchCedar.Apply(Date[EmbeddedResourceData.ReadInt32(34640)]);
+                if (ObjectStringConverter.Apply(Date[EmbeddedResourceData.ReadInt32(34636)]) == ResourceStrings.Get(19075)) CbStatus.Text = ResourceStrings.Get(56152);
+                MyCmbBank = ObjectStringConverter.Apply(Date[EmbeddedResourceData.ReadInt32(34640)]);
                 // With an empty stored bank key the account list keeps whatever selection the
                 // earlier fill left.
                 if (MyCmbBank != "")
@@ -203,7 +203,7 @@ namespace FentaTec
         {
             // MyCmbBank follows every change of the account selection, replacing the value read at
             // load.
-            MyCmbBank = InstanceHolder88.Invoke(StringFormatter.Invoke(ResourceStrings.Get(32787), BirchCedar.Apply(FlintStamp.Apply(CbAccount)).Replace("'", "''"), ResourceStrings.Get(17861)));
+            MyCmbBank = InstanceHolder88.Invoke(StringFormatter.Invoke(ResourceStrings.Get(32787), ObjectStringConverter.Apply(ComboSelectedItem.Apply(CbAccount)).Replace("'", "''"), ResourceStrings.Get(17861)));
         }
 
         protected override void Dispose(bool disposing)
@@ -476,7 +476,7 @@ namespace FentaTec
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(EmbeddedResourceData.ReadSingle(35320), EmbeddedResourceData.ReadSingle(35324));
             this.AutoScaleMode = (System.Windows.Forms.AutoScaleMode)EmbeddedResourceData.ReadInt32(35328);
-            this.BackColor = HollowNickel.Invoke();
+            this.BackColor = WhiteColorSource.Invoke();
             this.ClientSize = new System.Drawing.Size(EmbeddedResourceData.ReadInt32(35332), EmbeddedResourceData.ReadInt32(35336));
             this.Controls.Add(this.label6);
             this.Controls.Add(this.CbAccount);

@@ -87,7 +87,7 @@ namespace FentaTec
             // 
             // panel_top_x1
             // 
-            this.panel_top_x1.BackColor = HollowNickel.Call();
+            this.panel_top_x1.BackColor = WhiteColorSource.Call();
             this.panel_top_x1.Controls.Add(this.TbNamMoshtari);
             this.panel_top_x1.Controls.Add(this.BtnSabt);
             this.panel_top_x1.Controls.Add(this.TbMablghKol);
@@ -134,7 +134,7 @@ namespace FentaTec
             // TbMablghKol
             // 
             SentinelSlot050.Invoke(this.TbMablghKol, EmbeddedResourceData.ReadInt32(112360) != 0);
-            this.TbMablghKol.BackColor = HollowNickel.Call();
+            this.TbMablghKol.BackColor = WhiteColorSource.Call();
             SingletonHolder111.Invoke(this.TbMablghKol, SingletonHolder1265.Call());
             this.TbMablghKol.BorderStyle = (System.Windows.Forms.BorderStyle)EmbeddedResourceData.ReadInt32(112364);
             this.TbMablghKol.Enabled = EmbeddedResourceData.ReadInt32(112368) != 0;
@@ -213,9 +213,9 @@ namespace FentaTec
             dataGridViewCellStyle2.Alignment = (System.Windows.Forms.DataGridViewContentAlignment)EmbeddedResourceData.ReadInt32(112592);
             dataGridViewCellStyle2.BackColor = System.Drawing.Color.FromArgb(EmbeddedResourceData.ReadInt32(112596), EmbeddedResourceData.ReadInt32(112600), EmbeddedResourceData.ReadInt32(112604));
             dataGridViewCellStyle2.Font = new System.Drawing.Font(ResourceStrings.Get(9689), EmbeddedResourceData.ReadSingle(112608), (System.Drawing.FontStyle)EmbeddedResourceData.ReadInt32(112612), (System.Drawing.GraphicsUnit)EmbeddedResourceData.ReadInt32(112616), (byte)EmbeddedResourceData.ReadInt32(112620));
-            dataGridViewCellStyle2.ForeColor = HollowNickel.Call();
+            dataGridViewCellStyle2.ForeColor = WhiteColorSource.Call();
             dataGridViewCellStyle2.SelectionBackColor = InstanceHolder0247.Call();
-            dataGridViewCellStyle2.SelectionForeColor = AmberGarnet.Call();
+            dataGridViewCellStyle2.SelectionForeColor = HighlightTextColorSource.Call();
             dataGridViewCellStyle2.WrapMode = (System.Windows.Forms.DataGridViewTriState)EmbeddedResourceData.ReadInt32(112624);
             this.MyDGV.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
             this.MyDGV.ColumnHeadersHeight = EmbeddedResourceData.ReadInt32(112628);
@@ -229,7 +229,7 @@ namespace FentaTec
             this.MyDGV.Name = ResourceStrings.Get(33733);
             this.MyDGV.ReadOnly = EmbeddedResourceData.ReadInt32(112696) != 0;
             this.MyDGV.RowHeadersVisible = EmbeddedResourceData.ReadInt32(112700) != 0;
-            dataGridViewCellStyle3.BackColor = HollowNickel.Call();
+            dataGridViewCellStyle3.BackColor = WhiteColorSource.Call();
             this.MyDGV.RowsDefaultCellStyle = dataGridViewCellStyle3;
             this.MyDGV.RowTemplate.DefaultCellStyle.Alignment = (System.Windows.Forms.DataGridViewContentAlignment)EmbeddedResourceData.ReadInt32(112704);
             this.MyDGV.RowTemplate.DefaultCellStyle.SelectionBackColor = System.Drawing.Color.FromArgb(EmbeddedResourceData.ReadInt32(112708), EmbeddedResourceData.ReadInt32(112712), EmbeddedResourceData.ReadInt32(112716));

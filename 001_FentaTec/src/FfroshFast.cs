@@ -282,7 +282,7 @@ public partial class FfroshFast : FInheritance
         // 
         // pnlHeader
         // 
-        pnlHeader.BackColor = HollowNickel.Call();
+        pnlHeader.BackColor = WhiteColorSource.Call();
         pnlHeader.Controls.Add(lblDescription);
         pnlHeader.Controls.Add(lblNormal);
         pnlHeader.Controls.Add(btnPrevious);
@@ -380,7 +380,7 @@ public partial class FfroshFast : FInheritance
         dataGridViewCellStyle1.Alignment = DataGridViewContentAlignment.MiddleCenter;
         dataGridViewCellStyle1.BackColor = System.Drawing.Color.FromArgb(EmbeddedResourceData.ReadInt32(37028), EmbeddedResourceData.ReadInt32(37032), EmbeddedResourceData.ReadInt32(37036));
         dataGridViewCellStyle1.Font = new System.Drawing.Font("Segoe UI", EmbeddedResourceData.ReadSingle(37040), System.Drawing.FontStyle.Bold, (System.Drawing.GraphicsUnit)EmbeddedResourceData.ReadInt32(37048), (byte)EmbeddedResourceData.ReadInt32(37052));
-        dataGridViewCellStyle1.ForeColor = HollowNickel.Call();
+        dataGridViewCellStyle1.ForeColor = WhiteColorSource.Call();
         dataGridViewCellStyle1.SelectionBackColor = System.Drawing.Color.CornflowerBlue;
         dataGridViewCellStyle1.SelectionForeColor = System.Drawing.Color.WhiteSmoke;
         dataGridViewCellStyle1.WrapMode = (DataGridViewTriState)EmbeddedResourceData.ReadInt32(37056);
@@ -408,11 +408,11 @@ public partial class FfroshFast : FInheritance
         dgvdata.Name = "dgvdata";
         dgvdata.ReadOnly = EmbeddedResourceData.ReadInt32(37128) != 0;
         dgvdata.RowHeadersVisible = EmbeddedResourceData.ReadInt32(37132) != 0;
-        dataGridViewCellStyle7.BackColor = HollowNickel.Call();
+        dataGridViewCellStyle7.BackColor = WhiteColorSource.Call();
         dgvdata.RowsDefaultCellStyle = dataGridViewCellStyle7;
         dgvdata.RowTemplate.DefaultCellStyle.Alignment = (DataGridViewContentAlignment)EmbeddedResourceData.ReadInt32(37136);
         dgvdata.RowTemplate.DefaultCellStyle.SelectionBackColor = System.Drawing.Color.FromArgb(EmbeddedResourceData.ReadInt32(37140), EmbeddedResourceData.ReadInt32(37144), EmbeddedResourceData.ReadInt32(37148));
-        dgvdata.RowTemplate.DefaultCellStyle.SelectionForeColor = HollowNickel.Call();
+        dgvdata.RowTemplate.DefaultCellStyle.SelectionForeColor = WhiteColorSource.Call();
         dgvdata.RowTemplate.Height = EmbeddedResourceData.ReadInt32(37152);
         dgvdata.SelectionMode = (DataGridViewSelectionMode)EmbeddedResourceData.ReadInt32(37156);
         dgvdata.ShowCellToolTips = EmbeddedResourceData.ReadInt32(37160) != 0;

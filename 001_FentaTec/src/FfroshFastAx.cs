@@ -81,27 +81,27 @@ namespace FentaTec
                 buttonEdit.Visible = EmbeddedResourceData.ReadInt32(37896) != 0;
                 buttonDelete.Visible = EmbeddedResourceData.ReadInt32(37900) != 0;
                 string[] row = InstanceHolder0402.Invoke(ResourceStrings.Get(58020) + idRecord);
-                string productKey = BirchCedar.Apply(row[EmbeddedResourceData.ReadInt32(37904)]);
+                string productKey = ObjectStringConverter.Apply(row[EmbeddedResourceData.ReadInt32(37904)]);
                 string[] productRow = InstanceHolder0402.Invoke(ResourceStrings.Get(49598) + productKey);
-                string groupKey = BirchCedar.Apply(productRow[EmbeddedResourceData.ReadInt32(37908)]);
-                string productName = BirchCedar.Apply(productRow[EmbeddedResourceData.ReadInt32(37912)]);
+                string groupKey = ObjectStringConverter.Apply(productRow[EmbeddedResourceData.ReadInt32(37908)]);
+                string productName = ObjectStringConverter.Apply(productRow[EmbeddedResourceData.ReadInt32(37912)]);
                 string groupName = InstanceHolder88.Invoke(ResourceStrings.Get(49675) + groupKey);
                 comboGroup.Text = groupName;
                 comboProduct.Text = productName;
                 comboGroup.Enabled = EmbeddedResourceData.ReadInt32(37916) != 0;
                 comboProduct.Enabled = EmbeddedResourceData.ReadInt32(37920) != 0;
-                textCustomerName.Text = BirchCedar.Apply(row[EmbeddedResourceData.ReadInt32(37924)]);
-                textQuantity.Text = BirchCedar.Apply(row[EmbeddedResourceData.ReadInt32(37928)]);
-                textDetail.Text = BirchCedar.Apply(row[EmbeddedResourceData.ReadInt32(37932)]);
-                labelUnit.Text = BirchCedar.Apply(row[EmbeddedResourceData.ReadInt32(37936)]);
-                textPrice.Text = BirchCedar.Apply(row[EmbeddedResourceData.ReadInt32(37940)]);
-                textPaid.Text = BirchCedar.Apply(row[EmbeddedResourceData.ReadInt32(37944)]);
-                date = BirchCedar.Apply(row[EmbeddedResourceData.ReadInt32(37948)]);
-                string typeKey = BirchCedar.Apply(row[EmbeddedResourceData.ReadInt32(37952)]);
+                textCustomerName.Text = ObjectStringConverter.Apply(row[EmbeddedResourceData.ReadInt32(37924)]);
+                textQuantity.Text = ObjectStringConverter.Apply(row[EmbeddedResourceData.ReadInt32(37928)]);
+                textDetail.Text = ObjectStringConverter.Apply(row[EmbeddedResourceData.ReadInt32(37932)]);
+                labelUnit.Text = ObjectStringConverter.Apply(row[EmbeddedResourceData.ReadInt32(37936)]);
+                textPrice.Text = ObjectStringConverter.Apply(row[EmbeddedResourceData.ReadInt32(37940)]);
+                textPaid.Text = ObjectStringConverter.Apply(row[EmbeddedResourceData.ReadInt32(37944)]);
+                date = ObjectStringConverter.Apply(row[EmbeddedResourceData.ReadInt32(37948)]);
+                string typeKey = ObjectStringConverter.Apply(row[EmbeddedResourceData.ReadInt32(37952)]);
                 string typeName = InstanceHolder88.Invoke(ResourceStrings.Get(51894) + typeKey);
                 SingletonHolder073.Apply(comboType, typeName);
-                comboState.Text = BirchCedar.Apply(row[EmbeddedResourceData.ReadInt32(37956)]);
-                textDescription.Text = BirchCedar.Apply(row[EmbeddedResourceData.ReadInt32(37960)]);
+                comboState.Text = ObjectStringConverter.Apply(row[EmbeddedResourceData.ReadInt32(37956)]);
+                textDescription.Text = ObjectStringConverter.Apply(row[EmbeddedResourceData.ReadInt32(37960)]);
             }
         }
 
@@ -153,13 +153,13 @@ namespace FentaTec
         private void comboProduct_SelectedIndexChanged(object sender, System.EventArgs e)
         {
             string[] r = InstanceHolder0402.Invoke(ResourceStrings.Get(58228) + comboProduct.Text + ResourceStrings.Get(17861));
-            productId = BirchCedar.Apply(r[EmbeddedResourceData.ReadInt32(37972)]);
-            labelUnit.Text = BirchCedar.Apply(r[EmbeddedResourceData.ReadInt32(37976)]);
-            textDetail.Text = BirchCedar.Apply(r[EmbeddedResourceData.ReadInt32(37980)]);
+            productId = ObjectStringConverter.Apply(r[EmbeddedResourceData.ReadInt32(37972)]);
+            labelUnit.Text = ObjectStringConverter.Apply(r[EmbeddedResourceData.ReadInt32(37976)]);
+            textDetail.Text = ObjectStringConverter.Apply(r[EmbeddedResourceData.ReadInt32(37980)]);
             labelStatus.Visible = EmbeddedResourceData.ReadInt32(37984) != 0;
-            textPrice.Text = BirchCedar.Apply(r[EmbeddedResourceData.ReadInt32(37988)]);
-            unitPrice = InstanceHolder1154.Invoke(BirchCedar.Apply(r[EmbeddedResourceData.ReadInt32(37992)]));
-            labelInfo.Text = ResourceStrings.Get(58364) + SingletonHolder0703.Invoke(BirchCedar.Apply(r[EmbeddedResourceData.ReadInt32(37996)]));
+            textPrice.Text = ObjectStringConverter.Apply(r[EmbeddedResourceData.ReadInt32(37988)]);
+            unitPrice = InstanceHolder1154.Invoke(ObjectStringConverter.Apply(r[EmbeddedResourceData.ReadInt32(37992)]));
+            labelInfo.Text = ResourceStrings.Get(58364) + SingletonHolder0703.Invoke(ObjectStringConverter.Apply(r[EmbeddedResourceData.ReadInt32(37996)]));
         }
 
         private void FillRecord()

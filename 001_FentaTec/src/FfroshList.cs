@@ -299,7 +299,7 @@ namespace FentaTec
             // 
             // panelTop
             // 
-            panelTop.BackColor = HollowNickel.InvokeStatic();
+            panelTop.BackColor = WhiteColorSource.InvokeStatic();
             panelTop.Controls.Add(RDO_Today);
             panelTop.Controls.Add(panelDate);
             panelTop.Controls.Add(BTN_Search);
@@ -455,7 +455,7 @@ namespace FentaTec
             // label1
             // 
             label1.AutoSize = EmbeddedResourceData.ReadInt32(42684) != 0;
-            label1.BackColor = HollowNickel.InvokeStatic();
+            label1.BackColor = WhiteColorSource.InvokeStatic();
             label1.Font = new Font(ResourceStrings.GetString(9689), EmbeddedResourceData.ReadSingle(42688), (FontStyle)EmbeddedResourceData.ReadInt32(42692), (GraphicsUnit)EmbeddedResourceData.ReadInt32(42696), (byte)EmbeddedResourceData.ReadInt32(42700));
             label1.ForeColor = InstanceHolder0226.InvokeStatic();
             label1.Location = new Point(EmbeddedResourceData.ReadInt32(42704), EmbeddedResourceData.ReadInt32(42708));
@@ -524,9 +524,9 @@ namespace FentaTec
             dataGridViewCellStyle2.Alignment = (DataGridViewContentAlignment)EmbeddedResourceData.ReadInt32(42908);
             dataGridViewCellStyle2.BackColor = Color.FromArgb(EmbeddedResourceData.ReadInt32(42912), EmbeddedResourceData.ReadInt32(42916), EmbeddedResourceData.ReadInt32(42920));
             dataGridViewCellStyle2.Font = new Font(ResourceStrings.GetString(9689), EmbeddedResourceData.ReadSingle(42924), (FontStyle)EmbeddedResourceData.ReadInt32(42928), (GraphicsUnit)EmbeddedResourceData.ReadInt32(42932), (byte)EmbeddedResourceData.ReadInt32(42936));
-            dataGridViewCellStyle2.ForeColor = HollowNickel.InvokeStatic();
+            dataGridViewCellStyle2.ForeColor = WhiteColorSource.InvokeStatic();
             dataGridViewCellStyle2.SelectionBackColor = InstanceHolder0247.InvokeStatic();
-            dataGridViewCellStyle2.SelectionForeColor = AmberGarnet.InvokeStatic();
+            dataGridViewCellStyle2.SelectionForeColor = HighlightTextColorSource.InvokeStatic();
             dataGridViewCellStyle2.WrapMode = (DataGridViewTriState)EmbeddedResourceData.ReadInt32(42940);
             DG_List.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
             DG_List.ColumnHeadersHeight = EmbeddedResourceData.ReadInt32(42944);
@@ -549,11 +549,11 @@ namespace FentaTec
             DG_List.Name = ResourceStrings.GetString(33733);
             DG_List.ReadOnly = EmbeddedResourceData.ReadInt32(43008) != 0;
             DG_List.RowHeadersVisible = EmbeddedResourceData.ReadInt32(43012) != 0;
-            dataGridViewCellStyle3.BackColor = HollowNickel.InvokeStatic();
+            dataGridViewCellStyle3.BackColor = WhiteColorSource.InvokeStatic();
             DG_List.RowsDefaultCellStyle = dataGridViewCellStyle3;
             DG_List.RowTemplate.DefaultCellStyle.Alignment = (DataGridViewContentAlignment)EmbeddedResourceData.ReadInt32(43016);
             DG_List.RowTemplate.DefaultCellStyle.SelectionBackColor = Color.FromArgb(EmbeddedResourceData.ReadInt32(43020), EmbeddedResourceData.ReadInt32(43024), EmbeddedResourceData.ReadInt32(43028));
-            DG_List.RowTemplate.DefaultCellStyle.SelectionForeColor = HollowNickel.InvokeStatic();
+            DG_List.RowTemplate.DefaultCellStyle.SelectionForeColor = WhiteColorSource.InvokeStatic();
             DG_List.RowTemplate.Height = EmbeddedResourceData.ReadInt32(43032);
             DG_List.SelectionMode = (DataGridViewSelectionMode)EmbeddedResourceData.ReadInt32(43036);
             InstanceHolder1152.Invoke(DG_List, EmbeddedResourceData.ReadInt32(43040) != 0);

@@ -90,23 +90,23 @@ namespace FentaTec
                 InstanceHolder0855.Apply(btnEdit, EmbeddedResourceData.ReadInt32(96848) != 0);
                 InstanceHolder0855.Apply(btnDelete, EmbeddedResourceData.ReadInt32(96852) != 0);
                 string[] record = InstanceHolder0402.Call(InstanceHolder0045.Call(ResourceStrings.Get(105098), recordId));
-                ControlText.Apply(txtAmount, BirchCedar.Apply(record[EmbeddedResourceData.ReadInt32(96856)]));
-                ControlText.Apply(txtDate, BirchCedar.Apply(record[EmbeddedResourceData.ReadInt32(96860)]));
-                SingletonHolder073.Apply(cmbPayType, BirchCedar.Apply(record[EmbeddedResourceData.ReadInt32(96864)]));
-                ControlText.Apply(txtDescription, BirchCedar.Apply(record[EmbeddedResourceData.ReadInt32(96868)]));
-                string chequeId = BirchCedar.Apply(record[EmbeddedResourceData.ReadInt32(96872)]);
-                string accountId = BirchCedar.Apply(record[EmbeddedResourceData.ReadInt32(96876)]);
+                ControlText.Apply(txtAmount, ObjectStringConverter.Apply(record[EmbeddedResourceData.ReadInt32(96856)]));
+                ControlText.Apply(txtDate, ObjectStringConverter.Apply(record[EmbeddedResourceData.ReadInt32(96860)]));
+                SingletonHolder073.Apply(cmbPayType, ObjectStringConverter.Apply(record[EmbeddedResourceData.ReadInt32(96864)]));
+                ControlText.Apply(txtDescription, ObjectStringConverter.Apply(record[EmbeddedResourceData.ReadInt32(96868)]));
+                string chequeId = ObjectStringConverter.Apply(record[EmbeddedResourceData.ReadInt32(96872)]);
+                string accountId = ObjectStringConverter.Apply(record[EmbeddedResourceData.ReadInt32(96876)]);
                 string accountName = InstanceHolder88.Call(InstanceHolder0045.Call(ResourceStrings.Get(51894), accountId));
                 SingletonHolder073.Apply(cmbAccount, accountName);
-                if (InstanceHolder0056.Call(BirchCedar.Apply(record[EmbeddedResourceData.ReadInt32(96880)]), ResourceStrings.Get(51965)))
+                if (InstanceHolder0056.Call(ObjectStringConverter.Apply(record[EmbeddedResourceData.ReadInt32(96880)]), ResourceStrings.Get(51965)))
                 {
                     string[] cheque = InstanceHolder0402.Call(InstanceHolder0045.Call(ResourceStrings.Get(51970), chequeId));
                     if (cheque[EmbeddedResourceData.ReadInt32(96884)] != null)
                     {
-                        ControlText.Apply(txtPayer, BirchCedar.Apply(cheque[EmbeddedResourceData.ReadInt32(96888)]));
-                        SingletonHolder073.Apply(cmbBank, BirchCedar.Apply(cheque[EmbeddedResourceData.ReadInt32(96892)]));
-                        ControlText.Apply(txtChequeNumber, BirchCedar.Apply(cheque[EmbeddedResourceData.ReadInt32(96896)]));
-                        ControlText.Apply(txtChequeDate, BirchCedar.Apply(cheque[EmbeddedResourceData.ReadInt32(96900)]));
+                        ControlText.Apply(txtPayer, ObjectStringConverter.Apply(cheque[EmbeddedResourceData.ReadInt32(96888)]));
+                        SingletonHolder073.Apply(cmbBank, ObjectStringConverter.Apply(cheque[EmbeddedResourceData.ReadInt32(96892)]));
+                        ControlText.Apply(txtChequeNumber, ObjectStringConverter.Apply(cheque[EmbeddedResourceData.ReadInt32(96896)]));
+                        ControlText.Apply(txtChequeDate, ObjectStringConverter.Apply(cheque[EmbeddedResourceData.ReadInt32(96900)]));
                     }
                 }
             }
@@ -266,7 +266,7 @@ namespace FentaTec
             label2 = new StyledLabel();
             cmbPayType = new StyledComboBox();
             label3 = new StyledLabel();
-            lblCustomer = UmberSentinel.Call();
+            lblCustomer = LabelFactory.Call();
             txtAmount = new NumericTextBox();
             txtDate = new TimeMaskedTextBox();
             txtDescription = InstanceHolder0202.Call();
@@ -314,7 +314,7 @@ namespace FentaTec
             TabIndexSetter.Apply(btnClear, EmbeddedResourceData.ReadInt32(97056));
             Sentinel43.Apply(btnClear, EmbeddedResourceData.ReadInt32(97060) != 0);
             ControlText.Apply(btnClear, ResourceStrings.Get(40324));
-            JadeHolder.Apply(btnClear, EmbeddedResourceData.ReadInt32(97064) != 0);
+            VisualStyleBackColorSetter.Apply(btnClear, EmbeddedResourceData.ReadInt32(97064) != 0);
             SentinelSlot138.Apply(btnClear, new EventHandler(btnClear_Click));
             // btnDelete
             SingletonHolder0164.Apply(btnDelete, BackColorSource.Call());

@@ -16,7 +16,7 @@ namespace FentaTec
         {
             try
             {
-                string code = DataAccess2.BirchCedar.Invoke(DataAccess2.CellStringConverter.Invoke(DataAccess2.BirchSeal.Invoke(DataAccess2.CellCollectionAccess.Invoke(DataAccess2.SingletonHolder040.Invoke(gridView)), DataAccess2.EmbeddedResourceData.ReadInt32(39512))));
+                string code = DataAccess2.ObjectStringConverter.Invoke(DataAccess2.CellStringConverter.Invoke(DataAccess2.CellAtIndex.Invoke(DataAccess2.CellCollectionAccess.Invoke(DataAccess2.SingletonHolder040.Invoke(gridView)), DataAccess2.EmbeddedResourceData.ReadInt32(39512))));
                 FBlakUi waitForm = DataAccess2.InstanceHolder1435.Call();
                 DataAccess2.SingletonHolder4.Invoke(waitForm);
                 DataAccess2.DefaultHolder012.Call(DataAccess2.EditFormFactory.Call(DataAccess2.InstanceHolder0826.Invoke(inputBox), code, DataAccess2.InstanceHolder0826.Invoke(codeField)));
@@ -110,8 +110,8 @@ namespace FentaTec
             string[] values = DataAccess2.InstanceHolder0402.Call(DataAccess2.StringFormatter.Call(DataAccess2.ResourceStrings.GetString(59598), DataAccess2.InstanceHolder0826.Invoke(codeField), DataAccess2.ResourceStrings.GetString(17861)));
             // Both positions are read from embedded data, so the returned array must be at least
             // long enough for each of them, or the index throws IndexOutOfRangeException.
-            lastCode = DataAccess2.BirchCedar.Invoke(values[DataAccess2.EmbeddedResourceData.ReadInt32(39532)]);
-            draftText = DataAccess2.BirchCedar.Invoke(values[DataAccess2.EmbeddedResourceData.ReadInt32(39536)]);
+            lastCode = DataAccess2.ObjectStringConverter.Invoke(values[DataAccess2.EmbeddedResourceData.ReadInt32(39532)]);
+            draftText = DataAccess2.ObjectStringConverter.Invoke(values[DataAccess2.EmbeddedResourceData.ReadInt32(39536)]);
         }
 
         private void ValidateStoredCode(object sender, EventArgs e)

@@ -57,7 +57,7 @@ namespace FentaTec
             // 
             // mainPanel
             // 
-            this.mainPanel.BackColor = HollowNickel.Get();
+            this.mainPanel.BackColor = WhiteColorSource.Get();
             this.mainPanel.Controls.Add(this.subtitleLabel);
             this.mainPanel.Controls.Add(this.titleLabel);
             this.mainPanel.Controls.Add(this.passwordField);
@@ -228,9 +228,9 @@ namespace FentaTec
             DataGridViewCellStyle2.Alignment = (System.Windows.Forms.DataGridViewContentAlignment)EmbeddedResourceData.ReadInt32(40024);
             DataGridViewCellStyle2.BackColor = System.Drawing.Color.FromArgb(EmbeddedResourceData.ReadInt32(40028), EmbeddedResourceData.ReadInt32(40032), EmbeddedResourceData.ReadInt32(40036));
             DataGridViewCellStyle2.Font = new System.Drawing.Font(ResourceStrings.Get(9689), EmbeddedResourceData.ReadSingle(40040), (System.Drawing.FontStyle)EmbeddedResourceData.ReadInt32(40044), (System.Drawing.GraphicsUnit)EmbeddedResourceData.ReadInt32(40048), (byte)EmbeddedResourceData.ReadInt32(40052));
-            DataGridViewCellStyle2.ForeColor = HollowNickel.Get();
+            DataGridViewCellStyle2.ForeColor = WhiteColorSource.Get();
             DataGridViewCellStyle2.SelectionBackColor = InstanceHolder0247.Get();
-            DataGridViewCellStyle2.SelectionForeColor = AmberGarnet.Get();
+            DataGridViewCellStyle2.SelectionForeColor = HighlightTextColorSource.Get();
             DataGridViewCellStyle2.WrapMode = (System.Windows.Forms.DataGridViewTriState)EmbeddedResourceData.ReadInt32(40056);
             this.gridView.ColumnHeadersDefaultCellStyle = DataGridViewCellStyle2;
             this.gridView.ColumnHeadersHeight = EmbeddedResourceData.ReadInt32(40060);
@@ -254,11 +254,11 @@ namespace FentaTec
             this.gridView.Name = ResourceStrings.Get(33733);
             this.gridView.ReadOnly = EmbeddedResourceData.ReadInt32(40124) != 0;
             this.gridView.RowHeadersVisible = EmbeddedResourceData.ReadInt32(40128) != 0;
-            DataGridViewCellStyle3.BackColor = HollowNickel.Get();
+            DataGridViewCellStyle3.BackColor = WhiteColorSource.Get();
             this.gridView.RowsDefaultCellStyle = DataGridViewCellStyle3;
             this.gridView.RowTemplate.DefaultCellStyle.Alignment = (System.Windows.Forms.DataGridViewContentAlignment)EmbeddedResourceData.ReadInt32(40132);
             this.gridView.RowTemplate.DefaultCellStyle.SelectionBackColor = System.Drawing.Color.FromArgb(EmbeddedResourceData.ReadInt32(40136), EmbeddedResourceData.ReadInt32(40140), EmbeddedResourceData.ReadInt32(40144));
-            this.gridView.RowTemplate.DefaultCellStyle.SelectionForeColor = HollowNickel.Get();
+            this.gridView.RowTemplate.DefaultCellStyle.SelectionForeColor = WhiteColorSource.Get();
             this.gridView.RowTemplate.Height = EmbeddedResourceData.ReadInt32(40148);
             this.gridView.SelectionMode = (System.Windows.Forms.DataGridViewSelectionMode)EmbeddedResourceData.ReadInt32(40152);
             this.gridView.ShowCellToolTips = EmbeddedResourceData.ReadInt32(40156) != 0;

@@ -74,8 +74,8 @@ namespace FentaTec
             Sentinel43.Apply(passwordField, EmbeddedResourceData.ReadInt32(40888) != 0);
             InstanceHolder0347.Apply(codeField, EmbeddedResourceData.ReadInt32(40892) != 0);
             string[] values = InstanceHolder0402.Run(InstanceHolder0045.Run(ResourceStrings.GetString(60370), InstanceHolder0826.Apply(inputBox)));
-            ControlText.Apply(accountKey, BirchCedar.Apply(values[EmbeddedResourceData.ReadInt32(40896)]));
-            ControlText.Apply(passwordField, BirchCedar.Apply(values[EmbeddedResourceData.ReadInt32(40900)]));
+            ControlText.Apply(accountKey, ObjectStringConverter.Apply(values[EmbeddedResourceData.ReadInt32(40896)]));
+            ControlText.Apply(passwordField, ObjectStringConverter.Apply(values[EmbeddedResourceData.ReadInt32(40900)]));
             SaveRecord();
             InstanceHolder0873.Apply(gridView);
         }
@@ -87,7 +87,7 @@ namespace FentaTec
 
         private void RecalculateTotals()
         {
-            var columns = OnyxHolder.Apply(gridView);
+            var columns = GridColumnsAccessor.Apply(gridView);
             SingletonHolder1216.Apply(SharedHolder049.Apply(columns, EmbeddedResourceData.ReadInt32(39384)), EmbeddedResourceData.ReadInt32(39388));
             SingletonHolder1216.Apply(SharedHolder049.Apply(columns, EmbeddedResourceData.ReadInt32(39392)), EmbeddedResourceData.ReadInt32(39396));
             SingletonHolder1216.Apply(SharedHolder049.Apply(columns, EmbeddedResourceData.ReadInt32(39400)), EmbeddedResourceData.ReadInt32(39404));
@@ -124,10 +124,10 @@ namespace FentaTec
             for (int row = EmbeddedResourceData.ReadInt32(39452); row < InstanceHolder004.Apply(gridView); row += EmbeddedResourceData.ReadInt32(39480))
             {
                 var cells = CellCollectionAccess.Apply(InstanceHolder040.Apply(Holder115.Apply(gridView), row));
-                string rowAmount = InstanceHolder88.Run(InstanceHolder0045.Run(ResourceStrings.GetString(16579), BirchCedar.Apply(CellStringConverter.Apply(BirchSeal.Apply(cells, EmbeddedResourceData.ReadInt32(39456))))));
-                Holder1344.Apply(BirchSeal.Apply(cells, EmbeddedResourceData.ReadInt32(39460)), BirchCedar.Apply(rowAmount));
-                rowText = StringFormatter.Run(BirchCedar.Apply(CellStringConverter.Apply(BirchSeal.Apply(cells, EmbeddedResourceData.ReadInt32(39468)))), ResourceStrings.GetString(16640), BirchCedar.Apply(CellStringConverter.Apply(BirchSeal.Apply(cells, EmbeddedResourceData.ReadInt32(39472)))));
-                Holder1344.Apply(BirchSeal.Apply(cells, EmbeddedResourceData.ReadInt32(39476)), rowText);
+                string rowAmount = InstanceHolder88.Run(InstanceHolder0045.Run(ResourceStrings.GetString(16579), ObjectStringConverter.Apply(CellStringConverter.Apply(CellAtIndex.Apply(cells, EmbeddedResourceData.ReadInt32(39456))))));
+                Holder1344.Apply(CellAtIndex.Apply(cells, EmbeddedResourceData.ReadInt32(39460)), ObjectStringConverter.Apply(rowAmount));
+                rowText = StringFormatter.Run(ObjectStringConverter.Apply(CellStringConverter.Apply(CellAtIndex.Apply(cells, EmbeddedResourceData.ReadInt32(39468)))), ResourceStrings.GetString(16640), ObjectStringConverter.Apply(CellStringConverter.Apply(CellAtIndex.Apply(cells, EmbeddedResourceData.ReadInt32(39472)))));
+                Holder1344.Apply(CellAtIndex.Apply(cells, EmbeddedResourceData.ReadInt32(39476)), rowText);
             }
         }
 
@@ -137,7 +137,7 @@ namespace FentaTec
             {
                 if (CellIndexProvider.Apply(m) == EmbeddedResourceData.ReadInt32(39504))
                 {
-                    string code = BirchCedar.Apply(CellStringConverter.Apply(BirchSeal.Apply(CellCollectionAccess.Apply(SingletonHolder040.Apply(gridView)), EmbeddedResourceData.ReadInt32(39508))));
+                    string code = ObjectStringConverter.Apply(CellStringConverter.Apply(CellAtIndex.Apply(CellCollectionAccess.Apply(SingletonHolder040.Apply(gridView)), EmbeddedResourceData.ReadInt32(39508))));
                     string query = InstanceHolder88.Run(InstanceHolder0045.Run(ResourceStrings.GetString(59331), code));
                     SentinelSlot019.Apply(DataStore.MyDictionary);
                     DictionaryWriter.Apply(DataStore.MyDictionary, ResourceStrings.GetString(21000), code);

@@ -154,10 +154,10 @@ namespace FentaTec
 				// The group row is read by idRecord, and its group id then leads to the customer
 				// accounting row, so these two lookups must stay in this order.
 				string[] groupRow = InstanceHolder0402.Execute(InstanceHolder0045.Execute("سرگروه", this.idRecord));
-				string groupId = BirchCedar.Apply(groupRow[EmbeddedResourceData.ReadInt32(40956)]);
+				string groupId = ObjectStringConverter.Apply(groupRow[EmbeddedResourceData.ReadInt32(40956)]);
 				string[] accountRow = InstanceHolder0402.Execute(InstanceHolder0045.Execute("کد_حسابداری_مشتریان", groupId));
-				string customerCode = BirchCedar.Apply(accountRow[EmbeddedResourceData.ReadInt32(40960)]);
-				string subAccount = BirchCedar.Apply(accountRow[EmbeddedResourceData.ReadInt32(40964)]);
+				string customerCode = ObjectStringConverter.Apply(accountRow[EmbeddedResourceData.ReadInt32(40960)]);
+				string subAccount = ObjectStringConverter.Apply(accountRow[EmbeddedResourceData.ReadInt32(40964)]);
 				string customerTitle = InstanceHolder88.Execute(InstanceHolder0045.Execute("مشخصات_مشتریان", customerCode));
 				ControlText.Apply(this.cmbAccount, customerTitle);
 				ControlText.Apply(this.cmbSubAccount, subAccount);
@@ -165,11 +165,11 @@ namespace FentaTec
 				// sub-account appear before the user can act on them.
 				InstanceHolder0347.Apply(this.cmbAccount, EmbeddedResourceData.ReadInt32(40968) != 0);
 				InstanceHolder0347.Apply(this.cmbSubAccount, EmbeddedResourceData.ReadInt32(40972) != 0);
-				ControlText.Apply(this.txtApproveNumber, BirchCedar.Apply(groupRow[EmbeddedResourceData.ReadInt32(40976)]));
-				ControlText.Apply(this.txtQuantity, BirchCedar.Apply(groupRow[EmbeddedResourceData.ReadInt32(40980)]));
-				ControlText.Apply(this.lblPrice, BirchCedar.Apply(groupRow[EmbeddedResourceData.ReadInt32(40984)]));
-				ControlText.Apply(this.txtSendLink, BirchCedar.Apply(groupRow[EmbeddedResourceData.ReadInt32(40988)]));
-				ControlText.Apply(this.txtDescription, BirchCedar.Apply(groupRow[EmbeddedResourceData.ReadInt32(40992)]));
+				ControlText.Apply(this.txtApproveNumber, ObjectStringConverter.Apply(groupRow[EmbeddedResourceData.ReadInt32(40976)]));
+				ControlText.Apply(this.txtQuantity, ObjectStringConverter.Apply(groupRow[EmbeddedResourceData.ReadInt32(40980)]));
+				ControlText.Apply(this.lblPrice, ObjectStringConverter.Apply(groupRow[EmbeddedResourceData.ReadInt32(40984)]));
+				ControlText.Apply(this.txtSendLink, ObjectStringConverter.Apply(groupRow[EmbeddedResourceData.ReadInt32(40988)]));
+				ControlText.Apply(this.txtDescription, ObjectStringConverter.Apply(groupRow[EmbeddedResourceData.ReadInt32(40992)]));
 			}
 		}
 
@@ -251,13 +251,13 @@ namespace FentaTec
 		private void cmbSubAccount_SelectedIndexChanged(object e, EventArgs m)
 		{
 			string[] factorRow = InstanceHolder0402.Execute(StringFormatter.Execute("Factor", InstanceHolder0826.Apply(this.cmbSubAccount), "Fk_factor"));
-			this.factorNumber = BirchCedar.Apply(factorRow[EmbeddedResourceData.ReadInt32(41004)]);
-			ControlText.Apply(this.lblPrice, BirchCedar.Apply(factorRow[EmbeddedResourceData.ReadInt32(41008)]));
-			ControlText.Apply(this.txtApproveNumber, BirchCedar.Apply(factorRow[EmbeddedResourceData.ReadInt32(41012)]));
+			this.factorNumber = ObjectStringConverter.Apply(factorRow[EmbeddedResourceData.ReadInt32(41004)]);
+			ControlText.Apply(this.lblPrice, ObjectStringConverter.Apply(factorRow[EmbeddedResourceData.ReadInt32(41008)]));
+			ControlText.Apply(this.txtApproveNumber, ObjectStringConverter.Apply(factorRow[EmbeddedResourceData.ReadInt32(41012)]));
 			InstanceHolder0855.Apply(this.lblOperation, EmbeddedResourceData.ReadInt32(41016) != 0);
-			ControlText.Apply(this.txtSendLink, BirchCedar.Apply(factorRow[EmbeddedResourceData.ReadInt32(41020)]));
-			ControlText.Apply(this.lblProfitPercent, InstanceHolder0045.Execute("درصد سود ", BirchCedar.Apply(factorRow[EmbeddedResourceData.ReadInt32(41024)])));
-			this.unitPrice = InstanceHolder1154.Execute(BirchCedar.Apply(factorRow[EmbeddedResourceData.ReadInt32(41028)]));
+			ControlText.Apply(this.txtSendLink, ObjectStringConverter.Apply(factorRow[EmbeddedResourceData.ReadInt32(41020)]));
+			ControlText.Apply(this.lblProfitPercent, InstanceHolder0045.Execute("درصد سود ", ObjectStringConverter.Apply(factorRow[EmbeddedResourceData.ReadInt32(41024)])));
+			this.unitPrice = InstanceHolder1154.Execute(ObjectStringConverter.Apply(factorRow[EmbeddedResourceData.ReadInt32(41028)]));
 		}
 
 		/// <summary>
@@ -428,7 +428,7 @@ namespace FentaTec
 			this.txtApproveNumber = InstanceHolder0202.Execute();
 			this.lblDescription = new StyledLabel();
 			this.cmbAccount = new StyledComboBox();
-			this.lblTitle = UmberSentinel.Execute();
+			this.lblTitle = LabelFactory.Execute();
 			this.cmbSubAccount = new StyledComboBox();
 			this.lblFinalAmount = new StyledLabel();
 			this.txtQuantity = new NumericTextBox();
@@ -436,12 +436,12 @@ namespace FentaTec
 			this.lblSendType = new StyledLabel();
 			this.txtDescription = new NumericTextBox();
 			this.lblProfit = new StyledLabel();
-			this.lblOperation = UmberSentinel.Execute();
-			this.errorProvider = CedarStamp.Execute(this.components);
-			this.lblProfitPercent = UmberSentinel.Execute();
+			this.lblOperation = LabelFactory.Execute();
+			this.errorProvider = ErrorProviderFactory.Execute(this.components);
+			this.lblProfitPercent = LabelFactory.Execute();
 			this.lblLogo = new StyledLabel();
 			this.lblProductType = new StyledLabel();
-			this.lblPrice = UmberSentinel.Execute();
+			this.lblPrice = LabelFactory.Execute();
 			InstanceHolder0545.Apply(this.panelTop);
 			InstanceHolder0993.Apply(this.errorProvider);
 			InstanceHolder0545.Execute(this);
@@ -510,7 +510,7 @@ namespace FentaTec
 			TabIndexSetter.Apply(this.btnRecalculate, EmbeddedResourceData.ReadInt32(41284));
 			Sentinel43.Apply(this.btnRecalculate, EmbeddedResourceData.ReadInt32(41288) != 0);
 			ControlText.Apply(this.btnRecalculate, "محاسبه مجدد");
-			JadeHolder.Apply(this.btnRecalculate, EmbeddedResourceData.ReadInt32(41292) != 0);
+			VisualStyleBackColorSetter.Apply(this.btnRecalculate, EmbeddedResourceData.ReadInt32(41292) != 0);
 			SentinelSlot138.Apply(this.btnRecalculate, new EventHandler(this.btnRecalculate_Click));
 			InstanceHolder0544.Apply(this.lblProductName, SingletonHolder0524.Execute("B Titr", EmbeddedResourceData.ReadSingle(41296), (FontStyle)EmbeddedResourceData.ReadInt32(41300)));
 			SingletonHolder0363.Apply(this.lblProductName, new Point(EmbeddedResourceData.ReadInt32(41304), EmbeddedResourceData.ReadInt32(41308)));
@@ -604,7 +604,7 @@ namespace FentaTec
 			SizeSetter.Apply(this.txtQuantity, new Size(EmbeddedResourceData.ReadInt32(41644), EmbeddedResourceData.ReadInt32(41648)));
 			TabIndexSetter.Apply(this.txtQuantity, EmbeddedResourceData.ReadInt32(41652));
 			ControlText.Apply(this.txtQuantity, "");
-			RavenHolder.Apply(this.txtQuantity, new EventHandler(this.txtQuantity_TextChanged));
+			TextChangedBinder.Apply(this.txtQuantity, new EventHandler(this.txtQuantity_TextChanged));
 			SentinelSlot050.Apply(this.txtSendLink, EmbeddedResourceData.ReadInt32(41656) != 0);
 			SingletonHolder111.Apply(this.txtSendLink, SingletonHolder1265.Execute());
 			InstanceHolder0544.Apply(this.txtSendLink, FontFactory.Execute("Microsoft Sans Serif", EmbeddedResourceData.ReadSingle(41660)));
@@ -616,7 +616,7 @@ namespace FentaTec
 			SizeSetter.Apply(this.txtSendLink, new Size(EmbeddedResourceData.ReadInt32(41680), EmbeddedResourceData.ReadInt32(41684)));
 			TabIndexSetter.Apply(this.txtSendLink, EmbeddedResourceData.ReadInt32(41688));
 			ControlText.Apply(this.txtSendLink, "");
-			RavenHolder.Apply(this.txtSendLink, new EventHandler(this.txtSendLink_TextChanged));
+			TextChangedBinder.Apply(this.txtSendLink, new EventHandler(this.txtSendLink_TextChanged));
 			InstanceHolder0544.Apply(this.lblSendType, SingletonHolder0524.Execute("B Titr", EmbeddedResourceData.ReadSingle(41692), (FontStyle)EmbeddedResourceData.ReadInt32(41696)));
 			SingletonHolder0363.Apply(this.lblSendType, new Point(EmbeddedResourceData.ReadInt32(41700), EmbeddedResourceData.ReadInt32(41704)));
 			InstanceHolder044.Apply(this.lblSendType, "نحوه ارسال");
@@ -636,7 +636,7 @@ namespace FentaTec
 			SizeSetter.Apply(this.txtDescription, new Size(EmbeddedResourceData.ReadInt32(41752), EmbeddedResourceData.ReadInt32(41756)));
 			TabIndexSetter.Apply(this.txtDescription, EmbeddedResourceData.ReadInt32(41760));
 			ControlText.Apply(this.txtDescription, "");
-			RavenHolder.Apply(this.txtDescription, new EventHandler(this.txtDescription_TextChanged));
+			TextChangedBinder.Apply(this.txtDescription, new EventHandler(this.txtDescription_TextChanged));
 			InstanceHolder0544.Apply(this.lblProfit, SingletonHolder0524.Execute("B Titr", EmbeddedResourceData.ReadSingle(41764), (FontStyle)EmbeddedResourceData.ReadInt32(41768)));
 			SingletonHolder0363.Apply(this.lblProfit, new Point(EmbeddedResourceData.ReadInt32(41772), EmbeddedResourceData.ReadInt32(41776)));
 			InstanceHolder044.Apply(this.lblProfit, "سود");
@@ -736,7 +736,7 @@ namespace FentaTec
 			ControlBinder.Apply(ControlsAccessor.Execute(this), this.lblProductType, EmbeddedResourceData.ReadInt32(42076));
 			ControlBinder.Apply(ControlsAccessor.Execute(this), this.lblPrice, EmbeddedResourceData.ReadInt32(42080));
 			InstanceHolder35.Apply(this.panelTop, EmbeddedResourceData.ReadInt32(42084) != 0);
-			JadeIsland.Apply(this.errorProvider);
+			EndInitCaller.Apply(this.errorProvider);
 			InstanceHolder35.Execute(this, EmbeddedResourceData.ReadInt32(42088) != 0);
 			ControlRefresher.Execute(this);
 		}

@@ -108,7 +108,7 @@ namespace FentaTec
             // 
             // panel1
             // 
-            this.panel1.BackColor = HollowNickel.Invoke();
+            this.panel1.BackColor = WhiteColorSource.Invoke();
             this.panel1.Controls.Add(this.BtnSave);
             this.panel1.Controls.Add(this.BtnAdd);
             this.panel1.Controls.Add(this.Chk1397Bis);
@@ -338,9 +338,9 @@ namespace FentaTec
             dataGridViewCellStyle2.Alignment = (DataGridViewContentAlignment)EmbeddedResourceData.ReadInt32(114240);
             dataGridViewCellStyle2.BackColor = Color.FromArgb(EmbeddedResourceData.ReadInt32(114244), EmbeddedResourceData.ReadInt32(114248), EmbeddedResourceData.ReadInt32(114252));
             dataGridViewCellStyle2.Font = new Font(ResourceStrings.GetString(9689), EmbeddedResourceData.ReadSingle(114256), (FontStyle)EmbeddedResourceData.ReadInt32(114260), (GraphicsUnit)EmbeddedResourceData.ReadInt32(114264), (byte)EmbeddedResourceData.ReadInt32(114268));
-            dataGridViewCellStyle2.ForeColor = HollowNickel.Invoke();
+            dataGridViewCellStyle2.ForeColor = WhiteColorSource.Invoke();
             dataGridViewCellStyle2.SelectionBackColor = InstanceHolder0247.Invoke();
-            dataGridViewCellStyle2.SelectionForeColor = AmberGarnet.Invoke();
+            dataGridViewCellStyle2.SelectionForeColor = HighlightTextColorSource.Invoke();
             dataGridViewCellStyle2.WrapMode = (DataGridViewTriState)EmbeddedResourceData.ReadInt32(114272);
             this.grd.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
             this.grd.ColumnHeadersHeight = EmbeddedResourceData.ReadInt32(114276);
@@ -363,12 +363,12 @@ namespace FentaTec
             dataGridViewCellStyle3.Font = new Font(ResourceStrings.GetString(9689), EmbeddedResourceData.ReadSingle(114340), (FontStyle)EmbeddedResourceData.ReadInt32(114344), (GraphicsUnit)EmbeddedResourceData.ReadInt32(114348), (byte)EmbeddedResourceData.ReadInt32(114352));
             dataGridViewCellStyle3.ForeColor = DefaultHolder035.Invoke();
             dataGridViewCellStyle3.SelectionBackColor = InstanceHolder0247.Invoke();
-            dataGridViewCellStyle3.SelectionForeColor = AmberGarnet.Invoke();
+            dataGridViewCellStyle3.SelectionForeColor = HighlightTextColorSource.Invoke();
             dataGridViewCellStyle3.WrapMode = (DataGridViewTriState)EmbeddedResourceData.ReadInt32(114356);
             this.grd.DefaultCellStyle = dataGridViewCellStyle3;
             this.grd.Dock = (DockStyle)EmbeddedResourceData.ReadInt32(114360);
             this.grd.EnableHeadersVisualStyles = EmbeddedResourceData.ReadInt32(114364) != 0;
-            this.grd.GridColor = BirchTag.Invoke();
+            this.grd.GridColor = SilverColorSource.Invoke();
             this.grd.Location = new Point(EmbeddedResourceData.ReadInt32(114368), EmbeddedResourceData.ReadInt32(114372));
             this.grd.Name = ResourceStrings.GetString(42328);
             this.grd.ReadOnly = EmbeddedResourceData.ReadInt32(114376) != 0;
@@ -377,7 +377,7 @@ namespace FentaTec
             dataGridViewCellStyle4.Font = new Font(ResourceStrings.GetString(9689), EmbeddedResourceData.ReadSingle(114384), (FontStyle)EmbeddedResourceData.ReadInt32(114388), (GraphicsUnit)EmbeddedResourceData.ReadInt32(114392), (byte)EmbeddedResourceData.ReadInt32(114396));
             dataGridViewCellStyle4.ForeColor = SingletonHolder0542.Invoke();
             dataGridViewCellStyle4.SelectionBackColor = InstanceHolder0247.Invoke();
-            dataGridViewCellStyle4.SelectionForeColor = AmberGarnet.Invoke();
+            dataGridViewCellStyle4.SelectionForeColor = HighlightTextColorSource.Invoke();
             dataGridViewCellStyle4.WrapMode = (DataGridViewTriState)EmbeddedResourceData.ReadInt32(114400);
             this.grd.RowHeadersDefaultCellStyle = dataGridViewCellStyle4;
             this.grd.RowHeadersVisible = EmbeddedResourceData.ReadInt32(114404) != 0;
@@ -529,7 +529,7 @@ namespace FentaTec
             // 
             this.AutoScaleDimensions = new SizeF(EmbeddedResourceData.ReadSingle(114692), EmbeddedResourceData.ReadSingle(114696));
             this.AutoScaleMode = (AutoScaleMode)EmbeddedResourceData.ReadInt32(114700);
-            this.BackColor = HollowNickel.Invoke();
+            this.BackColor = WhiteColorSource.Invoke();
             this.ClientSize = new Size(EmbeddedResourceData.ReadInt32(114704), EmbeddedResourceData.ReadInt32(114708));
             this.Controls.Add(this.grd);
             this.Controls.Add(this.panel1);

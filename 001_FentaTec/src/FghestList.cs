@@ -94,7 +94,7 @@ namespace FentaTec
                     // row and the reset value on later rows.
                     if (idiff < EmbeddedResourceData.ReadInt32(113408))
                     {
-                        iday = GraniteTag.Invoke(idiff);
+                        iday = AbsoluteValue.Invoke(idiff);
                         grd.Rows[i].Cells[EmbeddedResourceData.ReadInt32(113412)].Value = iday.ToString();
                     }
                     else grd.Rows[i].Cells[EmbeddedResourceData.ReadInt32(113416)].Value = iday;
@@ -238,7 +238,7 @@ namespace FentaTec
             // ShowDialog returns.
             FBlakUi frmb = new FBlakUi();
             frmb.Show();
-            ElmIsland.Invoke(cid, CtxtFN.Text).ShowDialog();
+            InstalmentFormFactory.Invoke(cid, CtxtFN.Text).ShowDialog();
             frmb.Close();
         }
 

@@ -229,7 +229,7 @@ namespace FentaTec
 			// 
 			// panelA
 			// 
-			panelA.BackColor = HollowNickel.Invoke();
+			panelA.BackColor = WhiteColorSource.Invoke();
 			panelA.Controls.Add(label2);
 			panelA.Controls.Add(label3);
 			panelA.Controls.Add(button3);
@@ -319,9 +319,9 @@ namespace FentaTec
 			dataGridViewCellStyle2.Alignment = (DataGridViewContentAlignment)EmbeddedResourceData.ReadInt32(117308);
 			dataGridViewCellStyle2.BackColor = Color.FromArgb(EmbeddedResourceData.ReadInt32(117312), EmbeddedResourceData.ReadInt32(117316), EmbeddedResourceData.ReadInt32(117320));
 			dataGridViewCellStyle2.Font = new Font(ResourceStrings.GetString(9689), EmbeddedResourceData.ReadSingle(117324), (FontStyle)EmbeddedResourceData.ReadInt32(117328), (GraphicsUnit)EmbeddedResourceData.ReadInt32(117332), (byte)EmbeddedResourceData.ReadInt32(117336));
-			dataGridViewCellStyle2.ForeColor = HollowNickel.Invoke();
+			dataGridViewCellStyle2.ForeColor = WhiteColorSource.Invoke();
 			dataGridViewCellStyle2.SelectionBackColor = InstanceHolder0247.Invoke();
-			dataGridViewCellStyle2.SelectionForeColor = AmberGarnet.Invoke();
+			dataGridViewCellStyle2.SelectionForeColor = HighlightTextColorSource.Invoke();
 			dataGridViewCellStyle2.WrapMode = (DataGridViewTriState)EmbeddedResourceData.ReadInt32(117340);
 			dataGridView1.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
 			dataGridView1.ColumnHeadersHeight = EmbeddedResourceData.ReadInt32(117344);
@@ -342,12 +342,12 @@ namespace FentaTec
 			dataGridViewCellStyle3.Font = new Font(ResourceStrings.GetString(9689), EmbeddedResourceData.ReadSingle(117396), (FontStyle)EmbeddedResourceData.ReadInt32(117400), (GraphicsUnit)EmbeddedResourceData.ReadInt32(117404), (byte)EmbeddedResourceData.ReadInt32(117408));
 			dataGridViewCellStyle3.ForeColor = DefaultHolder035.Invoke();
 			dataGridViewCellStyle3.SelectionBackColor = InstanceHolder0247.Invoke();
-			dataGridViewCellStyle3.SelectionForeColor = AmberGarnet.Invoke();
+			dataGridViewCellStyle3.SelectionForeColor = HighlightTextColorSource.Invoke();
 			dataGridViewCellStyle3.WrapMode = (DataGridViewTriState)EmbeddedResourceData.ReadInt32(117412);
 			dataGridView1.DefaultCellStyle = dataGridViewCellStyle3;
 			dataGridView1.Dock = (DockStyle)EmbeddedResourceData.ReadInt32(117416);
 			dataGridView1.EnableHeadersVisualStyles = EmbeddedResourceData.ReadInt32(117420) != 0;
-			dataGridView1.GridColor = BirchTag.Invoke();
+			dataGridView1.GridColor = SilverColorSource.Invoke();
 			dataGridView1.Location = new Point(EmbeddedResourceData.ReadInt32(117424), EmbeddedResourceData.ReadInt32(117428));
 			dataGridView1.Name = ResourceStrings.GetString(42328);
 			dataGridView1.ReadOnly = EmbeddedResourceData.ReadInt32(117432) != 0;
@@ -356,7 +356,7 @@ namespace FentaTec
 			dataGridViewCellStyle4.Font = new Font(ResourceStrings.GetString(9689), EmbeddedResourceData.ReadSingle(117440), (FontStyle)EmbeddedResourceData.ReadInt32(117444), (GraphicsUnit)EmbeddedResourceData.ReadInt32(117448), (byte)EmbeddedResourceData.ReadInt32(117452));
 			dataGridViewCellStyle4.ForeColor = SingletonHolder0542.Invoke();
 			dataGridViewCellStyle4.SelectionBackColor = InstanceHolder0247.Invoke();
-			dataGridViewCellStyle4.SelectionForeColor = AmberGarnet.Invoke();
+			dataGridViewCellStyle4.SelectionForeColor = HighlightTextColorSource.Invoke();
 			dataGridViewCellStyle4.WrapMode = (DataGridViewTriState)EmbeddedResourceData.ReadInt32(117456);
 			dataGridView1.RowHeadersDefaultCellStyle = dataGridViewCellStyle4;
 			dataGridView1.RowHeadersVisible = EmbeddedResourceData.ReadInt32(117460) != 0;

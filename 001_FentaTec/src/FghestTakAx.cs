@@ -135,7 +135,7 @@ namespace FentaTec
 
         private void CmbBoxItemsName_SelectedIndexChanged(object sender, EventArgs e)
         {
-            _itemID = InstanceHolder88.Invoke(ResourceStrings.Get(32787) + FlintStamp.Apply(CmbBoxItemsName).ToString() + ResourceStrings.Get(12308));
+            _itemID = InstanceHolder88.Invoke(ResourceStrings.Get(32787) + ComboSelectedItem.Apply(CmbBoxItemsName).ToString() + ResourceStrings.Get(12308));
         }
 
         private void ButtonSave_Click(object sender, EventArgs e)
@@ -528,7 +528,7 @@ namespace FentaTec
 
             AutoScaleDimensions = new SizeF(EmbeddedResourceData.ReadSingle(115820), EmbeddedResourceData.ReadSingle(115824));
             AutoScaleMode = (AutoScaleMode)EmbeddedResourceData.ReadInt32(115828);
-            BackColor = HollowNickel.Invoke();
+            BackColor = WhiteColorSource.Invoke();
             ClientSize = new Size(EmbeddedResourceData.ReadInt32(115832), EmbeddedResourceData.ReadInt32(115836));
             Controls.Add(lblNumber);
             Controls.Add(panel2);

@@ -236,7 +236,7 @@ namespace FentaTec
             // 
             // panelTop
             // 
-            panelTop.BackColor = HollowNickel.Invoke();
+            panelTop.BackColor = WhiteColorSource.Invoke();
             panelTop.Controls.Add(lblTitle);
             panelTop.Controls.Add(lblNote1);
             panelTop.Controls.Add(lblNote2);
@@ -351,7 +351,7 @@ namespace FentaTec
             lblSearch.Cursor = Sentinel45.Invoke();
             lblSearch.Dock = (DockStyle)EmbeddedResourceData.ReadInt32(43824);
             lblSearch.Font = new Font(ResourceStrings.Get(27581), EmbeddedResourceData.ReadSingle(43828), (FontStyle)EmbeddedResourceData.ReadInt32(43832));
-            lblSearch.ForeColor = HollowNickel.Invoke();
+            lblSearch.ForeColor = WhiteColorSource.Invoke();
             lblSearch.Image = ImageProvider.Invoke();
             lblSearch.Location = new Point(EmbeddedResourceData.ReadInt32(43836), EmbeddedResourceData.ReadInt32(43840));
             lblSearch.Name = ResourceStrings.Get(33561);
@@ -429,9 +429,9 @@ namespace FentaTec
             dataGridViewCellStyle2.Alignment = (DataGridViewContentAlignment)EmbeddedResourceData.ReadInt32(44076);
             dataGridViewCellStyle2.BackColor = Color.FromArgb(EmbeddedResourceData.ReadInt32(44080), EmbeddedResourceData.ReadInt32(44084), EmbeddedResourceData.ReadInt32(44088));
             dataGridViewCellStyle2.Font = new Font(ResourceStrings.Get(9689), EmbeddedResourceData.ReadSingle(44092), (FontStyle)EmbeddedResourceData.ReadInt32(44096), (GraphicsUnit)EmbeddedResourceData.ReadInt32(44100), (byte)EmbeddedResourceData.ReadInt32(44104));
-            dataGridViewCellStyle2.ForeColor = HollowNickel.Invoke();
+            dataGridViewCellStyle2.ForeColor = WhiteColorSource.Invoke();
             dataGridViewCellStyle2.SelectionBackColor = InstanceHolder0247.Invoke();
-            dataGridViewCellStyle2.SelectionForeColor = AmberGarnet.Invoke();
+            dataGridViewCellStyle2.SelectionForeColor = HighlightTextColorSource.Invoke();
             dataGridViewCellStyle2.WrapMode = (DataGridViewTriState)EmbeddedResourceData.ReadInt32(44108);
             dataGridViewShow.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
             dataGridViewShow.ColumnHeadersHeight = EmbeddedResourceData.ReadInt32(44112);
@@ -453,11 +453,11 @@ namespace FentaTec
             dataGridViewShow.MultiSelect = EmbeddedResourceData.ReadInt32(44168) != 0;
             dataGridViewShow.Name = ResourceStrings.Get(33733);
             dataGridViewShow.ReadOnly = EmbeddedResourceData.ReadInt32(44172) != 0;
-            dataGridViewCellStyle3.BackColor = HollowNickel.Invoke();
+            dataGridViewCellStyle3.BackColor = WhiteColorSource.Invoke();
             dataGridViewShow.RowsDefaultCellStyle = dataGridViewCellStyle3;
             dataGridViewShow.RowTemplate.DefaultCellStyle.Alignment = (DataGridViewContentAlignment)EmbeddedResourceData.ReadInt32(44176);
             dataGridViewShow.RowTemplate.DefaultCellStyle.SelectionBackColor = Color.FromArgb(EmbeddedResourceData.ReadInt32(44180), EmbeddedResourceData.ReadInt32(44184), EmbeddedResourceData.ReadInt32(44188));
-            dataGridViewShow.RowTemplate.DefaultCellStyle.SelectionForeColor = HollowNickel.Invoke();
+            dataGridViewShow.RowTemplate.DefaultCellStyle.SelectionForeColor = WhiteColorSource.Invoke();
             dataGridViewShow.RowTemplate.Height = EmbeddedResourceData.ReadInt32(44192);
             dataGridViewShow.SelectionMode = (DataGridViewSelectionMode)EmbeddedResourceData.ReadInt32(44196);
             InstanceHolder1152.Call(dataGridViewShow, EmbeddedResourceData.ReadInt32(44200) != 0);

@@ -51,18 +51,18 @@ namespace FentaTec
             // second groups of fields, and each index must lie within the split result.
             string[] parts = Holder1113.Call(DateProvider.Call());
 
-            string gozare = BirchCedar.Invoke(parts[EmbeddedResourceData.ReadInt32(16216)]);
+            string gozare = ObjectStringConverter.Invoke(parts[EmbeddedResourceData.ReadInt32(16216)]);
 
             SingletonHolder073.Invoke(titleLabel, InstanceHolder0574.Call(gozare));
             SingletonHolder073.Invoke(rateLabel, SingletonHolder0475.Call(gozare));
-            SingletonHolder073.Invoke(endLabel, IrisSeal.Call(gozare));
+            SingletonHolder073.Invoke(endLabel, MonthGetter.Call(gozare));
             SingletonHolder073.Invoke(dateLabel, InstanceHolder0574.Call(gozare));
 
-            gozare = BirchCedar.Invoke(parts[EmbeddedResourceData.ReadInt32(16220)]);
+            gozare = ObjectStringConverter.Invoke(parts[EmbeddedResourceData.ReadInt32(16220)]);
 
             SingletonHolder073.Invoke(reportTitleBox, InstanceHolder0574.Call(gozare));
             SingletonHolder073.Invoke(dateToBox, SingletonHolder0475.Call(gozare));
-            SingletonHolder073.Invoke(codeLabel, IrisSeal.Call(gozare));
+            SingletonHolder073.Invoke(codeLabel, MonthGetter.Call(gozare));
             SingletonHolder073.Invoke(amountLabel, InstanceHolder0574.Call(gozare));
 
             SingletonHolder0945.Invoke(headerLabel, EmbeddedResourceData.ReadInt32(16224));
@@ -108,10 +108,10 @@ namespace FentaTec
             // The start key is the date field, a separator, the start part and a suffix; the end
             // key is built from the parallel five-slot array, so the two must keep matching
             // layouts for the comparison and the walk.
-            string fromKey = InstanceHolder0357.Call(BirchCedar.Invoke(FlintStamp.Invoke(dateLabel)), ResourceStrings.Get(2871), start, ResourceStrings.Get(23710));
+            string fromKey = InstanceHolder0357.Call(ObjectStringConverter.Invoke(ComboSelectedItem.Invoke(dateLabel)), ResourceStrings.Get(2871), start, ResourceStrings.Get(23710));
 
             String[] toParts = new string[EmbeddedResourceData.ReadInt32(16264)];
-            toParts[EmbeddedResourceData.ReadInt32(16268)] = BirchCedar.Invoke(FlintStamp.Invoke(amountLabel));
+            toParts[EmbeddedResourceData.ReadInt32(16268)] = ObjectStringConverter.Invoke(ComboSelectedItem.Invoke(amountLabel));
             toParts[EmbeddedResourceData.ReadInt32(16272)] = ResourceStrings.Get(2871);
             toParts[EmbeddedResourceData.ReadInt32(16276)] = end;
             toParts[EmbeddedResourceData.ReadInt32(16280)] = ResourceStrings.Get(2871);

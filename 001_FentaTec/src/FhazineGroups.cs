@@ -221,7 +221,7 @@ namespace FentaTec
             btnDelete = new DataAccess.RoundedLabel();
             btnUpdate = new DataAccess.RoundedLabel();
             btnInsert = new DataAccess.RoundedLabel();
-            lblWarning = DataAccess.UmberSentinel.Invoke();
+            lblWarning = DataAccess.LabelFactory.Invoke();
             lblTitle = new DataAccess.StyledLabel();
             DataAccess.InstanceHolder0545.Apply(buttonsPanel);
             DataAccess.InstanceHolder0545.Invoke(this);

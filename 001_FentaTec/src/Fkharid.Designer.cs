@@ -21,7 +21,7 @@ namespace FentaTec
             IsReadOnly = EmbeddedResourceData.ReadInt32(25468) != 0;
             FBlakUi fi = InstanceHolder1435.Invoke();
             SingletonHolder4.Call(fi);
-            DefaultHolder012.Invoke(SlateSentinel.Invoke());
+            DefaultHolder012.Invoke(PartyFormFactory.Invoke());
             IsReadOnly = EmbeddedResourceData.ReadInt32(25472) != 0;
             FormCloser.Call(fi);
         }

@@ -46,7 +46,7 @@ namespace FentaTec {
             this.TotalBox = new NumericTextBox();
             this.ReferenceLabel = new StyledLabel();
             this.RemarkLabel = new StyledLabel();
-            this.HintLabel = UmberSentinel.Invoke();
+            this.HintLabel = LabelFactory.Invoke();
             InstanceHolder0545.Apply(this.HeaderPanel);
             InstanceHolder0545.Apply(this.FooterPanel);
             InstanceHolder0993.Apply(this.ItemsGrid);
@@ -55,7 +55,7 @@ namespace FentaTec {
             // 
             // HeaderPanel
             // 
-            SingletonHolder0164.Apply(this.HeaderPanel, HollowNickel.Invoke());
+            SingletonHolder0164.Apply(this.HeaderPanel, WhiteColorSource.Invoke());
             InstanceHolder0757.Apply(ControlsAccessor.Apply(this.HeaderPanel), this.HintLabel);
             InstanceHolder0757.Apply(ControlsAccessor.Apply(this.HeaderPanel), this.TimeLabel);
             InstanceHolder0757.Apply(ControlsAccessor.Apply(this.HeaderPanel), this.DateLabel);
@@ -212,7 +212,7 @@ namespace FentaTec {
             // CodeBox
             // 
             SentinelSlot050.Apply(this.CodeBox, EmbeddedResourceData.ReadInt32(25872) != 0);
-            SingletonHolder0164.Apply(this.CodeBox, HollowNickel.Invoke());
+            SingletonHolder0164.Apply(this.CodeBox, WhiteColorSource.Invoke());
             SingletonHolder111.Apply(this.CodeBox, SingletonHolder1265.Invoke());
             InstanceHolder0347.Apply(this.CodeBox, EmbeddedResourceData.ReadInt32(25876) != 0);
             InstanceHolder0544.Apply(this.CodeBox, FontFactory.Invoke(ResourceStrings.GetString(23169), EmbeddedResourceData.ReadSingle(25880)));
@@ -255,18 +255,18 @@ namespace FentaTec {
             InstanceHolder0714.Apply(cellStyle4, InstanceHolder0058.Invoke());
             InstanceHolder075.Apply(this.ItemsGrid, cellStyle4);
             InstanceHolder0768.Apply(this.ItemsGrid, SingletonHolder1134.Invoke());
-            VioletSentinel.Apply(this.ItemsGrid, (System.Windows.Forms.BorderStyle)EmbeddedResourceData.ReadInt32(26008));
+            GridBorderStyleSetter.Apply(this.ItemsGrid, (System.Windows.Forms.BorderStyle)EmbeddedResourceData.ReadInt32(26008));
             AppRuntime.HeaderBorderStyleBinder.Apply(this.ItemsGrid, (System.Windows.Forms.DataGridViewHeaderBorderStyle)EmbeddedResourceData.ReadInt32(26012));
             CellAlignmentSetter.Apply(cellStyle10, (System.Windows.Forms.DataGridViewContentAlignment)EmbeddedResourceData.ReadInt32(26016));
             AppRuntime.CellStyleBinder.Apply(cellStyle10, DefaultHolder067.Invoke(EmbeddedResourceData.ReadInt32(26020), EmbeddedResourceData.ReadInt32(26024), EmbeddedResourceData.ReadInt32(26028)));
             Holder1062.Apply(cellStyle10, SentinelSlot116.Invoke(ResourceStrings.GetString(9689), EmbeddedResourceData.ReadSingle(26032), (System.Drawing.FontStyle)EmbeddedResourceData.ReadInt32(26036), (System.Drawing.GraphicsUnit)EmbeddedResourceData.ReadInt32(26040), (byte)EmbeddedResourceData.ReadInt32(26044)));
-            InstanceHolder76.Apply(cellStyle10, HollowNickel.Invoke());
+            InstanceHolder76.Apply(cellStyle10, WhiteColorSource.Invoke());
             InstanceHolder1046.Apply(cellStyle10, InstanceHolder0247.Invoke());
-            InstanceHolder0714.Apply(cellStyle10, AmberGarnet.Invoke());
+            InstanceHolder0714.Apply(cellStyle10, HighlightTextColorSource.Invoke());
             Holder0822.Apply(cellStyle10, (System.Windows.Forms.DataGridViewTriState)EmbeddedResourceData.ReadInt32(26048));
             Holder1212.Apply(this.ItemsGrid, cellStyle10);
             InstanceHolder1273.Apply(this.ItemsGrid, EmbeddedResourceData.ReadInt32(26052));
-            System.Windows.Forms.DataGridViewColumnCollection gridColumns = OnyxHolder.Apply(this.ItemsGrid);
+            System.Windows.Forms.DataGridViewColumnCollection gridColumns = GridColumnsAccessor.Apply(this.ItemsGrid);
             System.Windows.Forms.DataGridViewColumn[] newColumns = new System.Windows.Forms.DataGridViewColumn[EmbeddedResourceData.ReadInt32(26056)];
             newColumns[EmbeddedResourceData.ReadInt32(26060)] = this.ColumnCode;
             newColumns[EmbeddedResourceData.ReadInt32(26064)] = this.ColumnTitle;
@@ -283,15 +283,15 @@ namespace FentaTec {
             SingletonHolder052.Apply(this.ItemsGrid, EmbeddedResourceData.ReadInt32(26100) != 0);
             InstanceHolder60.Apply(this.ItemsGrid, SingletonHolder1114.Invoke());
             SingletonHolder0363.Apply(this.ItemsGrid, new System.Drawing.Point(EmbeddedResourceData.ReadInt32(26104), EmbeddedResourceData.ReadInt32(26108)));
-            BirchGarnet.Apply(this.ItemsGrid, EmbeddedResourceData.ReadInt32(26112) != 0);
+            GridMultiSelectSetter.Apply(this.ItemsGrid, EmbeddedResourceData.ReadInt32(26112) != 0);
             InstanceHolder044.Apply(this.ItemsGrid, ResourceStrings.GetString(33733));
             InstanceHolder0657.Apply(this.ItemsGrid, EmbeddedResourceData.ReadInt32(26116) != 0);
             InstanceHolder1185.Apply(this.ItemsGrid, EmbeddedResourceData.ReadInt32(26120) != 0);
-            AppRuntime.CellStyleBinder.Apply(cellStyle13, HollowNickel.Invoke());
+            AppRuntime.CellStyleBinder.Apply(cellStyle13, WhiteColorSource.Invoke());
             SingletonHolder1026.Apply(this.ItemsGrid, cellStyle13);
             CellAlignmentSetter.Apply(InstanceHolder0444.Apply(StaticHolder007.Apply(this.ItemsGrid)), (System.Windows.Forms.DataGridViewContentAlignment)EmbeddedResourceData.ReadInt32(26124));
             InstanceHolder1046.Apply(InstanceHolder0444.Apply(StaticHolder007.Apply(this.ItemsGrid)), DefaultHolder067.Invoke(EmbeddedResourceData.ReadInt32(26128), EmbeddedResourceData.ReadInt32(26132), EmbeddedResourceData.ReadInt32(26136)));
-            InstanceHolder0714.Apply(InstanceHolder0444.Apply(StaticHolder007.Apply(this.ItemsGrid)), HollowNickel.Invoke());
+            InstanceHolder0714.Apply(InstanceHolder0444.Apply(StaticHolder007.Apply(this.ItemsGrid)), WhiteColorSource.Invoke());
             Holder0022.Apply(StaticHolder007.Apply(this.ItemsGrid), EmbeddedResourceData.ReadInt32(26140));
             SingletonHolder0842.Apply(this.ItemsGrid, (System.Windows.Forms.DataGridViewSelectionMode)EmbeddedResourceData.ReadInt32(26144));
             InstanceHolder1152.Apply(this.ItemsGrid, EmbeddedResourceData.ReadInt32(26148) != 0);
@@ -358,7 +358,7 @@ namespace FentaTec {
             // ColumnTax
             // 
             Holder1062.Apply(cellStyle17, SentinelSlot116.Invoke(ResourceStrings.GetString(26390), EmbeddedResourceData.ReadSingle(26272), (System.Drawing.FontStyle)EmbeddedResourceData.ReadInt32(26276), (System.Drawing.GraphicsUnit)EmbeddedResourceData.ReadInt32(26280), (byte)EmbeddedResourceData.ReadInt32(26284)));
-            DolomiteHandle.Apply(cellStyle17, null);
+            NullValueSetter.Apply(cellStyle17, null);
             Holder0483.Apply(this.ColumnTax, cellStyle17);
             AppRuntime.HeaderTextBinder.Apply(this.ColumnTax, EmbeddedResourceData.ReadSingle(26288));
             InstanceHolder0673.Apply(this.ColumnTax, ResourceStrings.GetString(33970));
@@ -370,7 +370,7 @@ namespace FentaTec {
             // 
             Holder1062.Apply(cellStyle18, SingletonHolder0524.Invoke(ResourceStrings.GetString(26390), EmbeddedResourceData.ReadSingle(26300), (System.Drawing.FontStyle)EmbeddedResourceData.ReadInt32(26304)));
             InstanceHolder0297.Apply(cellStyle18, ResourceStrings.GetString(33965));
-            DolomiteHandle.Apply(cellStyle18, null);
+            NullValueSetter.Apply(cellStyle18, null);
             Holder0483.Apply(this.ColumnNote, cellStyle18);
             AppRuntime.HeaderTextBinder.Apply(this.ColumnNote, EmbeddedResourceData.ReadSingle(26308));
             InstanceHolder0673.Apply(this.ColumnNote, ResourceStrings.GetString(33994));
@@ -538,7 +538,7 @@ namespace FentaTec {
             InstanceHolder35.Apply(this.HeaderPanel, EmbeddedResourceData.ReadInt32(26720) != 0);
             ControlRefresher.Apply(this.HeaderPanel);
             InstanceHolder35.Apply(this.FooterPanel, EmbeddedResourceData.ReadInt32(26724) != 0);
-            JadeIsland.Apply(this.ItemsGrid);
+            EndInitCaller.Apply(this.ItemsGrid);
             InstanceHolder35.Apply(this.ContentPanel, EmbeddedResourceData.ReadInt32(26728) != 0);
             ControlRefresher.Apply(this.ContentPanel);
             InstanceHolder35.Invoke(this, EmbeddedResourceData.ReadInt32(26732) != 0);

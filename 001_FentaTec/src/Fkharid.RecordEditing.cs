@@ -16,16 +16,16 @@ namespace FentaTec
             for (int i = EmbeddedResourceData.ReadInt32(25340); i < InstanceHolder004.Call(ItemsGrid); i += EmbeddedResourceData.ReadInt32(25396))
             {
                 var cells = CellCollectionAccess.Call(InstanceHolder040.Call(Holder115.Call(ItemsGrid), i));
-                string text = InstanceHolder88.Invoke(InstanceHolder0045.Invoke(ResourceStrings.Get(16579), BirchCedar.Call(CellStringConverter.Call(BirchSeal.Call(cells, EmbeddedResourceData.ReadInt32(25344))))));
+                string text = InstanceHolder88.Invoke(InstanceHolder0045.Invoke(ResourceStrings.Get(16579), ObjectStringConverter.Call(CellStringConverter.Call(CellAtIndex.Call(cells, EmbeddedResourceData.ReadInt32(25344))))));
                 if (SentinelSlot065.Invoke(text, ResourceStrings.Get(4497)))
-                    Holder1344.Call(BirchSeal.Call(cells, EmbeddedResourceData.ReadInt32(25348)), text);
+                    Holder1344.Call(CellAtIndex.Call(cells, EmbeddedResourceData.ReadInt32(25348)), text);
                 else
-                    Holder1344.Call(BirchSeal.Call(cells, EmbeddedResourceData.ReadInt32(25352)), ResourceStrings.Get(48380));
+                    Holder1344.Call(CellAtIndex.Call(cells, EmbeddedResourceData.ReadInt32(25352)), ResourceStrings.Get(48380));
 
-                Holder1344.Call(BirchSeal.Call(cells, EmbeddedResourceData.ReadInt32(25356)),
+                Holder1344.Call(CellAtIndex.Call(cells, EmbeddedResourceData.ReadInt32(25356)),
                     InstanceHolder0045.Invoke(
-                        BirchCedar.Call(CellStringConverter.Call(BirchSeal.Call(cells, EmbeddedResourceData.ReadInt32(25360)))),
-                        BirchCedar.Call(CellStringConverter.Call(BirchSeal.Call(cells, EmbeddedResourceData.ReadInt32(25364))))));
+                        ObjectStringConverter.Call(CellStringConverter.Call(CellAtIndex.Call(cells, EmbeddedResourceData.ReadInt32(25360)))),
+                        ObjectStringConverter.Call(CellStringConverter.Call(CellAtIndex.Call(cells, EmbeddedResourceData.ReadInt32(25364))))));
 
                 // Any exception from parsing or formatting is swallowed. The two amount cells of
                 // that row keep their earlier text, and the loop goes on with the next row.
@@ -35,13 +35,13 @@ namespace FentaTec
                     // both get the same rounding and symbols.
                     NumberFormatInfo numberFormatInfo = SingletonHolder1195.Invoke();
                     InstanceHolder0278.Call(numberFormatInfo, EmbeddedResourceData.ReadInt32(25368));
-                    DataGridViewCell dataGridViewCell = BirchSeal.Call(cells, EmbeddedResourceData.ReadInt32(25372));
-                    decimal value = SingletonHolder30.Invoke(BirchCedar.Call(CellStringConverter.Call(BirchSeal.Call(cells, EmbeddedResourceData.ReadInt32(25376)))), (NumberStyles)EmbeddedResourceData.ReadInt32(25380));
+                    DataGridViewCell dataGridViewCell = CellAtIndex.Call(cells, EmbeddedResourceData.ReadInt32(25372));
+                    decimal value = SingletonHolder30.Invoke(ObjectStringConverter.Call(CellStringConverter.Call(CellAtIndex.Call(cells, EmbeddedResourceData.ReadInt32(25376)))), (NumberStyles)EmbeddedResourceData.ReadInt32(25380));
                     Holder1344.Call(dataGridViewCell, LocalMarker20.Invoke(ref value, ResourceStrings.Get(17965), numberFormatInfo));
-                    DataGridViewCell dataGridViewCell2 = BirchSeal.Call(cells, EmbeddedResourceData.ReadInt32(25384));
+                    DataGridViewCell dataGridViewCell2 = CellAtIndex.Call(cells, EmbeddedResourceData.ReadInt32(25384));
                     // The parsed value is reused through the same variable, so this assignment
                     // must come before the second formatting call.
-                    value = SingletonHolder30.Invoke(BirchCedar.Call(CellStringConverter.Call(BirchSeal.Call(cells, EmbeddedResourceData.ReadInt32(25388)))), (NumberStyles)EmbeddedResourceData.ReadInt32(25392));
+                    value = SingletonHolder30.Invoke(ObjectStringConverter.Call(CellStringConverter.Call(CellAtIndex.Call(cells, EmbeddedResourceData.ReadInt32(25388)))), (NumberStyles)EmbeddedResourceData.ReadInt32(25392));
                     Holder1344.Call(dataGridViewCell2, LocalMarker20.Invoke(ref value, ResourceStrings.Get(17965), numberFormatInfo));
                 }
                 catch
@@ -79,7 +79,7 @@ namespace FentaTec
                 // The code is read from the current row, not from the row index in e.
                 if (CellIndexProvider.Call(e) == EmbeddedResourceData.ReadInt32(25428))
                 {
-                    string code = BirchCedar.Call(CellStringConverter.Call(BirchSeal.Call(CellCollectionAccess.Call(SingletonHolder040.Call(ItemsGrid)), EmbeddedResourceData.ReadInt32(25432))));
+                    string code = ObjectStringConverter.Call(CellStringConverter.Call(CellAtIndex.Call(CellCollectionAccess.Call(SingletonHolder040.Call(ItemsGrid)), EmbeddedResourceData.ReadInt32(25432))));
                     OpenRecord(code);
                 }
             }
@@ -96,7 +96,7 @@ namespace FentaTec
         {
             try
             {
-                string text = BirchCedar.Call(CellStringConverter.Call(BirchSeal.Call(CellCollectionAccess.Call(SingletonHolder040.Call(ItemsGrid)), EmbeddedResourceData.ReadInt32(25436))));
+                string text = ObjectStringConverter.Call(CellStringConverter.Call(CellAtIndex.Call(CellCollectionAccess.Call(SingletonHolder040.Call(ItemsGrid)), EmbeddedResourceData.ReadInt32(25436))));
                 // The same show, work, close pattern is used in SaveRecord, DetailsButton_Click
                 // and NewButton_Click. The work call runs while fBlakUi is shown.
                 FBlakUi fBlakUi = InstanceHolder1435.Invoke();
@@ -155,7 +155,7 @@ namespace FentaTec
                 // dialog opens after Save and not after Update.
                 if (InstanceHolder0056.Invoke(ErrorText, ResourceStrings.Get(1453)))
                 {
-                    DefaultHolder012.Invoke(BirchNickel.Invoke(InstanceHolder0826.Call(CodeBox), InstanceHolder0826.Call(EditBox)));
+                    DefaultHolder012.Invoke(PurchaseFormFactory.Invoke(InstanceHolder0826.Call(CodeBox), InstanceHolder0826.Call(EditBox)));
                 }
                 FormCloser.Call(fBlakUi);
                 // Runs after every save, whichever branch was taken.
@@ -208,7 +208,7 @@ namespace FentaTec
         private void EditBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             string[] parts = InstanceHolder0402.Invoke(StringFormatter.Invoke(ResourceStrings.Get(48490), InstanceHolder0826.Call(EditBox), ResourceStrings.Get(12308)));
-            SearchText = BirchCedar.Call(parts[EmbeddedResourceData.ReadInt32(25464)]);
+            SearchText = ObjectStringConverter.Call(parts[EmbeddedResourceData.ReadInt32(25464)]);
         }
 
         private void CodeBox_Leave(object sender, EventArgs e)

@@ -100,9 +100,9 @@ namespace FentaTec
 				string[] fields = InstanceHolder0402.Execute(InstanceHolder0045.Execute(ResourceStrings.GetString(47969), InstanceHolder0826.Invoke(this.CodeBox)));
 				InstanceHolder0347.Invoke(this.CodeBox, EmbeddedResourceData.ReadInt32(25240) != 0);
 				Sentinel43.Invoke(this.StatusLabel, EmbeddedResourceData.ReadInt32(25244) != 0);
-				string fieldValue = BirchCedar.Invoke(fields[EmbeddedResourceData.ReadInt32(25248)]);
+				string fieldValue = ObjectStringConverter.Invoke(fields[EmbeddedResourceData.ReadInt32(25248)]);
 				SingletonHolder073.Invoke(this.EditBox, InstanceHolder88.Execute(InstanceHolder0045.Execute(ResourceStrings.GetString(48082), fieldValue)));
-				ControlText.Invoke(this.StatusLabel, BirchCedar.Invoke(fields[EmbeddedResourceData.ReadInt32(25252)]));
+				ControlText.Invoke(this.StatusLabel, ObjectStringConverter.Invoke(fields[EmbeddedResourceData.ReadInt32(25252)]));
 				this.BindRecordDetails();
 				bool hasRows = InstanceHolder0873.Invoke(this.ItemsGrid);
 				InstanceHolder0347.Invoke(this.EditBox, EmbeddedResourceData.ReadInt32(25256) != 0);
@@ -121,14 +121,14 @@ namespace FentaTec
 		}
 		private void ResizeGridColumns()
 		{
-			SingletonHolder1216.Invoke(SharedHolder049.Invoke(OnyxHolder.Invoke(this.ItemsGrid), EmbeddedResourceData.ReadInt32(25264)), EmbeddedResourceData.ReadInt32(25268));
-			SingletonHolder1216.Invoke(SharedHolder049.Invoke(OnyxHolder.Invoke(this.ItemsGrid), EmbeddedResourceData.ReadInt32(25272)), EmbeddedResourceData.ReadInt32(25276));
-			SingletonHolder1216.Invoke(SharedHolder049.Invoke(OnyxHolder.Invoke(this.ItemsGrid), EmbeddedResourceData.ReadInt32(25280)), EmbeddedResourceData.ReadInt32(25284));
-			SingletonHolder1216.Invoke(SharedHolder049.Invoke(OnyxHolder.Invoke(this.ItemsGrid), EmbeddedResourceData.ReadInt32(25288)), EmbeddedResourceData.ReadInt32(25292));
-			SingletonHolder1216.Invoke(SharedHolder049.Invoke(OnyxHolder.Invoke(this.ItemsGrid), EmbeddedResourceData.ReadInt32(25296)), EmbeddedResourceData.ReadInt32(25300));
-			SingletonHolder1216.Invoke(SharedHolder049.Invoke(OnyxHolder.Invoke(this.ItemsGrid), EmbeddedResourceData.ReadInt32(25304)), EmbeddedResourceData.ReadInt32(25308));
+			SingletonHolder1216.Invoke(SharedHolder049.Invoke(GridColumnsAccessor.Invoke(this.ItemsGrid), EmbeddedResourceData.ReadInt32(25264)), EmbeddedResourceData.ReadInt32(25268));
+			SingletonHolder1216.Invoke(SharedHolder049.Invoke(GridColumnsAccessor.Invoke(this.ItemsGrid), EmbeddedResourceData.ReadInt32(25272)), EmbeddedResourceData.ReadInt32(25276));
+			SingletonHolder1216.Invoke(SharedHolder049.Invoke(GridColumnsAccessor.Invoke(this.ItemsGrid), EmbeddedResourceData.ReadInt32(25280)), EmbeddedResourceData.ReadInt32(25284));
+			SingletonHolder1216.Invoke(SharedHolder049.Invoke(GridColumnsAccessor.Invoke(this.ItemsGrid), EmbeddedResourceData.ReadInt32(25288)), EmbeddedResourceData.ReadInt32(25292));
+			SingletonHolder1216.Invoke(SharedHolder049.Invoke(GridColumnsAccessor.Invoke(this.ItemsGrid), EmbeddedResourceData.ReadInt32(25296)), EmbeddedResourceData.ReadInt32(25300));
+			SingletonHolder1216.Invoke(SharedHolder049.Invoke(GridColumnsAccessor.Invoke(this.ItemsGrid), EmbeddedResourceData.ReadInt32(25304)), EmbeddedResourceData.ReadInt32(25308));
 			int remainingWidth = SingletonHolder10.Invoke(this.ItemsGrid) - EmbeddedResourceData.ReadInt32(25312) - EmbeddedResourceData.ReadInt32(25316);
-			SingletonHolder1216.Invoke(SharedHolder049.Invoke(OnyxHolder.Invoke(this.ItemsGrid), EmbeddedResourceData.ReadInt32(25320)), remainingWidth);
+			SingletonHolder1216.Invoke(SharedHolder049.Invoke(GridColumnsAccessor.Invoke(this.ItemsGrid), EmbeddedResourceData.ReadInt32(25320)), remainingWidth);
 		}
 		private void BindRecordDetails()
 		{

@@ -75,19 +75,19 @@ namespace FentaTec
                 this.editButton.Visible = EmbeddedResourceData.ReadInt32(26788) != 0;
                 this.deleteButton.Visible = EmbeddedResourceData.ReadInt32(26792) != 0;
                 string[] record = InstanceHolder0402.Call(InstanceHolder0045.Call(ResourceStrings.Get(49479), this.recordId));
-                string itemKey = BirchCedar.Invoke(record[EmbeddedResourceData.ReadInt32(26796)]);
+                string itemKey = ObjectStringConverter.Invoke(record[EmbeddedResourceData.ReadInt32(26796)]);
                 string[] itemRecord = InstanceHolder0402.Call(InstanceHolder0045.Call(ResourceStrings.Get(49598), itemKey));
-                string groupKey = BirchCedar.Invoke(itemRecord[EmbeddedResourceData.ReadInt32(26800)]);
-                string itemName = BirchCedar.Invoke(itemRecord[EmbeddedResourceData.ReadInt32(26804)]);
+                string groupKey = ObjectStringConverter.Invoke(itemRecord[EmbeddedResourceData.ReadInt32(26800)]);
+                string itemName = ObjectStringConverter.Invoke(itemRecord[EmbeddedResourceData.ReadInt32(26804)]);
                 string groupName = InstanceHolder88.Call(InstanceHolder0045.Call(ResourceStrings.Get(49675), groupKey));
                 SingletonHolder073.Invoke(this.groupComboBox, groupName);
                 SingletonHolder073.Invoke(this.itemComboBox, itemName);
                 InstanceHolder0347.Invoke(this.itemComboBox, EmbeddedResourceData.ReadInt32(26808) != 0);
                 InstanceHolder0347.Invoke(this.groupComboBox, EmbeddedResourceData.ReadInt32(26812) != 0);
-                this.detailTextBox.Text = BirchCedar.Invoke(record[EmbeddedResourceData.ReadInt32(26816)]);
-                this.quantityTextBox.Text = BirchCedar.Invoke(record[EmbeddedResourceData.ReadInt32(26820)]);
-                this.priceTextBox.Text = BirchCedar.Invoke(record[EmbeddedResourceData.ReadInt32(26824)]);
-                this.totalTextBox.Text = BirchCedar.Invoke(record[EmbeddedResourceData.ReadInt32(26828)]);
+                this.detailTextBox.Text = ObjectStringConverter.Invoke(record[EmbeddedResourceData.ReadInt32(26816)]);
+                this.quantityTextBox.Text = ObjectStringConverter.Invoke(record[EmbeddedResourceData.ReadInt32(26820)]);
+                this.priceTextBox.Text = ObjectStringConverter.Invoke(record[EmbeddedResourceData.ReadInt32(26824)]);
+                this.totalTextBox.Text = ObjectStringConverter.Invoke(record[EmbeddedResourceData.ReadInt32(26828)]);
             }
         }
 
@@ -141,9 +141,9 @@ namespace FentaTec
         private void ItemComboBox_SelectionChanged(object sender, EventArgs e)
         {
             string[] record = InstanceHolder0402.Call(StringFormatter.Call(ResourceStrings.Get(49886), InstanceHolder0826.Invoke(this.itemComboBox), ResourceStrings.Get(12308)));
-            this.itemCode = BirchCedar.Invoke(record[EmbeddedResourceData.ReadInt32(26840)]);
-            this.codeLabel.Text = BirchCedar.Invoke(record[EmbeddedResourceData.ReadInt32(26844)]);
-            this.detailTextBox.Text = BirchCedar.Invoke(record[EmbeddedResourceData.ReadInt32(26848)]);
+            this.itemCode = ObjectStringConverter.Invoke(record[EmbeddedResourceData.ReadInt32(26840)]);
+            this.codeLabel.Text = ObjectStringConverter.Invoke(record[EmbeddedResourceData.ReadInt32(26844)]);
+            this.detailTextBox.Text = ObjectStringConverter.Invoke(record[EmbeddedResourceData.ReadInt32(26848)]);
         }
 
         private void DeleteButton_Click(object sender, EventArgs e)
@@ -304,7 +304,7 @@ namespace FentaTec
             this.clearButton.TabIndex = EmbeddedResourceData.ReadInt32(27128);
             Sentinel43.Invoke(this.clearButton, EmbeddedResourceData.ReadInt32(27132) != 0);
             this.clearButton.Text = ResourceStrings.Get(40324);
-            JadeHolder.Invoke(this.clearButton, EmbeddedResourceData.ReadInt32(27136) != 0);
+            VisualStyleBackColorSetter.Invoke(this.clearButton, EmbeddedResourceData.ReadInt32(27136) != 0);
             this.clearButton.Click += new EventHandler(this.ClearButton_Click);
             this.captionLabel1.Font = new Font(ResourceStrings.Get(27581), EmbeddedResourceData.ReadSingle(27140), (FontStyle)EmbeddedResourceData.ReadInt32(27144));
             this.captionLabel1.Location = new Point(EmbeddedResourceData.ReadInt32(27148), EmbeddedResourceData.ReadInt32(27152));
@@ -396,7 +396,7 @@ namespace FentaTec
             this.quantityTextBox.Size = new Size(EmbeddedResourceData.ReadInt32(27488), EmbeddedResourceData.ReadInt32(27492));
             this.quantityTextBox.TabIndex = EmbeddedResourceData.ReadInt32(27496);
             this.quantityTextBox.Text = ResourceStrings.Get(4497);
-            RavenHolder.Invoke(this.quantityTextBox, new EventHandler(this.QuantityTextBox_Changed));
+            TextChangedBinder.Invoke(this.quantityTextBox, new EventHandler(this.QuantityTextBox_Changed));
             SentinelSlot050.Invoke(this.priceTextBox, EmbeddedResourceData.ReadInt32(27500) != 0);
             SingletonHolder111.Invoke(this.priceTextBox, SingletonHolder1265.Call());
             this.priceTextBox.Font = new Font(ResourceStrings.Get(23169), EmbeddedResourceData.ReadSingle(27504));
@@ -408,7 +408,7 @@ namespace FentaTec
             this.priceTextBox.Size = new Size(EmbeddedResourceData.ReadInt32(27524), EmbeddedResourceData.ReadInt32(27528));
             this.priceTextBox.TabIndex = EmbeddedResourceData.ReadInt32(27532);
             this.priceTextBox.Text = ResourceStrings.Get(4497);
-            RavenHolder.Invoke(this.priceTextBox, new EventHandler(this.PriceTextBox_Changed));
+            TextChangedBinder.Invoke(this.priceTextBox, new EventHandler(this.PriceTextBox_Changed));
             this.captionLabel4.Font = new Font(ResourceStrings.Get(27581), EmbeddedResourceData.ReadSingle(27536), (FontStyle)EmbeddedResourceData.ReadInt32(27540));
             this.captionLabel4.Location = new Point(EmbeddedResourceData.ReadInt32(27544), EmbeddedResourceData.ReadInt32(27548));
             this.captionLabel4.Name = ResourceStrings.Get(26771);

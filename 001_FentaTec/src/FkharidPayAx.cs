@@ -123,29 +123,29 @@ namespace FentaTec
                 // The record fields are read by fixed positions, so a change in the column order
                 // of this lookup changes which box each value lands in.
                 string[] record = DataAccess.InstanceHolder0402.Invoke(DataAccess.InstanceHolder0045.Invoke(DataAccess.ResourceStrings.Get(51827), idRecord));
-                DataAccess.ControlText.Apply(amountBox, DataAccess.BirchCedar.Apply(record[DataAccess.EmbeddedResourceData.ReadInt32(29108)]));
-                DataAccess.ControlText.Apply(dateBox, DataAccess.BirchCedar.Apply(record[DataAccess.EmbeddedResourceData.ReadInt32(29112)]));
-                DataAccess.SingletonHolder073.Apply(paymentTypeCombo, DataAccess.BirchCedar.Apply(record[DataAccess.EmbeddedResourceData.ReadInt32(29116)]));
-                DataAccess.ControlText.Apply(descriptionBox, DataAccess.BirchCedar.Apply(record[DataAccess.EmbeddedResourceData.ReadInt32(29120)]));
+                DataAccess.ControlText.Apply(amountBox, DataAccess.ObjectStringConverter.Apply(record[DataAccess.EmbeddedResourceData.ReadInt32(29108)]));
+                DataAccess.ControlText.Apply(dateBox, DataAccess.ObjectStringConverter.Apply(record[DataAccess.EmbeddedResourceData.ReadInt32(29112)]));
+                DataAccess.SingletonHolder073.Apply(paymentTypeCombo, DataAccess.ObjectStringConverter.Apply(record[DataAccess.EmbeddedResourceData.ReadInt32(29116)]));
+                DataAccess.ControlText.Apply(descriptionBox, DataAccess.ObjectStringConverter.Apply(record[DataAccess.EmbeddedResourceData.ReadInt32(29120)]));
                 // The cheque id and account id are kept here so the linked cheque and the account
                 // text can be looked up separately from the payment row.
-                String chequeId = DataAccess.BirchCedar.Apply(record[DataAccess.EmbeddedResourceData.ReadInt32(29124)]);
-                String accountId = DataAccess.BirchCedar.Apply(record[DataAccess.EmbeddedResourceData.ReadInt32(29128)]);
+                String chequeId = DataAccess.ObjectStringConverter.Apply(record[DataAccess.EmbeddedResourceData.ReadInt32(29124)]);
+                String accountId = DataAccess.ObjectStringConverter.Apply(record[DataAccess.EmbeddedResourceData.ReadInt32(29128)]);
                 String accountText = DataAccess.InstanceHolder88.Invoke(DataAccess.InstanceHolder0045.Invoke(DataAccess.ResourceStrings.Get(51894), accountId));
                 DataAccess.SingletonHolder073.Apply(accountCombo, accountText);
                 // Cheque details are loaded only when the stored payment type matches this value,
                 // the same value FillPaymentFields tests before it writes the extra key.
-                if (DataAccess.InstanceHolder0056.Invoke(DataAccess.BirchCedar.Apply(record[DataAccess.EmbeddedResourceData.ReadInt32(29132)]), DataAccess.ResourceStrings.Get(51965)))
+                if (DataAccess.InstanceHolder0056.Invoke(DataAccess.ObjectStringConverter.Apply(record[DataAccess.EmbeddedResourceData.ReadInt32(29132)]), DataAccess.ResourceStrings.Get(51965)))
                 {
                     // If the cheque lookup fails or returns too few fields, the exception is
                     // swallowed and the cheque boxes keep the values set earlier in this handler.
                     try
                     {
                         string[] cheque = DataAccess.InstanceHolder0402.Invoke(DataAccess.InstanceHolder0045.Invoke(DataAccess.ResourceStrings.Get(51970), chequeId));
-                        DataAccess.ControlText.Apply(ownerBox, DataAccess.BirchCedar.Apply(cheque[DataAccess.EmbeddedResourceData.ReadInt32(29136)]));
-                        DataAccess.ControlText.Apply(bankCombo, DataAccess.BirchCedar.Apply(cheque[DataAccess.EmbeddedResourceData.ReadInt32(29140)]));
-                        DataAccess.ControlText.Apply(chequeNumberBox, DataAccess.BirchCedar.Apply(cheque[DataAccess.EmbeddedResourceData.ReadInt32(29144)]));
-                        DataAccess.ControlText.Apply(chequeDateBox, DataAccess.BirchCedar.Apply(cheque[DataAccess.EmbeddedResourceData.ReadInt32(29148)]));
+                        DataAccess.ControlText.Apply(ownerBox, DataAccess.ObjectStringConverter.Apply(cheque[DataAccess.EmbeddedResourceData.ReadInt32(29136)]));
+                        DataAccess.ControlText.Apply(bankCombo, DataAccess.ObjectStringConverter.Apply(cheque[DataAccess.EmbeddedResourceData.ReadInt32(29140)]));
+                        DataAccess.ControlText.Apply(chequeNumberBox, DataAccess.ObjectStringConverter.Apply(cheque[DataAccess.EmbeddedResourceData.ReadInt32(29144)]));
+                        DataAccess.ControlText.Apply(chequeDateBox, DataAccess.ObjectStringConverter.Apply(cheque[DataAccess.EmbeddedResourceData.ReadInt32(29148)]));
                     }
                     catch { }
                 }
@@ -356,7 +356,7 @@ private void InitializeComponent()
     label2 = new DataAccess.StyledLabel();
     paymentTypeCombo = new DataAccess.StyledComboBox();
     label3 = new DataAccess.StyledLabel();
-    partyLabel = DataAccess.UmberSentinel.Invoke();
+    partyLabel = DataAccess.LabelFactory.Invoke();
     amountBox = new DataAccess.NumericTextBox();
     dateBox = new DataAccess.TimeMaskedTextBox();
     descriptionBox = DataAccess.InstanceHolder0202.Invoke();
@@ -427,7 +427,7 @@ private void InitializeComponent()
     DataAccess.TabIndexSetter.Apply(clearButton, DataAccess.EmbeddedResourceData.ReadInt32(29340));
     DataAccess.Sentinel43.Apply(clearButton, DataAccess.EmbeddedResourceData.ReadInt32(29344) != 0);
     DataAccess.ControlText.Apply(clearButton, DataAccess.ResourceStrings.Get(40324));
-    DataAccess.JadeHolder.Apply(clearButton, DataAccess.EmbeddedResourceData.ReadInt32(29348) != 0);
+    DataAccess.VisualStyleBackColorSetter.Apply(clearButton, DataAccess.EmbeddedResourceData.ReadInt32(29348) != 0);
     DataAccess.SentinelSlot138.Apply(clearButton, new System.EventHandler(ClearButton_Click));
     // 
     // deleteLabel

@@ -100,7 +100,7 @@ namespace FentaTec
             this.labelSearch.Cursor = Sentinel45.Invoke();
             this.labelSearch.Dock = (System.Windows.Forms.DockStyle)EmbeddedResourceData.ReadInt32(110508);
             this.labelSearch.Font = new System.Drawing.Font(ResourceStrings.Get(27581), EmbeddedResourceData.ReadSingle(110512), (System.Drawing.FontStyle)EmbeddedResourceData.ReadInt32(110516));
-            this.labelSearch.ForeColor = HollowNickel.Invoke();
+            this.labelSearch.ForeColor = WhiteColorSource.Invoke();
             this.labelSearch.Image = SearchIconSource.Invoke();
             this.labelSearch.Location = new System.Drawing.Point(EmbeddedResourceData.ReadInt32(110520), EmbeddedResourceData.ReadInt32(110524));
             this.labelSearch.Name = ResourceStrings.Get(33561);
@@ -148,9 +148,9 @@ namespace FentaTec
             dataGridViewCellStyle2.Alignment = (System.Windows.Forms.DataGridViewContentAlignment)EmbeddedResourceData.ReadInt32(110652);
             dataGridViewCellStyle2.BackColor = System.Drawing.Color.FromArgb(EmbeddedResourceData.ReadInt32(110656), EmbeddedResourceData.ReadInt32(110660), EmbeddedResourceData.ReadInt32(110664));
             dataGridViewCellStyle2.Font = new System.Drawing.Font(ResourceStrings.Get(9689), EmbeddedResourceData.ReadSingle(110668), (System.Drawing.FontStyle)EmbeddedResourceData.ReadInt32(110672), (System.Drawing.GraphicsUnit)EmbeddedResourceData.ReadInt32(110676), (byte)EmbeddedResourceData.ReadInt32(110680));
-            dataGridViewCellStyle2.ForeColor = HollowNickel.Invoke();
+            dataGridViewCellStyle2.ForeColor = WhiteColorSource.Invoke();
             dataGridViewCellStyle2.SelectionBackColor = InstanceHolder0247.Invoke();
-            dataGridViewCellStyle2.SelectionForeColor = AmberGarnet.Invoke();
+            dataGridViewCellStyle2.SelectionForeColor = HighlightTextColorSource.Invoke();
             dataGridViewCellStyle2.WrapMode = (System.Windows.Forms.DataGridViewTriState)EmbeddedResourceData.ReadInt32(110684);
             this.BigdataGridView1.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
             this.BigdataGridView1.ColumnHeadersHeight = EmbeddedResourceData.ReadInt32(110688);
@@ -165,7 +165,7 @@ namespace FentaTec
             this.c7_حذف});
             this.BigdataGridView1.Dock = (System.Windows.Forms.DockStyle)EmbeddedResourceData.ReadInt32(110728);
             this.BigdataGridView1.EnableHeadersVisualStyles = EmbeddedResourceData.ReadInt32(110732) != 0;
-            this.BigdataGridView1.GridColor = BirchTag.Invoke();
+            this.BigdataGridView1.GridColor = SilverColorSource.Invoke();
             this.BigdataGridView1.Location = new System.Drawing.Point(EmbeddedResourceData.ReadInt32(110736), EmbeddedResourceData.ReadInt32(110740));
             this.BigdataGridView1.Name = ResourceStrings.Get(42328);
             this.BigdataGridView1.ReadOnly = EmbeddedResourceData.ReadInt32(110744) != 0;

@@ -69,7 +69,7 @@ namespace FentaTec
 		}
 
 		private void SetColumns() {
-			DataGridViewColumnCollection columns = OnyxHolder.InvokeVirtual (dataGridView1);
+			DataGridViewColumnCollection columns = GridColumnsAccessor.InvokeVirtual (dataGridView1);
 			SingletonHolder1216.InvokeVirtual (SharedHolder049.InvokeVirtual (columns , EmbeddedResourceData.ReadInt32 (30364)) , EmbeddedResourceData.ReadInt32 (30368));
 			SingletonHolder1216.InvokeVirtual (SharedHolder049.InvokeVirtual (columns , EmbeddedResourceData.ReadInt32 (30372)) , EmbeddedResourceData.ReadInt32 (30376));
 			SingletonHolder1216.InvokeVirtual (SharedHolder049.InvokeVirtual (columns , EmbeddedResourceData.ReadInt32 (30380)) , EmbeddedResourceData.ReadInt32 (30384));
@@ -83,7 +83,7 @@ namespace FentaTec
 		private void comboBox1_SelectedIndexChanged (object sender , EventArgs e)
 		{
 			string[] parts = InstanceHolder0402.Invoke (StringFormatter.Invoke (ResourceStrings.GetString (53689) , InstanceHolder0826.InvokeVirtual (comboBox1) , ResourceStrings.GetString (12308)));
-			CodeKala = BirchCedar.InvokeVirtual (parts[EmbeddedResourceData.ReadInt32 (30496)]);
+			CodeKala = ObjectStringConverter.InvokeVirtual (parts[EmbeddedResourceData.ReadInt32 (30496)]);
 			FillGrid ();
 		}
 
@@ -119,7 +119,7 @@ namespace FentaTec
 			try {
 				fb = InstanceHolder1435.Invoke ();
 				SingletonHolder4.InvokeVirtual (fb);
-				string value = BirchCedar.InvokeVirtual (CellStringConverter.InvokeVirtual (BirchSeal.InvokeVirtual (CellCollectionAccess.InvokeVirtual (SingletonHolder040.InvokeVirtual (dataGridView1)) , EmbeddedResourceData.ReadInt32 (30500))));
+				string value = ObjectStringConverter.InvokeVirtual (CellStringConverter.InvokeVirtual (CellAtIndex.InvokeVirtual (CellCollectionAccess.InvokeVirtual (SingletonHolder040.InvokeVirtual (dataGridView1)) , EmbeddedResourceData.ReadInt32 (30500))));
 				DefaultHolder012.Invoke (SingletonHolder1133.Invoke (value));
 			} catch {
 			} finally {
@@ -135,7 +135,7 @@ namespace FentaTec
 					DeleteCurrentRow ();
 				}
 				if(CellIndexProvider.InvokeVirtual (e) == EmbeddedResourceData.ReadInt32 (30532)) {
-					string code = BirchCedar.InvokeVirtual (CellStringConverter.InvokeVirtual (BirchSeal.InvokeVirtual (CellCollectionAccess.InvokeVirtual (SingletonHolder040.InvokeVirtual (dataGridView1)) , EmbeddedResourceData.ReadInt32 (30536))));
+					string code = ObjectStringConverter.InvokeVirtual (CellStringConverter.InvokeVirtual (CellAtIndex.InvokeVirtual (CellCollectionAccess.InvokeVirtual (SingletonHolder040.InvokeVirtual (dataGridView1)) , EmbeddedResourceData.ReadInt32 (30536))));
 					SentinelSlot002.Invoke (code);
 				}
 			} catch {
@@ -190,22 +190,22 @@ namespace FentaTec
 		{
 			for (int i = EmbeddedResourceData.ReadInt32 (30460); i < Holder0244.InvokeVirtual (Holder115.InvokeVirtual (dataGridView1)); i += EmbeddedResourceData.ReadInt32 (30492)) {
 				DataGridViewCellCollection cells = CellCollectionAccess.InvokeVirtual (InstanceHolder040.InvokeVirtual (Holder115.InvokeVirtual (dataGridView1) , i));
-				Holder1344.InvokeVirtual (BirchSeal.InvokeVirtual (cells , EmbeddedResourceData.ReadInt32 (30464)) , InstanceHolder88.Invoke (InstanceHolder0045.Invoke (ResourceStrings.GetString (48082) , BirchCedar.InvokeVirtual (CellStringConverter.InvokeVirtual (BirchSeal.InvokeVirtual (cells , EmbeddedResourceData.ReadInt32 (30468)))))));
+				Holder1344.InvokeVirtual (CellAtIndex.InvokeVirtual (cells , EmbeddedResourceData.ReadInt32 (30464)) , InstanceHolder88.Invoke (InstanceHolder0045.Invoke (ResourceStrings.GetString (48082) , ObjectStringConverter.InvokeVirtual (CellStringConverter.InvokeVirtual (CellAtIndex.InvokeVirtual (cells , EmbeddedResourceData.ReadInt32 (30468)))))));
 				try {
 					NumberFormatInfo format = SingletonHolder1195.Invoke ();
 					InstanceHolder0278.InvokeVirtual (format , EmbeddedResourceData.ReadInt32 (30472));
-					DataGridViewCell cell = BirchSeal.InvokeVirtual (cells , EmbeddedResourceData.ReadInt32 (30476));
-					decimal amount = SingletonHolder30.Invoke (BirchCedar.InvokeVirtual (CellStringConverter.InvokeVirtual (BirchSeal.InvokeVirtual (cells , EmbeddedResourceData.ReadInt32 (30480)))) , (NumberStyles)EmbeddedResourceData.ReadInt32 (30484));
+					DataGridViewCell cell = CellAtIndex.InvokeVirtual (cells , EmbeddedResourceData.ReadInt32 (30476));
+					decimal amount = SingletonHolder30.Invoke (ObjectStringConverter.InvokeVirtual (CellStringConverter.InvokeVirtual (CellAtIndex.InvokeVirtual (cells , EmbeddedResourceData.ReadInt32 (30480)))) , (NumberStyles)EmbeddedResourceData.ReadInt32 (30484));
 					Holder1344.InvokeVirtual (cell , LocalMarker20.Invoke (ref amount , ResourceStrings.GetString (17965) , format));
 				} catch {
 				}
-				Holder1344.InvokeVirtual (BirchSeal.InvokeVirtual (cells , EmbeddedResourceData.ReadInt32 (30488)) , ResourceStrings.GetString (22110));
+				Holder1344.InvokeVirtual (CellAtIndex.InvokeVirtual (cells , EmbeddedResourceData.ReadInt32 (30488)) , ResourceStrings.GetString (22110));
 			}
 		}
 
 		private void DeleteCurrentRow ()
 		{
-			string code = BirchCedar.InvokeVirtual (CellStringConverter.InvokeVirtual (BirchSeal.InvokeVirtual (CellCollectionAccess.InvokeVirtual (SingletonHolder040.InvokeVirtual (dataGridView1)) , EmbeddedResourceData.ReadInt32 (30504))));
+			string code = ObjectStringConverter.InvokeVirtual (CellStringConverter.InvokeVirtual (CellAtIndex.InvokeVirtual (CellCollectionAccess.InvokeVirtual (SingletonHolder040.InvokeVirtual (dataGridView1)) , EmbeddedResourceData.ReadInt32 (30504))));
 			string command = InstanceHolder88.Invoke (InstanceHolder0045.Invoke (ResourceStrings.GetString (53784) , code));
 			List<string> commands = Holder0514.Invoke (InstanceHolder0045.Invoke (ResourceStrings.GetString (53867) , code));
 			SentinelSlot019.InvokeVirtual (DataStore.MyDictionary);
@@ -242,7 +242,7 @@ namespace FentaTec
 			this.roundedLabel2 = new RoundedLabel ();
 			this.MyRBSarsaris = InstanceHolder0554.Invoke ();
 			this.MyTBcodeKala = InstanceHolder0202.Invoke ();
-			this.label4 = UmberSentinel.Invoke ();
+			this.label4 = LabelFactory.Invoke ();
 			this.MyRBMoaveds = InstanceHolder0554.Invoke ();
 			this.MyRBMargin = InstanceHolder0554.Invoke ();
 			this.comboBox1 = new StyledComboBox ();
@@ -260,7 +260,7 @@ namespace FentaTec
 			InstanceHolder0993.InvokeVirtual (this.dataGridView1);
 			InstanceHolder0545.Invoke (this);
 			// panel1
-			SingletonHolder0164.InvokeVirtual (this.panel1 , HollowNickel.Invoke ());
+			SingletonHolder0164.InvokeVirtual (this.panel1 , WhiteColorSource.Invoke ());
 			InstanceHolder0757.InvokeVirtual (ControlsAccessor.InvokeVirtual (this.panel1) , this.label1);
 			InstanceHolder0757.InvokeVirtual (ControlsAccessor.InvokeVirtual (this.panel1) , this.panel2);
 			InstanceHolder0757.InvokeVirtual (ControlsAccessor.InvokeVirtual (this.panel1) , this.roundedLabel2);
@@ -285,7 +285,7 @@ namespace FentaTec
 			ControlText.InvokeVirtual (this.label1 , ResourceStrings.GetString (51800));
 			Holder1234.InvokeVirtual (this.label1 , (ContentAlignment)EmbeddedResourceData.ReadInt32 (30604));
 			// panel2
-			SingletonHolder0164.InvokeVirtual (this.panel2 , HollowNickel.Invoke ());
+			SingletonHolder0164.InvokeVirtual (this.panel2 , WhiteColorSource.Invoke ());
 			InstanceHolder0757.InvokeVirtual (ControlsAccessor.InvokeVirtual (this.panel2) , this.label2);
 			InstanceHolder0757.InvokeVirtual (ControlsAccessor.InvokeVirtual (this.panel2) , this.label3);
 			InstanceHolder0757.InvokeVirtual (ControlsAccessor.InvokeVirtual (this.panel2) , this.roundedLabel1);
@@ -377,7 +377,7 @@ namespace FentaTec
 			SizeSetter.InvokeVirtual (this.MyRBSarsaris , new Size (EmbeddedResourceData.ReadInt32 (30888) , EmbeddedResourceData.ReadInt32 (30892)));
 			TabIndexSetter.InvokeVirtual (this.MyRBSarsaris , EmbeddedResourceData.ReadInt32 (30896));
 			ControlText.InvokeVirtual (this.MyRBSarsaris , ResourceStrings.GetString (54030));
-			JadeHolder.InvokeVirtual (this.MyRBSarsaris , EmbeddedResourceData.ReadInt32 (30900) != 0);
+			VisualStyleBackColorSetter.InvokeVirtual (this.MyRBSarsaris , EmbeddedResourceData.ReadInt32 (30900) != 0);
 			// MyTBcodeKala
 			SentinelSlot050.InvokeVirtual (this.MyTBcodeKala , EmbeddedResourceData.ReadInt32 (30904) != 0);
 			SingletonHolder111.InvokeVirtual (this.MyTBcodeKala , SingletonHolder1265.Invoke ());
@@ -391,7 +391,7 @@ namespace FentaTec
 			SingletonHolder0735.InvokeVirtual (this.MyTBcodeKala , new EventHandler (this.MyTBcodeKala_Enter));
 			// label4
 			InstanceHolder65.InvokeVirtual (this.label4 , EmbeddedResourceData.ReadInt32 (30936) != 0);
-			SingletonHolder0164.InvokeVirtual (this.label4 , HollowNickel.Invoke ());
+			SingletonHolder0164.InvokeVirtual (this.label4 , WhiteColorSource.Invoke ());
 			InstanceHolder0544.InvokeVirtual (this.label4 , SentinelSlot116.Invoke (ResourceStrings.GetString (9689) , EmbeddedResourceData.ReadSingle (30940) , (FontStyle)EmbeddedResourceData.ReadInt32 (30944) , (GraphicsUnit)EmbeddedResourceData.ReadInt32 (30948) , (byte)EmbeddedResourceData.ReadInt32 (30952)));
 			InstanceHolder0745.InvokeVirtual (this.label4 , InstanceHolder0226.Invoke ());
 			SingletonHolder0363.InvokeVirtual (this.label4 , new Point (EmbeddedResourceData.ReadInt32 (30956) , EmbeddedResourceData.ReadInt32 (30960)));
@@ -408,7 +408,7 @@ namespace FentaTec
 			SizeSetter.InvokeVirtual (this.MyRBMoaveds , new Size (EmbeddedResourceData.ReadInt32 (31012) , EmbeddedResourceData.ReadInt32 (31016)));
 			TabIndexSetter.InvokeVirtual (this.MyRBMoaveds , EmbeddedResourceData.ReadInt32 (31020));
 			ControlText.InvokeVirtual (this.MyRBMoaveds , ResourceStrings.GetString (54180));
-			JadeHolder.InvokeVirtual (this.MyRBMoaveds , EmbeddedResourceData.ReadInt32 (31024) != 0);
+			VisualStyleBackColorSetter.InvokeVirtual (this.MyRBMoaveds , EmbeddedResourceData.ReadInt32 (31024) != 0);
 			// MyRBMargin
 			SingletonHolder0164.InvokeVirtual (this.MyRBMargin , DefaultHolder067.Invoke (EmbeddedResourceData.ReadInt32 (31028) , EmbeddedResourceData.ReadInt32 (31032) , EmbeddedResourceData.ReadInt32 (31036)));
 			Sentinel15.InvokeVirtual (this.MyRBMargin , EmbeddedResourceData.ReadInt32 (31040) != 0);
@@ -420,7 +420,7 @@ namespace FentaTec
 			TabIndexSetter.InvokeVirtual (this.MyRBMargin , EmbeddedResourceData.ReadInt32 (31076));
 			Holder1374.InvokeVirtual (this.MyRBMargin , EmbeddedResourceData.ReadInt32 (31080) != 0);
 			ControlText.InvokeVirtual (this.MyRBMargin , ResourceStrings.GetString (54256));
-			JadeHolder.InvokeVirtual (this.MyRBMargin , EmbeddedResourceData.ReadInt32 (31084) != 0);
+			VisualStyleBackColorSetter.InvokeVirtual (this.MyRBMargin , EmbeddedResourceData.ReadInt32 (31084) != 0);
 			// comboBox1
 			SingletonHolder0494.InvokeVirtual (this.comboBox1 , (AutoCompleteMode)EmbeddedResourceData.ReadInt32 (31088));
 			Holder123.InvokeVirtual (this.comboBox1 , (AutoCompleteSource)EmbeddedResourceData.ReadInt32 (31092));
@@ -442,19 +442,19 @@ namespace FentaTec
 			InstanceHolder0714.InvokeVirtual (dataGridViewCellStyle1 , InstanceHolder0058.Invoke ());
 			InstanceHolder075.InvokeVirtual (this.dataGridView1 , dataGridViewCellStyle1);
 			InstanceHolder0768.InvokeVirtual (this.dataGridView1 , SingletonHolder1114.Invoke ());
-			VioletSentinel.InvokeVirtual (this.dataGridView1 , (BorderStyle)EmbeddedResourceData.ReadInt32 (31152));
+			GridBorderStyleSetter.InvokeVirtual (this.dataGridView1 , (BorderStyle)EmbeddedResourceData.ReadInt32 (31152));
 			Holder0792.InvokeVirtual (this.dataGridView1 , (DataGridViewCellBorderStyle)EmbeddedResourceData.ReadInt32 (31156));
 			HeaderBorderStyleSetter.InvokeVirtual (this.dataGridView1 , (DataGridViewHeaderBorderStyle)EmbeddedResourceData.ReadInt32 (31160));
 			CellAlignmentSetter.InvokeVirtual (dataGridViewCellStyle2 , (DataGridViewContentAlignment)EmbeddedResourceData.ReadInt32 (31164));
 			StyleBackColorSetter.InvokeVirtual (dataGridViewCellStyle2 , DefaultHolder067.Invoke (EmbeddedResourceData.ReadInt32 (31168) , EmbeddedResourceData.ReadInt32 (31172) , EmbeddedResourceData.ReadInt32 (31176)));
 			Holder1062.InvokeVirtual (dataGridViewCellStyle2 , SentinelSlot116.Invoke (ResourceStrings.GetString (9689) , EmbeddedResourceData.ReadSingle (31180) , (FontStyle)EmbeddedResourceData.ReadInt32 (31184) , (GraphicsUnit)EmbeddedResourceData.ReadInt32 (31188) , (byte)EmbeddedResourceData.ReadInt32 (31192)));
-			InstanceHolder76.InvokeVirtual (dataGridViewCellStyle2 , HollowNickel.Invoke ());
+			InstanceHolder76.InvokeVirtual (dataGridViewCellStyle2 , WhiteColorSource.Invoke ());
 			InstanceHolder1046.InvokeVirtual (dataGridViewCellStyle2 , InstanceHolder0247.Invoke ());
-			InstanceHolder0714.InvokeVirtual (dataGridViewCellStyle2 , AmberGarnet.Invoke ());
+			InstanceHolder0714.InvokeVirtual (dataGridViewCellStyle2 , HighlightTextColorSource.Invoke ());
 			Holder0822.InvokeVirtual (dataGridViewCellStyle2 , (DataGridViewTriState)EmbeddedResourceData.ReadInt32 (31196));
 			Holder1212.InvokeVirtual (this.dataGridView1 , dataGridViewCellStyle2);
 			InstanceHolder1273.InvokeVirtual (this.dataGridView1 , EmbeddedResourceData.ReadInt32 (31200));
-			DataGridViewColumnCollection gridColumns = OnyxHolder.InvokeVirtual (this.dataGridView1);
+			DataGridViewColumnCollection gridColumns = GridColumnsAccessor.InvokeVirtual (this.dataGridView1);
 			DataGridViewColumn[] newColumns = new DataGridViewColumn[EmbeddedResourceData.ReadInt32 (31204)];
 			newColumns[EmbeddedResourceData.ReadInt32 (31208)] = this.Column1;
 			newColumns[EmbeddedResourceData.ReadInt32 (31212)] = this.Column2;
@@ -470,15 +470,15 @@ namespace FentaTec
 			SingletonHolder052.InvokeVirtual (this.dataGridView1 , EmbeddedResourceData.ReadInt32 (31244) != 0);
 			InstanceHolder60.InvokeVirtual (this.dataGridView1 , SingletonHolder1114.Invoke ());
 			SingletonHolder0363.InvokeVirtual (this.dataGridView1 , new Point (EmbeddedResourceData.ReadInt32 (31248) , EmbeddedResourceData.ReadInt32 (31252)));
-			BirchGarnet.InvokeVirtual (this.dataGridView1 , EmbeddedResourceData.ReadInt32 (31256) != 0);
+			GridMultiSelectSetter.InvokeVirtual (this.dataGridView1 , EmbeddedResourceData.ReadInt32 (31256) != 0);
 			InstanceHolder044.InvokeVirtual (this.dataGridView1 , ResourceStrings.GetString (33733));
 			InstanceHolder0657.InvokeVirtual (this.dataGridView1 , EmbeddedResourceData.ReadInt32 (31260) != 0);
 			InstanceHolder1185.InvokeVirtual (this.dataGridView1 , EmbeddedResourceData.ReadInt32 (31264) != 0);
-			StyleBackColorSetter.InvokeVirtual (dataGridViewCellStyle3 , HollowNickel.Invoke ());
+			StyleBackColorSetter.InvokeVirtual (dataGridViewCellStyle3 , WhiteColorSource.Invoke ());
 			SingletonHolder1026.InvokeVirtual (this.dataGridView1 , dataGridViewCellStyle3);
 			CellAlignmentSetter.InvokeVirtual (InstanceHolder0444.InvokeVirtual (StaticHolder007.InvokeVirtual (this.dataGridView1)) , (DataGridViewContentAlignment)EmbeddedResourceData.ReadInt32 (31268));
 			InstanceHolder1046.InvokeVirtual (InstanceHolder0444.InvokeVirtual (StaticHolder007.InvokeVirtual (this.dataGridView1)) , DefaultHolder067.Invoke (EmbeddedResourceData.ReadInt32 (31272) , EmbeddedResourceData.ReadInt32 (31276) , EmbeddedResourceData.ReadInt32 (31280)));
-			InstanceHolder0714.InvokeVirtual (InstanceHolder0444.InvokeVirtual (StaticHolder007.InvokeVirtual (this.dataGridView1)) , HollowNickel.Invoke ());
+			InstanceHolder0714.InvokeVirtual (InstanceHolder0444.InvokeVirtual (StaticHolder007.InvokeVirtual (this.dataGridView1)) , WhiteColorSource.Invoke ());
 			Holder0022.InvokeVirtual (StaticHolder007.InvokeVirtual (this.dataGridView1) , EmbeddedResourceData.ReadInt32 (31284));
 			SingletonHolder0842.InvokeVirtual (this.dataGridView1 , (DataGridViewSelectionMode)EmbeddedResourceData.ReadInt32 (31288));
 			InstanceHolder1152.InvokeVirtual (this.dataGridView1 , EmbeddedResourceData.ReadInt32 (31292) != 0);
@@ -508,7 +508,7 @@ namespace FentaTec
 			SingletonHolder1216.InvokeVirtual (this.Column3 , EmbeddedResourceData.ReadInt32 (31356));
 			// Column4
 			InstanceHolder0297.InvokeVirtual (dataGridViewCellStyle5 , ResourceStrings.GetString (33965));
-			DolomiteHandle.InvokeVirtual (dataGridViewCellStyle5 , null);
+			NullValueSetter.InvokeVirtual (dataGridViewCellStyle5 , null);
 			Holder0483.InvokeVirtual (this.Column4 , dataGridViewCellStyle5);
 			FillWeightSetter.InvokeVirtual (this.Column4 , EmbeddedResourceData.ReadSingle (31360));
 			InstanceHolder0673.InvokeVirtual (this.Column4 , ResourceStrings.GetString (54330));
@@ -517,7 +517,7 @@ namespace FentaTec
 			SingletonHolder1216.InvokeVirtual (this.Column4 , EmbeddedResourceData.ReadInt32 (31368));
 			// Column5
 			InstanceHolder0297.InvokeVirtual (dataGridViewCellStyle6 , ResourceStrings.GetString (33965));
-			DolomiteHandle.InvokeVirtual (dataGridViewCellStyle6 , null);
+			NullValueSetter.InvokeVirtual (dataGridViewCellStyle6 , null);
 			Holder0483.InvokeVirtual (this.Column5 , dataGridViewCellStyle6);
 			FillWeightSetter.InvokeVirtual (this.Column5 , EmbeddedResourceData.ReadSingle (31372));
 			InstanceHolder0673.InvokeVirtual (this.Column5 , ResourceStrings.GetString (54347));
@@ -564,7 +564,7 @@ namespace FentaTec
 			ControlRefresher.InvokeVirtual (this.panel1);
 			InstanceHolder35.InvokeVirtual (this.panel2 , EmbeddedResourceData.ReadInt32 (31476) != 0);
 			ControlRefresher.InvokeVirtual (this.panel2);
-			JadeIsland.InvokeVirtual (this.dataGridView1);
+			EndInitCaller.InvokeVirtual (this.dataGridView1);
 			InstanceHolder35.Invoke (this , EmbeddedResourceData.ReadInt32 (31480) != 0);
 		}
 	}

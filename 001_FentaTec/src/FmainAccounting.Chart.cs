@@ -8,26 +8,26 @@ namespace FentaTec
     {
       // The panel is emptied before the new chart is built, so after the final add it holds only
       // this chart and repeated calls don't stack charts.
-      FernLantern.Invoke(ControlsAccessor.Invoke(chartPanel));
+      ControlsClearer.Invoke(ControlsAccessor.Invoke(chartPanel));
       var chart = ChartFactory.InvokeStatic();
       InstanceHolder1063.Invoke(chart, (System.Windows.Forms.DataVisualization.Charting.ChartColorPalette)EmbeddedResourceData.ReadInt32(118136));
-      HarborHandle.Invoke(Holder1052.Invoke(chart), (System.Windows.Forms.DataVisualization.Charting.BorderSkinStyle)EmbeddedResourceData.ReadInt32(118140));
+      BorderSkinStyleSetter.Invoke(Holder1052.Invoke(chart), (System.Windows.Forms.DataVisualization.Charting.BorderSkinStyle)EmbeddedResourceData.ReadInt32(118140));
       var chartArea = InstanceHolder108.InvokeStatic();
       InstanceHolder1019.Invoke(SingletonHolder1242.Invoke(chart), chartArea);
       var firstSeries = Holder0454.InvokeStatic();
       var secondSeries = Holder0454.InvokeStatic();
       // Both series must be in the chart's collection before the lookups by name below; a name
       // with no matching series makes those lookups fail.
-      InstanceHolder0162.Invoke(CedarHolder.Invoke(chart), firstSeries);
-      InstanceHolder0162.Invoke(CedarHolder.Invoke(chart), secondSeries);
-      HollowFalcon.Invoke(Holder108.Invoke(CedarHolder.Invoke(chart), ResourceStrings.Get(120654)), (System.Windows.Forms.DataVisualization.Charting.SeriesChartType)EmbeddedResourceData.ReadInt32(118144));
-      HollowFalcon.Invoke(Holder108.Invoke(CedarHolder.Invoke(chart), ResourceStrings.Get(120669)), (System.Windows.Forms.DataVisualization.Charting.SeriesChartType)EmbeddedResourceData.ReadInt32(118148));
-      Holder0764.Invoke(Holder108.Invoke(CedarHolder.Invoke(chart), ResourceStrings.Get(120654)), EmbeddedResourceData.ReadInt32(118152));
-      Holder0764.Invoke(Holder108.Invoke(CedarHolder.Invoke(chart), ResourceStrings.Get(120669)), EmbeddedResourceData.ReadInt32(118156));
-      SharedHolder100.Invoke(Holder108.Invoke(CedarHolder.Invoke(chart), ResourceStrings.Get(120654)), SingletonHolder0213.InvokeStatic());
-      SharedHolder100.Invoke(Holder108.Invoke(CedarHolder.Invoke(chart), ResourceStrings.Get(120669)), StaticHolder027.InvokeStatic());
-      SingletonHolder0304.Invoke(MapleSentinel.Invoke(Holder0393.Invoke(chartArea)), SingletonHolder1265.InvokeStatic());
-      SingletonHolder0304.Invoke(MapleSentinel.Invoke(SharedHolder126.Invoke(chartArea)), SingletonHolder1265.InvokeStatic());
+      InstanceHolder0162.Invoke(ChartSeriesAccessor.Invoke(chart), firstSeries);
+      InstanceHolder0162.Invoke(ChartSeriesAccessor.Invoke(chart), secondSeries);
+      SeriesChartTypeSetter.Invoke(Holder108.Invoke(ChartSeriesAccessor.Invoke(chart), ResourceStrings.Get(120654)), (System.Windows.Forms.DataVisualization.Charting.SeriesChartType)EmbeddedResourceData.ReadInt32(118144));
+      SeriesChartTypeSetter.Invoke(Holder108.Invoke(ChartSeriesAccessor.Invoke(chart), ResourceStrings.Get(120669)), (System.Windows.Forms.DataVisualization.Charting.SeriesChartType)EmbeddedResourceData.ReadInt32(118148));
+      Holder0764.Invoke(Holder108.Invoke(ChartSeriesAccessor.Invoke(chart), ResourceStrings.Get(120654)), EmbeddedResourceData.ReadInt32(118152));
+      Holder0764.Invoke(Holder108.Invoke(ChartSeriesAccessor.Invoke(chart), ResourceStrings.Get(120669)), EmbeddedResourceData.ReadInt32(118156));
+      SharedHolder100.Invoke(Holder108.Invoke(ChartSeriesAccessor.Invoke(chart), ResourceStrings.Get(120654)), SingletonHolder0213.InvokeStatic());
+      SharedHolder100.Invoke(Holder108.Invoke(ChartSeriesAccessor.Invoke(chart), ResourceStrings.Get(120669)), StaticHolder027.InvokeStatic());
+      SingletonHolder0304.Invoke(MajorGridAccessor.Invoke(Holder0393.Invoke(chartArea)), SingletonHolder1265.InvokeStatic());
+      SingletonHolder0304.Invoke(MajorGridAccessor.Invoke(SharedHolder126.Invoke(chartArea)), SingletonHolder1265.InvokeStatic());
       string balanceText = InstanceHolder0826.Invoke(balanceDisplay);
       string pointLabel, queryResult;
       string[] parts;
@@ -39,8 +39,8 @@ namespace FentaTec
       // field holds fewer parts than these indices need, this throws instead of drawing an empty
       // chart.
       parts = DefaultHolder024.InvokeStatic(balanceText, SingletonHolder0024.InvokeStatic(ref counter));
-      startText = BirchCedar.Invoke(parts[EmbeddedResourceData.ReadInt32(118164)]);
-      endText = BirchCedar.Invoke(parts[EmbeddedResourceData.ReadInt32(118168)]);
+      startText = ObjectStringConverter.Invoke(parts[EmbeddedResourceData.ReadInt32(118164)]);
+      endText = ObjectStringConverter.Invoke(parts[EmbeddedResourceData.ReadInt32(118168)]);
       // The period count is derived from the end and start texts together. If the count is zero or
       // negative, the loop body may never run and the chart is left without points.
       periodCount = DefaultHolder047.InvokeStatic(Formatter.InvokeStatic(endText, startText,
@@ -67,7 +67,7 @@ EmbeddedResourceData.ReadInt32(118172) != 0));
         keyParts[EmbeddedResourceData.ReadInt32(118204)] = period;
         key = StringJoiner.InvokeStatic(keyParts);
         // This sets the font again on every pass, so the last pass decides it.
-        Holder1082.Invoke(SentinelSlot056.Invoke(CedarHolder.Invoke(chart), EmbeddedResourceData.ReadInt32(118208)), SingletonHolder0524.InvokeStatic(ResourceStrings.Get(9689), EmbeddedResourceData.ReadSingle(118212), (System.Drawing.FontStyle)EmbeddedResourceData.ReadInt32(118216)));
+        Holder1082.Invoke(SentinelSlot056.Invoke(ChartSeriesAccessor.Invoke(chart), EmbeddedResourceData.ReadInt32(118208)), SingletonHolder0524.InvokeStatic(ResourceStrings.Get(9689), EmbeddedResourceData.ReadSingle(118212), (System.Drawing.FontStyle)EmbeddedResourceData.ReadInt32(118216)));
         pointLabel = SingletonHolder0722.Invoke(key, EmbeddedResourceData.ReadInt32(118220), EmbeddedResourceData.ReadInt32(118224));
         // Each period runs two lookups with the same key, one for each series. This keeps point
         // positions in the two series matched.
@@ -79,7 +79,7 @@ EmbeddedResourceData.ReadInt32(118172) != 0));
         // The label goes to a point of the first series found by position, index minus an offset.
         // This only lines up while exactly one point per pass is appended to that series, in loop
         // order. If the loop's start value changes, this offset must change with it.
-        SingletonHolder0822.Invoke(InstanceHolder0915.Invoke(InstanceHolder0168.Invoke(Holder108.Invoke(CedarHolder.Invoke(chart), ResourceStrings.Get(120654))), index - EmbeddedResourceData.ReadInt32(118236)), pointLabel);
+        SingletonHolder0822.Invoke(InstanceHolder0915.Invoke(InstanceHolder0168.Invoke(Holder108.Invoke(ChartSeriesAccessor.Invoke(chart), ResourceStrings.Get(120654))), index - EmbeddedResourceData.ReadInt32(118236)), pointLabel);
         queryResult = InstanceHolder88.InvokeStatic(StringFormatter.InvokeStatic(ResourceStrings.Get(120769), key, ResourceStrings.Get(12308)));
         var secondPoints = InstanceHolder0168.Invoke(secondSeries);
         var secondValues = new double[EmbeddedResourceData.ReadInt32(118240)];

@@ -239,7 +239,7 @@ namespace FentaTec
                 }
                 else if (reportType == ResourceStrings.Get(37747))
                 {
-                    AmberMeadow.Invoke(accountCode, MTB_FromDate.Text, MTB_ToDate.Text);
+                    PartyPaymentsPrinter.Invoke(accountCode, MTB_FromDate.Text, MTB_ToDate.Text);
                 }
             }
         }
@@ -544,9 +544,9 @@ namespace FentaTec
             dataGridViewCellStyle2.Alignment = (DataGridViewContentAlignment)EmbeddedResourceData.ReadInt32(32112);
             dataGridViewCellStyle2.BackColor = Color.FromArgb(EmbeddedResourceData.ReadInt32(32116), EmbeddedResourceData.ReadInt32(32120), EmbeddedResourceData.ReadInt32(32124));
             dataGridViewCellStyle2.Font = new Font(ResourceStrings.Get(9689), EmbeddedResourceData.ReadSingle(32128), (FontStyle)EmbeddedResourceData.ReadInt32(32132), (GraphicsUnit)EmbeddedResourceData.ReadInt32(32136), (byte)EmbeddedResourceData.ReadInt32(32140));
-            dataGridViewCellStyle2.ForeColor = HollowNickel.Invoke();
+            dataGridViewCellStyle2.ForeColor = WhiteColorSource.Invoke();
             dataGridViewCellStyle2.SelectionBackColor = InstanceHolder0247.Invoke();
-            dataGridViewCellStyle2.SelectionForeColor = AmberGarnet.Invoke();
+            dataGridViewCellStyle2.SelectionForeColor = HighlightTextColorSource.Invoke();
             dataGridViewCellStyle2.WrapMode = (DataGridViewTriState)EmbeddedResourceData.ReadInt32(32144);
             DGV.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
             DGV.ColumnHeadersHeight = EmbeddedResourceData.ReadInt32(32148);
@@ -573,7 +573,7 @@ namespace FentaTec
             DGV.Name = ResourceStrings.Get(33733);
             DGV.ReadOnly = EmbeddedResourceData.ReadInt32(32224) != 0;
             DGV.RowHeadersVisible = EmbeddedResourceData.ReadInt32(32228) != 0;
-            dataGridViewCellStyle3.BackColor = HollowNickel.Invoke();
+            dataGridViewCellStyle3.BackColor = WhiteColorSource.Invoke();
             DGV.RowsDefaultCellStyle = dataGridViewCellStyle3;
             DGV.RowTemplate.DefaultCellStyle.Alignment = (DataGridViewContentAlignment)EmbeddedResourceData.ReadInt32(32232);
             DGV.RowTemplate.DefaultCellStyle.SelectionBackColor = SingletonHolder1265.Invoke();
@@ -719,7 +719,7 @@ namespace FentaTec
             // 
             TB_Balance.Anchor = (AnchorStyles)EmbeddedResourceData.ReadInt32(32472);
             SentinelSlot050.Invoke(TB_Balance, EmbeddedResourceData.ReadInt32(32476) != 0);
-            TB_Balance.BackColor = HollowNickel.Invoke();
+            TB_Balance.BackColor = WhiteColorSource.Invoke();
             SingletonHolder111.Invoke(TB_Balance, SingletonHolder1265.Invoke());
             TB_Balance.BorderStyle = (BorderStyle)EmbeddedResourceData.ReadInt32(32480);
             TB_Balance.Font = new Font(ResourceStrings.Get(23169), EmbeddedResourceData.ReadSingle(32484));

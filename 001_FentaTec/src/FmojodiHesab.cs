@@ -68,17 +68,17 @@ namespace FentaTec
 
         private DataGridViewCell GridCell(int row, int column)
         {
-            return BirchSeal.Invoke(CellCollectionAccess.Invoke(InstanceHolder040.Invoke(Holder115.Invoke(dataGridView1), row)), column);
+            return CellAtIndex.Invoke(CellCollectionAccess.Invoke(InstanceHolder040.Invoke(Holder115.Invoke(dataGridView1), row)), column);
         }
 
         private string CellText(int row, int column)
         {
-            return BirchCedar.Invoke(CellStringConverter.Invoke(GridCell(row, column)));
+            return ObjectStringConverter.Invoke(CellStringConverter.Invoke(GridCell(row, column)));
         }
 
         private DataGridViewColumn GridColumn(int index)
         {
-            return SharedHolder049.Invoke(OnyxHolder.Invoke(dataGridView1), index);
+            return SharedHolder049.Invoke(GridColumnsAccessor.Invoke(dataGridView1), index);
         }
 
         /// <summary>
@@ -218,9 +218,9 @@ namespace FentaTec
                     NumberFormatInfo format;
                     // Takes one character of the stored balance text to test for a minus sign. If
                     // that text is empty, this call may throw.
-                    char firstChar = JadeJuniper.Invoke(rawValue, ReadInt32(23472));
+                    char firstChar = CharAtIndex.Invoke(rawValue, ReadInt32(23472));
                     double absolute;
-                    if (InstanceHolder0056.InvokeStatic(EmberSeal.InvokeStatic(ref firstChar), GetString(17968)))
+                    if (InstanceHolder0056.InvokeStatic(CharStringConverter.InvokeStatic(ref firstChar), GetString(17968)))
                     {
                         DataGridViewCell valueCell = GridCell(i, ReadInt32(23476));
                         absolute = InstanceHolder0572.InvokeStatic(InstanceHolder1154.InvokeStatic(CellText(i, ReadInt32(23480))));
@@ -257,8 +257,8 @@ namespace FentaTec
         {
             FitColumns();
             string[] values = Holder1113.InvokeStatic(DateProvider.InvokeStatic());
-            ControlText.Invoke(txtFromDate, BirchCedar.Invoke(values[ReadInt32(23524)]));
-            ControlText.Invoke(txtToDate, BirchCedar.Invoke(values[ReadInt32(23528)]));
+            ControlText.Invoke(txtFromDate, ObjectStringConverter.Invoke(values[ReadInt32(23524)]));
+            ControlText.Invoke(txtToDate, ObjectStringConverter.Invoke(values[ReadInt32(23528)]));
             SingletonHolder0942.InvokeStatic(GetString(45163), cmbAccount);
             try
             {
@@ -296,8 +296,8 @@ namespace FentaTec
         private void cmbAccount_Changed(object sender, EventArgs e)
         {
             string[] account = InstanceHolder0402.InvokeStatic(StringFormatter.InvokeStatic(GetString(45419), SqlText(InstanceHolder0826.Invoke(cmbAccount)), GetString(45506)));
-            aux_kala_name = BirchCedar.Invoke(account[ReadInt32(23580)]);
-            aux_gem = BirchCedar.Invoke(account[ReadInt32(23584)]);
+            aux_kala_name = ObjectStringConverter.Invoke(account[ReadInt32(23580)]);
+            aux_gem = ObjectStringConverter.Invoke(account[ReadInt32(23584)]);
             BringinQuery();
         }
 
@@ -388,7 +388,7 @@ namespace FentaTec
             DataGridViewCellStyle column4Style = CellStyleFactory.InvokeStatic();
             DataGridViewCellStyle column5Style = CellStyleFactory.InvokeStatic();
             panelHeader = InstanceHolder027.InvokeStatic();
-            label1 = UmberSentinel.InvokeStatic();
+            label1 = LabelFactory.InvokeStatic();
             dataGridView1 = SingletonHolder064.InvokeStatic();
             column1 = SingletonHolder114.InvokeStatic();
             column2 = SingletonHolder114.InvokeStatic();
@@ -398,21 +398,21 @@ namespace FentaTec
             column6 = SingletonHolder114.InvokeStatic();
             column7 = SingletonHolder114.InvokeStatic();
             column8 = SingletonHolder114.InvokeStatic();
-            label2 = UmberSentinel.InvokeStatic();
-            label3 = UmberSentinel.InvokeStatic();
+            label2 = LabelFactory.InvokeStatic();
+            label3 = LabelFactory.InvokeStatic();
             panelBottom = InstanceHolder027.InvokeStatic();
-            lblOpeningBalance = UmberSentinel.InvokeStatic();
+            lblOpeningBalance = LabelFactory.InvokeStatic();
             cmbAccount = new AppRuntime.ComboInput();
-            label4 = UmberSentinel.InvokeStatic();
+            label4 = LabelFactory.InvokeStatic();
             lblAccount = new AppRuntime.LabelText();
-            lblShow = UmberSentinel.InvokeStatic();
+            lblShow = LabelFactory.InvokeStatic();
             txtToDate = new AppRuntime.ActionPanel();
             txtFromDate = new AppRuntime.ActionPanel();
             panelTop = InstanceHolder027.InvokeStatic();
             lblFrom = new AppRuntime.LabelText();
             btnPrint = new AppRuntime.CheckOption();
             lblTo = new AppRuntime.LabelText();
-            lblTotals = UmberSentinel.InvokeStatic();
+            lblTotals = LabelFactory.InvokeStatic();
             InstanceHolder0993.Invoke(dataGridView1);
             InstanceHolder0545.Invoke(panelBottom);
             InstanceHolder0545.Invoke(panelTop);
@@ -420,7 +420,7 @@ namespace FentaTec
             // 
             // panelHeader
             // 
-            SingletonHolder0164.Invoke(panelHeader, HollowNickel.InvokeStatic());
+            SingletonHolder0164.Invoke(panelHeader, WhiteColorSource.InvokeStatic());
             InstanceHolder1045.Invoke(panelHeader, (DockStyle)ReadInt32(23648));
             SingletonHolder0363.Invoke(panelHeader, new Point(ReadInt32(23652), ReadInt32(23656)));
             InstanceHolder044.Invoke(panelHeader, GetString(25777));
@@ -446,19 +446,19 @@ namespace FentaTec
             BackColorSetter.Invoke(alternatingRowStyle, DefaultHolder067.InvokeStatic(ReadInt32(23728), ReadInt32(23732), ReadInt32(23736)));
             InstanceHolder075.Invoke(dataGridView1, alternatingRowStyle);
             InstanceHolder0768.Invoke(dataGridView1, SingletonHolder1114.InvokeStatic());
-            VioletSentinel.Invoke(dataGridView1, (BorderStyle)ReadInt32(23740));
+            GridBorderStyleSetter.Invoke(dataGridView1, (BorderStyle)ReadInt32(23740));
             Holder0792.Invoke(dataGridView1, (DataGridViewCellBorderStyle)ReadInt32(23744));
             HeaderBorderStyleSetter.Invoke(dataGridView1, (DataGridViewHeaderBorderStyle)ReadInt32(23748));
             CellAlignmentSetter.Invoke(headerStyle, (DataGridViewContentAlignment)ReadInt32(23752));
             BackColorSetter.Invoke(headerStyle, DefaultHolder067.InvokeStatic(ReadInt32(23756), ReadInt32(23760), ReadInt32(23764)));
             Holder1062.Invoke(headerStyle, SentinelSlot116.InvokeStatic(GetString(9689), ReadSingle(23768), (FontStyle)ReadInt32(23772), (GraphicsUnit)ReadInt32(23776), (byte)ReadInt32(23780)));
-            InstanceHolder76.Invoke(headerStyle, HollowNickel.InvokeStatic());
+            InstanceHolder76.Invoke(headerStyle, WhiteColorSource.InvokeStatic());
             InstanceHolder1046.Invoke(headerStyle, InstanceHolder0247.InvokeStatic());
-            InstanceHolder0714.Invoke(headerStyle, AmberGarnet.InvokeStatic());
+            InstanceHolder0714.Invoke(headerStyle, HighlightTextColorSource.InvokeStatic());
             Holder0822.Invoke(headerStyle, (DataGridViewTriState)ReadInt32(23784));
             Holder1212.Invoke(dataGridView1, headerStyle);
             InstanceHolder1273.Invoke(dataGridView1, ReadInt32(23788));
-            DataGridViewColumnCollection gridColumns = OnyxHolder.Invoke(dataGridView1);
+            DataGridViewColumnCollection gridColumns = GridColumnsAccessor.Invoke(dataGridView1);
             DataGridViewColumn[] newColumns = new DataGridViewColumn[ReadInt32(23792)];
             newColumns[ReadInt32(23796)] = column1;
             newColumns[ReadInt32(23800)] = column2;
@@ -474,12 +474,12 @@ namespace FentaTec
             Holder1062.Invoke(cellStyle, SentinelSlot116.InvokeStatic(GetString(9689), ReadSingle(23832), (FontStyle)ReadInt32(23836), (GraphicsUnit)ReadInt32(23840), (byte)ReadInt32(23844)));
             InstanceHolder76.Invoke(cellStyle, DefaultHolder035.InvokeStatic());
             InstanceHolder1046.Invoke(cellStyle, InstanceHolder0247.InvokeStatic());
-            InstanceHolder0714.Invoke(cellStyle, AmberGarnet.InvokeStatic());
+            InstanceHolder0714.Invoke(cellStyle, HighlightTextColorSource.InvokeStatic());
             Holder0822.Invoke(cellStyle, (DataGridViewTriState)ReadInt32(23848));
             Holder0704.Invoke(dataGridView1, cellStyle);
             InstanceHolder1045.Invoke(dataGridView1, (DockStyle)ReadInt32(23852));
             SingletonHolder052.Invoke(dataGridView1, ReadInt32(23856) != 0);
-            InstanceHolder60.Invoke(dataGridView1, BirchTag.InvokeStatic());
+            InstanceHolder60.Invoke(dataGridView1, SilverColorSource.InvokeStatic());
             SingletonHolder0363.Invoke(dataGridView1, new Point(ReadInt32(23860), ReadInt32(23864)));
             InstanceHolder044.Invoke(dataGridView1, GetString(42328));
             InstanceHolder0657.Invoke(dataGridView1, ReadInt32(23868) != 0);
@@ -488,11 +488,11 @@ namespace FentaTec
             Holder1062.Invoke(rowHeaderStyle, SentinelSlot116.InvokeStatic(GetString(9689), ReadSingle(23876), (FontStyle)ReadInt32(23880), (GraphicsUnit)ReadInt32(23884), (byte)ReadInt32(23888)));
             InstanceHolder76.Invoke(rowHeaderStyle, SingletonHolder0542.InvokeStatic());
             InstanceHolder1046.Invoke(rowHeaderStyle, InstanceHolder0247.InvokeStatic());
-            InstanceHolder0714.Invoke(rowHeaderStyle, AmberGarnet.InvokeStatic());
+            InstanceHolder0714.Invoke(rowHeaderStyle, HighlightTextColorSource.InvokeStatic());
             Holder0822.Invoke(rowHeaderStyle, (DataGridViewTriState)ReadInt32(23892));
             RowHeadersStyleSetter.Invoke(dataGridView1, rowHeaderStyle);
             InstanceHolder1185.Invoke(dataGridView1, ReadInt32(23896) != 0);
-            OasisHandle.Invoke(dataGridView1, ReadInt32(23900));
+            RowHeadersWidthSetter.Invoke(dataGridView1, ReadInt32(23900));
             CellAlignmentSetter.Invoke(rowStyle, (DataGridViewContentAlignment)ReadInt32(23904));
             SingletonHolder1026.Invoke(dataGridView1, rowStyle);
             InstanceHolder1046.Invoke(InstanceHolder0444.Invoke(StaticHolder007.Invoke(dataGridView1)), DefaultHolder067.InvokeStatic(ReadInt32(23908), ReadInt32(23912), ReadInt32(23916)));
@@ -596,7 +596,7 @@ namespace FentaTec
             // 
             // panelBottom
             // 
-            SingletonHolder0164.Invoke(panelBottom, HollowNickel.InvokeStatic());
+            SingletonHolder0164.Invoke(panelBottom, WhiteColorSource.InvokeStatic());
             InstanceHolder0757.Invoke(ControlsAccessor.Invoke(panelBottom), lblOpeningBalance);
             InstanceHolder0757.Invoke(ControlsAccessor.Invoke(panelBottom), cmbAccount);
             InstanceHolder0757.Invoke(ControlsAccessor.Invoke(panelBottom), label4);
@@ -779,7 +779,7 @@ namespace FentaTec
             ControlBinder.Invoke(ControlsAccessor.InvokeStatic(this), panelBottom, ReadInt32(24624));
             ControlBinder.Invoke(ControlsAccessor.InvokeStatic(this), panelTop, ReadInt32(24628));
             ControlBinder.Invoke(ControlsAccessor.InvokeStatic(this), dataGridView1, ReadInt32(24632));
-            JadeIsland.Invoke(dataGridView1);
+            EndInitCaller.Invoke(dataGridView1);
             InstanceHolder35.Invoke(panelBottom, ReadInt32(24636) != 0);
             ControlRefresher.Invoke(panelBottom);
             InstanceHolder35.Invoke(panelTop, ReadInt32(24640) != 0);

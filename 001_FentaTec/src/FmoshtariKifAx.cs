@@ -35,19 +35,19 @@ namespace FentaTec
                 InstanceHolder0855.Invoke(btn_Edit, EmbeddedResourceData.ReadInt32(106304) != 0);
                 InstanceHolder0855.Invoke(btn_Delete, EmbeddedResourceData.ReadInt32(106308) != 0);
                 string[] idRecord_Ar = InstanceHolder0402.Run(ResourceStrings.GetString(112068) + IDrecord1);
-                string subj = BirchCedar.Invoke(idRecord_Ar[EmbeddedResourceData.ReadInt32(106312)]);
+                string subj = ObjectStringConverter.Invoke(idRecord_Ar[EmbeddedResourceData.ReadInt32(106312)]);
                 if (subj == ResourceStrings.GetString(4497))
                     cmb_subj.SelectedIndex = EmbeddedResourceData.ReadInt32(106316);
                 else
                     cmb_subj.SelectedItem = subj;
-                txt_Name.Text = BirchCedar.Invoke(idRecord_Ar[EmbeddedResourceData.ReadInt32(106320)]);
-                txt_Fam.Text = BirchCedar.Invoke(idRecord_Ar[EmbeddedResourceData.ReadInt32(106324)]);
-                txt_Code.Text = BirchCedar.Invoke(idRecord_Ar[EmbeddedResourceData.ReadInt32(106328)]);
-                txt_Father.Text = BirchCedar.Invoke(idRecord_Ar[EmbeddedResourceData.ReadInt32(106332)]);
-                txt_Address.Text = BirchCedar.Invoke(idRecord_Ar[EmbeddedResourceData.ReadInt32(106336)]);
-                txt_Moh.Text = BirchCedar.Invoke(idRecord_Ar[EmbeddedResourceData.ReadInt32(106340)]);
-                txt_Time.Text = BirchCedar.Invoke(idRecord_Ar[EmbeddedResourceData.ReadInt32(106344)]);
-                string amount = BirchCedar.Invoke(idRecord_Ar[EmbeddedResourceData.ReadInt32(106348)]);
+                txt_Name.Text = ObjectStringConverter.Invoke(idRecord_Ar[EmbeddedResourceData.ReadInt32(106320)]);
+                txt_Fam.Text = ObjectStringConverter.Invoke(idRecord_Ar[EmbeddedResourceData.ReadInt32(106324)]);
+                txt_Code.Text = ObjectStringConverter.Invoke(idRecord_Ar[EmbeddedResourceData.ReadInt32(106328)]);
+                txt_Father.Text = ObjectStringConverter.Invoke(idRecord_Ar[EmbeddedResourceData.ReadInt32(106332)]);
+                txt_Address.Text = ObjectStringConverter.Invoke(idRecord_Ar[EmbeddedResourceData.ReadInt32(106336)]);
+                txt_Moh.Text = ObjectStringConverter.Invoke(idRecord_Ar[EmbeddedResourceData.ReadInt32(106340)]);
+                txt_Time.Text = ObjectStringConverter.Invoke(idRecord_Ar[EmbeddedResourceData.ReadInt32(106344)]);
+                string amount = ObjectStringConverter.Invoke(idRecord_Ar[EmbeddedResourceData.ReadInt32(106348)]);
                 if ((InstanceHolder1154.Run(amount) >= EmbeddedResourceData.ReadDouble(106352) ? 0 : 1) == EmbeddedResourceData.ReadInt32(106360))
                 {
                     txt_bestankar.Text = amount;
@@ -58,7 +58,7 @@ namespace FentaTec
                     txt_bestankar.Text = amount.Replace(ResourceStrings.GetString(17968), "");
                     cmb_Type.SelectedItem = ResourceStrings.GetString(17695);
                 }
-                txt_date.Text = BirchCedar.Invoke(idRecord_Ar[EmbeddedResourceData.ReadInt32(106364)]);
+                txt_date.Text = ObjectStringConverter.Invoke(idRecord_Ar[EmbeddedResourceData.ReadInt32(106364)]);
             }
         }
 
@@ -66,7 +66,7 @@ namespace FentaTec
         {
             if (txt_bestankar.Text == "") txt_bestankar.Text = ResourceStrings.GetString(4497);
             string sign = "";
-            if (BirchCedar.Invoke(cmb_Type.SelectedItem) == ResourceStrings.GetString(17695)) sign = ResourceStrings.GetString(17968);
+            if (ObjectStringConverter.Invoke(cmb_Type.SelectedItem) == ResourceStrings.GetString(17695)) sign = ResourceStrings.GetString(17968);
             SentinelSlot019.Invoke(DataStore.MyDictionary);
             DictionaryWriter.Invoke(DataStore.MyDictionary, ResourceStrings.GetString(18498), txt_Name.Text);
             DictionaryWriter.Invoke(DataStore.MyDictionary, ResourceStrings.GetString(111435), txt_Fam.Text);

@@ -84,7 +84,7 @@ namespace FentaTec
             // never before it.
             this.InitializeComponent();
             FormStyleFlagSetter.Invoke(this, EmbeddedResourceData.ReadInt32(122512) != 0);
-            BirchToken.Call(this, ((System.Windows.Forms.ControlStyles)(EmbeddedResourceData.ReadInt32(122516))), EmbeddedResourceData.ReadInt32(122520) != 0);
+            ControlStyleSetter.Call(this, ((System.Windows.Forms.ControlStyles)(EmbeddedResourceData.ReadInt32(122516))), EmbeddedResourceData.ReadInt32(122520) != 0);
             this.ResizeDayColumns();
             // Column width is stored in Cvariables, presumably so day cells built elsewhere can
             // size themselves to match; it is read here, after the columns have been resized.
@@ -145,7 +145,7 @@ namespace FentaTec
             StyledComboBox yearCombo;
             yearCombo = this.cmbYear;
             int year;
-            year = DuneAnchor.Invoke(this.persianCalendar, SingletonHolder0214.Call());
+            year = PersianYearGetter.Invoke(this.persianCalendar, SingletonHolder0214.Call());
             ControlText.Invoke(yearCombo, SingletonHolder0024.Call(ref year));
             // This call also sets layoutReady as a side effect, which lets later Resize events
             // rearrange the grid.
@@ -421,7 +421,7 @@ namespace FentaTec
                                 }
                                 else
                                 {
-                                    day._monasebat = BirchCedar.Invoke(dayInfo[EmbeddedResourceData.ReadInt32(121576)]);
+                                    day._monasebat = ObjectStringConverter.Invoke(dayInfo[EmbeddedResourceData.ReadInt32(121576)]);
                                 }
                                 if ((dayInfo[EmbeddedResourceData.ReadInt32(121580)] == null))
                                 {
@@ -431,7 +431,7 @@ namespace FentaTec
                                 }
                                 else
                                 {
-                                    day._tatil = BirchCedar.Invoke(dayInfo[EmbeddedResourceData.ReadInt32(121584)]);
+                                    day._tatil = ObjectStringConverter.Invoke(dayInfo[EmbeddedResourceData.ReadInt32(121584)]);
                                 }
                             }
                         }
@@ -540,13 +540,13 @@ namespace FentaTec
             this.pnlColumn2 = InstanceHolder027.Call();
             this.pnlColumn1 = InstanceHolder027.Call();
             this.pnlWeekDays = InstanceHolder027.Call();
-            this.lblDay1 = UmberSentinel.Call();
-            this.lblDay2 = UmberSentinel.Call();
-            this.lblDay3 = UmberSentinel.Call();
-            this.lblDay4 = UmberSentinel.Call();
-            this.lblDay5 = UmberSentinel.Call();
-            this.lblDay6 = UmberSentinel.Call();
-            this.lblDay7 = UmberSentinel.Call();
+            this.lblDay1 = LabelFactory.Call();
+            this.lblDay2 = LabelFactory.Call();
+            this.lblDay3 = LabelFactory.Call();
+            this.lblDay4 = LabelFactory.Call();
+            this.lblDay5 = LabelFactory.Call();
+            this.lblDay6 = LabelFactory.Call();
+            this.lblDay7 = LabelFactory.Call();
             InstanceHolder0545.Invoke(this.pnlHeader);
             InstanceHolder0545.Invoke(this.pnlDays);
             InstanceHolder0545.Invoke(this.pnlWeekDays);
@@ -656,43 +656,43 @@ namespace FentaTec
             InstanceHolder044.Invoke(this.pnlDays, ResourceStrings.Get(125938));
             SizeSetter.Invoke(this.pnlDays, new System.Drawing.Size(EmbeddedResourceData.ReadInt32(121948), EmbeddedResourceData.ReadInt32(121952)));
             TabIndexSetter.Invoke(this.pnlDays, EmbeddedResourceData.ReadInt32(121956));
-            SingletonHolder0164.Invoke(this.pnlColumn7, HollowNickel.Call());
+            SingletonHolder0164.Invoke(this.pnlColumn7, WhiteColorSource.Call());
             InstanceHolder1045.Invoke(this.pnlColumn7, ((System.Windows.Forms.DockStyle)(EmbeddedResourceData.ReadInt32(121960))));
             SingletonHolder0363.Invoke(this.pnlColumn7, new System.Drawing.Point(EmbeddedResourceData.ReadInt32(121964), EmbeddedResourceData.ReadInt32(121968)));
             InstanceHolder044.Invoke(this.pnlColumn7, ResourceStrings.Get(125951));
             SizeSetter.Invoke(this.pnlColumn7, new System.Drawing.Size(EmbeddedResourceData.ReadInt32(121972), EmbeddedResourceData.ReadInt32(121976)));
             TabIndexSetter.Invoke(this.pnlColumn7, EmbeddedResourceData.ReadInt32(121980));
-            SingletonHolder0164.Invoke(this.pnlColumn6, HollowNickel.Call());
+            SingletonHolder0164.Invoke(this.pnlColumn6, WhiteColorSource.Call());
             InstanceHolder1045.Invoke(this.pnlColumn6, ((System.Windows.Forms.DockStyle)(EmbeddedResourceData.ReadInt32(121984))));
             SingletonHolder0363.Invoke(this.pnlColumn6, new System.Drawing.Point(EmbeddedResourceData.ReadInt32(121988), EmbeddedResourceData.ReadInt32(121992)));
             InstanceHolder044.Invoke(this.pnlColumn6, ResourceStrings.Get(125964));
             SizeSetter.Invoke(this.pnlColumn6, new System.Drawing.Size(EmbeddedResourceData.ReadInt32(121996), EmbeddedResourceData.ReadInt32(122000)));
             TabIndexSetter.Invoke(this.pnlColumn6, EmbeddedResourceData.ReadInt32(122004));
-            SingletonHolder0164.Invoke(this.pnlColumn5, HollowNickel.Call());
+            SingletonHolder0164.Invoke(this.pnlColumn5, WhiteColorSource.Call());
             InstanceHolder1045.Invoke(this.pnlColumn5, ((System.Windows.Forms.DockStyle)(EmbeddedResourceData.ReadInt32(122008))));
             SingletonHolder0363.Invoke(this.pnlColumn5, new System.Drawing.Point(EmbeddedResourceData.ReadInt32(122012), EmbeddedResourceData.ReadInt32(122016)));
             InstanceHolder044.Invoke(this.pnlColumn5, ResourceStrings.Get(125981));
             SizeSetter.Invoke(this.pnlColumn5, new System.Drawing.Size(EmbeddedResourceData.ReadInt32(122020), EmbeddedResourceData.ReadInt32(122024)));
             TabIndexSetter.Invoke(this.pnlColumn5, EmbeddedResourceData.ReadInt32(122028));
-            SingletonHolder0164.Invoke(this.pnlColumn4, HollowNickel.Call());
+            SingletonHolder0164.Invoke(this.pnlColumn4, WhiteColorSource.Call());
             InstanceHolder1045.Invoke(this.pnlColumn4, ((System.Windows.Forms.DockStyle)(EmbeddedResourceData.ReadInt32(122032))));
             SingletonHolder0363.Invoke(this.pnlColumn4, new System.Drawing.Point(EmbeddedResourceData.ReadInt32(122036), EmbeddedResourceData.ReadInt32(122040)));
             InstanceHolder044.Invoke(this.pnlColumn4, ResourceStrings.Get(125998));
             SizeSetter.Invoke(this.pnlColumn4, new System.Drawing.Size(EmbeddedResourceData.ReadInt32(122044), EmbeddedResourceData.ReadInt32(122048)));
             TabIndexSetter.Invoke(this.pnlColumn4, EmbeddedResourceData.ReadInt32(122052));
-            SingletonHolder0164.Invoke(this.pnlColumn3, HollowNickel.Call());
+            SingletonHolder0164.Invoke(this.pnlColumn3, WhiteColorSource.Call());
             InstanceHolder1045.Invoke(this.pnlColumn3, ((System.Windows.Forms.DockStyle)(EmbeddedResourceData.ReadInt32(122056))));
             SingletonHolder0363.Invoke(this.pnlColumn3, new System.Drawing.Point(EmbeddedResourceData.ReadInt32(122060), EmbeddedResourceData.ReadInt32(122064)));
             InstanceHolder044.Invoke(this.pnlColumn3, ResourceStrings.Get(126015));
             SizeSetter.Invoke(this.pnlColumn3, new System.Drawing.Size(EmbeddedResourceData.ReadInt32(122068), EmbeddedResourceData.ReadInt32(122072)));
             TabIndexSetter.Invoke(this.pnlColumn3, EmbeddedResourceData.ReadInt32(122076));
-            SingletonHolder0164.Invoke(this.pnlColumn2, HollowNickel.Call());
+            SingletonHolder0164.Invoke(this.pnlColumn2, WhiteColorSource.Call());
             InstanceHolder1045.Invoke(this.pnlColumn2, ((System.Windows.Forms.DockStyle)(EmbeddedResourceData.ReadInt32(122080))));
             SingletonHolder0363.Invoke(this.pnlColumn2, new System.Drawing.Point(EmbeddedResourceData.ReadInt32(122084), EmbeddedResourceData.ReadInt32(122088)));
             InstanceHolder044.Invoke(this.pnlColumn2, ResourceStrings.Get(126032));
             SizeSetter.Invoke(this.pnlColumn2, new System.Drawing.Size(EmbeddedResourceData.ReadInt32(122092), EmbeddedResourceData.ReadInt32(122096)));
             TabIndexSetter.Invoke(this.pnlColumn2, EmbeddedResourceData.ReadInt32(122100));
-            SingletonHolder0164.Invoke(this.pnlColumn1, HollowNickel.Call());
+            SingletonHolder0164.Invoke(this.pnlColumn1, WhiteColorSource.Call());
             InstanceHolder1045.Invoke(this.pnlColumn1, ((System.Windows.Forms.DockStyle)(EmbeddedResourceData.ReadInt32(122104))));
             SingletonHolder0363.Invoke(this.pnlColumn1, new System.Drawing.Point(EmbeddedResourceData.ReadInt32(122108), EmbeddedResourceData.ReadInt32(122112)));
             InstanceHolder044.Invoke(this.pnlColumn1, ResourceStrings.Get(126049));
@@ -769,7 +769,7 @@ namespace FentaTec
             Holder1234.Invoke(this.lblDay7, ((System.Drawing.ContentAlignment)(EmbeddedResourceData.ReadInt32(122456))));
             SingletonHolder135.Call(this, new System.Drawing.SizeF(EmbeddedResourceData.ReadSingle(122460), EmbeddedResourceData.ReadSingle(122464)));
             Holder1154.Call(this, ((System.Windows.Forms.AutoScaleMode)(EmbeddedResourceData.ReadInt32(122468))));
-            SingletonHolder0164.Invoke(this, HollowNickel.Call());
+            SingletonHolder0164.Invoke(this, WhiteColorSource.Call());
             DefaultHolder101.Call(this, new System.Drawing.Size(EmbeddedResourceData.ReadInt32(122472), EmbeddedResourceData.ReadInt32(122476)));
             InstanceHolder0757.Invoke(ControlsAccessor.Call(this), this.pnlDays);
             InstanceHolder0757.Invoke(ControlsAccessor.Call(this), this.pnlHeader);

@@ -61,22 +61,22 @@ namespace FentaTec
             // so dates the user typed do not survive leaving and returning to the form.
             SetColumnWidths();
             string[] dates = Holder1113.Invoke(DateProvider.Invoke());
-            ControlText.Apply(maskedTextBoxFromDate, BirchCedar.Apply(dates[EmbeddedResourceData.ReadInt32(76208)]));
-            ControlText.Apply(maskedTextBoxToDate, BirchCedar.Apply(dates[EmbeddedResourceData.ReadInt32(76212)]));
+            ControlText.Apply(maskedTextBoxFromDate, ObjectStringConverter.Apply(dates[EmbeddedResourceData.ReadInt32(76208)]));
+            ControlText.Apply(maskedTextBoxToDate, ObjectStringConverter.Apply(dates[EmbeddedResourceData.ReadInt32(76212)]));
             SetAllControl();
         }
 
         private void SetColumnWidths()
         {
-            SingletonHolder1216.Apply(SharedHolder049.Apply(OnyxHolder.Apply(dg1), EmbeddedResourceData.ReadInt32(76216)), EmbeddedResourceData.ReadInt32(76220));
-            SingletonHolder1216.Apply(SharedHolder049.Apply(OnyxHolder.Apply(dg1), EmbeddedResourceData.ReadInt32(76224)), EmbeddedResourceData.ReadInt32(76228));
-            SingletonHolder1216.Apply(SharedHolder049.Apply(OnyxHolder.Apply(dg1), EmbeddedResourceData.ReadInt32(76232)), EmbeddedResourceData.ReadInt32(76236));
-            SingletonHolder1216.Apply(SharedHolder049.Apply(OnyxHolder.Apply(dg1), EmbeddedResourceData.ReadInt32(76240)), EmbeddedResourceData.ReadInt32(76244));
-            SingletonHolder1216.Apply(SharedHolder049.Apply(OnyxHolder.Apply(dg1), EmbeddedResourceData.ReadInt32(76248)), EmbeddedResourceData.ReadInt32(76252));
+            SingletonHolder1216.Apply(SharedHolder049.Apply(GridColumnsAccessor.Apply(dg1), EmbeddedResourceData.ReadInt32(76216)), EmbeddedResourceData.ReadInt32(76220));
+            SingletonHolder1216.Apply(SharedHolder049.Apply(GridColumnsAccessor.Apply(dg1), EmbeddedResourceData.ReadInt32(76224)), EmbeddedResourceData.ReadInt32(76228));
+            SingletonHolder1216.Apply(SharedHolder049.Apply(GridColumnsAccessor.Apply(dg1), EmbeddedResourceData.ReadInt32(76232)), EmbeddedResourceData.ReadInt32(76236));
+            SingletonHolder1216.Apply(SharedHolder049.Apply(GridColumnsAccessor.Apply(dg1), EmbeddedResourceData.ReadInt32(76240)), EmbeddedResourceData.ReadInt32(76244));
+            SingletonHolder1216.Apply(SharedHolder049.Apply(GridColumnsAccessor.Apply(dg1), EmbeddedResourceData.ReadInt32(76248)), EmbeddedResourceData.ReadInt32(76252));
             // The last column gets whatever width is left: the grid width minus two fixed amounts.
             // If the grid is narrower than those amounts, the result can be zero or negative.
             int width = SingletonHolder10.Apply(dg1) - EmbeddedResourceData.ReadInt32(76256) - EmbeddedResourceData.ReadInt32(76260);
-            SingletonHolder1216.Apply(SharedHolder049.Apply(OnyxHolder.Apply(dg1), EmbeddedResourceData.ReadInt32(76264)), width);
+            SingletonHolder1216.Apply(SharedHolder049.Apply(GridColumnsAccessor.Apply(dg1), EmbeddedResourceData.ReadInt32(76264)), width);
         }
 
         private void MyPictureBox3OnPaint(object e, PaintEventArgs pe)
@@ -110,7 +110,7 @@ namespace FentaTec
             {
                 // Every row's cell in one column is parsed and added. A cell that cannot be parsed
                 // ends the total for this call.
-                total += InstanceHolder1154.Invoke(BirchCedar.Apply(CellStringConverter.Apply(BirchSeal.Apply(CellCollectionAccess.Apply(InstanceHolder040.Apply(Holder115.Apply(dg1), i)), EmbeddedResourceData.ReadInt32(76308)))));
+                total += InstanceHolder1154.Invoke(ObjectStringConverter.Apply(CellStringConverter.Apply(CellAtIndex.Apply(CellCollectionAccess.Apply(InstanceHolder040.Apply(Holder115.Apply(dg1), i)), EmbeddedResourceData.ReadInt32(76308)))));
             }
             ControlText.Apply(textBoxTotal, DoubleFormatter.Invoke(ref total));
             InstanceHolder0873.Apply(dg1);
@@ -132,7 +132,7 @@ namespace FentaTec
         {
             try
             {
-                string string_ = BirchCedar.Apply(CellStringConverter.Apply(BirchSeal.Apply(CellCollectionAccess.Apply(SingletonHolder040.Apply(dg1)), EmbeddedResourceData.ReadInt32(76316))));
+                string string_ = ObjectStringConverter.Apply(CellStringConverter.Apply(CellAtIndex.Apply(CellCollectionAccess.Apply(SingletonHolder040.Apply(dg1)), EmbeddedResourceData.ReadInt32(76316))));
                 // The shared dictionary is cleared first so parameters left by other screens are
                 // not sent with this call.
                 SentinelSlot019.Apply(DataStore.MyDictionary);
@@ -173,7 +173,7 @@ namespace FentaTec
                 // the dialog returns.
                 FBlakUi fblakUi = InstanceHolder1435.Invoke();
                 SingletonHolder4.Apply(fblakUi);
-                string text = BirchCedar.Apply(CellStringConverter.Apply(BirchSeal.Apply(CellCollectionAccess.Apply(SingletonHolder040.Apply(dg1)), EmbeddedResourceData.ReadInt32(76324))));
+                string text = ObjectStringConverter.Apply(CellStringConverter.Apply(CellAtIndex.Apply(CellCollectionAccess.Apply(SingletonHolder040.Apply(dg1)), EmbeddedResourceData.ReadInt32(76324))));
                 DialogResult n = DefaultHolder012.Invoke(LocalMarker36.Invoke(text));
                 FormCloser.Apply(fblakUi);
             }
@@ -233,7 +233,7 @@ namespace FentaTec
             panelHead = InstanceHolder027.Invoke();
             textBoxTotal = new NumericTextBox();
             buttonSave = new RoundedLabel();
-            labelHead = UmberSentinel.Invoke();
+            labelHead = LabelFactory.Invoke();
             maskedTextBoxFromDate = new TimeMaskedTextBox();
             dg1 = SingletonHolder064.Invoke();
             panelTools = InstanceHolder027.Invoke();
@@ -253,7 +253,7 @@ namespace FentaTec
             InstanceHolder0993.Apply(dg1);
             InstanceHolder0545.Apply(panelTools);
             InstanceHolder0545.Invoke(this);
-            SingletonHolder0164.Apply(panelHead, HollowNickel.Invoke());
+            SingletonHolder0164.Apply(panelHead, WhiteColorSource.Invoke());
             InstanceHolder0757.Apply(ControlsAccessor.Apply(panelHead), textBoxTotal);
             InstanceHolder0757.Apply(ControlsAccessor.Apply(panelHead), buttonSave);
             InstanceHolder0757.Apply(ControlsAccessor.Apply(panelHead), labelHead);
@@ -264,7 +264,7 @@ namespace FentaTec
             TabIndexSetter.Apply(panelHead, EmbeddedResourceData.ReadInt32(76352));
             InstanceHolder139.Apply(panelHead, new PaintEventHandler(MyPictureBox3OnPaint));
             SentinelSlot050.Apply(textBoxTotal, EmbeddedResourceData.ReadInt32(76356) != 0);
-            SingletonHolder0164.Apply(textBoxTotal, HollowNickel.Invoke());
+            SingletonHolder0164.Apply(textBoxTotal, WhiteColorSource.Invoke());
             SingletonHolder111.Apply(textBoxTotal, SingletonHolder1265.Invoke());
             InstanceHolder1249.Apply(textBoxTotal, (BorderStyle)EmbeddedResourceData.ReadInt32(76360));
             InstanceHolder0347.Apply(textBoxTotal, EmbeddedResourceData.ReadInt32(76364) != 0);
@@ -295,9 +295,9 @@ namespace FentaTec
             Holder1234.Apply(buttonSave, (ContentAlignment)EmbeddedResourceData.ReadInt32(76448));
             SentinelSlot138.Apply(buttonSave, new EventHandler(buttonSave_Click));
             InstanceHolder65.Apply(labelHead, EmbeddedResourceData.ReadInt32(76452) != 0);
-            SingletonHolder0164.Apply(labelHead, HollowNickel.Invoke());
+            SingletonHolder0164.Apply(labelHead, WhiteColorSource.Invoke());
             InstanceHolder0544.Apply(labelHead, SentinelSlot116.Invoke(ResourceStrings.Get(9689), EmbeddedResourceData.ReadSingle(76456), (FontStyle)EmbeddedResourceData.ReadInt32(76460), (GraphicsUnit)EmbeddedResourceData.ReadInt32(76464), (byte)EmbeddedResourceData.ReadInt32(76468)));
-            InstanceHolder0745.Apply(labelHead, JadeKestrel.Invoke());
+            InstanceHolder0745.Apply(labelHead, BlackColorSource.Invoke());
             SingletonHolder0363.Apply(labelHead, new Point(EmbeddedResourceData.ReadInt32(76472), EmbeddedResourceData.ReadInt32(76476)));
             InstanceHolder044.Apply(labelHead, ResourceStrings.Get(33591));
             SizeSetter.Apply(labelHead, new Size(EmbeddedResourceData.ReadInt32(76480), EmbeddedResourceData.ReadInt32(76484)));
@@ -321,19 +321,19 @@ namespace FentaTec
             InstanceHolder0714.Apply(dataGridViewCellStyle, InstanceHolder0058.Invoke());
             InstanceHolder075.Apply(dg1, dataGridViewCellStyle);
             InstanceHolder0768.Apply(dg1, SingletonHolder1114.Invoke());
-            VioletSentinel.Apply(dg1, (BorderStyle)EmbeddedResourceData.ReadInt32(76552));
+            GridBorderStyleSetter.Apply(dg1, (BorderStyle)EmbeddedResourceData.ReadInt32(76552));
             Holder0792.Apply(dg1, (DataGridViewCellBorderStyle)EmbeddedResourceData.ReadInt32(76556));
             HeaderBorderStyleSetter.Apply(dg1, (DataGridViewHeaderBorderStyle)EmbeddedResourceData.ReadInt32(76560));
             CellAlignmentSetter.Apply(dataGridViewCellStyle2, (DataGridViewContentAlignment)EmbeddedResourceData.ReadInt32(76564));
             CellBackColorSetter.Apply(dataGridViewCellStyle2, DefaultHolder067.Invoke(EmbeddedResourceData.ReadInt32(76568), EmbeddedResourceData.ReadInt32(76572), EmbeddedResourceData.ReadInt32(76576)));
             Holder1062.Apply(dataGridViewCellStyle2, SentinelSlot116.Invoke(ResourceStrings.Get(9689), EmbeddedResourceData.ReadSingle(76580), (FontStyle)EmbeddedResourceData.ReadInt32(76584), (GraphicsUnit)EmbeddedResourceData.ReadInt32(76588), (byte)EmbeddedResourceData.ReadInt32(76592)));
-            InstanceHolder76.Apply(dataGridViewCellStyle2, HollowNickel.Invoke());
+            InstanceHolder76.Apply(dataGridViewCellStyle2, WhiteColorSource.Invoke());
             InstanceHolder1046.Apply(dataGridViewCellStyle2, InstanceHolder0247.Invoke());
-            InstanceHolder0714.Apply(dataGridViewCellStyle2, AmberGarnet.Invoke());
+            InstanceHolder0714.Apply(dataGridViewCellStyle2, HighlightTextColorSource.Invoke());
             Holder0822.Apply(dataGridViewCellStyle2, (DataGridViewTriState)EmbeddedResourceData.ReadInt32(76596));
             Holder1212.Apply(dg1, dataGridViewCellStyle2);
             InstanceHolder1273.Apply(dg1, EmbeddedResourceData.ReadInt32(76600));
-            DataGridViewColumnCollection columns = OnyxHolder.Apply(dg1);
+            DataGridViewColumnCollection columns = GridColumnsAccessor.Apply(dg1);
             DataGridViewColumn[] columnArray = new DataGridViewColumn[EmbeddedResourceData.ReadInt32(76604)];
             columnArray[EmbeddedResourceData.ReadInt32(76608)] = Column1;
             columnArray[EmbeddedResourceData.ReadInt32(76612)] = Column2;
@@ -346,17 +346,17 @@ namespace FentaTec
             SingletonHolder0534.Apply(dg1, LocalMarker14.Invoke());
             InstanceHolder1045.Apply(dg1, (DockStyle)EmbeddedResourceData.ReadInt32(76636));
             SingletonHolder052.Apply(dg1, EmbeddedResourceData.ReadInt32(76640) != 0);
-            InstanceHolder60.Apply(dg1, BirchTag.Invoke());
+            InstanceHolder60.Apply(dg1, SilverColorSource.Invoke());
             SingletonHolder0363.Apply(dg1, new Point(EmbeddedResourceData.ReadInt32(76644), EmbeddedResourceData.ReadInt32(76648)));
-            BirchGarnet.Apply(dg1, EmbeddedResourceData.ReadInt32(76652) != 0);
+            GridMultiSelectSetter.Apply(dg1, EmbeddedResourceData.ReadInt32(76652) != 0);
             InstanceHolder044.Apply(dg1, ResourceStrings.Get(33733));
             InstanceHolder0657.Apply(dg1, EmbeddedResourceData.ReadInt32(76656) != 0);
             InstanceHolder1185.Apply(dg1, EmbeddedResourceData.ReadInt32(76660) != 0);
-            CellBackColorSetter.Apply(dataGridViewCellStyle3, HollowNickel.Invoke());
+            CellBackColorSetter.Apply(dataGridViewCellStyle3, WhiteColorSource.Invoke());
             SingletonHolder1026.Apply(dg1, dataGridViewCellStyle3);
             CellAlignmentSetter.Apply(InstanceHolder0444.Apply(StaticHolder007.Apply(dg1)), (DataGridViewContentAlignment)EmbeddedResourceData.ReadInt32(76664));
             InstanceHolder1046.Apply(InstanceHolder0444.Apply(StaticHolder007.Apply(dg1)), DefaultHolder067.Invoke(EmbeddedResourceData.ReadInt32(76668), EmbeddedResourceData.ReadInt32(76672), EmbeddedResourceData.ReadInt32(76676)));
-            InstanceHolder0714.Apply(InstanceHolder0444.Apply(StaticHolder007.Apply(dg1)), HollowNickel.Invoke());
+            InstanceHolder0714.Apply(InstanceHolder0444.Apply(StaticHolder007.Apply(dg1)), WhiteColorSource.Invoke());
             Holder0022.Apply(StaticHolder007.Apply(dg1), EmbeddedResourceData.ReadInt32(76680));
             SingletonHolder0842.Apply(dg1, (DataGridViewSelectionMode)EmbeddedResourceData.ReadInt32(76684));
             InstanceHolder1152.Apply(dg1, EmbeddedResourceData.ReadInt32(76688) != 0);
@@ -448,7 +448,7 @@ namespace FentaTec
             SingletonHolder0672.Apply(Column3, EmbeddedResourceData.ReadInt32(76984) != 0);
             SingletonHolder1216.Apply(Column3, EmbeddedResourceData.ReadInt32(76988));
             InstanceHolder0297.Apply(dataGridViewCellStyle5, ResourceStrings.Get(33965));
-            DolomiteHandle.Apply(dataGridViewCellStyle5, null);
+            NullValueSetter.Apply(dataGridViewCellStyle5, null);
             Holder0483.Apply(Column4, dataGridViewCellStyle5);
             FillWeightSetter.Apply(Column4, EmbeddedResourceData.ReadSingle(76992));
             InstanceHolder0673.Apply(Column4, ResourceStrings.Get(33970));
@@ -487,7 +487,7 @@ namespace FentaTec
             ControlBinder.Apply(ControlsAccessor.Invoke(this), dg1, EmbeddedResourceData.ReadInt32(77084));
             InstanceHolder35.Apply(panelHead, EmbeddedResourceData.ReadInt32(77088) != 0);
             ControlRefresher.Apply(panelHead);
-            JadeIsland.Apply(dg1);
+            EndInitCaller.Apply(dg1);
             InstanceHolder35.Apply(panelTools, EmbeddedResourceData.ReadInt32(77092) != 0);
             ControlRefresher.Apply(panelTools);
             InstanceHolder35.Invoke(this, EmbeddedResourceData.ReadInt32(77096) != 0);

@@ -90,13 +90,13 @@ namespace FentaTec
                 // Field positions in values come from stored indexes, so the order of columns
                 // returned by this lookup must match them.
                 string[] values = InstanceHolder0402.Run(InstanceHolder0045.Run(ResourceStrings.Get(97717), this.recordId));
-                ControlText.Invoke(this.txtName, BirchCedar.Invoke(values[EmbeddedResourceData.ReadInt32(77128)]));
-                ControlText.Invoke(this.txtAmount, BirchCedar.Invoke(values[EmbeddedResourceData.ReadInt32(77132)]));
-                ControlText.Invoke(this.txtDate, BirchCedar.Invoke(values[EmbeddedResourceData.ReadInt32(77136)]));
-                ControlText.Invoke(this.txtDescription, BirchCedar.Invoke(values[EmbeddedResourceData.ReadInt32(77140)]));
+                ControlText.Invoke(this.txtName, ObjectStringConverter.Invoke(values[EmbeddedResourceData.ReadInt32(77128)]));
+                ControlText.Invoke(this.txtAmount, ObjectStringConverter.Invoke(values[EmbeddedResourceData.ReadInt32(77132)]));
+                ControlText.Invoke(this.txtDate, ObjectStringConverter.Invoke(values[EmbeddedResourceData.ReadInt32(77136)]));
+                ControlText.Invoke(this.txtDescription, ObjectStringConverter.Invoke(values[EmbeddedResourceData.ReadInt32(77140)]));
                 // accountId is taken from the row rather than from the combo, so it stays set even
                 // if the combo text is not changed.
-                this.accountId = BirchCedar.Invoke(values[EmbeddedResourceData.ReadInt32(77144)]);
+                this.accountId = ObjectStringConverter.Invoke(values[EmbeddedResourceData.ReadInt32(77144)]);
                 SingletonHolder073.Invoke(this.cmbAccount, InstanceHolder88.Run(InstanceHolder0045.Run(ResourceStrings.Get(51894), this.accountId)));
             }
         }
@@ -163,7 +163,7 @@ namespace FentaTec
         /// </summary>
         private void cmbAccount_SelectedIndexChanged(object sender, EventArgs e)
         {
-            this.accountId = InstanceHolder88.Run(StringFormatter.Run(ResourceStrings.Get(32787), BirchCedar.Invoke(FlintStamp.Invoke(this.cmbAccount)).Replace("'", "''"), ResourceStrings.Get(17861)));
+            this.accountId = InstanceHolder88.Run(StringFormatter.Run(ResourceStrings.Get(32787), ObjectStringConverter.Invoke(ComboSelectedItem.Invoke(this.cmbAccount)).Replace("'", "''"), ResourceStrings.Get(17861)));
         }
 
         /// <summary>
@@ -225,7 +225,7 @@ namespace FentaTec
             this.txtDate = new TimeMaskedTextBox();
             this.txtAmount = new NumericTextBox();
             this.txtName = InstanceHolder0202.Run();
-            this.lblMessage = UmberSentinel.Run();
+            this.lblMessage = LabelFactory.Run();
             this.cmbAccount = new StyledComboBox();
             this.label1 = new StyledLabel();
             this.label2 = new StyledLabel();
@@ -252,7 +252,7 @@ namespace FentaTec
             TabIndexSetter.Invoke(this.btnNew, EmbeddedResourceData.ReadInt32(77232));
             Sentinel43.Invoke(this.btnNew, EmbeddedResourceData.ReadInt32(77236) != 0);
             ControlText.Invoke(this.btnNew, ResourceStrings.Get(40324));
-            JadeHolder.Invoke(this.btnNew, EmbeddedResourceData.ReadInt32(77240) != 0);
+            VisualStyleBackColorSetter.Invoke(this.btnNew, EmbeddedResourceData.ReadInt32(77240) != 0);
             SentinelSlot138.Invoke(this.btnNew, new EventHandler(this.btnNew_Click));
             SingletonHolder0164.Invoke(this.btnDelete, BackColorSource.Run());
             SingletonHolder0534.Invoke(this.btnDelete, Sentinel45.Run());

@@ -35,7 +35,7 @@ namespace FentaTec {
     private void Freports_Activated(object sender, EventArgs e)
     {
       string caption=ResourceStrings.GetString(162353);
-      CoralHarbor.Invoke(panelMenue,panelReportActions,caption,EmbeddedResourceData.ReadInt32(166712)!=0);
+      GroupLabelsLoader.Invoke(panelMenue,panelReportActions,caption,EmbeddedResourceData.ReadInt32(166712)!=0);
       AttachMenuHandlers();
       currentReportNumber=InstanceHolder88.Invoke(ResourceStrings.GetString(162497));
       if (currentReportNumber==ResourceStrings.GetString(4497)) currentReportNumber=ResourceStrings.GetString(23198);
@@ -43,8 +43,8 @@ namespace FentaTec {
       {
         if (item.TargetValue==currentReportNumber)
         {
-          item.BackColor=HollowNickel.Invoke();
-          UmberTag.Call(item,EmbeddedResourceData.ReadInt32(166716)!=0);
+          item.BackColor=WhiteColorSource.Invoke();
+          HoverLabelClickedSetter.Call(item,EmbeddedResourceData.ReadInt32(166716)!=0);
           reportDescription=item.Text;
           break;
         }
@@ -84,10 +84,10 @@ namespace FentaTec {
         foreach(HoverLabel item in panelMenue.Controls)
         {
           item.BackColor=ReminderListEnumerable.Call(panelMenue);
-          UmberTag.Call(item,EmbeddedResourceData.ReadInt32(166720)!=0);
+          HoverLabelClickedSetter.Call(item,EmbeddedResourceData.ReadInt32(166720)!=0);
         }
-        ((HoverLabel)sender).BackColor=HollowNickel.Invoke();
-        UmberTag.Call((HoverLabel)sender,EmbeddedResourceData.ReadInt32(166724)!=0);
+        ((HoverLabel)sender).BackColor=WhiteColorSource.Invoke();
+        HoverLabelClickedSetter.Call((HoverLabel)sender,EmbeddedResourceData.ReadInt32(166724)!=0);
       }
       catch
       {
@@ -126,7 +126,7 @@ namespace FentaTec {
           dReport.Location=new System.Drawing.Point(EmbeddedResourceData.ReadInt32(166732),top);
           SharedHolder025.Call(dReport,Convert.ToString(dr.ItemArray[EmbeddedResourceData.ReadInt32(166736)]));
           Holder134.Call(dReport,Convert.ToString(dr.ItemArray[EmbeddedResourceData.ReadInt32(166740)]));
-          AmberBasin.Call(dReport,Convert.ToString(dr.ItemArray[EmbeddedResourceData.ReadInt32(166744)]));
+          ReportTimeSetter.Call(dReport,Convert.ToString(dr.ItemArray[EmbeddedResourceData.ReadInt32(166744)]));
           ReportPropertySetter.Call(dReport,Convert.ToString(dr.ItemArray[EmbeddedResourceData.ReadInt32(166748)]));
           SingletonHolder0333.Call(dReport,Convert.ToString(dr.ItemArray[EmbeddedResourceData.ReadInt32(166752)]));
           InstanceHolder0532.Call(dReport,Convert.ToString(dr.ItemArray[EmbeddedResourceData.ReadInt32(166756)]));
@@ -152,7 +152,7 @@ namespace FentaTec {
     {
       FBlakUi frm=new FBlakUi();
       SingletonHolder4.Call(frm);
-      DialogResult dout=WillowTag.Invoke().ShowDialog();
+      DialogResult dout=PrintFormFactory.Invoke().ShowDialog();
       frm.Close();
     }
     private void Freports_Load(object sender, EventArgs e)
@@ -270,7 +270,7 @@ namespace FentaTec {
             SingletonHolder0534.Call(this.btnDelReportFilter, Sentinel45.Invoke());
             this.btnDelReportFilter.Dock = (System.Windows.Forms.DockStyle)EmbeddedResourceData.ReadInt32(166948);
             this.btnDelReportFilter.Font = new System.Drawing.Font(ResourceStrings.GetString(27581), EmbeddedResourceData.ReadSingle(166952), (System.Drawing.FontStyle)EmbeddedResourceData.ReadInt32(166956));
-            this.btnDelReportFilter.ForeColor = HollowNickel.Invoke();
+            this.btnDelReportFilter.ForeColor = WhiteColorSource.Invoke();
             this.btnDelReportFilter.Image = FilterImageSource.Invoke();
             this.btnDelReportFilter.Location = new System.Drawing.Point(EmbeddedResourceData.ReadInt32(166960), EmbeddedResourceData.ReadInt32(166964));
             this.btnDelReportFilter.Name = ResourceStrings.GetString(33561);

@@ -251,9 +251,9 @@ public class FsarResidShow : FInheritance
 		dataGridViewCellStyle2.Alignment = (DataGridViewContentAlignment)EmbeddedResourceData.ReadInt32(107800);
 		dataGridViewCellStyle2.BackColor = Color.FromArgb(EmbeddedResourceData.ReadInt32(107804), EmbeddedResourceData.ReadInt32(107808), EmbeddedResourceData.ReadInt32(107812));
 		dataGridViewCellStyle2.Font = new Font(ResourceStrings.GetString(9689), EmbeddedResourceData.ReadSingle(107816), (FontStyle)EmbeddedResourceData.ReadInt32(107820), (GraphicsUnit)EmbeddedResourceData.ReadInt32(107824), (byte)EmbeddedResourceData.ReadInt32(107828));
-		dataGridViewCellStyle2.ForeColor = HollowNickel.Invoke();
+		dataGridViewCellStyle2.ForeColor = WhiteColorSource.Invoke();
 		dataGridViewCellStyle2.SelectionBackColor = InstanceHolder0247.Invoke();
-		dataGridViewCellStyle2.SelectionForeColor = AmberGarnet.Invoke();
+		dataGridViewCellStyle2.SelectionForeColor = HighlightTextColorSource.Invoke();
 		dataGridViewCellStyle2.WrapMode = (DataGridViewTriState)EmbeddedResourceData.ReadInt32(107832);
 		this.RvUd.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
 		this.RvUd.ColumnHeadersHeight = EmbeddedResourceData.ReadInt32(107836);
@@ -276,11 +276,11 @@ public class FsarResidShow : FInheritance
 		this.RvUd.Name = ResourceStrings.GetString(33733);
 		this.RvUd.ReadOnly = EmbeddedResourceData.ReadInt32(107892) != 0;
 		this.RvUd.RowHeadersVisible = EmbeddedResourceData.ReadInt32(107896) != 0;
-		dataGridViewCellStyle3.ForeColor = HollowNickel.Invoke();
+		dataGridViewCellStyle3.ForeColor = WhiteColorSource.Invoke();
 		this.RvUd.RowsDefaultCellStyle = dataGridViewCellStyle3;
 		this.RvUd.RowTemplate.DefaultCellStyle.Alignment = (DataGridViewContentAlignment)EmbeddedResourceData.ReadInt32(107900);
 		this.RvUd.RowTemplate.DefaultCellStyle.SelectionBackColor = Color.FromArgb(EmbeddedResourceData.ReadInt32(107904), EmbeddedResourceData.ReadInt32(107908), EmbeddedResourceData.ReadInt32(107912));
-		this.RvUd.RowTemplate.DefaultCellStyle.SelectionForeColor = HollowNickel.Invoke();
+		this.RvUd.RowTemplate.DefaultCellStyle.SelectionForeColor = WhiteColorSource.Invoke();
 		this.RvUd.RowTemplate.Height = EmbeddedResourceData.ReadInt32(107916);
 		this.RvUd.SelectionMode = (DataGridViewSelectionMode)EmbeddedResourceData.ReadInt32(107920);
 		InstanceHolder1152.Invoke(this.RvUd, EmbeddedResourceData.ReadInt32(107924) != 0);

@@ -111,13 +111,13 @@ namespace FentaTec
                 InstanceHolder0855.Invoke(saveButton, EmbeddedResourceData.ReadInt32(109348) != 0);
 
                 string[] values = InstanceHolder0402.Execute(InstanceHolder0045.Execute(ResourceStrings.Get(114359), recordId));
-                ControlText.Invoke(firstTextBox, BirchCedar.Invoke(values[EmbeddedResourceData.ReadInt32(109352)]));
-                ControlText.Invoke(secondTextBox, BirchCedar.Invoke(values[EmbeddedResourceData.ReadInt32(109356)]));
-                ControlText.Invoke(numberBox, BirchCedar.Invoke(values[EmbeddedResourceData.ReadInt32(109360)]));
-                ControlText.Invoke(secondTimeBox, BirchCedar.Invoke(values[EmbeddedResourceData.ReadInt32(109364)]));
-                ControlText.Invoke(firstTimeBox, BirchCedar.Invoke(values[EmbeddedResourceData.ReadInt32(109368)]));
-                ControlText.Invoke(optionComboBox, BirchCedar.Invoke(values[EmbeddedResourceData.ReadInt32(109372)]));
-                ControlText.Invoke(thirdTextBox, BirchCedar.Invoke(values[EmbeddedResourceData.ReadInt32(109376)]));
+                ControlText.Invoke(firstTextBox, ObjectStringConverter.Invoke(values[EmbeddedResourceData.ReadInt32(109352)]));
+                ControlText.Invoke(secondTextBox, ObjectStringConverter.Invoke(values[EmbeddedResourceData.ReadInt32(109356)]));
+                ControlText.Invoke(numberBox, ObjectStringConverter.Invoke(values[EmbeddedResourceData.ReadInt32(109360)]));
+                ControlText.Invoke(secondTimeBox, ObjectStringConverter.Invoke(values[EmbeddedResourceData.ReadInt32(109364)]));
+                ControlText.Invoke(firstTimeBox, ObjectStringConverter.Invoke(values[EmbeddedResourceData.ReadInt32(109368)]));
+                ControlText.Invoke(optionComboBox, ObjectStringConverter.Invoke(values[EmbeddedResourceData.ReadInt32(109372)]));
+                ControlText.Invoke(thirdTextBox, ObjectStringConverter.Invoke(values[EmbeddedResourceData.ReadInt32(109376)]));
 
             }
             else
@@ -445,7 +445,7 @@ namespace FentaTec
             TabIndexSetter.Invoke(resetButton, EmbeddedResourceData.ReadInt32(109988));
             Sentinel43.Invoke(resetButton, EmbeddedResourceData.ReadInt32(109992) != 0);
             ControlText.Invoke(resetButton, ResourceStrings.Get(40324));
-            JadeHolder.Invoke(resetButton, EmbeddedResourceData.ReadInt32(109996) != 0);
+            VisualStyleBackColorSetter.Invoke(resetButton, EmbeddedResourceData.ReadInt32(109996) != 0);
             SentinelSlot138.Invoke(resetButton, new EventHandler(ResetButton_Click));
             //--------
             SentinelSlot050.Invoke(numberBox, EmbeddedResourceData.ReadInt32(110000) != 0);
@@ -474,7 +474,7 @@ namespace FentaTec
             //--------
             SingletonHolder135.Execute(this, new SizeF(EmbeddedResourceData.ReadSingle(110076), EmbeddedResourceData.ReadSingle(110080)));
             Holder1154.Execute(this, (AutoScaleMode)EmbeddedResourceData.ReadInt32(110084));
-            SingletonHolder0164.Invoke(this, HollowNickel.Execute());
+            SingletonHolder0164.Invoke(this, WhiteColorSource.Execute());
             DefaultHolder101.Execute(this, new Size(EmbeddedResourceData.ReadInt32(110088), EmbeddedResourceData.ReadInt32(110092)));
             InstanceHolder0757.Invoke(ControlsAccessor.Execute(this), firstTextBox);
             InstanceHolder0757.Invoke(ControlsAccessor.Execute(this), buttonPanel);

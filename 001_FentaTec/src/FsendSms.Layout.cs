@@ -13,15 +13,15 @@ namespace FentaTec
         private void InitializeComponent()
         {
             this.headerPanel = InstanceHolder027.Invoke();
-            this.titleLabel = UmberSentinel.Invoke();
+            this.titleLabel = LabelFactory.Invoke();
             this.headerIcon = Holder105.Invoke();
             this.sourceCombo = new AppRuntime.ComboInput();
             this.sourceCaption = new AppRuntime.LabelText();
-            this.label1 = UmberSentinel.Invoke();
-            this.headerLine = UmberSentinel.Invoke();
-            this.label2 = UmberSentinel.Invoke();
-            this.label3 = UmberSentinel.Invoke();
-            this.label4 = UmberSentinel.Invoke();
+            this.label1 = LabelFactory.Invoke();
+            this.headerLine = LabelFactory.Invoke();
+            this.label2 = LabelFactory.Invoke();
+            this.label3 = LabelFactory.Invoke();
+            this.label4 = LabelFactory.Invoke();
             this.comboBox1 = new AppRuntime.ComboInput();
             this.sendButton = new AppRuntime.CheckOption();
             this.label5 = new AppRuntime.LabelText();
@@ -30,7 +30,7 @@ namespace FentaTec
             this.comboBox2 = new AppRuntime.ComboInput();
             this.label7 = new AppRuntime.LabelText();
             this.statusPanel = InstanceHolder027.Invoke();
-            this.footerLabel = UmberSentinel.Invoke();
+            this.footerLabel = LabelFactory.Invoke();
             this.buttonPanel = InstanceHolder027.Invoke();
             this.cancelButton = new AppRuntime.CheckOption();
             this.settingsButton = new AppRuntime.CheckOption();
@@ -39,17 +39,17 @@ namespace FentaTec
             this.apiKeyPanel = new RoundedPanel();
             this.apiKeyTextBox = TextBoxFactory.Invoke();
             this.saveSettingsLabel = new AppRuntime.LabelText();
-            this.apiKeyLine = UmberSentinel.Invoke();
+            this.apiKeyLine = LabelFactory.Invoke();
             this.remarkTextBox = InstanceHolder0202.Invoke();
             this.label8 = new AppRuntime.LabelText();
             this.accountCombo = new AppRuntime.ComboInput();
             this.label9 = new AppRuntime.LabelText();
-            this.bodyLine = UmberSentinel.Invoke();
+            this.bodyLine = LabelFactory.Invoke();
             this.sendButton2 = new AppRuntime.CheckOption();
             this.label10 = new AppRuntime.LabelText();
-            this.statusLabel = UmberSentinel.Invoke();
-            this.label11 = UmberSentinel.Invoke();
-            this.label12 = UmberSentinel.Invoke();
+            this.statusLabel = LabelFactory.Invoke();
+            this.label11 = LabelFactory.Invoke();
+            this.label12 = LabelFactory.Invoke();
             this.senderTextBox = InstanceHolder0202.Invoke();
             this.messageTextBox = InstanceHolder0202.Invoke();
             this.label13 = new AppRuntime.LabelText();
@@ -72,7 +72,7 @@ namespace FentaTec
             //
             // headerPanel
             //
-            SingletonHolder0164.Apply(this.headerPanel, HollowNickel.Invoke());
+            SingletonHolder0164.Apply(this.headerPanel, WhiteColorSource.Invoke());
             InstanceHolder0757.Apply(ControlsAccessor.Apply(this.headerPanel), this.titleLabel);
             InstanceHolder0757.Apply(ControlsAccessor.Apply(this.headerPanel), this.headerIcon);
             InstanceHolder0757.Apply(ControlsAccessor.Apply(this.headerPanel), this.sourceCombo);
@@ -436,7 +436,7 @@ namespace FentaTec
             SingletonHolder0534.Apply(this.saveSettingsLabel, Sentinel45.Invoke());
             InstanceHolder1045.Apply(this.saveSettingsLabel, (DockStyle)EmbeddedResourceData.ReadInt32(152556));
             InstanceHolder0544.Apply(this.saveSettingsLabel, SingletonHolder0524.Invoke(ResourceStrings.Get(27581), EmbeddedResourceData.ReadSingle(152560), (FontStyle)EmbeddedResourceData.ReadInt32(152564)));
-            InstanceHolder0745.Apply(this.saveSettingsLabel, HollowNickel.Invoke());
+            InstanceHolder0745.Apply(this.saveSettingsLabel, WhiteColorSource.Invoke());
             InstanceHolder32.Apply(this.saveSettingsLabel, CursorSource.Invoke());
             SingletonHolder0363.Apply(this.saveSettingsLabel, new Point(EmbeddedResourceData.ReadInt32(152568), EmbeddedResourceData.ReadInt32(152572)));
             InstanceHolder044.Apply(this.saveSettingsLabel, ResourceStrings.Get(33561));
@@ -458,7 +458,7 @@ namespace FentaTec
             // remarkTextBox
             //
             SentinelSlot050.Apply(this.remarkTextBox, EmbeddedResourceData.ReadInt32(152632) != 0);
-            SingletonHolder0164.Apply(this.remarkTextBox, HollowNickel.Invoke());
+            SingletonHolder0164.Apply(this.remarkTextBox, WhiteColorSource.Invoke());
             SingletonHolder111.Apply(this.remarkTextBox, SingletonHolder1265.Invoke());
             InstanceHolder0544.Apply(this.remarkTextBox, FontFactory.Invoke(ResourceStrings.Get(23169), EmbeddedResourceData.ReadSingle(152636)));
             InstanceHolder0745.Apply(this.remarkTextBox, InstanceHolder0058.Invoke());
@@ -595,7 +595,7 @@ namespace FentaTec
             // messageTextBox
             //
             SentinelSlot050.Apply(this.messageTextBox, EmbeddedResourceData.ReadInt32(153060) != 0);
-            SingletonHolder0164.Apply(this.messageTextBox, HollowNickel.Invoke());
+            SingletonHolder0164.Apply(this.messageTextBox, WhiteColorSource.Invoke());
             SingletonHolder111.Apply(this.messageTextBox, SingletonHolder1265.Invoke());
             InstanceHolder0544.Apply(this.messageTextBox, FontFactory.Invoke(ResourceStrings.Get(23169), EmbeddedResourceData.ReadSingle(153064)));
             InstanceHolder0745.Apply(this.messageTextBox, InstanceHolder0058.Invoke());
@@ -623,7 +623,7 @@ namespace FentaTec
             // usernameTextBox
             //
             SentinelSlot050.Apply(this.usernameTextBox, EmbeddedResourceData.ReadInt32(153152) != 0);
-            SingletonHolder0164.Apply(this.usernameTextBox, HollowNickel.Invoke());
+            SingletonHolder0164.Apply(this.usernameTextBox, WhiteColorSource.Invoke());
             SingletonHolder111.Apply(this.usernameTextBox, SingletonHolder1265.Invoke());
             InstanceHolder0544.Apply(this.usernameTextBox, FontFactory.Invoke(ResourceStrings.Get(23169), EmbeddedResourceData.ReadSingle(153156)));
             InstanceHolder0745.Apply(this.usernameTextBox, InstanceHolder0058.Invoke());
@@ -651,7 +651,7 @@ namespace FentaTec
             // passwordTextBox
             //
             SentinelSlot050.Apply(this.passwordTextBox, EmbeddedResourceData.ReadInt32(153244) != 0);
-            SingletonHolder0164.Apply(this.passwordTextBox, HollowNickel.Invoke());
+            SingletonHolder0164.Apply(this.passwordTextBox, WhiteColorSource.Invoke());
             SingletonHolder111.Apply(this.passwordTextBox, SingletonHolder1265.Invoke());
             InstanceHolder0544.Apply(this.passwordTextBox, FontFactory.Invoke(ResourceStrings.Get(23169), EmbeddedResourceData.ReadSingle(153248)));
             InstanceHolder0745.Apply(this.passwordTextBox, InstanceHolder0058.Invoke());

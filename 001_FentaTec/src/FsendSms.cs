@@ -45,7 +45,7 @@ namespace FentaTec
             
             SingletonHolder4.Invoke(o);
             
-            DefaultHolder012.Invoke(OrbitHandle.Invoke());
+            DefaultHolder012.Invoke(SmsTemplateFormFactory.Invoke());
             FormCloser.Invoke(o);
         }
 

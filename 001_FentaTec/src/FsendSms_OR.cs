@@ -126,7 +126,7 @@ namespace FentaTec
                 // that batch, then starts a new array sized for what is left of the list.
                 for (int m = EmbeddedResourceData.ReadInt32(54020); m < ListCounter.Apply(str); m = m + EmbeddedResourceData.ReadInt32(54056))
                 {
-                    MOBILES[f] = BirchCedar.Apply(ListIndexer.Apply(str, m));
+                    MOBILES[f] = ObjectStringConverter.Apply(ListIndexer.Apply(str, m));
                     // When m reaches the batch boundary h, the element just stored at MOBILES[f]
                     // is included in the batch sent here.
                     if (m == h)
@@ -197,13 +197,13 @@ namespace FentaTec
             // taken by fixed position, so the row must have at least as many fields as the highest
             // index read.
             string[] parts = InstanceHolder0402.Invoke(StringFormatter.Invoke(ResourceStrings.Get(75110), InstanceHolder0826.Apply(sendActionButton), ResourceStrings.Get(17861)));
-            phoneNumber = BirchCedar.Apply(parts[EmbeddedResourceData.ReadInt32(54068)]);
-            if (InstanceHolder0056.Invoke(BirchCedar.Apply(parts[EmbeddedResourceData.ReadInt32(54072)]), ResourceStrings.Get(4497)))
+            phoneNumber = ObjectStringConverter.Apply(parts[EmbeddedResourceData.ReadInt32(54068)]);
+            if (InstanceHolder0056.Invoke(ObjectStringConverter.Apply(parts[EmbeddedResourceData.ReadInt32(54072)]), ResourceStrings.Get(4497)))
                 ControlText.Apply(statusLabel, ResourceStrings.Get(75195));
             else
-                ControlText.Apply(statusLabel, BirchCedar.Apply(parts[EmbeddedResourceData.ReadInt32(54076)]));
+                ControlText.Apply(statusLabel, ObjectStringConverter.Apply(parts[EmbeddedResourceData.ReadInt32(54076)]));
             SingletonHolder0942.Invoke(StringFormatter.Invoke(ResourceStrings.Get(75242), phoneNumber, ResourceStrings.Get(32541)), attachmentButton);
-            int index = GraniteHarbor.Apply(InstanceHolder0904.Apply(attachmentButton), ResourceStrings.Get(75321));
+            int index = ComboItemAdder.Apply(InstanceHolder0904.Apply(attachmentButton), ResourceStrings.Get(75321));
             SingletonHolder073.Apply(attachmentButton, ResourceStrings.Get(75321));
             // statusMessage and lastResult are reset here, so the next send takes the branch keyed
             // on phoneNumber.

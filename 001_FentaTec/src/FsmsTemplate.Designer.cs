@@ -35,7 +35,7 @@ namespace FentaTec
         
         private void LoadTemplates()
         {
-            FernLantern.Invoke(ControlsAccessor.Invoke(pnlSmsTemplate));
+            ControlsClearer.Invoke(ControlsAccessor.Invoke(pnlSmsTemplate));
             int left = EmbeddedResourceData.ReadInt32(139736);
             int top = EmbeddedResourceData.ReadInt32(139740);
             string query = ResourceStrings.Get(138535);
@@ -50,9 +50,9 @@ namespace FentaTec
                         DataRow row = (DataRow)InstanceHolder1304.Invoke(enumerator);
                         UC_SmsTemplate template = InstanceHolder079.InvokeDirect();
                         InstanceHolder044.Invoke(template, ResourceStrings.Get(138624));
-                        DuneHandle.Invoke(template, BirchCedar.Invoke(DataRowItems.Invoke(row)[EmbeddedResourceData.ReadInt32(139744)]));
-                        TemplateFieldSetter.Invoke(template, BirchCedar.Invoke(DataRowItems.Invoke(row)[EmbeddedResourceData.ReadInt32(139748)]));
-                        SingletonHolder0704.Invoke(template, BirchCedar.Invoke(DataRowItems.Invoke(row)[EmbeddedResourceData.ReadInt32(139752)]));
+                        SmsTemplateIdSetter.Invoke(template, ObjectStringConverter.Invoke(DataRowItems.Invoke(row)[EmbeddedResourceData.ReadInt32(139744)]));
+                        TemplateFieldSetter.Invoke(template, ObjectStringConverter.Invoke(DataRowItems.Invoke(row)[EmbeddedResourceData.ReadInt32(139748)]));
+                        SingletonHolder0704.Invoke(template, ObjectStringConverter.Invoke(DataRowItems.Invoke(row)[EmbeddedResourceData.ReadInt32(139752)]));
                         UC_SmsTemplate smsTemplate = template;
                         Sentinel11.Invoke(smsTemplate, EmbeddedResourceData.ReadInt32(139756) != 0);
                         left = (SingletonHolder10.Invoke(pnlSmsTemplate) - SingletonHolder10.Invoke(smsTemplate)) / EmbeddedResourceData.ReadInt32(139760);
@@ -123,7 +123,7 @@ namespace FentaTec
             Holder1234.Invoke(btn_Back, (ContentAlignment)EmbeddedResourceData.ReadInt32(139828));
             SentinelSlot138.Invoke(btn_Back, new EventHandler(btn_Back_Click));
             EnabledSetterForPanel.Invoke(pnlSmsTemplate, EmbeddedResourceData.ReadInt32(139832) != 0);
-            SingletonHolder0164.Invoke(pnlSmsTemplate, HollowNickel.InvokeDirect());
+            SingletonHolder0164.Invoke(pnlSmsTemplate, WhiteColorSource.InvokeDirect());
             InstanceHolder1045.Invoke(pnlSmsTemplate, (DockStyle)EmbeddedResourceData.ReadInt32(139836));
             SingletonHolder0363.Invoke(pnlSmsTemplate, new Point(EmbeddedResourceData.ReadInt32(139840), EmbeddedResourceData.ReadInt32(139844)));
             InstanceHolder044.Invoke(pnlSmsTemplate, ResourceStrings.Get(70955));

@@ -81,12 +81,12 @@ namespace FentaTec
                 // Reply is indexed by fixed positions read from embedded data; the loaded record
                 // must return at least that many fields or the indexing throws.
                 string[] Reply = InstanceHolder0402.Call(InstanceHolder0045.Call(ResourceStrings.Get(155502), @Targeting_ID));
-                ControlText.Invoke(TICCE1, BirchCedar.Invoke(Reply[EmbeddedResourceData.ReadInt32(157316)]));
-                ControlText.Invoke(TICCE1att, BirchCedar.Invoke(Reply[EmbeddedResourceData.ReadInt32(157320)]));
-                ControlText.Invoke(ASQLInsertLXL, BirchCedar.Invoke(Reply[EmbeddedResourceData.ReadInt32(157324)]));
-                ControlText.Invoke(ASQLInsertLna, BirchCedar.Invoke(Reply[EmbeddedResourceData.ReadInt32(157328)]));
-                ControlText.Invoke(ASQLInsertNW, BirchCedar.Invoke(Reply[EmbeddedResourceData.ReadInt32(157332)]));
-                ControlText.Invoke(ASQLno, BirchCedar.Invoke(Reply[EmbeddedResourceData.ReadInt32(157336)]));
+                ControlText.Invoke(TICCE1, ObjectStringConverter.Invoke(Reply[EmbeddedResourceData.ReadInt32(157316)]));
+                ControlText.Invoke(TICCE1att, ObjectStringConverter.Invoke(Reply[EmbeddedResourceData.ReadInt32(157320)]));
+                ControlText.Invoke(ASQLInsertLXL, ObjectStringConverter.Invoke(Reply[EmbeddedResourceData.ReadInt32(157324)]));
+                ControlText.Invoke(ASQLInsertLna, ObjectStringConverter.Invoke(Reply[EmbeddedResourceData.ReadInt32(157328)]));
+                ControlText.Invoke(ASQLInsertNW, ObjectStringConverter.Invoke(Reply[EmbeddedResourceData.ReadInt32(157332)]));
+                ControlText.Invoke(ASQLno, ObjectStringConverter.Invoke(Reply[EmbeddedResourceData.ReadInt32(157336)]));
                 bool resultOr = InstanceHolder0873.Invoke(TICCE1);
             }
             else
@@ -361,7 +361,7 @@ namespace FentaTec
 
             SingletonHolder135.Call(this, new SizeF(EmbeddedResourceData.ReadSingle(157964), EmbeddedResourceData.ReadSingle(157968)));
             Holder1154.Call(this, (AutoScaleMode)EmbeddedResourceData.ReadInt32(157972));
-            SingletonHolder0164.Invoke(this, HollowNickel.Call());
+            SingletonHolder0164.Invoke(this, WhiteColorSource.Call());
             DefaultHolder101.Call(this, new Size(EmbeddedResourceData.ReadInt32(157976), EmbeddedResourceData.ReadInt32(157980)));
             InstanceHolder0757.Invoke(ControlsAccessor.Call(this), ASQLnr);
             InstanceHolder0757.Invoke(ControlsAccessor.Call(this), TICCE1att);

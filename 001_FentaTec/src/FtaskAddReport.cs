@@ -544,7 +544,7 @@ namespace FentaTec
 			_attachmentPanel.Size = new Size(EmbeddedResourceData.ReadInt32(154684), EmbeddedResourceData.ReadInt32(154688));
 			_attachmentPanel.TabIndex = EmbeddedResourceData.ReadInt32(154692);
 			_filesPanel.AutoScroll = EmbeddedResourceData.ReadInt32(154696) != 0;
-			_filesPanel.BackColor = HollowNickel.Invoke();
+			_filesPanel.BackColor = WhiteColorSource.Invoke();
 			_filesPanel.Dock = (DockStyle)EmbeddedResourceData.ReadInt32(154700);
 			_filesPanel.Location = new Point(EmbeddedResourceData.ReadInt32(154704), EmbeddedResourceData.ReadInt32(154708));
 			_filesPanel.Name = ResourceStrings.Get(149285);
@@ -556,7 +556,7 @@ namespace FentaTec
 			_addFileHeaderPanel.Name = ResourceStrings.Get(83250);
 			_addFileHeaderPanel.Size = new Size(EmbeddedResourceData.ReadInt32(154736), EmbeddedResourceData.ReadInt32(154740));
 			_addFileHeaderPanel.TabIndex = EmbeddedResourceData.ReadInt32(154744);
-			_addFileLabel.BackColor = HollowNickel.Invoke();
+			_addFileLabel.BackColor = WhiteColorSource.Invoke();
 			_addFileLabel.Cursor = Sentinel45.Invoke();
 			_addFileLabel.Dock = (DockStyle)EmbeddedResourceData.ReadInt32(154748);
 			_addFileLabel.Font = new Font(ResourceStrings.Get(23169), EmbeddedResourceData.ReadSingle(154752), (FontStyle)EmbeddedResourceData.ReadInt32(154756), (GraphicsUnit)EmbeddedResourceData.ReadInt32(154760), (byte)EmbeddedResourceData.ReadInt32(154764));
@@ -671,7 +671,7 @@ namespace FentaTec
 			_descriptionHeaderPanel.TabIndex = EmbeddedResourceData.ReadInt32(155148);
 			AutoScaleDimensions = new SizeF(EmbeddedResourceData.ReadSingle(155152), EmbeddedResourceData.ReadSingle(155156));
 			AutoScaleMode = (AutoScaleMode)EmbeddedResourceData.ReadInt32(155160);
-			BackColor = HollowNickel.Invoke();
+			BackColor = WhiteColorSource.Invoke();
 			ClientSize = new Size(EmbeddedResourceData.ReadInt32(155164), EmbeddedResourceData.ReadInt32(155168));
 			Controls.Add(_descriptionPanel);
 			Controls.Add(_detailsPanel);

@@ -135,7 +135,7 @@ namespace FentaTec
                     fi.Location = new System.Drawing.Point(ReadInt32(155396), Y);
                     SharedHolder025.Invoke(fi, dr.ItemArray[ReadInt32(155400)].ToString());
                     Holder134.Invoke(fi, dr.ItemArray[ReadInt32(155404)].ToString());
-                    AmberBasin.Invoke(fi, dr.ItemArray[ReadInt32(155408)].ToString());
+                    ReportTimeSetter.Invoke(fi, dr.ItemArray[ReadInt32(155408)].ToString());
                     ReportItemSetter.Invoke(fi, dr.ItemArray[ReadInt32(155412)].ToString());
                     SingletonHolder0333.Invoke(fi, dr.ItemArray[ReadInt32(155416)].ToString());
                     SingletonHolder0724.Invoke(fi, dr.ItemArray[ReadInt32(155420)].ToString());
@@ -235,7 +235,7 @@ namespace FentaTec
             ((System.ComponentModel.ISupportInitialize)(this.erp)).BeginInit();
             this.PnlSearch.SuspendLayout();
             this.SuspendLayout();
-            this.panel3.BackColor = HollowNickel.InvokeStatic();
+            this.panel3.BackColor = WhiteColorSource.InvokeStatic();
             this.panel3.Controls.Add(this.btnBuilderDashboard);
             this.panel3.Controls.Add(this.UC_tbCounts);
             this.panel3.Controls.Add(this.label9);
@@ -283,7 +283,7 @@ namespace FentaTec
             SingletonHolder0534.Invoke(this.btnSearch, Sentinel45.InvokeStatic());
             this.btnSearch.Dock = (System.Windows.Forms.DockStyle)ReadInt32(155652);
             this.btnSearch.Font = new System.Drawing.Font(GetString(27581), ReadSingle(155656), (System.Drawing.FontStyle)ReadInt32(155660));
-            this.btnSearch.ForeColor = HollowNickel.InvokeStatic();
+            this.btnSearch.ForeColor = WhiteColorSource.InvokeStatic();
             this.btnSearch.Image = ImageResource.InvokeStatic();
             this.btnSearch.Location = new System.Drawing.Point(ReadInt32(155664), ReadInt32(155668));
             this.btnSearch.Name = GetString(33561);
@@ -369,9 +369,9 @@ namespace FentaTec
             this.tbTitleDescription.Text = GetString(4497);
             this.tbTitleDescription.TextAlign = (System.Windows.Forms.HorizontalAlignment)ReadInt32(155988);
             SingletonHolder1123.Invoke(this.tbTitleDescription, new System.EventHandler(this.tbTitleDescription_CheckLength));
-            this.lblFilterResults.BackColor = HollowNickel.InvokeStatic();
+            this.lblFilterResults.BackColor = WhiteColorSource.InvokeStatic();
             this.lblFilterResults.Font = new System.Drawing.Font(GetString(9689), ReadSingle(155992), (System.Drawing.FontStyle)ReadInt32(155996), (System.Drawing.GraphicsUnit)ReadInt32(156000), (byte)ReadInt32(156004));
-            this.lblFilterResults.ForeColor = JadeKestrel.InvokeStatic();
+            this.lblFilterResults.ForeColor = BlackColorSource.InvokeStatic();
             this.lblFilterResults.Location = new System.Drawing.Point(ReadInt32(156008), ReadInt32(156012));
             this.lblFilterResults.Name = GetString(26955);
             this.lblFilterResults.Size = new System.Drawing.Size(ReadInt32(156016), ReadInt32(156020));
@@ -403,7 +403,7 @@ namespace FentaTec
             this.label3.BackColor = SingletonHolder1265.InvokeStatic();
             this.label3.Dock = (System.Windows.Forms.DockStyle)ReadInt32(156164);
             this.label3.Font = new System.Drawing.Font(GetString(9689), ReadSingle(156168), (System.Drawing.FontStyle)ReadInt32(156172), (System.Drawing.GraphicsUnit)ReadInt32(156176), (byte)ReadInt32(156180));
-            this.label3.ForeColor = HollowNickel.InvokeStatic();
+            this.label3.ForeColor = WhiteColorSource.InvokeStatic();
             this.label3.Location = new System.Drawing.Point(ReadInt32(156184), ReadInt32(156188));
             this.label3.Name = GetString(27082);
             this.label3.Size = new System.Drawing.Size(ReadInt32(156192), ReadInt32(156196));
@@ -412,7 +412,7 @@ namespace FentaTec
             this.label3.TextAlign = (System.Drawing.ContentAlignment)ReadInt32(156204);
             this.erp.ContainerControl = this;
             this.pnlReports.AutoScroll = ReadInt32(156208) != 0;
-            this.pnlReports.BackColor = HollowNickel.InvokeStatic();
+            this.pnlReports.BackColor = WhiteColorSource.InvokeStatic();
             this.pnlReports.Dock = (System.Windows.Forms.DockStyle)ReadInt32(156212);
             this.pnlReports.Location = new System.Drawing.Point(ReadInt32(156216), ReadInt32(156220));
             this.pnlReports.Name = GetString(70955);
@@ -420,7 +420,7 @@ namespace FentaTec
             this.pnlReports.TabIndex = ReadInt32(156232);
             this.timer1.Interval = ReadInt32(156236);
             this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
-            this.PnlSearch.BackColor = HollowNickel.InvokeStatic();
+            this.PnlSearch.BackColor = WhiteColorSource.InvokeStatic();
             this.PnlSearch.Controls.Add(this.label5);
             this.PnlSearch.Controls.Add(this.label2);
             this.PnlSearch.Controls.Add(this.label7);
@@ -453,7 +453,7 @@ namespace FentaTec
             this.label2.TabIndex = ReadInt32(156348);
             this.AutoScaleDimensions = new System.Drawing.SizeF(ReadSingle(156352), ReadSingle(156356));
             this.AutoScaleMode = (System.Windows.Forms.AutoScaleMode)ReadInt32(156360);
-            this.BackColor = HollowNickel.InvokeStatic();
+            this.BackColor = WhiteColorSource.InvokeStatic();
             this.ClientSize = new System.Drawing.Size(ReadInt32(156364), ReadInt32(156368));
             this.Controls.Add(this.pnlReports);
             this.Controls.Add(this.panel3);

@@ -41,17 +41,17 @@ namespace FentaTec
             // read from this array by a stored index, so the array must have as many columns as
             // the highest index used.
             string[] MyArray = InstanceHolder0402.Execute(ResourceStrings.Get(156273) + IDTarget);
-            TitleTxt.Text = BirchCedar.Invoke(MyArray[EmbeddedResourceData.ReadInt32(159016)]);
-            KindCmb.Text = BirchCedar.Invoke(MyArray[EmbeddedResourceData.ReadInt32(159020)]);
-            PercentTxt.Text = BirchCedar.Invoke(MyArray[EmbeddedResourceData.ReadInt32(159024)]);
-            FirstDateTxt.Text = BirchCedar.Invoke(MyArray[EmbeddedResourceData.ReadInt32(159028)]);
-            FirstTimeTxt.Text = BirchCedar.Invoke(MyArray[EmbeddedResourceData.ReadInt32(159032)]);
-            SecondDateTxt.Text = BirchCedar.Invoke(MyArray[EmbeddedResourceData.ReadInt32(159036)]);
-            SecondTimeTxt.Text = BirchCedar.Invoke(MyArray[EmbeddedResourceData.ReadInt32(159040)]);
-            ValueTxt.Text = BirchCedar.Invoke(MyArray[EmbeddedResourceData.ReadInt32(159044)]);
+            TitleTxt.Text = ObjectStringConverter.Invoke(MyArray[EmbeddedResourceData.ReadInt32(159016)]);
+            KindCmb.Text = ObjectStringConverter.Invoke(MyArray[EmbeddedResourceData.ReadInt32(159020)]);
+            PercentTxt.Text = ObjectStringConverter.Invoke(MyArray[EmbeddedResourceData.ReadInt32(159024)]);
+            FirstDateTxt.Text = ObjectStringConverter.Invoke(MyArray[EmbeddedResourceData.ReadInt32(159028)]);
+            FirstTimeTxt.Text = ObjectStringConverter.Invoke(MyArray[EmbeddedResourceData.ReadInt32(159032)]);
+            SecondDateTxt.Text = ObjectStringConverter.Invoke(MyArray[EmbeddedResourceData.ReadInt32(159036)]);
+            SecondTimeTxt.Text = ObjectStringConverter.Invoke(MyArray[EmbeddedResourceData.ReadInt32(159040)]);
+            ValueTxt.Text = ObjectStringConverter.Invoke(MyArray[EmbeddedResourceData.ReadInt32(159044)]);
             // TitleIfo is reused here to hold the stored reminder flag, not a title; DefaultOption
             // recomputes it from the checkbox before saving.
-            TitleIfo = BirchCedar.Invoke(MyArray[EmbeddedResourceData.ReadInt32(159048)]);
+            TitleIfo = ObjectStringConverter.Invoke(MyArray[EmbeddedResourceData.ReadInt32(159048)]);
             // The checkbox is only ever set when the stored flag matches; otherwise it keeps its
             // designer state, so a record without the flag does not clear it.
             if (TitleIfo == ResourceStrings.Get(2868)) keyepad.Checked = EmbeddedResourceData.ReadInt32(159052) != 0;
@@ -493,7 +493,7 @@ namespace FentaTec
             //
             AutoScaleDimensions = new SizeF(EmbeddedResourceData.ReadSingle(158924), EmbeddedResourceData.ReadSingle(158928));
             AutoScaleMode = (AutoScaleMode)EmbeddedResourceData.ReadInt32(158932);
-            BackColor = HollowNickel.Execute();
+            BackColor = WhiteColorSource.Execute();
             ClientSize = new Size(EmbeddedResourceData.ReadInt32(158936), EmbeddedResourceData.ReadInt32(158940));
             Controls.Add(TitleLbl);
             Controls.Add(FirstDateTxt);

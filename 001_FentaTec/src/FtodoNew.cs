@@ -73,26 +73,26 @@ namespace FentaTec
             // below must match the column order this lookup returns, or values land in the wrong
             // controls.
             string[] asd = InstanceHolder0402.Execute(InstanceHolder0045.Execute(ResourceStrings.Get(158424), this.mydocumentname));
-            ControlText.Invoke(this.textBox1, BirchCedar.Invoke(asd[EmbeddedResourceData.ReadInt32(162708)]));
+            ControlText.Invoke(this.textBox1, ObjectStringConverter.Invoke(asd[EmbeddedResourceData.ReadInt32(162708)]));
             // mydocumentcode is only kept here, not shown in a control. f1 writes it back, so an
             // update keeps the stored code unless comboBox3 changes it.
-            this.mydocumentcode = BirchCedar.Invoke(asd[EmbeddedResourceData.ReadInt32(162712)]);
-            ControlText.Invoke(this.comboBox1, BirchCedar.Invoke(asd[EmbeddedResourceData.ReadInt32(162716)]));
-            ControlText.Invoke(this.comboBox2, BirchCedar.Invoke(asd[EmbeddedResourceData.ReadInt32(162720)]));
-            ControlText.Invoke(this.numericBox1, BirchCedar.Invoke(asd[EmbeddedResourceData.ReadInt32(162724)]));
-            ControlText.Invoke(this.maskedBox1, BirchCedar.Invoke(asd[EmbeddedResourceData.ReadInt32(162728)]));
-            ControlText.Invoke(this.maskedBox2, BirchCedar.Invoke(asd[EmbeddedResourceData.ReadInt32(162732)]));
-            ControlText.Invoke(this.maskedBox3, BirchCedar.Invoke(asd[EmbeddedResourceData.ReadInt32(162736)]));
-            ControlText.Invoke(this.maskedBox4, BirchCedar.Invoke(asd[EmbeddedResourceData.ReadInt32(162740)]));
-            ControlText.Invoke(this.textBox2, BirchCedar.Invoke(asd[EmbeddedResourceData.ReadInt32(162744)]));
-            this.myexpiredate = BirchCedar.Invoke(asd[EmbeddedResourceData.ReadInt32(162748)]);
+            this.mydocumentcode = ObjectStringConverter.Invoke(asd[EmbeddedResourceData.ReadInt32(162712)]);
+            ControlText.Invoke(this.comboBox1, ObjectStringConverter.Invoke(asd[EmbeddedResourceData.ReadInt32(162716)]));
+            ControlText.Invoke(this.comboBox2, ObjectStringConverter.Invoke(asd[EmbeddedResourceData.ReadInt32(162720)]));
+            ControlText.Invoke(this.numericBox1, ObjectStringConverter.Invoke(asd[EmbeddedResourceData.ReadInt32(162724)]));
+            ControlText.Invoke(this.maskedBox1, ObjectStringConverter.Invoke(asd[EmbeddedResourceData.ReadInt32(162728)]));
+            ControlText.Invoke(this.maskedBox2, ObjectStringConverter.Invoke(asd[EmbeddedResourceData.ReadInt32(162732)]));
+            ControlText.Invoke(this.maskedBox3, ObjectStringConverter.Invoke(asd[EmbeddedResourceData.ReadInt32(162736)]));
+            ControlText.Invoke(this.maskedBox4, ObjectStringConverter.Invoke(asd[EmbeddedResourceData.ReadInt32(162740)]));
+            ControlText.Invoke(this.textBox2, ObjectStringConverter.Invoke(asd[EmbeddedResourceData.ReadInt32(162744)]));
+            this.myexpiredate = ObjectStringConverter.Invoke(asd[EmbeddedResourceData.ReadInt32(162748)]);
             // The record stores each option as a marker string. Only a match with
             // ResourceStrings.Get(2868) sets the box; any other value leaves the designer default.
             if (InstanceHolder0056.Execute(this.myexpiredate, ResourceStrings.Get(2868)))
             {
                 InstanceHolder1195.Invoke(this.checkBox2, EmbeddedResourceData.ReadInt32(162752) != 0);
             }
-            this.mystartdate = BirchCedar.Invoke(asd[EmbeddedResourceData.ReadInt32(162756)]);
+            this.mystartdate = ObjectStringConverter.Invoke(asd[EmbeddedResourceData.ReadInt32(162756)]);
             if (InstanceHolder0056.Execute(this.mystartdate, ResourceStrings.Get(2868)))
             {
                 InstanceHolder1195.Invoke(this.checkBox3, EmbeddedResourceData.ReadInt32(162760) != 0);
@@ -263,7 +263,7 @@ namespace FentaTec
                 }
                 else
                 {
-                    SlateHolder.Invoke(this.errorProvider1);
+                    ErrorProviderClearer.Invoke(this.errorProvider1);
                 }
             }
             catch
@@ -355,8 +355,8 @@ namespace FentaTec
             this.checkBox3 = LocalMarker24.Execute();
             this.pnloans = InstanceHolder027.Execute();
             this.textBox2 = InstanceHolder0202.Execute();
-            this.label3 = UmberSentinel.Execute();
-            this.errorProvider1 = CedarStamp.Execute(this.components);
+            this.label3 = LabelFactory.Execute();
+            this.errorProvider1 = ErrorProviderFactory.Execute(this.components);
             InstanceHolder0545.Invoke(this.panel1);
             InstanceHolder0545.Invoke(this.pnpakagoption);
             InstanceHolder0545.Invoke(this.pnloans);
@@ -499,7 +499,7 @@ namespace FentaTec
             SizeSetter.Invoke(this.checkBox2, new Size(EmbeddedResourceData.ReadInt32(161908), EmbeddedResourceData.ReadInt32(161912)));
             TabIndexSetter.Invoke(this.checkBox2, EmbeddedResourceData.ReadInt32(161916));
             ControlText.Invoke(this.checkBox2, ResourceStrings.Get(156100));
-            JadeHolder.Invoke(this.checkBox2, EmbeddedResourceData.ReadInt32(161920) != 0);
+            VisualStyleBackColorSetter.Invoke(this.checkBox2, EmbeddedResourceData.ReadInt32(161920) != 0);
             // pnpakagoption
             InstanceHolder0757.Invoke(ControlsAccessor.Invoke(this.pnpakagoption), this.comboBox1);
             InstanceHolder0757.Invoke(ControlsAccessor.Invoke(this.pnpakagoption), this.label7);
@@ -668,7 +668,7 @@ namespace FentaTec
             SizeSetter.Invoke(this.checkBox3, new Size(EmbeddedResourceData.ReadInt32(162520), EmbeddedResourceData.ReadInt32(162524)));
             TabIndexSetter.Invoke(this.checkBox3, EmbeddedResourceData.ReadInt32(162528));
             ControlText.Invoke(this.checkBox3, ResourceStrings.Get(158330));
-            JadeHolder.Invoke(this.checkBox3, EmbeddedResourceData.ReadInt32(162532) != 0);
+            VisualStyleBackColorSetter.Invoke(this.checkBox3, EmbeddedResourceData.ReadInt32(162532) != 0);
             // pnloans
             InstanceHolder0757.Invoke(ControlsAccessor.Invoke(this.pnloans), this.textBox2);
             InstanceHolder0757.Invoke(ControlsAccessor.Invoke(this.pnloans), this.label3);
@@ -707,7 +707,7 @@ namespace FentaTec
             // FtodoNew
             SingletonHolder135.Execute(this, new SizeF(EmbeddedResourceData.ReadSingle(162644), EmbeddedResourceData.ReadSingle(162648)));
             Holder1154.Execute(this, (AutoScaleMode)EmbeddedResourceData.ReadInt32(162652));
-            SingletonHolder0164.Invoke(this, HollowNickel.Execute());
+            SingletonHolder0164.Invoke(this, WhiteColorSource.Execute());
             DefaultHolder101.Execute(this, new Size(EmbeddedResourceData.ReadInt32(162656), EmbeddedResourceData.ReadInt32(162660)));
             InstanceHolder0757.Invoke(ControlsAccessor.Execute(this), this.pnloans);
             InstanceHolder0757.Invoke(ControlsAccessor.Execute(this), this.pnpakagoption);
@@ -723,7 +723,7 @@ namespace FentaTec
             ControlRefresher.Invoke(this.pnpakagoption);
             InstanceHolder35.Invoke(this.pnloans, EmbeddedResourceData.ReadInt32(162684) != 0);
             ControlRefresher.Invoke(this.pnloans);
-            JadeIsland.Invoke(this.errorProvider1);
+            EndInitCaller.Invoke(this.errorProvider1);
             InstanceHolder35.Execute(this, EmbeddedResourceData.ReadInt32(162688) != 0);
         }
     }

@@ -44,8 +44,8 @@ namespace FentaTec
             InitializeComponent();
             SentinelSlot064.Execute(this, Cvariables.FormHeight);
             string[] dateParts = Holder1113.Execute(DateProvider.Execute());
-            icrmDateShow.Text = BirchCedar.Invoke(dateParts[EmbeddedResourceData.ReadInt32(80684)]);
-            ctrmDateSelected.Text = BirchCedar.Invoke(dateParts[EmbeddedResourceData.ReadInt32(80688)]);
+            icrmDateShow.Text = ObjectStringConverter.Invoke(dateParts[EmbeddedResourceData.ReadInt32(80684)]);
+            ctrmDateSelected.Text = ObjectStringConverter.Invoke(dateParts[EmbeddedResourceData.ReadInt32(80688)]);
             SingletonHolder0692.Execute(dtgDisplay);
         }
 
@@ -53,7 +53,7 @@ namespace FentaTec
         {
             initialTable();
             SingletonHolder0942.Execute(ResourceStrings.Get(45163), CmbAddress);
-            GraniteHarbor.Invoke(InstanceHolder0904.Invoke(CmbAddress), ResourceStrings.Get(32262));
+            ComboItemAdder.Invoke(InstanceHolder0904.Invoke(CmbAddress), ResourceStrings.Get(32262));
             SingletonHolder073.Invoke(CmbAddress, ResourceStrings.Get(32262));
         }
 
@@ -114,8 +114,8 @@ namespace FentaTec
             double sum = EmbeddedResourceData.ReadDouble(79388);
             for (int i = EmbeddedResourceData.ReadInt32(79396); i < dtgDisplay.Rows.Count; i += EmbeddedResourceData.ReadInt32(79412))
             {
-                sum += InstanceHolder1154.Execute(BirchCedar.Invoke(dtgDisplay.Rows[i].Cells[EmbeddedResourceData.ReadInt32(79400)].Value));
-                str = BirchCedar.Invoke(dtgDisplay.Rows[i].Cells[EmbeddedResourceData.ReadInt32(79404)].Value);
+                sum += InstanceHolder1154.Execute(ObjectStringConverter.Invoke(dtgDisplay.Rows[i].Cells[EmbeddedResourceData.ReadInt32(79400)].Value));
+                str = ObjectStringConverter.Invoke(dtgDisplay.Rows[i].Cells[EmbeddedResourceData.ReadInt32(79404)].Value);
                 dtgDisplay.Rows[i].Cells[EmbeddedResourceData.ReadInt32(79408)].Value = InstanceHolder88.Execute(InstanceHolder0045.Execute(ResourceStrings.Get(51894), str));
             }
             txtSum.Text = MyConvert.Converttostrnotnone(sum);
@@ -152,7 +152,7 @@ namespace FentaTec
 
         private void BtnShow_Click(object sender, DataGridViewCellMouseEventArgs e)
         {
-            string idno = BirchCedar.Invoke(SingletonHolder040.Invoke(dtgDisplay).Cells[EmbeddedResourceData.ReadInt32(79416)].Value);
+            string idno = ObjectStringConverter.Invoke(SingletonHolder040.Invoke(dtgDisplay).Cells[EmbeddedResourceData.ReadInt32(79416)].Value);
             FBlakUi F = new FBlakUi();
             SingletonHolder4.Invoke(F);
             DefaultHolder012.Execute(InstanceHolder0888.Execute(idno));
@@ -163,7 +163,7 @@ namespace FentaTec
         {
             try
             {
-                string idno = BirchCedar.Invoke(SingletonHolder040.Invoke(dtgDisplay).Cells[EmbeddedResourceData.ReadInt32(79420)].Value);
+                string idno = ObjectStringConverter.Invoke(SingletonHolder040.Invoke(dtgDisplay).Cells[EmbeddedResourceData.ReadInt32(79420)].Value);
                 if (CellIndexProvider.Invoke(e) == EmbeddedResourceData.ReadInt32(79424))
                 {
                     SentinelSlot019.Invoke(DataStore.MyDictionary);
@@ -192,7 +192,7 @@ namespace FentaTec
 
         private void CmbAddress_Changed(object sender, EventArgs e)
         {
-            if (BirchCedar.Invoke(FlintStamp.Invoke(CmbAddress)) == ResourceStrings.Get(32262)) CurrentType = ResourceStrings.Get(23198);
+            if (ObjectStringConverter.Invoke(ComboSelectedItem.Invoke(CmbAddress)) == ResourceStrings.Get(32262)) CurrentType = ResourceStrings.Get(23198);
             else CurrentType = InstanceHolder88.Execute(StringFormatter.Execute(ResourceStrings.Get(32787), SqlText(CmbAddress.Text), ResourceStrings.Get(17861)));
             GetResults("");
         }
@@ -269,7 +269,7 @@ namespace FentaTec
             // 
             // pnlMain
             // 
-            pnlMain.BackColor = HollowNickel.Execute();
+            pnlMain.BackColor = WhiteColorSource.Execute();
             pnlMain.Dock = (DockStyle)EmbeddedResourceData.ReadInt32(79472);
             pnlMain.Location = new Point(EmbeddedResourceData.ReadInt32(79476), EmbeddedResourceData.ReadInt32(79480));
             pnlMain.Name = ResourceStrings.Get(25777);
@@ -301,9 +301,9 @@ namespace FentaTec
             dataGridViewCellStyle2.Alignment = (DataGridViewContentAlignment)EmbeddedResourceData.ReadInt32(79576);
             dataGridViewCellStyle2.BackColor = Color.FromArgb(EmbeddedResourceData.ReadInt32(79580), EmbeddedResourceData.ReadInt32(79584), EmbeddedResourceData.ReadInt32(79588));
             dataGridViewCellStyle2.Font = new Font(ResourceStrings.Get(9689), EmbeddedResourceData.ReadSingle(79592), (FontStyle)EmbeddedResourceData.ReadInt32(79596), (GraphicsUnit)EmbeddedResourceData.ReadInt32(79600), (byte)EmbeddedResourceData.ReadInt32(79604));
-            dataGridViewCellStyle2.ForeColor = HollowNickel.Execute();
+            dataGridViewCellStyle2.ForeColor = WhiteColorSource.Execute();
             dataGridViewCellStyle2.SelectionBackColor = InstanceHolder0247.Execute();
-            dataGridViewCellStyle2.SelectionForeColor = AmberGarnet.Execute();
+            dataGridViewCellStyle2.SelectionForeColor = HighlightTextColorSource.Execute();
             dataGridViewCellStyle2.WrapMode = (DataGridViewTriState)EmbeddedResourceData.ReadInt32(79608);
             dtgDisplay.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
             dtgDisplay.ColumnHeadersHeight = EmbeddedResourceData.ReadInt32(79612);
@@ -321,12 +321,12 @@ namespace FentaTec
             dataGridViewCellStyle3.Font = new Font(ResourceStrings.Get(9689), EmbeddedResourceData.ReadSingle(79656), (FontStyle)EmbeddedResourceData.ReadInt32(79660), (GraphicsUnit)EmbeddedResourceData.ReadInt32(79664), (byte)EmbeddedResourceData.ReadInt32(79668));
             dataGridViewCellStyle3.ForeColor = DefaultHolder035.Execute();
             dataGridViewCellStyle3.SelectionBackColor = InstanceHolder0247.Execute();
-            dataGridViewCellStyle3.SelectionForeColor = AmberGarnet.Execute();
+            dataGridViewCellStyle3.SelectionForeColor = HighlightTextColorSource.Execute();
             dataGridViewCellStyle3.WrapMode = (DataGridViewTriState)EmbeddedResourceData.ReadInt32(79672);
             dtgDisplay.DefaultCellStyle = dataGridViewCellStyle3;
             dtgDisplay.Dock = (DockStyle)EmbeddedResourceData.ReadInt32(79676);
             dtgDisplay.EnableHeadersVisualStyles = EmbeddedResourceData.ReadInt32(79680) != 0;
-            dtgDisplay.GridColor = BirchTag.Execute();
+            dtgDisplay.GridColor = SilverColorSource.Execute();
             dtgDisplay.Location = new Point(EmbeddedResourceData.ReadInt32(79684), EmbeddedResourceData.ReadInt32(79688));
             dtgDisplay.Name = ResourceStrings.Get(42328);
             dtgDisplay.ReadOnly = EmbeddedResourceData.ReadInt32(79692) != 0;
@@ -335,7 +335,7 @@ namespace FentaTec
             dataGridViewCellStyle4.Font = new Font(ResourceStrings.Get(9689), EmbeddedResourceData.ReadSingle(79700), (FontStyle)EmbeddedResourceData.ReadInt32(79704), (GraphicsUnit)EmbeddedResourceData.ReadInt32(79708), (byte)EmbeddedResourceData.ReadInt32(79712));
             dataGridViewCellStyle4.ForeColor = SingletonHolder0542.Execute();
             dataGridViewCellStyle4.SelectionBackColor = InstanceHolder0247.Execute();
-            dataGridViewCellStyle4.SelectionForeColor = AmberGarnet.Execute();
+            dataGridViewCellStyle4.SelectionForeColor = HighlightTextColorSource.Execute();
             dataGridViewCellStyle4.WrapMode = (DataGridViewTriState)EmbeddedResourceData.ReadInt32(79716);
             dtgDisplay.RowHeadersDefaultCellStyle = dataGridViewCellStyle4;
             dtgDisplay.RowHeadersVisible = EmbeddedResourceData.ReadInt32(79720) != 0;
@@ -465,7 +465,7 @@ namespace FentaTec
             // 
             label1.AutoSize = EmbeddedResourceData.ReadInt32(80068) != 0;
             label1.Font = new Font(ResourceStrings.Get(9689), EmbeddedResourceData.ReadSingle(80072), (FontStyle)EmbeddedResourceData.ReadInt32(80076), (GraphicsUnit)EmbeddedResourceData.ReadInt32(80080), (byte)EmbeddedResourceData.ReadInt32(80084));
-            label1.ForeColor = MapleStamp.Execute();
+            label1.ForeColor = BlackForeColorSource.Execute();
             label1.Location = new Point(EmbeddedResourceData.ReadInt32(80088), EmbeddedResourceData.ReadInt32(80092));
             label1.Name = ResourceStrings.Get(68409);
             label1.Size = new Size(EmbeddedResourceData.ReadInt32(80096), EmbeddedResourceData.ReadInt32(80100));
@@ -477,7 +477,7 @@ namespace FentaTec
             // 
             txtSum.Anchor = (AnchorStyles)EmbeddedResourceData.ReadInt32(80112);
             SentinelSlot050.Invoke(txtSum, EmbeddedResourceData.ReadInt32(80116) != 0);
-            txtSum.BackColor = HollowNickel.Execute();
+            txtSum.BackColor = WhiteColorSource.Execute();
             SingletonHolder111.Invoke(txtSum, SingletonHolder1265.Execute());
             txtSum.BorderStyle = (BorderStyle)EmbeddedResourceData.ReadInt32(80120);
             InstanceHolder0347.Invoke(txtSum, EmbeddedResourceData.ReadInt32(80124) != 0);
@@ -534,7 +534,7 @@ namespace FentaTec
             // 
             // pnlBottom
             // 
-            pnlBottom.BackColor = HollowNickel.Execute();
+            pnlBottom.BackColor = WhiteColorSource.Execute();
             pnlBottom.Controls.Add(pnlSearch);
             pnlBottom.Controls.Add(rAchive);
             pnlBottom.Controls.Add(txtSum);
@@ -576,7 +576,7 @@ namespace FentaTec
             SingletonHolder0534.Invoke(lblSearch, Sentinel45.Execute());
             lblSearch.Dock = (DockStyle)EmbeddedResourceData.ReadInt32(80396);
             lblSearch.Font = new Font(ResourceStrings.Get(27581), EmbeddedResourceData.ReadSingle(80400), (FontStyle)EmbeddedResourceData.ReadInt32(80404));
-            lblSearch.ForeColor = HollowNickel.Execute();
+            lblSearch.ForeColor = WhiteColorSource.Execute();
             InstanceHolder32.Invoke(lblSearch, SearchIconSource.Execute());
             lblSearch.Location = new Point(EmbeddedResourceData.ReadInt32(80408), EmbeddedResourceData.ReadInt32(80412));
             lblSearch.Name = ResourceStrings.Get(33561);

@@ -10,7 +10,7 @@ namespace FentaTec
 	{
 		private void OnThemeComboChanged(object sender, EventArgs e)
 		{
-			var text = BirchCedar.Execute(FlintStamp.Execute(SortComboBox));
+			var text = ObjectStringConverter.Execute(ComboSelectedItem.Execute(SortComboBox));
 			if (InstanceHolder0056.Invoke(text, ResourceStrings.GetString(155271)))
 				AppVersionText = ResourceStrings.GetString(674);
 			else if (InstanceHolder0056.Invoke(text, ResourceStrings.GetString(71035)))
@@ -27,7 +27,7 @@ namespace FentaTec
 				ProjectPanelB, ProjectPanelI, ProjectPanelH, ProjectPanelG, ProjectPanelF, ProjectPanelE,
 				ProjectPanelD, ProjectPanelC
 			};
-			KestrelHandle.Invoke(activePanel, controls);
+			CalendarShower.Invoke(activePanel, controls);
 			ApplyPageMode(LicenseKey);
 		}
 
@@ -93,7 +93,7 @@ namespace FentaTec
 					ResourceStrings.GetString(177577)
 				};
 				var d = StaticHolder069.Invoke(pathFolder);
-				var files = DuneNickel.Execute(d, ResourceStrings.GetString(177586))
+				var files = DirectoryFileLister.Execute(d, ResourceStrings.GetString(177586))
 					.Where(filter.IsAllowed);
 				return SingletonHolder1315.Execute(files.OrderBy(file => Guid.NewGuid()).First());
 			}
@@ -141,7 +141,7 @@ namespace FentaTec
 				ProjectPanelB, ProjectPanelI, ProjectPanelH, ProjectPanelG, ProjectPanelF, ProjectPanelE,
 				ProjectPanelD, ProjectPanelC
 			};
-			KestrelHandle.Invoke(activePanel, controls);
+			CalendarShower.Invoke(activePanel, controls);
 			ApplyPageMode(LicenseKey);
 			ControlText.Execute(CaptionLabel, LocalMarker28.Invoke(LicenseKey));
 			ControlText.Execute(ReminderLabelE, LicenseKey);
@@ -169,7 +169,7 @@ namespace FentaTec
 		{
 			var loadingInstance = InstanceHolder1435.Invoke();
 			SingletonHolder4.Execute(loadingInstance);
-			var text = BirchCedar.Execute(FlintStamp.Execute(SortComboBox));
+			var text = ObjectStringConverter.Execute(ComboSelectedItem.Execute(SortComboBox));
 			if (InstanceHolder0056.Invoke(text, ResourceStrings.GetString(155271)))
 				DefaultHolder012.Invoke(ThemeDialogProvider.Invoke());
 			else if (InstanceHolder0056.Invoke(text, ResourceStrings.GetString(71035)))
@@ -183,7 +183,7 @@ namespace FentaTec
 
 		private void OnExitSettingsClick(object sender, EventArgs e)
 		{
-			GraniteStamp.Invoke();
+			ProgramExiter.Invoke();
 		}
 
 		private void OnAboutMenuClick(object sender, EventArgs e)
@@ -204,7 +204,7 @@ namespace FentaTec
 
 		private void OnFormClosing(object sender, FormClosingEventArgs e)
 		{
-			GraniteStamp.Invoke();
+			ProgramExiter.Invoke();
 		}
 
 		private void OnOptionsMenuClick(object sender, EventArgs e)

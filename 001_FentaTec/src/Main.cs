@@ -14,9 +14,9 @@ namespace FentaTec
             // indexing throws.
             string[] words = InstanceHolder0402.Invoke(ResourceStrings.Get(176716));
 
-            var Username = BirchCedar.Invoke(words[EmbeddedResourceData.ReadInt32(174912)]);
-            var ShipperID = BirchCedar.Invoke(words[EmbeddedResourceData.ReadInt32(174916)]);
-            var Isshipper = BirchCedar.Invoke(words[EmbeddedResourceData.ReadInt32(174920)]);
+            var Username = ObjectStringConverter.Invoke(words[EmbeddedResourceData.ReadInt32(174912)]);
+            var ShipperID = ObjectStringConverter.Invoke(words[EmbeddedResourceData.ReadInt32(174916)]);
+            var Isshipper = ObjectStringConverter.Invoke(words[EmbeddedResourceData.ReadInt32(174920)]);
 
             // Only a shipper account builds the request text from the site address, username and
             // shipper ID in a set order, then checks the reply.
@@ -123,8 +123,8 @@ namespace FentaTec
             // text must hold at least as many fields as the indexes read below.
             ReminderLabelE.Text = LicenseKey;
             string[] split = SingletonHolder0234.Invoke(ReminderLabelE.Text);
-            string noticeText = BirchCedar.Invoke(split[EmbeddedResourceData.ReadInt32(175012)]);
-            string noticeFlag = BirchCedar.Invoke(split[EmbeddedResourceData.ReadInt32(175016)]);
+            string noticeText = ObjectStringConverter.Invoke(split[EmbeddedResourceData.ReadInt32(175012)]);
+            string noticeFlag = ObjectStringConverter.Invoke(split[EmbeddedResourceData.ReadInt32(175016)]);
 
             // When the flag matches, the notice text is wrapped in a fixed message and the label
             // gets the matching colour; otherwise the text is shown as it is.
@@ -141,10 +141,10 @@ namespace FentaTec
             CaptionLabel.Text = LocalMarker28.Invoke(ReminderLabelE.Text);
 
             string[] path = InstanceHolder0402.Invoke(ResourceStrings.Get(177069));
-            DescriptionLabel.Text = BirchCedar.Invoke(path[EmbeddedResourceData.ReadInt32(175020)]);
-            string picPath = BirchCedar.Invoke(path[EmbeddedResourceData.ReadInt32(175024)]);
+            DescriptionLabel.Text = ObjectStringConverter.Invoke(path[EmbeddedResourceData.ReadInt32(175020)]);
+            string picPath = ObjectStringConverter.Invoke(path[EmbeddedResourceData.ReadInt32(175024)]);
 
-            Cvariables._AppPic = DefaultHolder047.Invoke(BirchCedar.Invoke(path[EmbeddedResourceData.ReadInt32(175028)]));
+            Cvariables._AppPic = DefaultHolder047.Invoke(ObjectStringConverter.Invoke(path[EmbeddedResourceData.ReadInt32(175028)]));
             // One stored picture number means a logo file on disk; if that file cannot be loaded,
             // a built-in image is used instead so the window still opens.
             if (Cvariables._AppPic == EmbeddedResourceData.ReadInt32(175032))
@@ -171,7 +171,7 @@ namespace FentaTec
                         LogoPictureBox.Image = Holder064.Invoke();
                         break;
                     case 2:
-                        LogoPictureBox.Image = BirchEmber.Invoke();
+                        LogoPictureBox.Image = LogoImageSource.Invoke();
                         break;
                     case 3:
                         LogoPictureBox.Image = DefaultHolder078.Invoke();
@@ -218,7 +218,7 @@ namespace FentaTec
             {
                 TrialNoticeLabel.Text = ResourceStrings.Get(176511);
                 SingletonHolder0164.Invoke(TrialNoticeLabel, DefaultHolder018.Invoke());
-                InstanceHolder0745.Invoke(TrialNoticeLabel, HollowNickel.Invoke());
+                InstanceHolder0745.Invoke(TrialNoticeLabel, WhiteColorSource.Invoke());
                 SingletonHolder0534.Invoke(TrialNoticeLabel, Sentinel45.Invoke());
             }
         }

@@ -58,12 +58,12 @@ namespace FentaTec
         // The same value is used as the arc width and height, so each corner is a circle segment.
         // Subtracting it from the right and bottom edges keeps each arc inside the bounds.
         int diameter = e;
-        DataAccess.InstanceHolder1287.Apply(path, DataAccess.Holder0782.Invoke(ref rect), DataAccess.BirchJuniper.Invoke(ref rect), diameter, diameter, DataAccess.EmbeddedResourceData.ReadSingle(10080), DataAccess.EmbeddedResourceData.ReadSingle(10084));
+        DataAccess.InstanceHolder1287.Apply(path, DataAccess.Holder0782.Invoke(ref rect), DataAccess.RectangleYGetter.Invoke(ref rect), diameter, diameter, DataAccess.EmbeddedResourceData.ReadSingle(10080), DataAccess.EmbeddedResourceData.ReadSingle(10084));
         // The four arcs go in clockwise order, top-left, top-right, bottom-right, then
         // bottom-left. A different order would make the region outline cross itself.
-        DataAccess.InstanceHolder1287.Apply(path, DataAccess.Holder0782.Invoke(ref rect) + DataAccess.LocalMarker22.Invoke(ref rect) - diameter, DataAccess.BirchJuniper.Invoke(ref rect), diameter, diameter, DataAccess.EmbeddedResourceData.ReadSingle(10088), DataAccess.EmbeddedResourceData.ReadSingle(10092));
-        DataAccess.InstanceHolder1287.Apply(path, DataAccess.Holder0782.Invoke(ref rect) + DataAccess.LocalMarker22.Invoke(ref rect) - diameter, DataAccess.BirchJuniper.Invoke(ref rect) + DataAccess.InstanceHolder0854.Invoke(ref rect) - diameter, diameter, diameter, DataAccess.EmbeddedResourceData.ReadSingle(10096), DataAccess.EmbeddedResourceData.ReadSingle(10100));
-        DataAccess.InstanceHolder1287.Apply(path, DataAccess.Holder0782.Invoke(ref rect), DataAccess.BirchJuniper.Invoke(ref rect) + DataAccess.InstanceHolder0854.Invoke(ref rect) - diameter, diameter, diameter, DataAccess.EmbeddedResourceData.ReadSingle(10104), DataAccess.EmbeddedResourceData.ReadSingle(10108));
+        DataAccess.InstanceHolder1287.Apply(path, DataAccess.Holder0782.Invoke(ref rect) + DataAccess.LocalMarker22.Invoke(ref rect) - diameter, DataAccess.RectangleYGetter.Invoke(ref rect), diameter, diameter, DataAccess.EmbeddedResourceData.ReadSingle(10088), DataAccess.EmbeddedResourceData.ReadSingle(10092));
+        DataAccess.InstanceHolder1287.Apply(path, DataAccess.Holder0782.Invoke(ref rect) + DataAccess.LocalMarker22.Invoke(ref rect) - diameter, DataAccess.RectangleYGetter.Invoke(ref rect) + DataAccess.InstanceHolder0854.Invoke(ref rect) - diameter, diameter, diameter, DataAccess.EmbeddedResourceData.ReadSingle(10096), DataAccess.EmbeddedResourceData.ReadSingle(10100));
+        DataAccess.InstanceHolder1287.Apply(path, DataAccess.Holder0782.Invoke(ref rect), DataAccess.RectangleYGetter.Invoke(ref rect) + DataAccess.InstanceHolder0854.Invoke(ref rect) - diameter, diameter, diameter, DataAccess.EmbeddedResourceData.ReadSingle(10104), DataAccess.EmbeddedResourceData.ReadSingle(10108));
         DataAccess.InstanceHolder0103.Invoke(this, DataAccess.PathRegionFactory.Invoke(path));
       }
     }
@@ -172,7 +172,7 @@ namespace FentaTec
     {
       FBlakUi mForm = DataAccess.InstanceHolder1435.Invoke();
       DataAccess.SingletonHolder4.Apply(mForm);
-      DataAccess.DefaultHolder012.Invoke(new FPlanAx(DataAccess.HarborSeal.Invoke(this), DataAccess.Holder109.Invoke(this)));
+      DataAccess.DefaultHolder012.Invoke(new FPlanAx(DataAccess.PlanRecordIdGetter.Invoke(this), DataAccess.Holder109.Invoke(this)));
       DataAccess.FormCloser.Apply(mForm);
     }
 
@@ -191,15 +191,15 @@ namespace FentaTec
     {
       this.components = DataAccess.SingletonHolder1313.Invoke();
       System.ComponentModel.ComponentResourceManager componentResourceManager = DataAccess.InstanceHolder1188.Invoke(DataAccess.InstanceHolder0917.Invoke(typeof (UC_Planing).TypeHandle));
-      this.lblDate = DataAccess.UmberSentinel.Invoke();
-      this.lblQty = DataAccess.UmberSentinel.Invoke();
+      this.lblDate = DataAccess.LabelFactory.Invoke();
+      this.lblQty = DataAccess.LabelFactory.Invoke();
       this.btnMore = DataAccess.Holder0133.Invoke();
-      this.lblProg = DataAccess.UmberSentinel.Invoke();
+      this.lblProg = DataAccess.LabelFactory.Invoke();
       this.ttShow = DataAccess.Holder0173.Invoke(this.components);
-      this.lblPersent = DataAccess.UmberSentinel.Invoke();
-      this.lblPlan = DataAccess.UmberSentinel.Invoke();
-      this.lblAvans = DataAccess.UmberSentinel.Invoke();
-      this.lblDone = DataAccess.UmberSentinel.Invoke();
+      this.lblPersent = DataAccess.LabelFactory.Invoke();
+      this.lblPlan = DataAccess.LabelFactory.Invoke();
+      this.lblAvans = DataAccess.LabelFactory.Invoke();
+      this.lblDone = DataAccess.LabelFactory.Invoke();
       DataAccess.InstanceHolder0993.Apply(this.btnMore);
       DataAccess.InstanceHolder0545.Invoke(this);
       DataAccess.SingletonHolder0164.Apply(this.lblDate, DataAccess.SingletonHolder1114.Invoke());
@@ -254,19 +254,19 @@ namespace FentaTec
       DataAccess.TabIndexSetter.Apply(this.lblPersent, DataAccess.EmbeddedResourceData.ReadInt32(10324));
       DataAccess.ControlText.Apply(this.lblPersent, DataAccess.ResourceStrings.Get(27455));
       DataAccess.Holder1234.Apply(this.lblPersent, (ContentAlignment) DataAccess.EmbeddedResourceData.ReadInt32(10328));
-      DataAccess.SingletonHolder0164.Apply(this.lblPlan, DataAccess.HollowNickel.Invoke());
+      DataAccess.SingletonHolder0164.Apply(this.lblPlan, DataAccess.WhiteColorSource.Invoke());
       DataAccess.InstanceHolder1045.Apply(this.lblPlan, (DockStyle) DataAccess.EmbeddedResourceData.ReadInt32(10332));
       DataAccess.SingletonHolder0363.Apply(this.lblPlan, new Point(DataAccess.EmbeddedResourceData.ReadInt32(10336), DataAccess.EmbeddedResourceData.ReadInt32(10340)));
       DataAccess.InstanceHolder044.Apply(this.lblPlan, DataAccess.ResourceStrings.Get(28745));
       DataAccess.SizeSetter.Apply(this.lblPlan, new System.Drawing.Size(DataAccess.EmbeddedResourceData.ReadInt32(10344), DataAccess.EmbeddedResourceData.ReadInt32(10348)));
       DataAccess.TabIndexSetter.Apply(this.lblPlan, DataAccess.EmbeddedResourceData.ReadInt32(10352));
-      DataAccess.SingletonHolder0164.Apply(this.lblAvans, DataAccess.HollowNickel.Invoke());
+      DataAccess.SingletonHolder0164.Apply(this.lblAvans, DataAccess.WhiteColorSource.Invoke());
       DataAccess.InstanceHolder1045.Apply(this.lblAvans, (DockStyle) DataAccess.EmbeddedResourceData.ReadInt32(10356));
       DataAccess.SingletonHolder0363.Apply(this.lblAvans, new Point(DataAccess.EmbeddedResourceData.ReadInt32(10360), DataAccess.EmbeddedResourceData.ReadInt32(10364)));
       DataAccess.InstanceHolder044.Apply(this.lblAvans, DataAccess.ResourceStrings.Get(26771));
       DataAccess.SizeSetter.Apply(this.lblAvans, new System.Drawing.Size(DataAccess.EmbeddedResourceData.ReadInt32(10368), DataAccess.EmbeddedResourceData.ReadInt32(10372)));
       DataAccess.TabIndexSetter.Apply(this.lblAvans, DataAccess.EmbeddedResourceData.ReadInt32(10376));
-      DataAccess.SingletonHolder0164.Apply(this.lblDone, DataAccess.HollowNickel.Invoke());
+      DataAccess.SingletonHolder0164.Apply(this.lblDone, DataAccess.WhiteColorSource.Invoke());
       DataAccess.InstanceHolder1045.Apply(this.lblDone, (DockStyle) DataAccess.EmbeddedResourceData.ReadInt32(10380));
       DataAccess.SingletonHolder0363.Apply(this.lblDone, new Point(DataAccess.EmbeddedResourceData.ReadInt32(10384), DataAccess.EmbeddedResourceData.ReadInt32(10388)));
       DataAccess.InstanceHolder044.Apply(this.lblDone, DataAccess.ResourceStrings.Get(26955));
@@ -290,7 +290,7 @@ namespace FentaTec
       DataAccess.SizeSetter.Invoke(this, new System.Drawing.Size(DataAccess.EmbeddedResourceData.ReadInt32(10448), DataAccess.EmbeddedResourceData.ReadInt32(10452)));
       DataAccess.ImageLoader.Invoke(this, DataAccess.ResourceStrings.Get(26830));
       DataAccess.InstanceHolder139.Invoke(this, new PaintEventHandler(this.UC_Planing_Paint));
-      DataAccess.JadeIsland.Apply(this.btnMore);
+      DataAccess.EndInitCaller.Apply(this.btnMore);
       DataAccess.InstanceHolder35.Invoke(this, DataAccess.EmbeddedResourceData.ReadInt32(10456) != 0);
       DataAccess.ControlRefresher.Invoke(this);
     }

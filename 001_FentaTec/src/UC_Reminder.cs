@@ -54,10 +54,10 @@ namespace FentaTec
                 // The four arcs trace the outline clockwise, each inside a size-by-size box in one
                 // corner, so the path closes into one rounded outline. With width 300 and size 20,
                 // the two right-hand boxes start at x 280.
-                DataAccess2.InstanceHolder1287.Apply(path, DataAccess2.Holder0782.Invoke(ref rect), DataAccess2.BirchJuniper.Invoke(ref rect), size, size, DataAccess2.EmbeddedResourceData.ReadSingle(9160), DataAccess2.EmbeddedResourceData.ReadSingle(9164));
-                DataAccess2.InstanceHolder1287.Apply(path, DataAccess2.Holder0782.Invoke(ref rect) + DataAccess2.LocalMarker22.Invoke(ref rect) - size, DataAccess2.BirchJuniper.Invoke(ref rect), size, size, DataAccess2.EmbeddedResourceData.ReadSingle(9168), DataAccess2.EmbeddedResourceData.ReadSingle(9172));
-                DataAccess2.InstanceHolder1287.Apply(path, DataAccess2.Holder0782.Invoke(ref rect) + DataAccess2.LocalMarker22.Invoke(ref rect) - size, DataAccess2.BirchJuniper.Invoke(ref rect) + DataAccess2.InstanceHolder0854.Invoke(ref rect) - size, size, size, DataAccess2.EmbeddedResourceData.ReadSingle(9176), DataAccess2.EmbeddedResourceData.ReadSingle(9180));
-                DataAccess2.InstanceHolder1287.Apply(path, DataAccess2.Holder0782.Invoke(ref rect), DataAccess2.BirchJuniper.Invoke(ref rect) + DataAccess2.InstanceHolder0854.Invoke(ref rect) - size, size, size, DataAccess2.EmbeddedResourceData.ReadSingle(9184), DataAccess2.EmbeddedResourceData.ReadSingle(9188));
+                DataAccess2.InstanceHolder1287.Apply(path, DataAccess2.Holder0782.Invoke(ref rect), DataAccess2.RectangleYGetter.Invoke(ref rect), size, size, DataAccess2.EmbeddedResourceData.ReadSingle(9160), DataAccess2.EmbeddedResourceData.ReadSingle(9164));
+                DataAccess2.InstanceHolder1287.Apply(path, DataAccess2.Holder0782.Invoke(ref rect) + DataAccess2.LocalMarker22.Invoke(ref rect) - size, DataAccess2.RectangleYGetter.Invoke(ref rect), size, size, DataAccess2.EmbeddedResourceData.ReadSingle(9168), DataAccess2.EmbeddedResourceData.ReadSingle(9172));
+                DataAccess2.InstanceHolder1287.Apply(path, DataAccess2.Holder0782.Invoke(ref rect) + DataAccess2.LocalMarker22.Invoke(ref rect) - size, DataAccess2.RectangleYGetter.Invoke(ref rect) + DataAccess2.InstanceHolder0854.Invoke(ref rect) - size, size, size, DataAccess2.EmbeddedResourceData.ReadSingle(9176), DataAccess2.EmbeddedResourceData.ReadSingle(9180));
+                DataAccess2.InstanceHolder1287.Apply(path, DataAccess2.Holder0782.Invoke(ref rect), DataAccess2.RectangleYGetter.Invoke(ref rect) + DataAccess2.InstanceHolder0854.Invoke(ref rect) - size, size, size, DataAccess2.EmbeddedResourceData.ReadSingle(9184), DataAccess2.EmbeddedResourceData.ReadSingle(9188));
                 DataAccess2.InstanceHolder0103.Invoke(this, DataAccess2.PathRegionFactory.Invoke(path));
             }
         }
@@ -133,7 +133,7 @@ namespace FentaTec
             // property only shows after the card repaints.
             DataAccess2.ControlText.Apply(lblTitle, DataAccess2.SingletonHolder1042.Invoke(this));
             DataAccess2.ControlText.Apply(lblDescription, DataAccess2.InstanceHolder048.Invoke(this));
-            DataAccess2.ControlText.Apply(lblDateTime, DataAccess2.StringFormatter.Invoke(DataAccess2.InstanceHolder0754.Invoke(this), DataAccess2.ResourceStrings.Get(3363), DataAccess2.HollowOrchard.Invoke(this)));
+            DataAccess2.ControlText.Apply(lblDateTime, DataAccess2.StringFormatter.Invoke(DataAccess2.InstanceHolder0754.Invoke(this), DataAccess2.ResourceStrings.Get(3363), DataAccess2.ReminderTimeGetter.Invoke(this)));
 
             if (DataAccess2.InstanceHolder0056.Invoke(DataAccess2.StatusGetter.Invoke(this), DataAccess2.ResourceStrings.Get(2868)))
                 DataAccess2.ImageControl.Apply(picStatus, DataAccess2.DefaultHolder032.Invoke());
@@ -167,7 +167,7 @@ namespace FentaTec
                 Label label = lblRemaining;
                 // The count is made positive so the past-tense text reads "3" rather than "-3"
                 // when days is -3.
-                int absDays = DataAccess2.GraniteTag.Invoke(days);
+                int absDays = DataAccess2.AbsoluteValue.Invoke(days);
                 DataAccess2.ControlText.Apply(label, DataAccess2.InstanceHolder0045.Invoke(DataAccess2.SingletonHolder0024.Invoke(ref absDays), DataAccess2.ResourceStrings.Get(28125)));
             }
 
@@ -184,7 +184,7 @@ namespace FentaTec
             DataAccess2.SingletonHolder4.Apply(overlay);
             // The stored id is a string and is parsed here, so it must hold a value the parser
             // accepts.
-            DataAccess2.DefaultHolder012.Invoke(DataAccess2.DialogFactory.Invoke(DataAccess2.MapleHolder.Invoke(this)));
+            DataAccess2.DefaultHolder012.Invoke(DataAccess2.DialogFactory.Invoke(DataAccess2.ReminderIdGetter.Invoke(this)));
             DataAccess2.FormCloser.Apply(overlay);
         }
 
@@ -192,7 +192,7 @@ namespace FentaTec
         {
             // The time left is worked out at hover time against the current date, not at paint
             // time, so the tooltip can differ from the label until the next repaint.
-            string remaining = DataAccess2.SingletonHolder0095.Invoke(DataAccess2.InstanceHolder0754.Invoke(this), DataAccess2.HollowOrchard.Invoke(this), DataAccess2.ResourceStrings.Get(2868), DataAccess2.DateProvider.Invoke(), DataAccess2.Holder0443.Invoke());
+            string remaining = DataAccess2.SingletonHolder0095.Invoke(DataAccess2.InstanceHolder0754.Invoke(this), DataAccess2.ReminderTimeGetter.Invoke(this), DataAccess2.ResourceStrings.Get(2868), DataAccess2.DateProvider.Invoke(), DataAccess2.Holder0443.Invoke());
 
             // This test picks between a prefixed time-left message and one fixed message.
             if (DataAccess2.SentinelSlot065.Invoke(remaining, DataAccess2.ResourceStrings.Get(23717)))
@@ -234,16 +234,16 @@ namespace FentaTec
         {
             components = DataAccess2.SingletonHolder1313.Invoke();
             System.ComponentModel.ComponentResourceManager resources = DataAccess2.InstanceHolder1188.Invoke(DataAccess2.InstanceHolder0917.Invoke(typeof(FentaTec.UC_Reminder).TypeHandle));
-            lblTitle = DataAccess2.UmberSentinel.Invoke();
-            lblDescription = DataAccess2.UmberSentinel.Invoke();
+            lblTitle = DataAccess2.LabelFactory.Invoke();
+            lblDescription = DataAccess2.LabelFactory.Invoke();
             picEdit = DataAccess2.Holder0133.Invoke();
-            lblLine1 = DataAccess2.UmberSentinel.Invoke();
+            lblLine1 = DataAccess2.LabelFactory.Invoke();
             toolTip = DataAccess2.Holder0173.Invoke(components);
-            lblDateTime = DataAccess2.UmberSentinel.Invoke();
-            lblLine2 = DataAccess2.UmberSentinel.Invoke();
+            lblDateTime = DataAccess2.LabelFactory.Invoke();
+            lblLine2 = DataAccess2.LabelFactory.Invoke();
             picStatus = DataAccess2.Holder0133.Invoke();
-            lblLine3 = DataAccess2.UmberSentinel.Invoke();
-            lblRemaining = DataAccess2.UmberSentinel.Invoke();
+            lblLine3 = DataAccess2.LabelFactory.Invoke();
+            lblRemaining = DataAccess2.LabelFactory.Invoke();
             DataAccess2.InstanceHolder0993.Apply(picEdit);
             DataAccess2.InstanceHolder0993.Apply(picStatus);
             DataAccess2.InstanceHolder0545.Invoke(this);
@@ -279,7 +279,7 @@ namespace FentaTec
             DataAccess2.InstanceHolder1342.Apply(picEdit, DataAccess2.EmbeddedResourceData.ReadInt32(9328));
             DataAccess2.Holder0352.Apply(picEdit, DataAccess2.EmbeddedResourceData.ReadInt32(9332) != 0);
             DataAccess2.SentinelSlot138.Apply(picEdit, new System.EventHandler(this.picEdit_Click));
-            DataAccess2.SingletonHolder0164.Apply(lblLine1, DataAccess2.HollowNickel.Invoke());
+            DataAccess2.SingletonHolder0164.Apply(lblLine1, DataAccess2.WhiteColorSource.Invoke());
             DataAccess2.InstanceHolder1045.Apply(lblLine1, (System.Windows.Forms.DockStyle)DataAccess2.EmbeddedResourceData.ReadInt32(9336));
             DataAccess2.SingletonHolder0363.Apply(lblLine1, new System.Drawing.Point(DataAccess2.EmbeddedResourceData.ReadInt32(9340), DataAccess2.EmbeddedResourceData.ReadInt32(9344)));
             DataAccess2.InstanceHolder044.Apply(lblLine1, DataAccess2.ResourceStrings.Get(26955));
@@ -297,7 +297,7 @@ namespace FentaTec
             DataAccess2.ControlText.Apply(lblDateTime, DataAccess2.ResourceStrings.Get(28255));
             DataAccess2.Holder1234.Apply(lblDateTime, (System.Drawing.ContentAlignment)DataAccess2.EmbeddedResourceData.ReadInt32(9404));
             DataAccess2.InstanceHolder1264.Apply(lblDateTime, new System.EventHandler(this.lblDateTime_MouseHover));
-            DataAccess2.SingletonHolder0164.Apply(lblLine2, DataAccess2.HollowNickel.Invoke());
+            DataAccess2.SingletonHolder0164.Apply(lblLine2, DataAccess2.WhiteColorSource.Invoke());
             DataAccess2.InstanceHolder1045.Apply(lblLine2, (System.Windows.Forms.DockStyle)DataAccess2.EmbeddedResourceData.ReadInt32(9408));
             DataAccess2.SingletonHolder0363.Apply(lblLine2, new System.Drawing.Point(DataAccess2.EmbeddedResourceData.ReadInt32(9412), DataAccess2.EmbeddedResourceData.ReadInt32(9416)));
             DataAccess2.InstanceHolder044.Apply(lblLine2, DataAccess2.ResourceStrings.Get(26771));
@@ -313,7 +313,7 @@ namespace FentaTec
             DataAccess2.InstanceHolder1342.Apply(picStatus, DataAccess2.EmbeddedResourceData.ReadInt32(9456));
             DataAccess2.Holder0352.Apply(picStatus, DataAccess2.EmbeddedResourceData.ReadInt32(9460) != 0);
             DataAccess2.InstanceHolder1264.Apply(picStatus, new System.EventHandler(this.picStatus_MouseHover));
-            DataAccess2.SingletonHolder0164.Apply(lblLine3, DataAccess2.HollowNickel.Invoke());
+            DataAccess2.SingletonHolder0164.Apply(lblLine3, DataAccess2.WhiteColorSource.Invoke());
             DataAccess2.InstanceHolder1045.Apply(lblLine3, (System.Windows.Forms.DockStyle)DataAccess2.EmbeddedResourceData.ReadInt32(9464));
             DataAccess2.SingletonHolder0363.Apply(lblLine3, new System.Drawing.Point(DataAccess2.EmbeddedResourceData.ReadInt32(9468), DataAccess2.EmbeddedResourceData.ReadInt32(9472)));
             DataAccess2.InstanceHolder044.Apply(lblLine3, DataAccess2.ResourceStrings.Get(27095));
@@ -348,8 +348,8 @@ namespace FentaTec
             DataAccess2.SingletonHolder0203.Apply(this, (System.Windows.Forms.RightToLeft)DataAccess2.EmbeddedResourceData.ReadInt32(9588));
             DataAccess2.SizeSetter.Invoke(this, new System.Drawing.Size(DataAccess2.EmbeddedResourceData.ReadInt32(9592), DataAccess2.EmbeddedResourceData.ReadInt32(9596)));
             DataAccess2.ImageLoader.Invoke(this, DataAccess2.ResourceStrings.Get(26830));
-            DataAccess2.JadeIsland.Apply(picEdit);
-            DataAccess2.JadeIsland.Apply(picStatus);
+            DataAccess2.EndInitCaller.Apply(picEdit);
+            DataAccess2.EndInitCaller.Apply(picStatus);
             DataAccess2.InstanceHolder35.Invoke(this, DataAccess2.EmbeddedResourceData.ReadInt32(9600) != 0);
         }
     }

@@ -155,10 +155,10 @@ namespace FentaTec
 				short num = radius;
 				// Each call adds a corner arc in a num by num box. The right and bottom corners
 				// subtract num from the far edge so their boxes stay inside the bounds.
-				InstanceHolder1287.Apply(gp, Holder0782.Invoke(ref r), BirchJuniper.Invoke(ref r), num, num, EmbeddedResourceData.ReadSingle(136504), EmbeddedResourceData.ReadSingle(136508));
-				InstanceHolder1287.Apply(gp, Holder0782.Invoke(ref r) + LocalMarker22.Invoke(ref r) - num, BirchJuniper.Invoke(ref r), num, num, EmbeddedResourceData.ReadSingle(136512), EmbeddedResourceData.ReadSingle(136516));
-				InstanceHolder1287.Apply(gp, Holder0782.Invoke(ref r) + LocalMarker22.Invoke(ref r) - num, BirchJuniper.Invoke(ref r) + InstanceHolder0854.Invoke(ref r) - num, num, num, EmbeddedResourceData.ReadSingle(136520), EmbeddedResourceData.ReadSingle(136524));
-				InstanceHolder1287.Apply(gp, Holder0782.Invoke(ref r), BirchJuniper.Invoke(ref r) + InstanceHolder0854.Invoke(ref r) - num, num, num, EmbeddedResourceData.ReadSingle(136528), EmbeddedResourceData.ReadSingle(136532));
+				InstanceHolder1287.Apply(gp, Holder0782.Invoke(ref r), RectangleYGetter.Invoke(ref r), num, num, EmbeddedResourceData.ReadSingle(136504), EmbeddedResourceData.ReadSingle(136508));
+				InstanceHolder1287.Apply(gp, Holder0782.Invoke(ref r) + LocalMarker22.Invoke(ref r) - num, RectangleYGetter.Invoke(ref r), num, num, EmbeddedResourceData.ReadSingle(136512), EmbeddedResourceData.ReadSingle(136516));
+				InstanceHolder1287.Apply(gp, Holder0782.Invoke(ref r) + LocalMarker22.Invoke(ref r) - num, RectangleYGetter.Invoke(ref r) + InstanceHolder0854.Invoke(ref r) - num, num, num, EmbeddedResourceData.ReadSingle(136520), EmbeddedResourceData.ReadSingle(136524));
+				InstanceHolder1287.Apply(gp, Holder0782.Invoke(ref r), RectangleYGetter.Invoke(ref r) + InstanceHolder0854.Invoke(ref r) - num, num, num, EmbeddedResourceData.ReadSingle(136528), EmbeddedResourceData.ReadSingle(136532));
 				InstanceHolder0103.Invoke(this, PathRegionFactory.Invoke(gp));
 			}
 		}
@@ -169,17 +169,17 @@ namespace FentaTec
 			ControlText.Apply(lblTitle, InstanceHolder1369.Invoke(this));
 			// When the compared values match, the time text is replaced with a resource string and
 			// the date label's style changes, marking the reminder as due.
-			if (InstanceHolder0056.Invoke(VelvetHandle.Invoke(this), DateProvider.Invoke()))
+			if (InstanceHolder0056.Invoke(MainReminderDateGetter.Invoke(this), DateProvider.Invoke()))
 			{
 				ReminderTimeSetter.Invoke(this, ResourceStrings.Get(23415));
 				InstanceHolder0745.Apply(lblDateTime, Holder1244.Invoke());
 			}
 			// The date/time text is rebuilt on every paint, so changes to the fields show at the
 			// next repaint.
-			ControlText.Apply(lblDateTime, StringFormatter.Invoke(VelvetHandle.Invoke(this), ResourceStrings.Get(23426), CoralMeadow.Invoke(this)));
+			ControlText.Apply(lblDateTime, StringFormatter.Invoke(MainReminderDateGetter.Invoke(this), ResourceStrings.Get(23426), MainReminderTimeGetter.Invoke(this)));
 			// The done icon depends on a string comparison of the IsDone value, not on a parsed
 			// boolean.
-			if (InstanceHolder0056.Invoke(UmberHolder.Invoke(this), ResourceStrings.Get(2868)))
+			if (InstanceHolder0056.Invoke(MainReminderDoneGetter.Invoke(this), ResourceStrings.Get(2868)))
 			{
 				ImageControl.Apply(picStatus, DefaultHolder032.Invoke());
 			}
@@ -231,9 +231,9 @@ namespace FentaTec
 		{
 			ComponentResourceManager resources = InstanceHolder1188.Invoke(InstanceHolder0917.Invoke(typeof(UC_reminderMainForm).TypeHandle));
 			picStatus = Holder0133.Invoke();
-			lblTitle = UmberSentinel.Invoke();
+			lblTitle = LabelFactory.Invoke();
 			picShow = Holder0133.Invoke();
-			lblDateTime = UmberSentinel.Invoke();
+			lblDateTime = LabelFactory.Invoke();
 			InstanceHolder0993.Apply(picStatus);
 			InstanceHolder0993.Apply(picShow);
 			InstanceHolder0545.Invoke(this);
@@ -284,8 +284,8 @@ namespace FentaTec
 			InstanceHolder0544.Apply(this, SentinelSlot116.Invoke(ResourceStrings.Get(9689), EmbeddedResourceData.ReadSingle(136708), (FontStyle)EmbeddedResourceData.ReadInt32(136712), (GraphicsUnit)EmbeddedResourceData.ReadInt32(136716), (byte)EmbeddedResourceData.ReadInt32(136720)));
 			InstanceHolder044.Invoke(this, ResourceStrings.Get(136368));
 			SizeSetter.Invoke(this, new Size(EmbeddedResourceData.ReadInt32(136724), EmbeddedResourceData.ReadInt32(136728)));
-			JadeIsland.Apply(picStatus);
-			JadeIsland.Apply(picShow);
+			EndInitCaller.Apply(picStatus);
+			EndInitCaller.Apply(picShow);
 			InstanceHolder35.Invoke(this, EmbeddedResourceData.ReadInt32(136732) != 0);
 		}
 	}

@@ -161,7 +161,7 @@ namespace FentaTec.Tests
         public void TheMainWindowShowsEveryDayOfTheMonthUnderItsWeekday(string date, int days)
         {
             Panel[] panels = Enumerable.Range(0, 8).Select(i => new Panel()).ToArray();
-            DataAccess.KestrelHandle.Invoke(date, panels);
+            DataAccess.CalendarShower.Invoke(date, panels);
 
             var cells = panels.SelectMany((p, i) => p.Controls.OfType<OlblCal>().Select(c => new { Column = i, Cell = c })).ToList();
             Assert.Equal(days, cells.Count);

@@ -185,9 +185,9 @@ namespace FentaTec.Brilatra_DBDataSet1TableAdapters
             }
 
             var connection = Holder0112.GetConnection(updateCommand);
-            ConnectionState previousConnectionState = TimberSentinel.GetState(connection);
+            ConnectionState previousConnectionState = ConnectionStateGetter.GetState(connection);
 
-            bool stateMatches = ((int)TimberSentinel.GetState(connection) & EmbeddedResourceData.ReadInt32(218208)) == EmbeddedResourceData.ReadInt32(218212);
+            bool stateMatches = ((int)ConnectionStateGetter.GetState(connection) & EmbeddedResourceData.ReadInt32(218208)) == EmbeddedResourceData.ReadInt32(218212);
             if ((stateMatches ? 1 : 0) == EmbeddedResourceData.ReadInt32(218216))
             {
                 Holder0754.OpenConnection(connection);

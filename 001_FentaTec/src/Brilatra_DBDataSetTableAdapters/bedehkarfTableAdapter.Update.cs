@@ -157,7 +157,7 @@ namespace FentaTec.Brilatra_DBDataSetTableAdapters {
             // Remember the connection state before the command runs, so the connection can be
             // returned to that state afterwards.
             var connection = Holder0112.GetConnection(command);
-            global::System.Data.ConnectionState previousConnectionState = TimberSentinel.GetState(connection);
+            global::System.Data.ConnectionState previousConnectionState = ConnectionStateGetter.GetState(connection);
             // Open the connection only when the saved prior state calls for it. A connection the
             // caller already opened is used as it is and is not opened a second time.
             if ((((((int)(previousConnectionState)) & EmbeddedResourceData.ReadInt32(380956)) == EmbeddedResourceData.ReadInt32(380960)) ? 1 : 0) == EmbeddedResourceData.ReadInt32(380964)) {

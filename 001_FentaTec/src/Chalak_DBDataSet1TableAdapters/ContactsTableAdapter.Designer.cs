@@ -146,8 +146,8 @@ namespace FentaTec.Chalak_DBDataSet1TableAdapters {
 			else {
 				AppRuntime.SingletonHolder1432.SetValue(AppRuntime.SingletonHolder0562.GetParameter(AppRuntime.StaticHolder041.GetParameters(AppRuntime.CommandAccessor.GetCommand(AppRuntime.InstanceHolder0717.GetAdapter(this))), AppRuntime.EmbeddedResourceData.GetConstant(206380)), FieldColor);
 			}
-			global::System.Data.ConnectionState previousConnectionState = AppRuntime.TimberSentinel.GetState(AppRuntime.Holder0112.GetConnection(AppRuntime.CommandAccessor.GetCommand(AppRuntime.InstanceHolder0717.GetAdapter(this))));
-			if (((((int)AppRuntime.TimberSentinel.GetState(AppRuntime.Holder0112.GetConnection(AppRuntime.CommandAccessor.GetCommand(AppRuntime.InstanceHolder0717.GetAdapter(this)))) 
+			global::System.Data.ConnectionState previousConnectionState = AppRuntime.ConnectionStateGetter.GetState(AppRuntime.Holder0112.GetConnection(AppRuntime.CommandAccessor.GetCommand(AppRuntime.InstanceHolder0717.GetAdapter(this))));
+			if (((((int)AppRuntime.ConnectionStateGetter.GetState(AppRuntime.Holder0112.GetConnection(AppRuntime.CommandAccessor.GetCommand(AppRuntime.InstanceHolder0717.GetAdapter(this)))) 
 			            & AppRuntime.EmbeddedResourceData.GetConstant(206384)) 
 			            == AppRuntime.EmbeddedResourceData.GetConstant(206388) ? 1 : 0) 
 			            == AppRuntime.EmbeddedResourceData.GetConstant(206392))) {

@@ -27,13 +27,13 @@ namespace DataAccess
         public static void Apply(DataGridView grid, bool value) => grid.AllowUserToResizeRows = value;
     }
 
-    public abstract class AmberBasin
+    public abstract class ReportTimeSetter
     {
         public static void Call(UC_Reports item, string value) => item._Time = value;
         public static void Invoke(UC_Reports item, string value) => item._Time = value;
     }
 
-    public abstract class AmberGarnet
+    public abstract class HighlightTextColorSource
     {
         public static Color Invoke() => SystemColors.HighlightText;
         public static Color Get() => SystemColors.HighlightText;
@@ -43,7 +43,7 @@ namespace DataAccess
         public static Color c53c013aeed8908ee8be8b0db488f93c4() => SystemColors.HighlightText;
     }
 
-    public abstract class AmberMeadow
+    public abstract class PartyPaymentsPrinter
     {
         public static void Invoke(string party, string from, string to) => ChesabTaraf.ChapPardakhtha(party, from, to);
     }
@@ -65,7 +65,7 @@ namespace DataAccess
         public static Color InvokeDirect() => Color.Transparent;
     }
 
-    public abstract class BirchCedar
+    public abstract class ObjectStringConverter
     {
         public static string Invoke(object value) => Convert.ToString(value);
         public static string Apply(object value) => Convert.ToString(value);
@@ -78,29 +78,29 @@ namespace DataAccess
     }
 
     // No named resource: a plain image.
-    public abstract class BirchEmber
+    public abstract class LogoImageSource
     {
         public static Image Invoke() => new Bitmap(16, 16);
     }
 
-    public abstract class BirchGarnet
+    public abstract class GridMultiSelectSetter
     {
         public static void Invoke(DataGridView grid, bool value) => grid.MultiSelect = value;
         public static void Apply(DataGridView grid, bool value) => grid.MultiSelect = value;
         public static void InvokeVirtual(DataGridView grid, bool value) => grid.MultiSelect = value;
     }
 
-    public abstract class BirchJuniper
+    public abstract class RectangleYGetter
     {
         public static int Invoke(ref Rectangle rect) => rect.Y;
     }
 
-    public abstract class BirchNickel
+    public abstract class PurchaseFormFactory
     {
         public static FkharidAx Invoke(string invoiceId, string party) => new FkharidAx(invoiceId, party);
     }
 
-    public abstract class BirchSeal
+    public abstract class CellAtIndex
     {
         public static DataGridViewCell Apply(DataGridViewCellCollection cells, int index) => cells[index];
         public static DataGridViewCell Call(DataGridViewCellCollection cells, int index) => cells[index];
@@ -109,7 +109,7 @@ namespace DataAccess
         public static DataGridViewCell InvokeVirtual(DataGridViewCellCollection cells, int index) => cells[index];
     }
 
-    public abstract class BirchTag
+    public abstract class SilverColorSource
     {
         public static Color Invoke() => Color.Silver;
         public static Color Get() => Color.Silver;
@@ -120,7 +120,7 @@ namespace DataAccess
     }
 
     // SetStyle is protected, so it is called through reflection.
-    public abstract class BirchToken
+    public abstract class ControlStyleSetter
     {
         public static void Call(Control c, ControlStyles flags, bool value) => typeof(Control).GetMethod("SetStyle", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { flags, value });
     }
@@ -145,12 +145,12 @@ namespace DataAccess
         public static Image Get() => new Bitmap(16, 16);
     }
 
-    public abstract class CedarHolder
+    public abstract class ChartSeriesAccessor
     {
         public static Charting.SeriesCollection Invoke(Charting.Chart chart) => chart.Series;
     }
 
-    public abstract class CedarStamp
+    public abstract class ErrorProviderFactory
     {
         public static ErrorProvider Execute(IContainer container) => new ErrorProvider(container);
         public static ErrorProvider Invoke(IContainer container) => new ErrorProvider(container);
@@ -320,24 +320,24 @@ namespace DataAccess
         public static void Invoke(Control.ControlCollection controls, Control[] items) => controls.AddRange(items);
     }
 
-    public abstract class CoralHarbor
+    public abstract class GroupLabelsLoader
     {
         public static void Invoke(Panel section, Panel colours, string sql, bool addSingle) => CloadGroup.AddGrops(section, colours, sql, addSingle);
         public static void Call(Panel section, Panel colours, string sql, bool addSingle) => CloadGroup.AddGrops(section, colours, sql, addSingle);
         public static void Run(Panel section, Panel colours, string sql, bool addSingle) => CloadGroup.AddGrops(section, colours, sql, addSingle);
     }
 
-    public abstract class CoralJuniper
+    public abstract class TodoFormFactory
     {
         public static FTodo Run() => new FTodo();
     }
 
-    public abstract class CoralKestrel
+    public abstract class ToolStripClickBinder
     {
         public static void Invoke(ToolStripItem item, EventHandler handler) => item.Click += handler;
     }
 
-    public abstract class CoralMeadow
+    public abstract class MainReminderTimeGetter
     {
         public static string Invoke(UC_reminderMainForm row) => row._Time;
     }
@@ -402,7 +402,7 @@ namespace DataAccess
         public static void Execute(Dictionary<string, string> dictionary, string key, string value) => dictionary.Add(key, value);
     }
 
-    public abstract class DolomiteHandle
+    public abstract class NullValueSetter
     {
         public static void Apply(DataGridViewCellStyle style, object value) => style.NullValue = value;
         public static void InvokeVirtual(DataGridViewCellStyle style, object value) => style.NullValue = value;
@@ -418,32 +418,32 @@ namespace DataAccess
         public static string Run(ref double value) => value.ToString();
     }
 
-    public abstract class DuneAnchor
+    public abstract class PersianYearGetter
     {
         public static int Invoke(PersianCalendar calendar, DateTime date) => calendar.GetYear(date);
     }
 
-    public abstract class DuneHandle
+    public abstract class SmsTemplateIdSetter
     {
         internal static void Invoke(UC_SmsTemplate template, string value) => template._IdTemplate = value;
     }
 
-    public abstract class DuneKestrel
+    public abstract class TmpPlanTableBuilder
     {
         public static Chalak_DBDataSet.TmpPlanDataTable Create(DataTable table) => new Chalak_DBDataSet.TmpPlanDataTable(table);
     }
 
-    public abstract class DuneMeadow
+    public abstract class HoverLabelClickedGetter
     {
         internal static bool Invoke(HoverLabel label) => label.Clicked;
     }
 
-    public abstract class DuneNickel
+    public abstract class DirectoryFileLister
     {
         public static FileInfo[] Execute(DirectoryInfo directory, string pattern) => directory.GetFiles(pattern);
     }
 
-    public abstract class EagleHandle
+    public abstract class TodoPrioritySetter
     {
         public static void Invoke(UC_Todo item, string value) => item._Priority = value;
     }
@@ -464,18 +464,18 @@ namespace DataAccess
         public static Chalak_DBDataSet.mkhDataTable Create(DataTable table) => new Chalak_DBDataSet.mkhDataTable(table);
     }
 
-    public abstract class ElmIsland
+    public abstract class InstalmentFormFactory
     {
         public static FghestTakAx Invoke(string instalmentId, string party) => new FghestTakAx(instalmentId, party);
     }
 
-    public abstract class EmberSeal
+    public abstract class CharStringConverter
     {
         public static string Invoke(ref char value) => value.ToString();
         public static string InvokeStatic(ref char value) => value.ToString();
     }
 
-    public abstract class EmberToken
+    public abstract class ColorsDiffer
     {
         public static bool Invoke(Color a, Color b) => a != b;
     }
@@ -525,7 +525,7 @@ namespace DataAccess
         public static FsendSms_OR Invoke() => new FsendSms_OR();
     }
 
-    public abstract class FernLantern
+    public abstract class ControlsClearer
     {
         public static void Invoke(Control.ControlCollection controls) => controls.Clear();
         public static void Apply(Control.ControlCollection controls) => controls.Clear();
@@ -550,7 +550,7 @@ namespace DataAccess
         public static FdailyNote Invoke() => new FdailyNote();
     }
 
-    public abstract class FlintStamp
+    public abstract class ComboSelectedItem
     {
         public static object Apply(ComboBox combo) => combo.SelectedItem;
         public static object Invoke(ComboBox combo) => combo.SelectedItem;
@@ -623,12 +623,12 @@ namespace DataAccess
     }
 
     // base.OnLostFocus of the box (see the partial piece below).
-    public abstract class GlacierHandle
+    public abstract class LostFocusHandler
     {
         internal static void Invoke(TimeMaskedTextBox box, EventArgs e) => box.BaseOnLostFocus(e);
     }
 
-    public abstract class GraniteHarbor
+    public abstract class ComboItemAdder
     {
         public static int Invoke(ComboBox.ObjectCollection items, object item) => items.Add(item);
         public static int Apply(ComboBox.ObjectCollection items, object item) => items.Add(item);
@@ -636,12 +636,12 @@ namespace DataAccess
 
     // Ends the program: Main calls it from its FormClosing, where Mono's Application.Exit would
     // raise FormClosing again without end; ExitThread closes the forms and ends the message loop.
-    public abstract class GraniteStamp
+    public abstract class ProgramExiter
     {
         public static void Invoke() => Application.ExitThread();
     }
 
-    public abstract class GraniteTag
+    public abstract class AbsoluteValue
     {
         public static int Call(int value) => Math.Abs(value);
         public static int Invoke(int value) => Math.Abs(value);
@@ -695,17 +695,17 @@ namespace DataAccess
         public static void Call(KeyPressEventArgs e, bool value) => e.Handled = value;
     }
 
-    public abstract class HarborHandle
+    public abstract class BorderSkinStyleSetter
     {
         public static void Invoke(Charting.BorderSkin skin, Charting.BorderSkinStyle style) => skin.SkinStyle = style;
     }
 
-    public abstract class HarborSeal
+    public abstract class PlanRecordIdGetter
     {
         public static string Invoke(UC_Planing tile) => tile._IdRecord;
     }
 
-    public abstract class HarborStamp
+    public abstract class BardashtQueryTableBuilder
     {
         public static Chalak_DBDataSet.q_bardashtDataTable Create(DataTable table) => new Chalak_DBDataSet.q_bardashtDataTable(table);
     }
@@ -736,22 +736,22 @@ namespace DataAccess
         public static void Invoke(DataGridViewColumn column, float weight) => column.FillWeight = weight;
     }
 
-    public abstract class HeronHandle
+    public abstract class ContextMenuFactory
     {
         public static ContextMenuStrip Execute(IContainer container) => new ContextMenuStrip(container);
     }
 
-    public abstract class HollowEmber
+    public abstract class EventCategorySetter
     {
         public static void Invoke(UC_Event card, string value) => card._Category = value;
     }
 
-    public abstract class HollowFalcon
+    public abstract class SeriesChartTypeSetter
     {
         public static void Invoke(Charting.Series series, Charting.SeriesChartType type) => series.ChartType = type;
     }
 
-    public abstract class HollowNickel
+    public abstract class WhiteColorSource
     {
         public static Color Invoke() => Color.White;
         public static Color Get() => Color.White;
@@ -763,7 +763,7 @@ namespace DataAccess
         public static Color InvokeDirect() => Color.White;
     }
 
-    public abstract class HollowOrchard
+    public abstract class ReminderTimeGetter
     {
         public static string Invoke(UC_Reminder item) => item._Time;
     }
@@ -798,25 +798,25 @@ namespace DataAccess
         public static Image Execute() => FentaTec.Properties.Resources.AttachmentReminder;
     }
 
-    public abstract class IrisSeal
+    public abstract class MonthGetter
     {
         public static string Invoke(string date) => Cdate.GetMonth(date);
         public static string Call(string date) => Cdate.GetMonth(date);
     }
 
-    public abstract class IronEmber
+    public abstract class FileBoxFactory
     {
         public static iFileBox Execute() => new iFileBox();
     }
 
-    public abstract class JadeHolder
+    public abstract class VisualStyleBackColorSetter
     {
         public static void Apply(ButtonBase button, bool value) => button.UseVisualStyleBackColor = value;
         public static void Invoke(ButtonBase button, bool value) => button.UseVisualStyleBackColor = value;
         public static void InvokeVirtual(ButtonBase button, bool value) => button.UseVisualStyleBackColor = value;
     }
 
-    public abstract class JadeIsland
+    public abstract class EndInitCaller
     {
         public static void Apply(ISupportInitialize item) => item.EndInit();
         public static void Invoke(ISupportInitialize item) => item.EndInit();
@@ -824,13 +824,13 @@ namespace DataAccess
         public static void InvokeVirtual(ISupportInitialize item) => item.EndInit();
     }
 
-    public abstract class JadeJuniper
+    public abstract class CharAtIndex
     {
         public static char Call(string text, int index) => text[index];
         public static char Invoke(string text, int index) => text[index];
     }
 
-    public abstract class JadeKestrel
+    public abstract class BlackColorSource
     {
         public static Color Get() => Color.Black;
         public static Color Call() => Color.Black;
@@ -839,12 +839,12 @@ namespace DataAccess
         public static Color Run() => Color.Black;
     }
 
-    public abstract class JadeToken
+    public abstract class TreeExpander
     {
         public static void Invoke(TreeView tree) => tree.ExpandAll();
     }
 
-    public abstract class KestrelHandle
+    public abstract class CalendarShower
     {
         public static void Invoke(string date, Panel[] panels) => CshowCalendar.Show(date, panels);
     }
@@ -868,22 +868,22 @@ namespace DataAccess
         public static Image Execute() => new Bitmap(16, 16);
     }
 
-    public abstract class LumenToken
+    public abstract class ChapKharidTableBuilder
     {
         public static Chalak_DBDataSet.chapkharidDataTable Create(DataTable table) => new Chalak_DBDataSet.chapkharidDataTable(table);
     }
 
-    public abstract class MapleHolder
+    public abstract class ReminderIdGetter
     {
         public static string Invoke(UC_Reminder item) => item._IdReminder;
     }
 
-    public abstract class MapleSentinel
+    public abstract class MajorGridAccessor
     {
         public static Charting.Grid Invoke(Charting.Axis axis) => axis.MajorGrid;
     }
 
-    public abstract class MapleStamp
+    public abstract class BlackForeColorSource
     {
         public static Color Execute() => Color.Black;
     }
@@ -939,19 +939,19 @@ namespace DataAccess
         public static void Invoke(TreeNode node, Color color) => node.ForeColor = color;
     }
 
-    public abstract class OasisHandle
+    public abstract class RowHeadersWidthSetter
     {
         public static void Apply(DataGridView grid, int width) => grid.RowHeadersWidth = width;
         public static void cf46e00ef85f1480398ebdf2f558faf3b(DataGridView grid, int width) => grid.RowHeadersWidth = width;
         public static void Invoke(DataGridView grid, int width) => grid.RowHeadersWidth = width;
     }
 
-    public abstract class OnyxHandle
+    public abstract class TreeNodeAdder
     {
         public static TreeNode Invoke(TreeNodeCollection nodes, string key, string text) => nodes.Add(key, text);
     }
 
-    public abstract class OnyxHolder
+    public abstract class GridColumnsAccessor
     {
         public static DataGridViewColumnCollection Apply(DataGridView grid) => grid.Columns;
         public static DataGridViewColumnCollection Invoke(DataGridView grid) => grid.Columns;
@@ -964,7 +964,7 @@ namespace DataAccess
         public static Fsettings Invoke() => new Fsettings();
     }
 
-    public abstract class OrbitHandle
+    public abstract class SmsTemplateFormFactory
     {
         public static FsmsTemplate Invoke() => new FsmsTemplate();
     }
@@ -997,7 +997,7 @@ namespace DataAccess
         public static int Call(ref Point point) => point.Y;
     }
 
-    public abstract class PrairieHandle
+    public abstract class SelectionStartGetter
     {
         public static int Invoke(TextBoxBase box) => box.SelectionStart;
     }
@@ -1007,7 +1007,7 @@ namespace DataAccess
         public static Chalak_DBDataSet.daramadDataTable Create(DataTable table) => new Chalak_DBDataSet.daramadDataTable(table);
     }
 
-    public abstract class RavenHolder
+    public abstract class TextChangedBinder
     {
         public static void Apply(Control c, EventHandler handler) => c.TextChanged += handler;
         public static void Invoke(Control c, EventHandler handler) => c.TextChanged += handler;
@@ -1165,12 +1165,12 @@ namespace DataAccess
         public static int Call(ref Size size) => size.Width;
     }
 
-    public abstract class SlateHolder
+    public abstract class ErrorProviderClearer
     {
         public static void Invoke(ErrorProvider provider) => provider.Clear();
     }
 
-    public abstract class SlateSentinel
+    public abstract class PartyFormFactory
     {
         public static FtarafAx Invoke() => new FtarafAx();
     }
@@ -1278,7 +1278,7 @@ namespace DataAccess
         public static void Execute(System.Threading.Thread thread, bool value) => thread.IsBackground = value;
     }
 
-    public abstract class TimberSentinel
+    public abstract class ConnectionStateGetter
     {
         public static ConnectionState GetState(OleDbConnection connection) => connection.State;
     }
@@ -1328,12 +1328,12 @@ namespace DataAccess
         public static Chalak_DBDataSet.froshpayDataTable Create(DataTable table) => new Chalak_DBDataSet.froshpayDataTable(table);
     }
 
-    public abstract class UmberHolder
+    public abstract class MainReminderDoneGetter
     {
         public static string Invoke(UC_reminderMainForm row) => row._IsDone;
     }
 
-    public abstract class UmberSentinel
+    public abstract class LabelFactory
     {
         public static Label Invoke() => new Label();
         public static Label Execute() => new Label();
@@ -1343,7 +1343,7 @@ namespace DataAccess
         public static Label Run() => new Label();
     }
 
-    public abstract class UmberTag
+    public abstract class HoverLabelClickedSetter
     {
         internal static void Invoke(HoverLabel label, bool value) => label.Clicked = value;
         internal static void Apply(HoverLabel label, bool value) => label.Clicked = value;
@@ -1355,12 +1355,12 @@ namespace DataAccess
         public static FsendSms InvokeDirect() => new FsendSms();
     }
 
-    public abstract class VelvetHandle
+    public abstract class MainReminderDateGetter
     {
         public static string Invoke(UC_reminderMainForm row) => row._Date;
     }
 
-    public abstract class VioletSentinel
+    public abstract class GridBorderStyleSetter
     {
         public static void Apply(DataGridView grid, BorderStyle style) => grid.BorderStyle = style;
         public static void Invoke(DataGridView grid, BorderStyle style) => grid.BorderStyle = style;
@@ -1368,17 +1368,17 @@ namespace DataAccess
         public static void InvokeVirtual(DataGridView grid, BorderStyle style) => grid.BorderStyle = style;
     }
 
-    public abstract class WillowTag
+    public abstract class PrintFormFactory
     {
         public static Fprint Invoke() => new Fprint();
     }
 
-    public abstract class XenonTag
+    public abstract class CommonDialogShower
     {
         public static DialogResult Invoke(CommonDialog dialog) => dialog.ShowDialog();
     }
 
-    public abstract class ZephyrStamp
+    public abstract class DepositFormFactory
     {
         public static FvarizAx Call(string id) => new FvarizAx(id);
     }
@@ -1407,7 +1407,7 @@ namespace FentaTec.AppRuntime
     public abstract class CommandAccessor : DataAccess.CommandAccessor { }
     public abstract class HeaderBorderStyleBinder : DataAccess.HeaderBorderStyleBinder { }
     public abstract class HeaderTextBinder : DataAccess.HeaderTextBinder { }
-    public abstract class TimberSentinel : DataAccess.TimberSentinel { }
+    public abstract class ConnectionStateGetter : DataAccess.ConnectionStateGetter { }
 
     // Under this name the holder reads an object from a form's resources.
     public abstract class ImageLoader
@@ -1420,12 +1420,12 @@ namespace FentaTec.AppRuntime
 public static partial class DataAccess2
 {
     public abstract class BackColorSource : DataAccess.BackColorSource { }
-    public abstract class BirchCedar : DataAccess.BirchCedar { }
-    public abstract class BirchJuniper : DataAccess.BirchJuniper { }
-    public abstract class BirchSeal : DataAccess.BirchSeal { }
-    public abstract class BirchTag : DataAccess.BirchTag { }
+    public abstract class ObjectStringConverter : DataAccess.ObjectStringConverter { }
+    public abstract class RectangleYGetter : DataAccess.RectangleYGetter { }
+    public abstract class CellAtIndex : DataAccess.CellAtIndex { }
+    public abstract class SilverColorSource : DataAccess.SilverColorSource { }
     public abstract class ButtonFactory : DataAccess.ButtonFactory { }
-    public abstract class CedarStamp : DataAccess.CedarStamp { }
+    public abstract class ErrorProviderFactory : DataAccess.ErrorProviderFactory { }
     public abstract class CellCollectionAccess : DataAccess.CellCollectionAccess { }
     public abstract class CellStringConverter : DataAccess.CellStringConverter { }
     public abstract class ContainerControlSetter : DataAccess.ContainerControlSetter { }
@@ -1445,23 +1445,23 @@ public static partial class DataAccess2
     public abstract class FontFactory : DataAccess.FontFactory { }
     public abstract class FormActivatedBinder : DataAccess.FormActivatedBinder { }
     public abstract class FormCloser : DataAccess.FormCloser { }
-    public abstract class GraniteTag : DataAccess.GraniteTag { }
-    public abstract class HollowNickel : DataAccess.HollowNickel { }
-    public abstract class HollowOrchard : DataAccess.HollowOrchard { }
+    public abstract class AbsoluteValue : DataAccess.AbsoluteValue { }
+    public abstract class WhiteColorSource : DataAccess.WhiteColorSource { }
+    public abstract class ReminderTimeGetter : DataAccess.ReminderTimeGetter { }
     public abstract class ImageControl : DataAccess.ImageControl { }
     public abstract class ImageLoader : DataAccess.ImageLoader { }
-    public abstract class JadeHolder : DataAccess.JadeHolder { }
-    public abstract class JadeIsland : DataAccess.JadeIsland { }
-    public abstract class MapleHolder : DataAccess.MapleHolder { }
+    public abstract class VisualStyleBackColorSetter : DataAccess.VisualStyleBackColorSetter { }
+    public abstract class EndInitCaller : DataAccess.EndInitCaller { }
+    public abstract class ReminderIdGetter : DataAccess.ReminderIdGetter { }
     public abstract class NameSetter : DataAccess.NameSetter { }
     public abstract class PaddingSetter : DataAccess.PaddingSetter { }
     public abstract class PathRegionFactory : DataAccess.PathRegionFactory { }
     public abstract class ResourceObjectGetter : DataAccess.ResourceObjectGetter { }
     public abstract class SettingWriter : DataAccess.SettingWriter { }
     public abstract class SizeSetter : DataAccess.SizeSetter { }
-    public abstract class SlateHolder : DataAccess.SlateHolder { }
+    public abstract class ErrorProviderClearer : DataAccess.ErrorProviderClearer { }
     public abstract class StatusGetter : DataAccess.StatusGetter { }
     public abstract class StringFormatter : DataAccess.StringFormatter { }
     public abstract class TabIndexSetter : DataAccess.TabIndexSetter { }
-    public abstract class UmberSentinel : DataAccess.UmberSentinel { }
+    public abstract class LabelFactory : DataAccess.LabelFactory { }
 }

@@ -84,7 +84,7 @@ internal partial class TimeMaskedTextBox : MaskedTextBox
         // window DC taken, so messages that fail the test cost no GDI work.
         bool c = SentinelSlot112.Invoke(ref m)
                  == EmbeddedResourceData.ReadInt32(135380)
-                 && EmberToken.Invoke(this.BorderColor,
+                 && ColorsDiffer.Invoke(this.BorderColor,
                      StaticHolder018.Invoke())
             ? (int)StaticHolder116.Invoke(this)
               == EmbeddedResourceData.ReadInt32(135384)
@@ -233,7 +233,7 @@ internal partial class TimeMaskedTextBox : MaskedTextBox
     protected override void OnClick(EventArgs e)
     {
         SentinelSlot009.Invoke(this, e);
-        int pos = PrairieHandle.Invoke(this);
+        int pos = SelectionStartGetter.Invoke(this);
         if ((this.SpinEnabled ? 1 : 0)
             == EmbeddedResourceData.ReadInt32(135432))
         {
@@ -312,10 +312,10 @@ internal partial class TimeMaskedTextBox : MaskedTextBox
                      * InstanceHolder021.Invoke()
                      / EmbeddedResourceData.ReadInt32(135552);
         string _wheel2 = SingletonHolder0024.Invoke(ref _wheel);
-        char ch = JadeJuniper.Call(_wheel2,
+        char ch = CharAtIndex.Call(_wheel2,
             EmbeddedResourceData.ReadInt32(135556));
         if (InstanceHolder0056.Invoke(
-                EmberSeal.Invoke(ref ch),
+                CharStringConverter.Invoke(ref ch),
                 ResourceStrings.Get(17968)))
         {
             _dif = EmbeddedResourceData.ReadInt32(135560);
@@ -331,7 +331,7 @@ internal partial class TimeMaskedTextBox : MaskedTextBox
         y = "";
         m = "";
         d = "";
-        int pos = PrairieHandle.Invoke(this);
+        int pos = SelectionStartGetter.Invoke(this);
         if ((this.SpinEnabled ? 1 : 0)
             == EmbeddedResourceData.ReadInt32(135568))
         {
@@ -343,42 +343,42 @@ internal partial class TimeMaskedTextBox : MaskedTextBox
                 // Year branch. Four characters at fixed positions form the year, and two pairs
                 // form the day and the month. Only the year gets _dif added. The year is not
                 // wrapped or bounded, so repeated steps can move it without limit.
-                ch = JadeJuniper.Call(
+                ch = CharAtIndex.Call(
                     InstanceHolder0826.Call(this),
                     EmbeddedResourceData.ReadInt32(135584));
-                string digit1 = EmberSeal.Invoke(ref ch);
-                ch = JadeJuniper.Call(
+                string digit1 = CharStringConverter.Invoke(ref ch);
+                ch = CharAtIndex.Call(
                     InstanceHolder0826.Call(this),
                     EmbeddedResourceData.ReadInt32(135588));
-                string digit2 = EmberSeal.Invoke(ref ch);
-                ch = JadeJuniper.Call(
+                string digit2 = CharStringConverter.Invoke(ref ch);
+                ch = CharAtIndex.Call(
                     InstanceHolder0826.Call(this),
                     EmbeddedResourceData.ReadInt32(135592));
-                string digit3 = EmberSeal.Invoke(ref ch);
-                ch = JadeJuniper.Call(
+                string digit3 = CharStringConverter.Invoke(ref ch);
+                ch = CharAtIndex.Call(
                     InstanceHolder0826.Call(this),
                     EmbeddedResourceData.ReadInt32(135596));
                 y =
                     InstanceHolder0357.Invoke(digit1, digit2, digit3,
-                        EmberSeal.Invoke(ref ch));
-                ch = JadeJuniper.Call(
+                        CharStringConverter.Invoke(ref ch));
+                ch = CharAtIndex.Call(
                     InstanceHolder0826.Call(this),
                     EmbeddedResourceData.ReadInt32(135600));
-                string digit5 = EmberSeal.Invoke(ref ch);
-                ch = JadeJuniper.Call(
+                string digit5 = CharStringConverter.Invoke(ref ch);
+                ch = CharAtIndex.Call(
                     InstanceHolder0826.Call(this),
                     EmbeddedResourceData.ReadInt32(135604));
                 d = InstanceHolder0045.Invoke(digit5,
-                    EmberSeal.Invoke(ref ch));
-                ch = JadeJuniper.Call(
+                    CharStringConverter.Invoke(ref ch));
+                ch = CharAtIndex.Call(
                     InstanceHolder0826.Call(this),
                     EmbeddedResourceData.ReadInt32(135608));
-                string digit7 = EmberSeal.Invoke(ref ch);
-                ch = JadeJuniper.Call(
+                string digit7 = CharStringConverter.Invoke(ref ch);
+                ch = CharAtIndex.Call(
                     InstanceHolder0826.Call(this),
                     EmbeddedResourceData.ReadInt32(135612));
                 m = InstanceHolder0045.Invoke(digit7,
-                    EmberSeal.Invoke(ref ch));
+                    CharStringConverter.Invoke(ref ch));
                 int _dmy =
                     DefaultHolder047.Invoke(y) + _dif;
                 // The parts are filled by index and joined, so the output order is year,
@@ -404,42 +404,42 @@ internal partial class TimeMaskedTextBox : MaskedTextBox
                               : 0)
                      != 0)
             {
-                ch = JadeJuniper.Call(
+                ch = CharAtIndex.Call(
                     InstanceHolder0826.Call(this),
                     EmbeddedResourceData.ReadInt32(135664));
-                string digit1 = EmberSeal.Invoke(ref ch);
-                ch = JadeJuniper.Call(
+                string digit1 = CharStringConverter.Invoke(ref ch);
+                ch = CharAtIndex.Call(
                     InstanceHolder0826.Call(this),
                     EmbeddedResourceData.ReadInt32(135668));
-                string digit2 = EmberSeal.Invoke(ref ch);
-                ch = JadeJuniper.Call(
+                string digit2 = CharStringConverter.Invoke(ref ch);
+                ch = CharAtIndex.Call(
                     InstanceHolder0826.Call(this),
                     EmbeddedResourceData.ReadInt32(135672));
-                string digit3 = EmberSeal.Invoke(ref ch);
-                ch = JadeJuniper.Call(
+                string digit3 = CharStringConverter.Invoke(ref ch);
+                ch = CharAtIndex.Call(
                     InstanceHolder0826.Call(this),
                     EmbeddedResourceData.ReadInt32(135676));
                 y =
                     InstanceHolder0357.Invoke(digit1, digit2, digit3,
-                        EmberSeal.Invoke(ref ch));
-                ch = JadeJuniper.Call(
+                        CharStringConverter.Invoke(ref ch));
+                ch = CharAtIndex.Call(
                     InstanceHolder0826.Call(this),
                     EmbeddedResourceData.ReadInt32(135680));
-                string digit5 = EmberSeal.Invoke(ref ch);
-                ch = JadeJuniper.Call(
+                string digit5 = CharStringConverter.Invoke(ref ch);
+                ch = CharAtIndex.Call(
                     InstanceHolder0826.Call(this),
                     EmbeddedResourceData.ReadInt32(135684));
                 d = InstanceHolder0045.Invoke(digit5,
-                    EmberSeal.Invoke(ref ch));
-                ch = JadeJuniper.Call(
+                    CharStringConverter.Invoke(ref ch));
+                ch = CharAtIndex.Call(
                     InstanceHolder0826.Call(this),
                     EmbeddedResourceData.ReadInt32(135688));
-                string digit7 = EmberSeal.Invoke(ref ch);
-                ch = JadeJuniper.Call(
+                string digit7 = CharStringConverter.Invoke(ref ch);
+                ch = CharAtIndex.Call(
                     InstanceHolder0826.Call(this),
                     EmbeddedResourceData.ReadInt32(135692));
                 m = InstanceHolder0045.Invoke(digit7,
-                    EmberSeal.Invoke(ref ch));
+                    CharStringConverter.Invoke(ref ch));
                 // Day branch. The day moves by _dif, and the two equality checks wrap it: stepping
                 // past one end jumps to the other. Only exact equality is tested, so a value
                 // already outside the range before the step is not brought back.
@@ -497,42 +497,42 @@ internal partial class TimeMaskedTextBox : MaskedTextBox
                 // gives the same limit whatever the year.
                 int max =
                     EmbeddedResourceData.ReadInt32(135764);
-                ch = JadeJuniper.Call(
+                ch = CharAtIndex.Call(
                     InstanceHolder0826.Call(this),
                     EmbeddedResourceData.ReadInt32(135768));
-                string digit1 = EmberSeal.Invoke(ref ch);
-                ch = JadeJuniper.Call(
+                string digit1 = CharStringConverter.Invoke(ref ch);
+                ch = CharAtIndex.Call(
                     InstanceHolder0826.Call(this),
                     EmbeddedResourceData.ReadInt32(135772));
-                string digit2 = EmberSeal.Invoke(ref ch);
-                ch = JadeJuniper.Call(
+                string digit2 = CharStringConverter.Invoke(ref ch);
+                ch = CharAtIndex.Call(
                     InstanceHolder0826.Call(this),
                     EmbeddedResourceData.ReadInt32(135776));
-                string digit3 = EmberSeal.Invoke(ref ch);
-                ch = JadeJuniper.Call(
+                string digit3 = CharStringConverter.Invoke(ref ch);
+                ch = CharAtIndex.Call(
                     InstanceHolder0826.Call(this),
                     EmbeddedResourceData.ReadInt32(135780));
                 y =
                     InstanceHolder0357.Invoke(digit1, digit2, digit3,
-                        EmberSeal.Invoke(ref ch));
-                ch = JadeJuniper.Call(
+                        CharStringConverter.Invoke(ref ch));
+                ch = CharAtIndex.Call(
                     InstanceHolder0826.Call(this),
                     EmbeddedResourceData.ReadInt32(135784));
-                string digit5 = EmberSeal.Invoke(ref ch);
-                ch = JadeJuniper.Call(
+                string digit5 = CharStringConverter.Invoke(ref ch);
+                ch = CharAtIndex.Call(
                     InstanceHolder0826.Call(this),
                     EmbeddedResourceData.ReadInt32(135788));
                 d = InstanceHolder0045.Invoke(digit5,
-                    EmberSeal.Invoke(ref ch));
-                ch = JadeJuniper.Call(
+                    CharStringConverter.Invoke(ref ch));
+                ch = CharAtIndex.Call(
                     InstanceHolder0826.Call(this),
                     EmbeddedResourceData.ReadInt32(135792));
-                string digit7 = EmberSeal.Invoke(ref ch);
-                ch = JadeJuniper.Call(
+                string digit7 = CharStringConverter.Invoke(ref ch);
+                ch = CharAtIndex.Call(
                     InstanceHolder0826.Call(this),
                     EmbeddedResourceData.ReadInt32(135796));
                 m = InstanceHolder0045.Invoke(digit7,
-                    EmberSeal.Invoke(ref ch));
+                    CharStringConverter.Invoke(ref ch));
                 int _dmy =
                     DefaultHolder047.Invoke(m) + _dif;
                 if (DefaultHolder047.Invoke(d)
@@ -585,25 +585,25 @@ internal partial class TimeMaskedTextBox : MaskedTextBox
                      == EmbeddedResourceData.ReadInt32(135864) ? 1 : 0)
                 != 0)
             {
-                ch = JadeJuniper.Call(
+                ch = CharAtIndex.Call(
                     InstanceHolder0826.Call(this),
                     EmbeddedResourceData.ReadInt32(135872));
-                string digit1 = EmberSeal.Invoke(ref ch);
-                ch = JadeJuniper.Call(
+                string digit1 = CharStringConverter.Invoke(ref ch);
+                ch = CharAtIndex.Call(
                     InstanceHolder0826.Call(this),
                     EmbeddedResourceData.ReadInt32(135876));
                 string first = InstanceHolder0045.Invoke(digit1,
-                    EmberSeal.Invoke(ref ch));
-                ch = JadeJuniper.Call(
+                    CharStringConverter.Invoke(ref ch));
+                ch = CharAtIndex.Call(
                     InstanceHolder0826.Call(this),
                     EmbeddedResourceData.ReadInt32(135880));
-                string digit3 = EmberSeal.Invoke(ref ch);
-                ch = JadeJuniper.Call(
+                string digit3 = CharStringConverter.Invoke(ref ch);
+                ch = CharAtIndex.Call(
                     InstanceHolder0826.Call(this),
                     EmbeddedResourceData.ReadInt32(135884));
                 string second =
                     InstanceHolder0045.Invoke(digit3,
-                        EmberSeal.Invoke(ref ch));
+                        CharStringConverter.Invoke(ref ch));
                 int _dmy =
                     DefaultHolder047.Invoke(first) + _dif;
                 if (_dmy
@@ -646,24 +646,24 @@ internal partial class TimeMaskedTextBox : MaskedTextBox
             {
                 // Time layout, second field. It uses the same wrap and padding as the first field,
                 // and the first field is left as it was.
-                ch = JadeJuniper.Call(
+                ch = CharAtIndex.Call(
                     InstanceHolder0826.Call(this),
                     EmbeddedResourceData.ReadInt32(135932));
-                string digit1 = EmberSeal.Invoke(ref ch);
-                ch = JadeJuniper.Call(
+                string digit1 = CharStringConverter.Invoke(ref ch);
+                ch = CharAtIndex.Call(
                     InstanceHolder0826.Call(this),
                     EmbeddedResourceData.ReadInt32(135936));
                 string first = InstanceHolder0045.Invoke(digit1,
-                    EmberSeal.Invoke(ref ch));
-                ch = JadeJuniper.Call(
+                    CharStringConverter.Invoke(ref ch));
+                ch = CharAtIndex.Call(
                     InstanceHolder0826.Call(this),
                     EmbeddedResourceData.ReadInt32(135940));
-                string digit3 = EmberSeal.Invoke(ref ch);
-                ch = JadeJuniper.Call(
+                string digit3 = CharStringConverter.Invoke(ref ch);
+                ch = CharAtIndex.Call(
                     InstanceHolder0826.Call(this),
                     EmbeddedResourceData.ReadInt32(135944));
                 string second = InstanceHolder0045.Invoke(digit3,
-                    EmberSeal.Invoke(ref ch));
+                    CharStringConverter.Invoke(ref ch));
                 int _dmy =
                     DefaultHolder047.Invoke(second) + _dif;
                 if (_dmy
@@ -750,9 +750,9 @@ internal partial class TimeMaskedTextBox : MaskedTextBox
         // m starts as the padding string, so ShowInvalidInput gets a defined value even if parsing
         // throws before m is set.
         string m = ResourceStrings.Get(4497);
-        GlacierHandle.Invoke(this, e);
+        LostFocusHandler.Invoke(this, e);
         SingletonHolder0164.Call(this,
-            HollowNickel.Invoke());
+            WhiteColorSource.Invoke());
         if ((this.SpinEnabled ? 1 : 0)
             == EmbeddedResourceData.ReadInt32(135984))
         {
@@ -780,21 +780,21 @@ internal partial class TimeMaskedTextBox : MaskedTextBox
                     string digits = SingletonHolder1402.Call(stripped2,
                         ResourceStrings.Get(16640), "");
 
-                    char ch = JadeJuniper.Call(digits,
+                    char ch = CharAtIndex.Call(digits,
                         EmbeddedResourceData.ReadInt32(136000));
-                    string digit1 = EmberSeal.Invoke(ref ch);
-                    ch = JadeJuniper.Call(digits,
+                    string digit1 = CharStringConverter.Invoke(ref ch);
+                    ch = CharAtIndex.Call(digits,
                         EmbeddedResourceData.ReadInt32(136004));
                     m = InstanceHolder0045.Invoke(digit1,
-                        EmberSeal.Invoke(ref ch));
-                    ch = JadeJuniper.Call(digits,
+                        CharStringConverter.Invoke(ref ch));
+                    ch = CharAtIndex.Call(digits,
                         EmbeddedResourceData.ReadInt32(136008));
-                    string digit3 = EmberSeal.Invoke(ref ch);
-                    ch = JadeJuniper.Call(digits,
+                    string digit3 = CharStringConverter.Invoke(ref ch);
+                    ch = CharAtIndex.Call(digits,
                         EmbeddedResourceData.ReadInt32(136012));
                     short digitValue =
                         InstanceHolder0744.Invoke(
-                            EmberSeal.Invoke(ref ch));
+                            CharStringConverter.Invoke(ref ch));
                     // Each middle and last value is built from two digits and parsed as a short. A
                     // non-digit makes the parse throw, which the catch below reports as invalid.
                     short middleValue =
@@ -802,13 +802,13 @@ internal partial class TimeMaskedTextBox : MaskedTextBox
                             InstanceHolder0045.Invoke(digit3,
                                 SingletonHolder1442.Invoke(
                                     ref digitValue)));
-                    ch = JadeJuniper.Call(digits,
+                    ch = CharAtIndex.Call(digits,
                         EmbeddedResourceData.ReadInt32(136016));
-                    string digit5 = EmberSeal.Invoke(ref ch);
-                    ch = JadeJuniper.Call(digits,
+                    string digit5 = CharStringConverter.Invoke(ref ch);
+                    ch = CharAtIndex.Call(digits,
                         EmbeddedResourceData.ReadInt32(136020));
                     digitValue = InstanceHolder0744.Invoke(
-                        EmberSeal.Invoke(ref ch));
+                        CharStringConverter.Invoke(ref ch));
                     short lastValue =
                         InstanceHolder0744.Invoke(
                             InstanceHolder0045.Invoke(digit5,
@@ -875,45 +875,45 @@ internal partial class TimeMaskedTextBox : MaskedTextBox
                 // Time layout check. The first value must lie inside its inclusive range, and the
                 // second value is then tested against its own limits. The four tail characters
                 // only need the expected length.
-                char ch = JadeJuniper.Call(
+                char ch = CharAtIndex.Call(
                     InstanceHolder0826.Call(this),
                     EmbeddedResourceData.ReadInt32(136056));
-                string digit1 = EmberSeal.Invoke(ref ch);
-                ch = JadeJuniper.Call(
+                string digit1 = CharStringConverter.Invoke(ref ch);
+                ch = CharAtIndex.Call(
                     InstanceHolder0826.Call(this),
                     EmbeddedResourceData.ReadInt32(136060));
                 short firstValue =
                     InstanceHolder0744.Invoke(
                         InstanceHolder0045.Invoke(digit1,
-                            EmberSeal.Invoke(ref ch)));
-                ch = JadeJuniper.Call(
+                            CharStringConverter.Invoke(ref ch)));
+                ch = CharAtIndex.Call(
                     InstanceHolder0826.Call(this),
                     EmbeddedResourceData.ReadInt32(136064));
-                string digit3 = EmberSeal.Invoke(ref ch);
-                ch = JadeJuniper.Call(
+                string digit3 = CharStringConverter.Invoke(ref ch);
+                ch = CharAtIndex.Call(
                     InstanceHolder0826.Call(this),
                     EmbeddedResourceData.ReadInt32(136068));
                 short secondValue =
                     InstanceHolder0744.Invoke(
                         InstanceHolder0045.Invoke(digit3,
-                            EmberSeal.Invoke(ref ch)));
-                ch = JadeJuniper.Call(
+                            CharStringConverter.Invoke(ref ch)));
+                ch = CharAtIndex.Call(
                     InstanceHolder0826.Call(this),
                     EmbeddedResourceData.ReadInt32(136072));
-                string digit5 = EmberSeal.Invoke(ref ch);
-                ch = JadeJuniper.Call(
+                string digit5 = CharStringConverter.Invoke(ref ch);
+                ch = CharAtIndex.Call(
                     InstanceHolder0826.Call(this),
                     EmbeddedResourceData.ReadInt32(136076));
-                string digit6 = EmberSeal.Invoke(ref ch);
-                ch = JadeJuniper.Call(
+                string digit6 = CharStringConverter.Invoke(ref ch);
+                ch = CharAtIndex.Call(
                     InstanceHolder0826.Call(this),
                     EmbeddedResourceData.ReadInt32(136080));
-                string digit7 = EmberSeal.Invoke(ref ch);
-                ch = JadeJuniper.Call(
+                string digit7 = CharStringConverter.Invoke(ref ch);
+                ch = CharAtIndex.Call(
                     InstanceHolder0826.Call(this),
                     EmbeddedResourceData.ReadInt32(136084));
                 string tail = InstanceHolder0357.Invoke(digit5, digit6, digit7,
-                    EmberSeal.Invoke(ref ch));
+                    CharStringConverter.Invoke(ref ch));
                 if (InstanceHolder11.Call(tail) ==
                     EmbeddedResourceData.ReadInt32(136088))
                 {
@@ -960,7 +960,7 @@ internal partial class TimeMaskedTextBox : MaskedTextBox
             == EmbeddedResourceData.ReadInt32(136120))
         {
             int from = DefaultHolder047.Invoke(
-                IrisSeal.Invoke(
+                MonthGetter.Invoke(
                     InstanceHolder0826.Call(this)));
             int to = DefaultHolder047.Invoke(
                 SingletonHolder0475.Invoke(

@@ -13,7 +13,7 @@ namespace DataAccess
         protected override void OnMouseMove(System.Windows.Forms.MouseEventArgs e)
         {
             DefaultHolder122.Invoke(this, e);
-            SingletonHolder0164.Execute(this, HollowNickel.Invoke());
+            SingletonHolder0164.Execute(this, WhiteColorSource.Invoke());
             SingletonHolder0534.Execute(this, Sentinel45.Invoke());
         }
 
@@ -36,8 +36,8 @@ namespace DataAccess
         protected override void OnMouseLeave(System.EventArgs e)
         {
             MouseLeaveHandler.Invoke(this, e);
-            if (DuneMeadow.Invoke(this))
-                SingletonHolder0164.Execute(this, HollowNickel.Invoke());
+            if (HoverLabelClickedGetter.Invoke(this))
+                SingletonHolder0164.Execute(this, WhiteColorSource.Invoke());
             else SingletonHolder0164.Execute(this, SingletonHolder1114.Invoke());
         }
 
@@ -80,10 +80,10 @@ namespace DataAccess
                 InstanceHolder0664.Invoke(ref bounds, EmbeddedResourceData.ReadInt32(135212), EmbeddedResourceData.ReadInt32(135216), SingletonHolder10.Invoke(this), ControlHeightGetter.Invoke(this));
                 System.Drawing.Drawing2D.GraphicsPath path = SingletonHolder0364.Invoke();
                 int arcSize = radius;
-                InstanceHolder1287.Execute(path, Holder0782.Invoke(ref bounds), BirchJuniper.Invoke(ref bounds), arcSize, arcSize, (float)EmbeddedResourceData.ReadSingle(135220), (float)EmbeddedResourceData.ReadSingle(135224));
-                InstanceHolder1287.Execute(path, Holder0782.Invoke(ref bounds) + LocalMarker22.Invoke(ref bounds) - arcSize, BirchJuniper.Invoke(ref bounds), arcSize, arcSize, (float)EmbeddedResourceData.ReadSingle(135228), (float)EmbeddedResourceData.ReadSingle(135232));
-                InstanceHolder1287.Execute(path, Holder0782.Invoke(ref bounds) + LocalMarker22.Invoke(ref bounds) - arcSize, BirchJuniper.Invoke(ref bounds) + InstanceHolder0854.Invoke(ref bounds) - arcSize, arcSize, arcSize, (float)EmbeddedResourceData.ReadSingle(135236), (float)EmbeddedResourceData.ReadSingle(135240));
-                InstanceHolder1287.Execute(path, Holder0782.Invoke(ref bounds), BirchJuniper.Invoke(ref bounds) + InstanceHolder0854.Invoke(ref bounds) - arcSize, arcSize, arcSize, (float)EmbeddedResourceData.ReadSingle(135244), (float)EmbeddedResourceData.ReadSingle(135248));
+                InstanceHolder1287.Execute(path, Holder0782.Invoke(ref bounds), RectangleYGetter.Invoke(ref bounds), arcSize, arcSize, (float)EmbeddedResourceData.ReadSingle(135220), (float)EmbeddedResourceData.ReadSingle(135224));
+                InstanceHolder1287.Execute(path, Holder0782.Invoke(ref bounds) + LocalMarker22.Invoke(ref bounds) - arcSize, RectangleYGetter.Invoke(ref bounds), arcSize, arcSize, (float)EmbeddedResourceData.ReadSingle(135228), (float)EmbeddedResourceData.ReadSingle(135232));
+                InstanceHolder1287.Execute(path, Holder0782.Invoke(ref bounds) + LocalMarker22.Invoke(ref bounds) - arcSize, RectangleYGetter.Invoke(ref bounds) + InstanceHolder0854.Invoke(ref bounds) - arcSize, arcSize, arcSize, (float)EmbeddedResourceData.ReadSingle(135236), (float)EmbeddedResourceData.ReadSingle(135240));
+                InstanceHolder1287.Execute(path, Holder0782.Invoke(ref bounds), RectangleYGetter.Invoke(ref bounds) + InstanceHolder0854.Invoke(ref bounds) - arcSize, arcSize, arcSize, (float)EmbeddedResourceData.ReadSingle(135244), (float)EmbeddedResourceData.ReadSingle(135248));
                 InstanceHolder0103.Invoke(this, PathRegionFactory.Invoke(path));
             }
         }

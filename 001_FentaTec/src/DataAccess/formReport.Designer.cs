@@ -55,10 +55,10 @@ namespace DataAccess
                 InstanceHolder0664.Invoke(ref bounds, EmbeddedResourceData.ReadInt32(135116), EmbeddedResourceData.ReadInt32(135120), SingletonHolder10.Invoke(this), ControlHeightGetter.Invoke(this));
                 System.Drawing.Drawing2D.GraphicsPath path = SingletonHolder0364.Invoke();
                 int arcSize = radius;
-                InstanceHolder1287.Execute(path, Holder0782.Invoke(ref bounds), BirchJuniper.Invoke(ref bounds), arcSize, arcSize, (float)EmbeddedResourceData.ReadSingle(135124), (float)EmbeddedResourceData.ReadSingle(135128));
-                InstanceHolder1287.Execute(path, Holder0782.Invoke(ref bounds) + LocalMarker22.Invoke(ref bounds) - arcSize, BirchJuniper.Invoke(ref bounds), arcSize, arcSize, (float)EmbeddedResourceData.ReadSingle(135132), (float)EmbeddedResourceData.ReadSingle(135136));
-                InstanceHolder1287.Execute(path, Holder0782.Invoke(ref bounds) + LocalMarker22.Invoke(ref bounds) - arcSize, BirchJuniper.Invoke(ref bounds) + InstanceHolder0854.Invoke(ref bounds) - arcSize, arcSize, arcSize, (float)EmbeddedResourceData.ReadSingle(135140), (float)EmbeddedResourceData.ReadSingle(135144));
-                InstanceHolder1287.Execute(path, Holder0782.Invoke(ref bounds), BirchJuniper.Invoke(ref bounds) + InstanceHolder0854.Invoke(ref bounds) - arcSize, arcSize, arcSize, (float)EmbeddedResourceData.ReadSingle(135148), (float)EmbeddedResourceData.ReadSingle(135152));
+                InstanceHolder1287.Execute(path, Holder0782.Invoke(ref bounds), RectangleYGetter.Invoke(ref bounds), arcSize, arcSize, (float)EmbeddedResourceData.ReadSingle(135124), (float)EmbeddedResourceData.ReadSingle(135128));
+                InstanceHolder1287.Execute(path, Holder0782.Invoke(ref bounds) + LocalMarker22.Invoke(ref bounds) - arcSize, RectangleYGetter.Invoke(ref bounds), arcSize, arcSize, (float)EmbeddedResourceData.ReadSingle(135132), (float)EmbeddedResourceData.ReadSingle(135136));
+                InstanceHolder1287.Execute(path, Holder0782.Invoke(ref bounds) + LocalMarker22.Invoke(ref bounds) - arcSize, RectangleYGetter.Invoke(ref bounds) + InstanceHolder0854.Invoke(ref bounds) - arcSize, arcSize, arcSize, (float)EmbeddedResourceData.ReadSingle(135140), (float)EmbeddedResourceData.ReadSingle(135144));
+                InstanceHolder1287.Execute(path, Holder0782.Invoke(ref bounds), RectangleYGetter.Invoke(ref bounds) + InstanceHolder0854.Invoke(ref bounds) - arcSize, arcSize, arcSize, (float)EmbeddedResourceData.ReadSingle(135148), (float)EmbeddedResourceData.ReadSingle(135152));
                 InstanceHolder0103.Invoke(this, PathRegionFactory.Invoke(path));
             }
         }
