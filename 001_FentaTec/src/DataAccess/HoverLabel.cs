@@ -44,7 +44,7 @@ namespace DataAccess
         protected override void OnLayout(System.Windows.Forms.LayoutEventArgs levent)
         {
             Holder0323.Invoke(this, levent);
-            InstanceHolder0544.Execute(this, SingletonHolder0524.Invoke(ResourceStrings.GetString(133105), (float)EmbeddedResourceData.ReadSingle(135200), (System.Drawing.FontStyle)EmbeddedResourceData.ReadInt32(135204)));
+            InstanceHolder0544.Execute(this, SingletonHolder0524.Invoke(ResourceStrings.GetString(133105), EmbeddedResourceData.ReadSingle(135200), (System.Drawing.FontStyle)EmbeddedResourceData.ReadInt32(135204)));
             SingletonHolder0164.Execute(this, SingletonHolder1114.Invoke());
         }
     }
@@ -80,10 +80,10 @@ namespace DataAccess
                 InstanceHolder0664.Invoke(ref bounds, EmbeddedResourceData.ReadInt32(135212), EmbeddedResourceData.ReadInt32(135216), SingletonHolder10.Invoke(this), ControlHeightGetter.Invoke(this));
                 System.Drawing.Drawing2D.GraphicsPath path = SingletonHolder0364.Invoke();
                 int arcSize = radius;
-                InstanceHolder1287.Execute(path, Holder0782.Invoke(ref bounds), RectangleYGetter.Invoke(ref bounds), arcSize, arcSize, (float)EmbeddedResourceData.ReadSingle(135220), (float)EmbeddedResourceData.ReadSingle(135224));
-                InstanceHolder1287.Execute(path, Holder0782.Invoke(ref bounds) + LocalMarker22.Invoke(ref bounds) - arcSize, RectangleYGetter.Invoke(ref bounds), arcSize, arcSize, (float)EmbeddedResourceData.ReadSingle(135228), (float)EmbeddedResourceData.ReadSingle(135232));
-                InstanceHolder1287.Execute(path, Holder0782.Invoke(ref bounds) + LocalMarker22.Invoke(ref bounds) - arcSize, RectangleYGetter.Invoke(ref bounds) + InstanceHolder0854.Invoke(ref bounds) - arcSize, arcSize, arcSize, (float)EmbeddedResourceData.ReadSingle(135236), (float)EmbeddedResourceData.ReadSingle(135240));
-                InstanceHolder1287.Execute(path, Holder0782.Invoke(ref bounds), RectangleYGetter.Invoke(ref bounds) + InstanceHolder0854.Invoke(ref bounds) - arcSize, arcSize, arcSize, (float)EmbeddedResourceData.ReadSingle(135244), (float)EmbeddedResourceData.ReadSingle(135248));
+                InstanceHolder1287.Execute(path, Holder0782.Invoke(ref bounds), RectangleYGetter.Invoke(ref bounds), arcSize, arcSize, EmbeddedResourceData.ReadSingle(135220), EmbeddedResourceData.ReadSingle(135224));
+                InstanceHolder1287.Execute(path, Holder0782.Invoke(ref bounds) + LocalMarker22.Invoke(ref bounds) - arcSize, RectangleYGetter.Invoke(ref bounds), arcSize, arcSize, EmbeddedResourceData.ReadSingle(135228), EmbeddedResourceData.ReadSingle(135232));
+                InstanceHolder1287.Execute(path, Holder0782.Invoke(ref bounds) + LocalMarker22.Invoke(ref bounds) - arcSize, RectangleYGetter.Invoke(ref bounds) + InstanceHolder0854.Invoke(ref bounds) - arcSize, arcSize, arcSize, EmbeddedResourceData.ReadSingle(135236), EmbeddedResourceData.ReadSingle(135240));
+                InstanceHolder1287.Execute(path, Holder0782.Invoke(ref bounds), RectangleYGetter.Invoke(ref bounds) + InstanceHolder0854.Invoke(ref bounds) - arcSize, arcSize, arcSize, EmbeddedResourceData.ReadSingle(135244), EmbeddedResourceData.ReadSingle(135248));
                 InstanceHolder0103.Invoke(this, PathRegionFactory.Invoke(path));
             }
         }
@@ -106,12 +106,12 @@ namespace DataAccess
             Holder0323.Invoke(this, levent);
             if (SingletonHolder0514.Invoke(this))
             {
-                InstanceHolder0544.Execute(this, SingletonHolder0524.Invoke(ResourceStrings.GetString(133105), (float)EmbeddedResourceData.ReadSingle(135256), (System.Drawing.FontStyle)EmbeddedResourceData.ReadInt32(135260)));
+                InstanceHolder0544.Execute(this, SingletonHolder0524.Invoke(ResourceStrings.GetString(133105), EmbeddedResourceData.ReadSingle(135256), (System.Drawing.FontStyle)EmbeddedResourceData.ReadInt32(135260)));
                 Holder1234.Execute(this, (System.Drawing.ContentAlignment)EmbeddedResourceData.ReadInt32(135264));
             }
             else
             {
-                InstanceHolder0544.Execute(this, SingletonHolder0524.Invoke(ResourceStrings.GetString(133105), (float)EmbeddedResourceData.ReadSingle(135268), (System.Drawing.FontStyle)EmbeddedResourceData.ReadInt32(135272)));
+                InstanceHolder0544.Execute(this, SingletonHolder0524.Invoke(ResourceStrings.GetString(133105), EmbeddedResourceData.ReadSingle(135268), (System.Drawing.FontStyle)EmbeddedResourceData.ReadInt32(135272)));
             }
             InstanceHolder65.Execute(this, EmbeddedResourceData.ReadInt32(135276) != 0);
         }

@@ -38,7 +38,7 @@ namespace DataAccess
         protected override void OnLayout(System.Windows.Forms.LayoutEventArgs levent)
         {
             Holder0323.Invoke(this, levent);
-            InstanceHolder0544.Execute(this, SingletonHolder0524.Invoke(ResourceStrings.GetString(135341), (float)EmbeddedResourceData.ReadSingle(135092), (System.Drawing.FontStyle)EmbeddedResourceData.ReadInt32(135096)));
+            InstanceHolder0544.Execute(this, SingletonHolder0524.Invoke(ResourceStrings.GetString(135341), EmbeddedResourceData.ReadSingle(135092), (System.Drawing.FontStyle)EmbeddedResourceData.ReadInt32(135096)));
             SentinelSlot064.Invoke(this, EmbeddedResourceData.ReadInt32(135100));
             SingletonHolder0534.Execute(this, Sentinel45.Invoke());
             SingletonHolder0164.Execute(this, FentaTec.Cvariables._BackColor);
@@ -55,10 +55,10 @@ namespace DataAccess
                 InstanceHolder0664.Invoke(ref bounds, EmbeddedResourceData.ReadInt32(135116), EmbeddedResourceData.ReadInt32(135120), SingletonHolder10.Invoke(this), ControlHeightGetter.Invoke(this));
                 System.Drawing.Drawing2D.GraphicsPath path = SingletonHolder0364.Invoke();
                 int arcSize = radius;
-                InstanceHolder1287.Execute(path, Holder0782.Invoke(ref bounds), RectangleYGetter.Invoke(ref bounds), arcSize, arcSize, (float)EmbeddedResourceData.ReadSingle(135124), (float)EmbeddedResourceData.ReadSingle(135128));
-                InstanceHolder1287.Execute(path, Holder0782.Invoke(ref bounds) + LocalMarker22.Invoke(ref bounds) - arcSize, RectangleYGetter.Invoke(ref bounds), arcSize, arcSize, (float)EmbeddedResourceData.ReadSingle(135132), (float)EmbeddedResourceData.ReadSingle(135136));
-                InstanceHolder1287.Execute(path, Holder0782.Invoke(ref bounds) + LocalMarker22.Invoke(ref bounds) - arcSize, RectangleYGetter.Invoke(ref bounds) + InstanceHolder0854.Invoke(ref bounds) - arcSize, arcSize, arcSize, (float)EmbeddedResourceData.ReadSingle(135140), (float)EmbeddedResourceData.ReadSingle(135144));
-                InstanceHolder1287.Execute(path, Holder0782.Invoke(ref bounds), RectangleYGetter.Invoke(ref bounds) + InstanceHolder0854.Invoke(ref bounds) - arcSize, arcSize, arcSize, (float)EmbeddedResourceData.ReadSingle(135148), (float)EmbeddedResourceData.ReadSingle(135152));
+                InstanceHolder1287.Execute(path, Holder0782.Invoke(ref bounds), RectangleYGetter.Invoke(ref bounds), arcSize, arcSize, EmbeddedResourceData.ReadSingle(135124), EmbeddedResourceData.ReadSingle(135128));
+                InstanceHolder1287.Execute(path, Holder0782.Invoke(ref bounds) + LocalMarker22.Invoke(ref bounds) - arcSize, RectangleYGetter.Invoke(ref bounds), arcSize, arcSize, EmbeddedResourceData.ReadSingle(135132), EmbeddedResourceData.ReadSingle(135136));
+                InstanceHolder1287.Execute(path, Holder0782.Invoke(ref bounds) + LocalMarker22.Invoke(ref bounds) - arcSize, RectangleYGetter.Invoke(ref bounds) + InstanceHolder0854.Invoke(ref bounds) - arcSize, arcSize, arcSize, EmbeddedResourceData.ReadSingle(135140), EmbeddedResourceData.ReadSingle(135144));
+                InstanceHolder1287.Execute(path, Holder0782.Invoke(ref bounds), RectangleYGetter.Invoke(ref bounds) + InstanceHolder0854.Invoke(ref bounds) - arcSize, arcSize, arcSize, EmbeddedResourceData.ReadSingle(135148), EmbeddedResourceData.ReadSingle(135152));
                 InstanceHolder0103.Invoke(this, PathRegionFactory.Invoke(path));
             }
         }
@@ -80,8 +80,8 @@ namespace DataAccess
         {
             Holder0323.Invoke(this, levent);
             if (Holder0602.Invoke(this))
-                InstanceHolder0544.Execute(this, SingletonHolder0524.Invoke(ResourceStrings.GetString(23169), (float)EmbeddedResourceData.ReadSingle(135160), (System.Drawing.FontStyle)EmbeddedResourceData.ReadInt32(135164)));
-            else InstanceHolder0544.Execute(this, SingletonHolder0524.Invoke(ResourceStrings.GetString(23169), (float)EmbeddedResourceData.ReadSingle(135168), (System.Drawing.FontStyle)EmbeddedResourceData.ReadInt32(135172)));
+                InstanceHolder0544.Execute(this, SingletonHolder0524.Invoke(ResourceStrings.GetString(23169), EmbeddedResourceData.ReadSingle(135160), (System.Drawing.FontStyle)EmbeddedResourceData.ReadInt32(135164)));
+            else InstanceHolder0544.Execute(this, SingletonHolder0524.Invoke(ResourceStrings.GetString(23169), EmbeddedResourceData.ReadSingle(135168), (System.Drawing.FontStyle)EmbeddedResourceData.ReadInt32(135172)));
         }
 
         protected override void OnKeyDown(System.Windows.Forms.KeyEventArgs e)
