@@ -515,7 +515,7 @@ namespace FentaTec
             DataAccess2.InstanceHolder0757.Invoke(DataAccess2.ControlsAccessor.Call(this), monthCombo);
             DataAccess2.InstanceHolder044.Call(this, ResText.Get(148221));
             DataAccess2.ControlText.Invoke(this, ResText.Get(71035));
-            DataAccess2.FormActivatedBinder.Call(this, new EventHandler(FillFieldsFromRecord));
+            DataAccess.FormLoadBinder.Call(this, new EventHandler(FillFieldsFromRecord));
             DataAccess2.ControlBinder.Invoke(DataAccess2.ControlsAccessor.Call(this), monthCombo, ResData.ReadInt32(148280));
             DataAccess2.ControlBinder.Invoke(DataAccess2.ControlsAccessor.Call(this), startTimeField, ResData.ReadInt32(148284));
             DataAccess2.ControlBinder.Invoke(DataAccess2.ControlsAccessor.Call(this), dueDateCheck, ResData.ReadInt32(148288));

@@ -10,7 +10,6 @@ namespace FentaTec
         private string reminderId;
         private string repeatRule;
         private string reminderDate;
-        private bool fieldsFilled;
         private System.ComponentModel.IContainer components;
         private MyTextBox_Str titleTextBox;
         private DataAccess.StyledLabel weekdayCombo;
@@ -70,8 +69,6 @@ namespace FentaTec
         }
         private void FillFieldsFromRecord(object e, System.EventArgs m)
         {
-            if (fieldsFilled) return;
-            fieldsFilled = true;
             string[] recordMas = DataAccess.InstanceHolder0402.ReadRecord(DataAccess.InstanceHolder0045.Concat(DataAccess.ResourceStrings.GetString(147081), reminderId));
             reminderDate = DataAccess.ObjectStringConverter.AsString(recordMas[DataAccess.EmbeddedResourceData.ReadInt32(146584)]);
 
