@@ -73,8 +73,7 @@ namespace FentaTec
             Cvariables._ReportTable = "EsterusDetail";
             // The filter is built directly from the From and To box text, so both bounds are
             // inclusive. Both boxes must hold whole numbers, otherwise no report is opened.
-            long from, to;
-            if (!long.TryParse(txtTarpeGarve.Text, out from) || !long.TryParse(txtTarhgarve.Text, out to)) return;
+            if (!long.TryParse(txtTarpeGarve.Text, out _) || !long.TryParse(txtTarhgarve.Text, out _)) return;
             string[] ar = new string[] { "تفصیل_حقوق.شماره_ثابت >=", txtTarpeGarve.Text, "AND تفصیل_حقوق.شماره_ثابت <=", txtTarhgarve.Text, "Esterus" };
             Cvariables._ReportQuery = string.Concat(ar);
             // The title ends with the chosen range, written as the From value, " تا ", then the To
@@ -91,8 +90,7 @@ namespace FentaTec
         {
             Cvariables._ReportTable = "TotalAccount";
             // This uses the same inclusive range as Success, but on تراز_جمع.
-            long from, to;
-            if (!long.TryParse(txtTarpeGarve.Text, out from) || !long.TryParse(txtTarhgarve.Text, out to)) return;
+            if (!long.TryParse(txtTarpeGarve.Text, out _) || !long.TryParse(txtTarhgarve.Text, out _)) return;
             string[] ar = new string[] { "تراز_جمع.شماره_ثابت >=", txtTarpeGarve.Text, "AND تراز_جمع.شماره_ثابت <=", txtTarhgarve.Text, "Esterus" };
             Cvariables._ReportQuery = string.Concat(ar);
             Cvariables._ReportDescription = string.Concat(CQueryas.Report_Title_TotalAccount, txtTarpeGarve.Text, " تا ", txtTarhgarve.Text);
