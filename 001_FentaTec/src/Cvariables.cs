@@ -80,6 +80,9 @@ namespace FentaTec
         public static List<string> GrohDaramad = new List<string>();
 
         public static string _ReportQuery = "";
+        // The values of _ReportQuery's ? parameters, in order; Fprint runs the query with them once
+        // and then empties them.
+        public static string[] _ReportValues = new string[0];
         public static string _ReportDescription = "";
         public static string _ReportTable = "";
         public static string FastNameMoshtari = "";

@@ -134,14 +134,15 @@ namespace FentaTec
                 return false;
             }
         }
-        //Execute queary with a single parameter value
-        private static DataTable ExecuteQuary(string _Sql, string _Value)
+        //Execute queary with its parameter values, in order
+        public static DataTable ExecuteQuary(string _Sql, params string[] _Values)
         {
             DataTable MyTable = new DataTable();
             try
             {
                 OleDbDataAdapter adapter = new OleDbDataAdapter(_Sql, Cvariables.ConnectionString);
-                adapter.SelectCommand.Parameters.AddWithValue("?", _Value);
+                foreach (string _Value in _Values)
+                    adapter.SelectCommand.Parameters.AddWithValue("?", _Value);
                 adapter.Fill(MyTable);
             }
             catch {

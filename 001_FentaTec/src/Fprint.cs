@@ -27,12 +27,14 @@ namespace FentaTec
             Cfunc.FormHeightResize(this, Cvariables.FormHeight);
         }
         /// <summary>
-        /// Loads the data for _ReportQuery, picks the .rdlc from _ReportTable, sets any parameters
-        /// that layout declares, then attaches the data and shows the report.
+        /// Loads the data for _ReportQuery (with _ReportValues, which are then emptied so that no
+        /// later report gets them), picks the .rdlc from _ReportTable, sets any parameters that
+        /// layout declares, then attaches the data and shows the report.
         /// </summary>
         private void Fprint_Load(object sender, EventArgs e)
         {
-            DataTable Dt = DataStore.ExecuteQuary(Cvariables._ReportQuery);
+            DataTable Dt = DataStore.ExecuteQuary(Cvariables._ReportQuery, Cvariables._ReportValues);
+            Cvariables._ReportValues = new string[0];
             // The name "DataSet" must match the dataset name declared inside every .rdlc chosen
             // below, or the report reports a missing data source instead of rows.
             ReportDataSource ClsrDs = new ReportDataSource("DataSet", Dt);

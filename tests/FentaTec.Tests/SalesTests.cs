@@ -181,5 +181,22 @@ namespace FentaTec.Tests
             Assert.Equal(new[] { 350.0, 15.0 }, sums(after, customer));
             Assert.Null(sums(after, other));
         }
+
+        [Fact]
+        public void TheCustomersChequeAndPaymentReportsTakeTheTypedDatesAsValuesEvenWithAQuote()
+        {
+            string customer = new Random().Next(100000, 999999).ToString();
+            string cheque = Mark();
+            Insert("Checkdaryaft", "Fk_moshtari", "Tarikh", "1405/01/10", "Shomareh_Check", cheque, "Bank", "b", "Mablaq", "100", "Fk_moshtari", customer);
+            Insert("Checkdaryaft", "Fk_moshtari", "Tarikh", "1405/03/01", "Shomareh_Check", Mark(), "Bank", "b", "Mablaq", "300", "Fk_moshtari", customer);
+            Insert("Pardakht", "Fk_moshtari", "Tarikh_pardakht", "1405/01/10", "Mablaq", "100", "Nahve_pardakht", "cash", "Shomareh_fish", Mark(), "Fk_moshtari", customer);
+            Insert("Pardakht", "Fk_moshtari", "Tarikh_pardakht", "1405/03/01", "Mablaq", "300", "Nahve_pardakht", "cash", "Shomareh_fish", Mark(), "Fk_moshtari", customer);
+
+            DataTable cheques = ReportRows(() => ChesabMoshtari.ChapVaziatChekha(customer, "1405/01/01", "1405/02/31'"));
+            DataTable payments = ReportRows(() => ChesabMoshtari.ChapPardakhtha(customer, "1405/01/01", "1405/02/31'"));
+
+            Assert.Equal(new[] { cheque }, cheques.Rows.Cast<DataRow>().Select(r => (string)r["Shomareh_Check"]));
+            Assert.Equal(new[] { 100.0 }, payments.Rows.Cast<DataRow>().Select(r => Convert.ToDouble(r["Mablaq"])));
+        }
     }
 }
