@@ -37,7 +37,8 @@ namespace FentaTec
 
         void ParseSourceIntoGrid()
         {
-            string source = searchInput.Text;
+            // The typed text goes into the queries' quoted text, so its quotes are doubled.
+            string source = Cfunction.MultiApostropheInString(searchInput.Text);
 
             string cmdString = "";
             string leftPart = "", rightPart = "", combined = "";
