@@ -215,13 +215,15 @@ namespace FentaTec
         /// <summary>
         /// Add records into DataGrid.
         /// </summary>
-        public static void ShowData(string Select, DataGridView DataGridName, string SortFild, int Tedad)
+        public static void ShowData(string Select, DataGridView DataGridName, string SortFild, int Tedad, params string[] _Values)
         {
             long i = 0;
             string Sql = Select + " ORDER BY " + SortFild + " ASC ";
             OleDbConnection con = new OleDbConnection(Cvariables.ConnectionString);
             con.Open();
             OleDbCommand cmd = new OleDbCommand(Sql, con);
+            foreach (string _Value in _Values)
+                cmd.Parameters.AddWithValue("?", _Value);
             OleDbDataReader dr = cmd.ExecuteReader();
             DataGridName.Rows.Clear();
             object[] value = new object[Tedad + 2];
@@ -294,12 +296,14 @@ namespace FentaTec
         /// <summary>
         /// Return A Key from Database
         /// </summary>
-        public static string KEY(string sql)
+        public static string KEY(string sql, params string[] _Values)
         {
             string MyKey = "2641";
             OleDbConnection con = new OleDbConnection(Cvariables.ConnectionString);
             con.Open();
             OleDbCommand cmd = new OleDbCommand(sql, con);
+            foreach (string _Value in _Values)
+                cmd.Parameters.AddWithValue("?", _Value);
             OleDbDataReader dr = cmd.ExecuteReader();
             object[] values = new object[10];
             while (dr.Read())

@@ -156,11 +156,12 @@ namespace FentaTec
 			}
 			else if (SharedMarker29.InvokeVirtual (MyRBMoaveds))//moavedi
 			{
-				string search = InstanceHolder88.Invoke (InstanceHolder0045.Invoke (ResourceStrings.GetString (53184) , InstanceHolder0826.InvokeVirtual (MyTBcodeKala)));
+				// The typed code is a bare value in this query and the next (nothing quotes it), so it goes in as a ? parameter.
+				string search = DataStore.KEY (InstanceHolder0045.Invoke (ResourceStrings.GetString (53184) , "?") , InstanceHolder0826.InvokeVirtual (MyTBcodeKala));
 				if(SentinelSlot065.Invoke (search , ResourceStrings.GetString (4497)))
 				{
-					string query = StringFormatter.Invoke (ResourceStrings.GetString (53255) , InstanceHolder0826.InvokeVirtual (MyTBcodeKala) , ResourceStrings.GetString (16640));
-					SingletonHolder124.Invoke (query , dataGridView1 , ResourceStrings.GetString (21000) , EmbeddedResourceData.ReadInt32 (30428));
+					string query = StringFormatter.Invoke (ResourceStrings.GetString (53255) , "?" , ResourceStrings.GetString (16640));
+					DataStore.ShowData (query , dataGridView1 , ResourceStrings.GetString (21000) , EmbeddedResourceData.ReadInt32 (30428) , InstanceHolder0826.InvokeVirtual (MyTBcodeKala));
 					FormatRows ();
 					SingletonHolder0692.Invoke (dataGridView1);
 					InstanceHolder0873.InvokeVirtual (dataGridView1);
