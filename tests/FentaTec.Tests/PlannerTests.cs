@@ -257,5 +257,23 @@ namespace FentaTec.Tests
             Assert.Equal(-2.5, Cdate.DiffHour("1404/01/01", "07:30", "1404/01/01", "10:00"), 6);
             Assert.Equal(0, Cdate.DiffHour("1403/5/5", "10:00", "1403/05/05", "09:00"));
         }
+
+        [Theory]
+        [InlineData("1403", "01", "1403/01/31")]
+        [InlineData("1404", "6", "1404/06/31")]
+        [InlineData("1403", "07", "1403/07/30")]
+        public void AMonthGivenWithItsYearRunsToItsLastDay(string year, string month, string last)
+        {
+            string[] range = Cdate.GetCurrentMonth(year, month);
+            Assert.Equal(last.Substring(0, 8) + "01", range[0]);
+            Assert.Equal(last, range[1]);
+        }
+
+        [Fact]
+        public void TheWeekRangeOfAFirstHalfMonthRunsToDay31()
+        {
+            Assert.Equal(new[] { "1403/02/01", "1403/02/31" }, Cdate.GetCurrentWeek("1403/02/10").Take(2));
+        }
+
     }
 }
