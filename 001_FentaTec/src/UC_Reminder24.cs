@@ -154,10 +154,8 @@ namespace FentaTec
                 record_deray = 0;
             }
 
-            // String.Compare returns only the sign of the ordering (-1, 0 or 1), not a count of
-            // days, so dayDiff is at most one day either way and a gap of several days shows as
-            // one.
-            long dayDiff = Convert.ToInt64(String.Compare(today, date, false));
+            // Whole days from the due date to today: positive when the due date has passed.
+            long dayDiff = (Cdate.ParseDate(today) - Cdate.ParseDate(date)).Days;
 
             try
             {

@@ -275,5 +275,19 @@ namespace FentaTec.Tests
             Assert.Equal(new[] { "1403/02/01", "1403/02/31" }, Cdate.GetCurrentWeek("1403/02/10").Take(2));
         }
 
+        // ---- The 24-hour reminders' time left (UC_Reminder24) ----
+
+        [Fact]
+        public void TheTimeLeftCountsEveryDayBetweenTodayAndTheReminder()
+        {
+            // Due at midnight three days ago: 3 days and today's hours have passed.
+            var past = new UC_Reminder24 { _Date = Cdate.AddToDate(Cdate.Today(), -3, "day"), _Time = "00:00" };
+            Assert.StartsWith("3:", past.ZamanBaghimande());
+            // Due at midnight 40 days on: a month (30 days) and 9 days, its hours, minutes and seconds.
+            var later = new UC_Reminder24 { _Date = Cdate.AddToDate(Cdate.Today(), 40, "day"), _Time = "00:00" };
+            string[] left = later.ZamanBaghimande().Split(':');
+            Assert.Equal(5, left.Length);
+            Assert.Equal("1", left[0]);
+        }
     }
 }
