@@ -149,6 +149,8 @@ namespace FentaTec
             else
             {
                 DialogResult dialogResult = Cvariables.MyMessageBox(Cvariables.Confirm_Save_Without_Attachment);
+                if (dialogResult == DialogResult.OK)
+                    Cvariables.MyMessageBox(Cvariables.SaveReminder(ReminderId));
                 UpdateStatusImageFromDefault();
             }
 
