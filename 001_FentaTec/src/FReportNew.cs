@@ -93,7 +93,7 @@ namespace FentaTec
         }
         private void cbtitle_SelectedIndexChanged(object sender, EventArgs e)
         {
-            IDPID = DataStore.CReturnStringFromSQLCommand(string.Format(ResourceStrings.GetString(40189), cbtitle.Text, ResourceStrings.GetString(149045)));
+            IDPID = DataStore.CReturnStringFromSQLCommand(string.Format(ResourceStrings.GetString(40189), cbtitle.Text.Replace("'", "''"), ResourceStrings.GetString(149045)));
         }
         private void AddReportFiles()
         {
