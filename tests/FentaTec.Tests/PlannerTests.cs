@@ -257,5 +257,37 @@ namespace FentaTec.Tests
             Assert.Equal(-2.5, Cdate.DiffHour("1404/01/01", "07:30", "1404/01/01", "10:00"), 6);
             Assert.Equal(0, Cdate.DiffHour("1403/5/5", "10:00", "1403/05/05", "09:00"));
         }
+
+        [Theory]
+        [InlineData("1403", "01", "1403/01/31")]
+        [InlineData("1404", "6", "1404/06/31")]
+        [InlineData("1403", "07", "1403/07/30")]
+        public void AMonthGivenWithItsYearRunsToItsLastDay(string year, string month, string last)
+        {
+            string[] range = Cdate.GetCurrentMonth(year, month);
+            Assert.Equal(last.Substring(0, 8) + "01", range[0]);
+            Assert.Equal(last, range[1]);
+        }
+
+        [Fact]
+        public void TheWeekRangeOfAFirstHalfMonthRunsToDay31()
+        {
+            Assert.Equal(new[] { "1403/02/01", "1403/02/31" }, Cdate.GetCurrentWeek("1403/02/10").Take(2));
+        }
+
+        // ---- The 24-hour reminders' time left (UC_Reminder24) ----
+
+        [Fact]
+        public void TheTimeLeftCountsEveryDayBetweenTodayAndTheReminder()
+        {
+            // Due at midnight three days ago: 3 days and today's hours have passed.
+            var past = new UC_Reminder24 { _Date = Cdate.AddToDate(Cdate.Today(), -3, "day"), _Time = "00:00" };
+            Assert.StartsWith("3:", past.ZamanBaghimande());
+            // Due at midnight 40 days on: a month (30 days) and 9 days, its hours, minutes and seconds.
+            var later = new UC_Reminder24 { _Date = Cdate.AddToDate(Cdate.Today(), 40, "day"), _Time = "00:00" };
+            string[] left = later.ZamanBaghimande().Split(':');
+            Assert.Equal(5, left.Length);
+            Assert.Equal("1", left[0]);
+        }
     }
 }
