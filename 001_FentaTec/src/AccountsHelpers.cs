@@ -260,6 +260,12 @@ namespace FentaTec
             return "SELECT AVG(" + _Field + ") FROM (" + _Select + ")";
         }
 
+        //the total of a field over the rows of a query
+        public static string SUM(string _Field, string _Select)
+        {
+            return "SELECT SUM(" + _Field + ") FROM (" + _Select + ")";
+        }
+
         /// <summary>
         /// The debtor's record, read by the same query FbedehkarAx loads it with.
         /// </summary>

@@ -104,9 +104,9 @@ namespace FentaTec
 
         private void StoreDayDifference(string PersonelId)
         {
-            string Bestankar = DataStore.CReturnStringFromSQLCommand(Query.AVG(_F_Bestankar, PublicMethods.SetWhere(_B_TafzilHesab, _F_PersonId, PersonelId)));
-            string Bedehkar = DataStore.CReturnStringFromSQLCommand(Query.AVG(_F_Bedehkar, PublicMethods.SetWhere(_B_TafzilHesab, _F_PersonId, PersonelId)));
-            // Balance stored is average credit minus average debit, e.g. 900 - 400 = 500; an empty
+            string Bestankar = DataStore.CReturnStringFromSQLCommand(Query.SUM(_F_Bestankar, PublicMethods.SetWhere(_B_TafzilHesab, _F_PersonId, PersonelId)));
+            string Bedehkar = DataStore.CReturnStringFromSQLCommand(Query.SUM(_F_Bedehkar, PublicMethods.SetWhere(_B_TafzilHesab, _F_PersonId, PersonelId)));
+            // Balance stored is total credit minus total debit, e.g. 900 - 400 = 500; an empty
             // or non-numeric result from either query makes the parse throw.
             double Mande = double.Parse(Bestankar) - double.Parse(Bedehkar);
             MyDictionary.Clear();
