@@ -141,8 +141,8 @@ namespace FentaTec
                 total += double.Parse(itemsGrid.Rows[i].Cells[4].Value.ToString());
             }
             totalLabelSource.Text = Convert.ToString(total);
-            credit = DataStore.CReturnStringFromSQLCommand(Query.AVG(_F_Bestankar, PublicMethods.SetWhere(_B_TafzilHesab, _F_PersonId, bedehkarId)));
-            // Remaining balance is the debtor's average credit minus the payment total, e.g. 5000
+            credit = DataStore.CReturnStringFromSQLCommand(Query.SUM(_F_Bestankar, PublicMethods.SetWhere(_B_TafzilHesab, _F_PersonId, bedehkarId)));
+            // Remaining balance is the debtor's total credit minus the payment total, e.g. 5000
             // - 1200 = 3800; the total is reparsed from the label text it was just written to.
             reportSubtitleBox.Text = Convert.ToString(double.Parse(credit) - double.Parse(totalLabelSource.Text));
         }
