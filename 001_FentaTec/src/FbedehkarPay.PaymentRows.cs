@@ -65,7 +65,7 @@ namespace FentaTec
             DataStore.MyDictionary.Add(ResourceStrings.GetString(3379), customerNameBox.Text);
             DataStore.MyDictionary.Add(ResourceStrings.GetString(51393), reportTotalBox.Text);
             DataStore.MyDictionary.Add(ResourceStrings.GetString(56195), bedehkarId);
-            if (cachedText == "") cachedText = DataStore.CReturnStringFromSQLCommand(string.Concat(ResourceStrings.GetString(32787), saveButtonStateSource.Text, ResourceStrings.GetString(12308)));
+            if (cachedText == "") cachedText = DataStore.CReturnStringFromSQLCommand(string.Concat(ResourceStrings.GetString(32787), Cfunction.MultiApostropheInString(saveButtonStateSource.Text), ResourceStrings.GetString(12308)));
             DataStore.MyDictionary.Add(ResourceStrings.GetString(52086), cachedText);
         }
 
