@@ -56,7 +56,7 @@ namespace FentaTec
             DataStore.MyDictionary.Add(ResourceStrings.Get(51393), accountBox.Text);
             DataStore.MyDictionary.Add(ResourceStrings.Get(56195), bestankarId);
             if (currentCode == "")
-                currentCode = InstanceHolder88.Invoke(ResourceStrings.Get(32787) + receiptBox.Text + ResourceStrings.Get(12308));
+                currentCode = InstanceHolder88.Invoke(ResourceStrings.Get(32787) + Cfunction.MultiApostropheInString(receiptBox.Text) + ResourceStrings.Get(12308));
             DataStore.MyDictionary.Add(ResourceStrings.Get(52086), currentCode);
         }
 
