@@ -71,7 +71,7 @@ EmbeddedResourceData.ReadInt32(118172) != 0));
         pointLabel = SingletonHolder0722.Invoke(key, EmbeddedResourceData.ReadInt32(118220), EmbeddedResourceData.ReadInt32(118224));
         // Each period runs two lookups with the same key, one for each series. This keeps point
         // positions in the two series matched.
-        queryResult = InstanceHolder88.InvokeStatic(StringFormatter.InvokeStatic(ResourceStrings.Get(120684), key, ResourceStrings.Get(12308)));
+        queryResult = InstanceHolder88.InvokeStatic(StringFormatter.InvokeStatic(ResourceStrings.Get(120684), Cfunction.MultiApostropheInString(key), ResourceStrings.Get(12308)));
         var firstPoints = InstanceHolder0168.Invoke(firstSeries);
         var firstValues = new double[EmbeddedResourceData.ReadInt32(118228)];
         firstValues[EmbeddedResourceData.ReadInt32(118232)] = Holder1154.InvokeStatic(queryResult);
@@ -80,7 +80,7 @@ EmbeddedResourceData.ReadInt32(118172) != 0));
         // This only lines up while exactly one point per pass is appended to that series, in loop
         // order. If the loop's start value changes, this offset must change with it.
         SingletonHolder0822.Invoke(InstanceHolder0915.Invoke(InstanceHolder0168.Invoke(Holder108.Invoke(ChartSeriesAccessor.Invoke(chart), ResourceStrings.Get(120654))), index - EmbeddedResourceData.ReadInt32(118236)), pointLabel);
-        queryResult = InstanceHolder88.InvokeStatic(StringFormatter.InvokeStatic(ResourceStrings.Get(120769), key, ResourceStrings.Get(12308)));
+        queryResult = InstanceHolder88.InvokeStatic(StringFormatter.InvokeStatic(ResourceStrings.Get(120769), Cfunction.MultiApostropheInString(key), ResourceStrings.Get(12308)));
         var secondPoints = InstanceHolder0168.Invoke(secondSeries);
         var secondValues = new double[EmbeddedResourceData.ReadInt32(118240)];
         secondValues[EmbeddedResourceData.ReadInt32(118244)] = Holder1154.InvokeStatic(queryResult);

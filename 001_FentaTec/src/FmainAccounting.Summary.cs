@@ -77,8 +77,8 @@ namespace FentaTec
                 rangeEnd = prefix + ResourceStrings.Get(23836);
             }
 
-            String openingValue = DataStore.CReturnStringFromSQLCommand(ResourceStrings.Get(119660) + rangeStart + ResourceStrings.Get(17828) + rangeEnd + ResourceStrings.Get(17861));
-            String closingValue = DataStore.CReturnStringFromSQLCommand(ResourceStrings.Get(119751) + rangeStart + ResourceStrings.Get(17828) + rangeEnd + ResourceStrings.Get(12308));
+            String openingValue = DataStore.CReturnStringFromSQLCommand(ResourceStrings.Get(119660) + Cfunction.MultiApostropheInString(rangeStart) + ResourceStrings.Get(17828) + Cfunction.MultiApostropheInString(rangeEnd) + ResourceStrings.Get(17861));
+            String closingValue = DataStore.CReturnStringFromSQLCommand(ResourceStrings.Get(119751) + Cfunction.MultiApostropheInString(rangeStart) + ResourceStrings.Get(17828) + Cfunction.MultiApostropheInString(rangeEnd) + ResourceStrings.Get(12308));
             double periodAmount = Caccounting.DaramadFaktor(rangeStart, rangeEnd);
             double runningTotal = Convert.ToDouble(closingValue) + periodAmount;
             closingValue = runningTotal.ToString();
@@ -88,7 +88,7 @@ namespace FentaTec
             dataGrid.Rows.Add(ResourceStrings.Get(119865) + counterHolder.Text.ToString() + ResourceStrings.Get(23443), Caccounting.SeRaghami(closingValue));
             dataGrid.Rows.Add(ResourceStrings.Get(119884), Caccounting.SeRaghami(difference.ToString()));
 
-            String monthValue = DataStore.CReturnStringFromSQLCommand(ResourceStrings.Get(119947) + rangeStart + ResourceStrings.Get(17828) + rangeEnd + ResourceStrings.Get(12308));
+            String monthValue = DataStore.CReturnStringFromSQLCommand(ResourceStrings.Get(119947) + Cfunction.MultiApostropheInString(rangeStart) + ResourceStrings.Get(17828) + Cfunction.MultiApostropheInString(rangeEnd) + ResourceStrings.Get(12308));
             dataGrid.Rows.Add(ResourceStrings.Get(120050) + counterHolder.Text.ToString() + ResourceStrings.Get(23443), Caccounting.SeRaghami(monthValue));
 
             RowData = DataStore.GetRow(ResourceStrings.Get(120077));
