@@ -285,5 +285,17 @@ namespace FentaTec.Tests
             Assert.Equal(1, new harchiTableAdapter().Update(harchi.Rows.Cast<DataRow>().ToArray()));
             Assert.Equal(new[] { "7", "42" }, DataStore.GetRow("select nabz, fshark from Harchi where my_id=" + id));
         }
+
+        [Fact]
+        public void ATableAdaptersDeleteSetsEachOriginalValueAfterItsIsNullFlag()
+        {
+            // chaprozane's DeleteCommand takes the key, then for each other column an IsNull flag
+            // (1 for a null original) and the original value, as its parameter list in ConfigureAdapter.
+            var chaprozane = new FentaTec.Brilatra_DBDataSetTableAdapters.chaprozaneTableAdapter();
+            chaprozane.Delete(7, "kala", null, "2", 1.5, 3.0, 4.0, 5.0, 6.0, "1402/01/01", null);
+            var adapter = (System.Data.Common.DbDataAdapter)chaprozane.GetType().GetProperty("Adapter", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(chaprozane);
+            Assert.Equal(new object[] { 7, 0, "kala", 1, DBNull.Value, 0, "2", 0, 1.5, 0, 3.0, 0, 4.0, 0, 5.0, 0, 6.0, 0, "1402/01/01", 1, DBNull.Value },
+                adapter.DeleteCommand.Parameters.Cast<System.Data.Common.DbParameter>().Select(p => p.Value));
+        }
     }
 }
