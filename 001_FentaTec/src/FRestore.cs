@@ -72,23 +72,27 @@ namespace FentaTec
                     FileName = Dlg.FileName;
                     try
                     {
-                        // The current data file is copied out before anything else, so a failure
-                        // here aborts the restore with the data file still in place. File.Copy
-                        // does not overwrite, so a second restore in the same minute fails on the
-                        // existing backup name.
-                        File.Copy(DataFileName, Application.StartupPath + @"\backup\" + fileNmae);
-
-                        // Deleting first is needed because the next File.Copy does not overwrite;
-                        // if that copy then fails, only the backup folder copy of the old data
-                        // remains.
-                        File.Delete(DataFileName);
-
-                        File.Copy(FileName, DataFileName);
-
                         string MS = "با تأیید شما اطلاعات قبلی پاک و اطلاعات جدید لود می شوند" + @"می خواهید ادامه دهید؟";
                         string T = "اخطار";
                         string C = "لغو بازیابی";
-                        DialogResult Result = MessageBox.Show(MS + T + C + "");
+                        DialogResult Result = MessageBox.Show(MS, T, MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+                        if (Result == DialogResult.Yes)
+                        {
+                            // The current data file is copied out before anything else, so a failure
+                            // here aborts the restore with the data file still in place. File.Copy
+                            // does not overwrite, so a second restore in the same minute fails on the
+                            // existing backup name.
+                            File.Copy(DataFileName, Application.StartupPath + @"\backup\" + fileNmae);
+
+                            // Deleting first is needed because the next File.Copy does not overwrite;
+                            // if that copy then fails, only the backup folder copy of the old data
+                            // remains.
+                            File.Delete(DataFileName);
+
+                            File.Copy(FileName, DataFileName);
+                        }
+                        else
+                            MessageBox.Show(C);
                     }
 
                     catch (Exception S)

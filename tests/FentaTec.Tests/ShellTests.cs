@@ -140,6 +140,34 @@ namespace FentaTec.Tests
             Directory.Delete(kept, true);
         }
 
+        [Fact]
+        public void RestoreAsksBeforeItOverwritesTheDatabaseAndNoKeepsIt()
+        {
+            string copy = Path.Combine(ProgramFolder.Root, "backup-" + Guid.NewGuid().ToString("N") + ".sql");
+            string kept = Path.Combine(Application.StartupPath, "backup");
+            if (Directory.Exists(kept)) Directory.Delete(kept, true);
+            AddSmsLog("09120000703");
+            using (FbackUp backup = new FbackUp())
+            using (Dialogs dialogs = new Dialogs())
+            {
+                dialogs.Files.Enqueue(copy);
+                Call(backup, "Button1_Click", backup, EventArgs.Empty);
+            }
+            AddSmsLog("09120000704");
+
+            using (Frestore restore = new Frestore())
+            using (Dialogs dialogs = new Dialogs { No = true })
+            {
+                dialogs.Files.Enqueue(copy);
+                Call(restore, "ButtonSelect_Click", restore, EventArgs.Empty);
+                // The question, answered No, then the notice that the restore was cancelled.
+                Assert.Equal(2, dialogs.Messages.Count);
+            }
+            Assert.Equal("1", DataStore.KEY("SELECT COUNT(*) FROM SmsLog WHERE Mobile = '09120000704'"));
+            Assert.Empty(Directory.GetFiles(kept));
+            Directory.Delete(kept, true);
+        }
+
         // --- Activation ---
 
         [Fact]
@@ -390,7 +418,7 @@ namespace FentaTec.Tests
         /// <summary>
         /// Answers the windows the code under test opens while it runs (a timer ticks in their
         /// modal loops): file dialogs get the next name of Files, message boxes are answered OK
-        /// or yes (their text kept in Messages), other windows go to Answer (closed by default). Shown lists the
+        /// or yes, or no when No is set (their text kept in Messages), other windows go to Answer (closed by default). Shown lists the
         /// other windows' types in the order they opened.
         /// </summary>
         sealed class Dialogs : IDisposable
@@ -401,6 +429,7 @@ namespace FentaTec.Tests
             public readonly List<string> Messages = new List<string>();
             public readonly Queue<string> Files = new Queue<string>();
             public Action<Form> Answer = form => form.Close();
+            public bool No;
 
             public Dialogs()
             {
@@ -419,8 +448,9 @@ namespace FentaTec.Tests
                     {
                         seen.Add(form);
                         Messages.Add((string)type.GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form));
-                        // A question (the file dialog's "replace the file?") is answered yes.
-                        Button yes = All(form).OfType<Button>().First(button => button.Text == "OK" || button.Text == "Yes");
+                        // A question (the file dialog's "replace the file?") is answered yes, or no when No is set.
+                        List<Button> buttons = All(form).OfType<Button>().ToList();
+                        Button yes = buttons.FirstOrDefault(button => button.Text == (No ? "No" : "Yes")) ?? buttons.First(button => button.Text == "OK");
                         form.BeginInvoke((Action)yes.PerformClick);
                     }
                     else if (type.FullName == "System.Windows.Forms.CommonDialog+DialogForm")
