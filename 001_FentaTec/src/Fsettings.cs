@@ -84,10 +84,10 @@ namespace FentaTec
         {
             ScanWavFiles();
             string[] As;
-            // The stored value is one comma-separated list read by position, so it must hold at
-            // least twelve fields (indexes 0 to 11) or the reads below throw
-            // IndexOutOfRangeException; the default "English.Lng" alone yields a single field.
-            As = NetOp.IniRead(Cp_lng.CurLngFile, "Main", "Lang", "English.Lng").Split(',');
+            // The stored value is one comma-separated list read by position (indexes 0 to 11);
+            // eleven empty fields are added after it, so a shorter value, such as the default
+            // "English.Lng" alone, leaves the fields it lacks empty.
+            As = (NetOp.IniRead(Cp_lng.CurLngFile, "Main", "Lang", "English.Lng") + new string(',', 11)).Split(',');
             PathBox.Text = As[0].Trim();
             string ForeColorName = As[4].Trim();
             if (ForeColorName == "Green") Cvariables._ForeColor = Color.Green;
@@ -112,7 +112,7 @@ namespace FentaTec
             // The same key is read again and reindexed from zero, so the fields from here on
             // overlap the ones above: index 2 feeds both the tertiary box and the font name, index
             // 4 both the colour name and the button text.
-            As = NetOp.IniRead(Cp_lng.CurLngFile, "Main", "Lang", "English.Lng").Split(',');
+            As = (NetOp.IniRead(Cp_lng.CurLngFile, "Main", "Lang", "English.Lng") + new string(',', 11)).Split(',');
             string Why = As[0].Trim();
             if (Why == "Green") ShowAllCheckBox.Checked = true;
             ReminderNameBox.Text = As[1].Trim();

@@ -240,6 +240,36 @@ namespace FentaTec.Tests
             }
         }
 
+        [Fact]
+        public void TheSettingsWindowLoadsWithoutTheKeyOrWithAShortStoredValue()
+        {
+            string iniFile = Cp_lng.CurLngFile, sort = Cvariables.ReminderSort;
+            System.Drawing.Color fore = Cvariables._ForeColor, back = Cvariables._BackColor;
+            try
+            {
+                // No settings file (the default "English.Lng"), then a value of three fields.
+                foreach (string stored in new[] { null, "Persian.Lng,a,b" })
+                {
+                    Cp_lng.CurLngFile = Path.Combine(ProgramFolder.Root, Guid.NewGuid().ToString("N") + ".ini");
+                    if (stored != null) File.WriteAllLines(Cp_lng.CurLngFile, new[] { "[Main]", "Lang=" + stored });
+                    using (Fsettings settings = new Fsettings())
+                    {
+                        Call(settings, "LoadSettings", settings, EventArgs.Empty);
+                        Assert.Equal(stored == null ? "English.Lng" : "Persian.Lng", Field<MyTextBox_Str>(settings, "PathBox").Text);
+                        Assert.Equal(stored == null ? "" : "b", Field<AppRuntime.ComboInput>(settings, "FontNameBox").Text);
+                        Assert.Equal("", Field<AppRuntime.ComboInput>(settings, "WinCalendarBox").Text);
+                    }
+                }
+            }
+            finally
+            {
+                Cp_lng.CurLngFile = iniFile;
+                Cvariables.ReminderSort = sort;
+                Cvariables._ForeColor = fore;
+                Cvariables._BackColor = back;
+            }
+        }
+
         // --- The new-version notice (Main's refresh timer) and the message dialog ---
 
         [Fact]
