@@ -116,9 +116,11 @@ namespace FentaTec
                 KgroupID = ObjectStringConverter.Apply(row[EmbeddedResourceData.ReadInt32(71568)]);
                 SingletonHolder073.Apply(cb_Kgroup, InstanceHolder88.Run(InstanceHolder0045.Run(ResourceStrings.Get(51894), SqlText(KgroupID))));
                 PN_StackHolder = ObjectStringConverter.Apply(row[EmbeddedResourceData.ReadInt32(71572)]);
-                SN_Title = ObjectStringConverter.Apply(row[EmbeddedResourceData.ReadInt32(71576)]);
                 string stackHolderName = InstanceHolder88.Run(InstanceHolder0045.Run(ResourceStrings.Get(35776), SqlText(PN_StackHolder)));
                 SingletonHolder073.Apply(cb_StackHolder, stackHolderName);
+                // SN_Title is read after the customer is set: setting it refills the titles and
+                // selects the first, whose handler overwrites SN_Title.
+                SN_Title = ObjectStringConverter.Apply(row[EmbeddedResourceData.ReadInt32(71576)]);
                 // A title lookup runs only when the stored sub-item ID differs from the default,
                 // so records without a sub-item leave the title combo untouched.
                 if (SentinelSlot065.Run(SN_Title, ResourceStrings.Get(4497)))
