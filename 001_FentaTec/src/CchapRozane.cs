@@ -60,29 +60,22 @@ namespace FentaTec
             while (d.Read())
             {
                 int j = d.GetValues(ro);
-                try
-                {
-                    m = Convert.ToDouble(Convert.ToString(ro[0]).Replace(",", "")).ToString("N0");
-                }
-                catch
-                {
-                    m = Convert.ToDouble(Convert.ToString(ro[0])).ToString("N0");
-                }
+                m = Convert.ToString(ro[0]);
              
-                 a = Convert.ToDouble(Convert.ToString(ro[2]).Replace(",", "")).ToString("N0");
-                f = ro[3].ToString();
-                 am = Convert.ToString(ro[4]);
+                 a = Convert.ToString(ro[2]);
+                f = Convert.ToString(ro[1]);
+                 am = Convert.ToString(ro[3]);
                 t = Convert.ToString(ro[5]);
 
                 DataStore.MyDictionary.Clear();
 
 
-                DataStore.MyDictionary.Add("farsi", m);
-                DataStore.MyDictionary.Add("amoozeshi", f);
+                DataStore.MyDictionary.Add("Motoon", m);
+                DataStore.MyDictionary.Add("farsi", f);
 
-                DataStore.MyDictionary.Add("Gheymat", a);
+                DataStore.MyDictionary.Add("amoozeshi", a);
 
-                DataStore.MyDictionary.Add("Vaziat_Eshtegal", am);
+                DataStore.MyDictionary.Add("Zarib", am);
 
                 DataStore.MyDictionary.Add("Tedad", t);
 
