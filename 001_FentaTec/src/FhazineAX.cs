@@ -712,7 +712,7 @@ namespace  FentaTec
 			this.Name  =  ResourceStrings.GetString(97432);
 			this.Text  =  ResourceStrings.GetString(95976);
 			this.Load  +=  new System.EventHandler(this.FhazineAX_Load);
-			this.Activated  +=  new System.EventHandler(this.FhazineAX_Activated);
+			this.Load  +=  new System.EventHandler(this.FhazineAX_Activated);
 			this.Controls.SetChildIndex(this.txtExplNameVAT, EmbeddedResourceData.ReadInt32(76112));
 			this.Controls.SetChildIndex(this.mtxtUnjustifiedExpenseDate1, EmbeddedResourceData.ReadInt32(76116));
 			this.Controls.SetChildIndex(this.txtExplNameWithTax, EmbeddedResourceData.ReadInt32(76120));
