@@ -234,7 +234,7 @@ namespace  FentaTec
 
 		private void cmbExplName_SelectedIndexChanged(object e, EventArgs m)
 		{
-			Explcode = DataStore.CReturnStringFromSQLCommand(ResourceStrings.GetString(32787) + SqlText(cmbExplName.SelectedText.Trim()) + ResourceStrings.GetString(17861));
+			Explcode = DataStore.CReturnStringFromSQLCommand(ResourceStrings.GetString(32787) + SqlText(cmbExplName.Text.Trim()) + ResourceStrings.GetString(17861));
 		}
 
 		private void btnSave_Click(object e, EventArgs m)
