@@ -409,10 +409,11 @@ namespace FentaTec
 
         private void btnReport_Click(object sender, EventArgs e)
         {
-            // Nothing runs until a brand is chosen. The factor, return and item reports use KBrand
-            // from the last ledger load, not the combo's current text.
+            // Nothing runs until a brand is chosen. The ledger is loaded again for the brand the
+            // combo shows, so KBrand and the grid of every report are that brand's.
             if (cCbBrand.Text != "")
             {
+                CInsertDataTableQuery(sender, e);
                 string reportType = cCbTypeSale.SelectedItem.ToString();
                 if (reportType == ResourceStrings.Get(37683))
                 {

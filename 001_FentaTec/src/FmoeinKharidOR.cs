@@ -191,6 +191,8 @@ namespace FentaTec
         {
             if (CB_Account.Text != "")
             {
+                EventAccountChanged(sender, e);
+
                 string reportType = CB_ReportType.SelectedItem.ToString();
 
                 if (reportType == ResourceStrings.Get(37683))
