@@ -115,7 +115,7 @@ namespace FentaTec
             FillMyDictionaryFGhestAx();
             // This is added after FillMyDictionaryFGhestAx because that method clears the
             // dictionary first.
-            DataStore.MyDictionary.Add("PriceGoroh", "0");
+            DataStore.MyDictionary.Add("PriceGoroh", itemSource2.Text);
             DataStore.Insert("TblFGhestAx", false);
             // MAX(ID) is read right after the header insert to link every installment to it, so no
             // other insert into TblFGhestAx may happen in between.

@@ -60,12 +60,12 @@ namespace FentaTec
                     // AllowDecimalPoint accepts no sign, separators or exponent; a value such as
                     // "1E+20" fails and is returned unchanged.
                     key = decimal.Parse(Ragham, System.Globalization.NumberStyles.AllowDecimalPoint);
-                    return "-" + key.ToString("N", f);
+                    return "-" + key.ToString("C", f);
                 }
                 else
                 {
                     key = decimal.Parse(Ragham, System.Globalization.NumberStyles.AllowDecimalPoint);
-                    return key.ToString("N", f);
+                    return key.ToString("C", f);
                 }
             }
             catch

@@ -16,9 +16,9 @@ namespace FentaTec.Tests
 
         static string Scalar(string sql) => DataStore.CReturnStringFromSQLCommand(sql);
 
-        // An instalment plan: FghestAx saves the plan (its price column "0", as its instalments
-        // hold) and one row per instalment, each a month after the one before; opened again on
-        // the plan it shows the saved plan and saves edits.
+        // An instalment plan: FghestAx saves the plan (its price as typed) and one row per
+        // instalment, each a month after the one before; opened again on the plan it shows the
+        // saved plan and saves edits.
         [Fact]
         public void AnInstalmentPlanIsSavedWithItsInstalmentsAndEdited()
         {
@@ -35,7 +35,7 @@ namespace FentaTec.Tests
             Assert.Equal(Convert.ToInt32(before) + 1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM TblFGhestAx")));
             string id = Scalar("SELECT MAX(ID) FROM TblFGhestAx");
             Assert.Equal("plan-1", Scalar("SELECT CodeShechem FROM TblFGhestAx WHERE ID=" + id));
-            Assert.Equal("0", Scalar("SELECT PriceGoroh FROM TblFGhestAx WHERE ID=" + id));
+            Assert.Equal("1500", Scalar("SELECT PriceGoroh FROM TblFGhestAx WHERE ID=" + id));
             Assert.Equal("3", Scalar("SELECT COUNT(*) FROM TblGhestAx WHERE IDFGhestAx=" + id));
             Assert.Equal("1403/01/15", Scalar("SELECT TarikhGhest FROM TblGhestAx WHERE Radif=1 AND IDFGhestAx=" + id));
             Assert.Equal("1403/03/15", Scalar("SELECT TarikhGhest FROM TblGhestAx WHERE Radif=3 AND IDFGhestAx=" + id));
