@@ -84,9 +84,9 @@ namespace FentaTec
         {
             ScanWavFiles();
             string[] As;
-            // The stored value is one comma-separated list read by position (indexes 0 to 11);
-            // eleven empty fields are added after it, so a shorter value, such as the default
-            // "English.Lng" alone, leaves the fields it lacks empty.
+            // The stored value is one comma-separated list read by position (indexes 0 to 11 here,
+            // 12 to 18 below); eleven empty fields are added after it, so a shorter value, such as
+            // the default "English.Lng" alone, leaves the fields it lacks empty.
             As = (NetOp.IniRead(Cp_lng.CurLngFile, "Main", "Lang", "English.Lng") + new string(',', 11)).Split(',');
             PathBox.Text = As[0].Trim();
             string ForeColorName = As[4].Trim();
@@ -109,18 +109,17 @@ namespace FentaTec
             DefaultTitleBox.Text = As[9].Trim();
             TargetingProjectBox.Text = As[10].Trim();
             WinCalendarBox.Text = As[11].Trim();
-            // The same key is read again and reindexed from zero, so the fields from here on
-            // overlap the ones above: index 2 feeds both the tertiary box and the font name, index
-            // 4 both the colour name and the button text.
-            As = (NetOp.IniRead(Cp_lng.CurLngFile, "Main", "Lang", "English.Lng") + new string(',', 11)).Split(',');
-            string Why = As[0].Trim();
+            // The same key is read again; the fields from here on follow the twelve above (indexes
+            // 12 to 18), and eighteen empty fields are added so a shorter value leaves them empty.
+            As = (NetOp.IniRead(Cp_lng.CurLngFile, "Main", "Lang", "English.Lng") + new string(',', 18)).Split(',');
+            string Why = As[12].Trim();
             if (Why == "Green") ShowAllCheckBox.Checked = true;
-            ReminderNameBox.Text = As[1].Trim();
-            FontNameBox.Text = As[2].Trim();
-            FontSizeBox.Text = As[3].Trim();
-            ButtonTextBox.Text = As[4].Trim();
-            ReminderTitleBox.Text = As[5].Trim();
-            SimpleReminderBox.Text = As[6].Trim();
+            ReminderNameBox.Text = As[13].Trim();
+            FontNameBox.Text = As[14].Trim();
+            FontSizeBox.Text = As[15].Trim();
+            ButtonTextBox.Text = As[16].Trim();
+            ReminderTitleBox.Text = As[17].Trim();
+            SimpleReminderBox.Text = As[18].Trim();
         }
 
         private void SaveSettings(object sender, EventArgs e)

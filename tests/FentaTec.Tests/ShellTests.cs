@@ -241,14 +241,16 @@ namespace FentaTec.Tests
         }
 
         [Fact]
-        public void TheSettingsWindowLoadsWithoutTheKeyOrWithAShortStoredValue()
+        public void TheSettingsWindowLoadsWithoutTheKeyOrWithAShortOrALongStoredValue()
         {
             string iniFile = Cp_lng.CurLngFile, sort = Cvariables.ReminderSort;
             System.Drawing.Color fore = Cvariables._ForeColor, back = Cvariables._BackColor;
             try
             {
-                // No settings file (the default "English.Lng"), then a value of three fields.
-                foreach (string stored in new[] { null, "Persian.Lng,a,b" })
+                // No settings file (the default "English.Lng"), a value of three fields, then one
+                // that holds the font name and size (fields 14 and 15, after the first twelve).
+                string full = "Persian.Lng" + new string(',', 14) + "Tahoma,12";
+                foreach (string stored in new[] { null, "Persian.Lng,a,b", full })
                 {
                     Cp_lng.CurLngFile = Path.Combine(ProgramFolder.Root, Guid.NewGuid().ToString("N") + ".ini");
                     if (stored != null) File.WriteAllLines(Cp_lng.CurLngFile, new[] { "[Main]", "Lang=" + stored });
@@ -256,7 +258,8 @@ namespace FentaTec.Tests
                     {
                         Call(settings, "LoadSettings", settings, EventArgs.Empty);
                         Assert.Equal(stored == null ? "English.Lng" : "Persian.Lng", Field<MyTextBox_Str>(settings, "PathBox").Text);
-                        Assert.Equal(stored == null ? "" : "b", Field<AppRuntime.ComboInput>(settings, "FontNameBox").Text);
+                        Assert.Equal(stored == full ? "Tahoma" : "", Field<AppRuntime.ComboInput>(settings, "FontNameBox").Text);
+                        Assert.Equal(stored == full ? "12" : "", Field<AppRuntime.ComboInput>(settings, "FontSizeBox").Text);
                         Assert.Equal("", Field<AppRuntime.ComboInput>(settings, "WinCalendarBox").Text);
                     }
                 }
