@@ -165,10 +165,9 @@ namespace FentaTec
             Cvariables._TargetingProje = TargetingProjectBox.Text;
             Cvariables.WinCalendar = WinCalendarBox.Text.Trim();
             Cvariables._FontName = FontNameBox.Text.Trim();
-            // Convert.ToInt32 throws FormatException on a non-numeric size and OverflowException
-            // on one beyond Int32, and it returns 0 for a null string; a failure here leaves the
-            // earlier program-wide variables already changed and the reload flag unset.
-            Cvariables._FontSize = Convert.ToInt32(FontSizeBox.Text);
+            // A size that is not a whole number (empty, non-numeric or beyond Int32) keeps the
+            // current size, as an unknown sort order above falls back to "Asc".
+            if (int.TryParse(FontSizeBox.Text, out int FontSize)) Cvariables._FontSize = FontSize;
             // Runs after every program-wide variable above is set, so it sees the new values; the
             // reload flag is raised last.
             Cvariables._initializeSettings();

@@ -193,7 +193,7 @@ namespace FentaTec.Tests
         // --- Settings ---
 
         [Fact]
-        public void SavedSettingsTakeEffectAndANonNumericFontSizeIsRefusedBeforeTheReloadFlag()
+        public void SavedSettingsTakeEffectAndANonNumericFontSizeKeepsTheCurrentSize()
         {
             string iniFile = Cp_lng.CurLngFile;
             string sort = Cvariables.ReminderSort, targeting = Cvariables._TargetingProje, fontName = Cvariables._FontName;
@@ -222,10 +222,10 @@ namespace FentaTec.Tests
                     Field<AppRuntime.ComboInput>(settings, "SortOrderBox").Text = "1";
                     Field<AppRuntime.ComboInput>(settings, "FontSizeBox").Text = "large";
                     Cvariables.ReloadForm = "";
-                    Assert.Throws<FormatException>(() => Call(settings, "SaveSettings", settings, EventArgs.Empty));
+                    Call(settings, "SaveSettings", settings, EventArgs.Empty);
                     Assert.Equal("Asc", Cvariables.ReminderSort);
                     Assert.Equal(13f, Cvariables.ScaleFont.Size);
-                    Assert.Equal("", Cvariables.ReloadForm);
+                    Assert.Equal("Green", Cvariables.ReloadForm);
                 }
             }
             finally
