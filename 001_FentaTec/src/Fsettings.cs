@@ -129,9 +129,9 @@ namespace FentaTec
             DataStore.MyDictionary.Clear();
             DataStore.MyDictionary.Add("Lang", PathBox.Text);
             DataStore.MyDictionary.Add("Font", ThemeNameBox.Text.Trim());
-            // The installed-program path is written only when a note is pending, so with an empty
-            // note the key is absent rather than stored blank.
-            if (PendingNote != "") DataStore.MyDictionary.Add("BaseDir_InstalledProgram", PendingNote);
+            // The back colour picked on the preview is written only when one was picked, so with
+            // an empty note the key is absent rather than stored blank.
+            if (PendingNote != "") DataStore.MyDictionary.Add("BackColor", PendingNote);
             DataStore.MyDictionary.Add("BForeColor", SecondaryTextBox.Text.Trim());
             DataStore.MyDictionary.Add("BBack", TertiaryTextBox.Text.Trim());
             string Why = "";

@@ -208,9 +208,14 @@ namespace FentaTec.Tests
                     Field<AppRuntime.ComboInput>(settings, "FontSizeBox").Text = "13";
                     Field<AppRuntime.ComboInput>(settings, "SortOrderBox").Text = "0";
                     Field<AppRuntime.ComboInput>(settings, "TargetingProjectBox").Text = "Projects";
+                    // A colour picked on the preview (the dialog closed, so it keeps the colour set).
+                    Field<ColorDialog>(settings, "ColorChooser").Color = System.Drawing.Color.FromArgb(255, 128, 0);
+                    using (new Dialogs()) Call(settings, "PickColor", settings, EventArgs.Empty);
                     Cvariables.ReloadForm = "";
                     Call(settings, "SaveSettings", settings, EventArgs.Empty);
 
+                    Assert.Equal("255],[128],[0", DataStore.MyDictionary["BackColor"]);
+                    Assert.False(DataStore.MyDictionary.ContainsKey("BaseDir_InstalledProgram"));
                     Assert.Equal("Desc", Cvariables.ReminderSort);
                     Assert.Equal(13f, Cvariables.ScaleFont.Size);
                     Assert.Equal("Green", Cvariables.ReloadForm);
@@ -450,7 +455,8 @@ namespace FentaTec.Tests
 
         /// <summary>
         /// Answers the windows the code under test opens while it runs (a timer ticks in their
-        /// modal loops): file dialogs get the next name of Files, message boxes are answered OK
+        /// modal loops): file dialogs get the next name of Files (with none queued, a common dialog
+        /// goes to Answer), message boxes are answered OK
         /// or yes, or no when No is set (their text kept in Messages), other windows go to Answer (closed by default). Shown lists the
         /// other windows' types in the order they opened.
         /// </summary>
@@ -486,7 +492,7 @@ namespace FentaTec.Tests
                         Button yes = buttons.FirstOrDefault(button => button.Text == (No ? "No" : "Yes")) ?? buttons.First(button => button.Text == "OK");
                         form.BeginInvoke((Action)yes.PerformClick);
                     }
-                    else if (type.FullName == "System.Windows.Forms.CommonDialog+DialogForm")
+                    else if (type.FullName == "System.Windows.Forms.CommonDialog+DialogForm" && Files.Count > 0)
                     {
                         seen.Add(form);
                         List<Control> controls = All(form).ToList();
