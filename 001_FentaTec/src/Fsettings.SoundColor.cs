@@ -57,7 +57,7 @@ namespace FentaTec
 
         private void OpenWavFolder(object sender, EventArgs e)
         {
-            Process.Start(Path.Combine(Application.StartupPath, "Sounds"));
+            Process.Start(Cvariables._WavFilePath);
         }
 
         protected override void Dispose(bool disposing)
