@@ -193,7 +193,7 @@ namespace FentaTec.Tests
         // --- Settings ---
 
         [Fact]
-        public void SavedSettingsTakeEffectAndANonNumericFontSizeIsRefusedBeforeTheReloadFlag()
+        public void SavedSettingsTakeEffectAndANonNumericFontSizeKeepsTheCurrentSize()
         {
             string iniFile = Cp_lng.CurLngFile;
             string sort = Cvariables.ReminderSort, targeting = Cvariables._TargetingProje, fontName = Cvariables._FontName;
@@ -208,9 +208,14 @@ namespace FentaTec.Tests
                     Field<AppRuntime.ComboInput>(settings, "FontSizeBox").Text = "13";
                     Field<AppRuntime.ComboInput>(settings, "SortOrderBox").Text = "0";
                     Field<AppRuntime.ComboInput>(settings, "TargetingProjectBox").Text = "Projects";
+                    // A colour picked on the preview (the dialog closed, so it keeps the colour set).
+                    Field<ColorDialog>(settings, "ColorChooser").Color = System.Drawing.Color.FromArgb(255, 128, 0);
+                    using (new Dialogs()) Call(settings, "PickColor", settings, EventArgs.Empty);
                     Cvariables.ReloadForm = "";
                     Call(settings, "SaveSettings", settings, EventArgs.Empty);
 
+                    Assert.Equal("255],[128],[0", DataStore.MyDictionary["BackColor"]);
+                    Assert.False(DataStore.MyDictionary.ContainsKey("BaseDir_InstalledProgram"));
                     Assert.Equal("Desc", Cvariables.ReminderSort);
                     Assert.Equal(13f, Cvariables.ScaleFont.Size);
                     Assert.Equal("Green", Cvariables.ReloadForm);
@@ -222,10 +227,10 @@ namespace FentaTec.Tests
                     Field<AppRuntime.ComboInput>(settings, "SortOrderBox").Text = "1";
                     Field<AppRuntime.ComboInput>(settings, "FontSizeBox").Text = "large";
                     Cvariables.ReloadForm = "";
-                    Assert.Throws<FormatException>(() => Call(settings, "SaveSettings", settings, EventArgs.Empty));
+                    Call(settings, "SaveSettings", settings, EventArgs.Empty);
                     Assert.Equal("Asc", Cvariables.ReminderSort);
                     Assert.Equal(13f, Cvariables.ScaleFont.Size);
-                    Assert.Equal("", Cvariables.ReloadForm);
+                    Assert.Equal("Green", Cvariables.ReloadForm);
                 }
             }
             finally
@@ -241,14 +246,16 @@ namespace FentaTec.Tests
         }
 
         [Fact]
-        public void TheSettingsWindowLoadsWithoutTheKeyOrWithAShortStoredValue()
+        public void TheSettingsWindowLoadsWithoutTheKeyOrWithAShortOrALongStoredValue()
         {
             string iniFile = Cp_lng.CurLngFile, sort = Cvariables.ReminderSort;
             System.Drawing.Color fore = Cvariables._ForeColor, back = Cvariables._BackColor;
             try
             {
-                // No settings file (the default "English.Lng"), then a value of three fields.
-                foreach (string stored in new[] { null, "Persian.Lng,a,b" })
+                // No settings file (the default "English.Lng"), a value of three fields, then one
+                // that holds the font name and size (fields 14 and 15, after the first twelve).
+                string full = "Persian.Lng" + new string(',', 14) + "Tahoma,12";
+                foreach (string stored in new[] { null, "Persian.Lng,a,b", full })
                 {
                     Cp_lng.CurLngFile = Path.Combine(ProgramFolder.Root, Guid.NewGuid().ToString("N") + ".ini");
                     if (stored != null) File.WriteAllLines(Cp_lng.CurLngFile, new[] { "[Main]", "Lang=" + stored });
@@ -256,7 +263,8 @@ namespace FentaTec.Tests
                     {
                         Call(settings, "LoadSettings", settings, EventArgs.Empty);
                         Assert.Equal(stored == null ? "English.Lng" : "Persian.Lng", Field<MyTextBox_Str>(settings, "PathBox").Text);
-                        Assert.Equal(stored == null ? "" : "b", Field<AppRuntime.ComboInput>(settings, "FontNameBox").Text);
+                        Assert.Equal(stored == full ? "Tahoma" : "", Field<AppRuntime.ComboInput>(settings, "FontNameBox").Text);
+                        Assert.Equal(stored == full ? "12" : "", Field<AppRuntime.ComboInput>(settings, "FontSizeBox").Text);
                         Assert.Equal("", Field<AppRuntime.ComboInput>(settings, "WinCalendarBox").Text);
                     }
                 }
@@ -447,7 +455,8 @@ namespace FentaTec.Tests
 
         /// <summary>
         /// Answers the windows the code under test opens while it runs (a timer ticks in their
-        /// modal loops): file dialogs get the next name of Files, message boxes are answered OK
+        /// modal loops): file dialogs get the next name of Files (with none queued, a common dialog
+        /// goes to Answer), message boxes are answered OK
         /// or yes, or no when No is set (their text kept in Messages), other windows go to Answer (closed by default). Shown lists the
         /// other windows' types in the order they opened.
         /// </summary>
@@ -483,7 +492,7 @@ namespace FentaTec.Tests
                         Button yes = buttons.FirstOrDefault(button => button.Text == (No ? "No" : "Yes")) ?? buttons.First(button => button.Text == "OK");
                         form.BeginInvoke((Action)yes.PerformClick);
                     }
-                    else if (type.FullName == "System.Windows.Forms.CommonDialog+DialogForm")
+                    else if (type.FullName == "System.Windows.Forms.CommonDialog+DialogForm" && Files.Count > 0)
                     {
                         seen.Add(form);
                         List<Control> controls = All(form).ToList();
