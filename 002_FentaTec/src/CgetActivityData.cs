@@ -29,7 +29,7 @@ namespace FentaTec
                     break;
                 case nameof(Cenum.EnumTypeActivityData.week):
                     int _DayOfweek = Convert.ToInt32(Cdate.GetDayOfWeek(_Today, "false"));
-                    _StartDate = Cdate.AddToDate(_Today, Convert.ToInt32(nameof(Cenum.EnumDate.DayOfWeek_Sunday) + _DayOfweek.ToString()), "day");
+                    _StartDate = Cdate.AddToDate(_Today, Convert.ToInt32(Cenum.EnumDate.DayOfWeek_Sunday + _DayOfweek.ToString()), "day");
                     // The week ends 7 minus the day-of-week value after _Today, so a value of 3
                     // puts the end four days later.
                     _EndDate = Cdate.AddToDate(_Today, 7 - _DayOfweek, "day");
@@ -50,13 +50,14 @@ namespace FentaTec
             if (_TbSearch== nameof(Cenum.EnumOptionSearch.Tasks))
             {
                 string _SqlStr = "Select * from " + Cenum.EnumTableName.Task;
-                _SqlStr += nameof(Cenum.EnumSqlSearch.StartDate) + _StartDate;
-                _SqlStr += nameof(Cenum.EnumSqlSearch.AndStartDate) + _StartDate;
-                _SqlStr += nameof(Cenum.EnumSqlSearch.OrEnddate) + _EndDate;
-                _SqlStr += nameof(Cenum.EnumSqlSearch.AndEnddate) + _EndDate;
+                _SqlStr += Cenum.EnumSqlSearch.StartDate;
+                _SqlStr += Cenum.EnumSqlSearch.AndStartDate;
+                _SqlStr += Cenum.EnumSqlSearch.OrEnddate;
+                _SqlStr += Cenum.EnumSqlSearch.AndEnddate;
                 // Ongoing tasks are listed whatever their dates.
-                _SqlStr +=" OR Status="+ nameof(Cenum.EnumStatus.ongoing) +")";
-                DataTable _Dt = DataStore.ExecuteQuary(_SqlStr);
+                _SqlStr +=" OR Status='"+ nameof(Cenum.EnumStatus.ongoing) +"')";
+                // The start date or the end date in the range: the dates fill the four ? in turn.
+                DataTable _Dt = DataStore.ExecuteQuary(_SqlStr, _StartDate, _EndDate, _StartDate, _EndDate);
 
                 // A null table adds no cards and leaves _Control as it was.
                 if (_Dt!=null)
@@ -94,10 +95,10 @@ namespace FentaTec
             if (_TbSearch == nameof(Cenum.EnumOptionSearch.Notes))
             {
                 string _SqlStr = "Select * from " + nameof(Cenum.EnumTableName.Note);
-                _SqlStr += nameof(Cenum.EnumSqlSearch.StartDate) + _StartDate;
-                _SqlStr += nameof(Cenum.EnumSqlSearch.AndDate) + _EndDate;
-                _SqlStr += nameof(Cenum.EnumSqlSearch.OrderByDesc);
-                DataTable _Dt = DataStore.ExecuteQuary(_SqlStr);
+                _SqlStr += Cenum.EnumSqlSearch.StartDate;
+                _SqlStr += Cenum.EnumSqlSearch.AndDate;
+                _SqlStr += Cenum.EnumSqlSearch.OrderByDesc;
+                DataTable _Dt = DataStore.ExecuteQuary(_SqlStr, _StartDate, _EndDate);
 
                 if (_Dt != null)
                 {
@@ -117,10 +118,10 @@ namespace FentaTec
             if (_TbSearch == nameof(Cenum.EnumOptionSearch.Records))
             {
                 string _SqlStr = "Select * from " + nameof(Cenum.EnumTableName.Record);
-                _SqlStr += nameof(Cenum.EnumSqlSearch.StartDate) + _StartDate;
-                _SqlStr += nameof(Cenum.EnumSqlSearch.AndDate) + _EndDate;
-                _SqlStr += nameof(Cenum.EnumSqlSearch.OrderByDesc);
-                DataTable _Dt = DataStore.ExecuteQuary(_SqlStr);
+                _SqlStr += Cenum.EnumSqlSearch.StartDate;
+                _SqlStr += Cenum.EnumSqlSearch.AndDate;
+                _SqlStr += Cenum.EnumSqlSearch.OrderByDesc;
+                DataTable _Dt = DataStore.ExecuteQuary(_SqlStr, _StartDate, _EndDate);
 
                 if (_Dt != null)
                 {
@@ -142,12 +143,12 @@ namespace FentaTec
             if (_TbSearch == nameof(Cenum.EnumOptionSearch.Reminders))
             {
                 string _SqlStr = "Select * from " + nameof(Cenum.EnumTableName.Reminder);
-                _SqlStr += nameof(Cenum.EnumSqlSearch.StartDate) + _StartDate;
-                _SqlStr += nameof(Cenum.EnumSqlSearch.AndDate) + _EndDate;
+                _SqlStr += Cenum.EnumSqlSearch.StartDate;
+                _SqlStr += Cenum.EnumSqlSearch.AndDate;
                 // Reminders take their order from Cvariables.ReminderSort instead of the fixed
                 // descending order used for notes and records.
                 _SqlStr += Cvariables.ReminderSort;
-                DataTable _Dt = DataStore.ExecuteQuary(_SqlStr);
+                DataTable _Dt = DataStore.ExecuteQuary(_SqlStr, _StartDate, _EndDate);
 
                 if (_Dt != null)
                 {

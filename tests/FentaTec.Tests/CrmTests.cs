@@ -16,7 +16,8 @@ namespace FentaTec.Tests
 {
     /// <summary>
     /// The crm part's jobs through the program's own code: the reminder SMS through a gateway, the
-    /// income groups, contact subgroups, the group rows of CloadGroup and the CRM report list.
+    /// income groups, contact subgroups, the group rows of CloadGroup, the CRM report list and the activity
+    /// cards of CgetActivityData.
     /// </summary>
     [Collection("program")]
     public class CrmTests
@@ -189,6 +190,27 @@ namespace FentaTec.Tests
             Assert.Equal(2, history.Controls.Count);
             Assert.Equal(new[] { "10 / 3", "1" }, Row("SELECT Cdrs, crm_number_show FROM Customer_Relation_Management WHERE ID = " + crm));
             form.Dispose();
+        }
+
+        // --- The activity cards of a day or a week (CgetActivityData.GetData) ---
+
+        [Fact]
+        public void ActivityCardsListTheTasksOfTheDayWithTheOngoingOnesAndTheNotesOfTheWeek()
+        {
+            // The tables the searches read, which DB/schema.sql doesn't hold yet.
+            DataStore.ExecuteNonQueryUpdate("CREATE TABLE IF NOT EXISTS Task (IdTask INTEGER PRIMARY KEY AUTOINCREMENT, Priority TEXT, Title TEXT, EndDate TEXT, EndTime TEXT, Status TEXT, Progress INTEGER, StartDate TEXT, showTimer TEXT)");
+            DataStore.ExecuteNonQueryUpdate("CREATE TABLE IF NOT EXISTS Note (IdNote INTEGER PRIMARY KEY AUTOINCREMENT, Title TEXT, [Date] TEXT)");
+            string today = Cdate.Today(), before = Cdate.AddToDate(today, -30, "day"), after = Cdate.AddToDate(today, 30, "day");
+            foreach (string[] task in new[] { new[] { "Due today", today, "new" }, new[] { "Next month", after, "new" }, new[] { "Running", before, "ongoing" } })
+                DataStore.ExecuteNonQueryUpdate("INSERT INTO Task (Priority, Title, EndDate, Status, Progress, StartDate) VALUES ('1', '" + task[0] + "', '" + task[1] + "', '" + task[2] + "', 0, '" + task[1] + "')");
+            foreach (string[] note in new[] { new[] { "Week note", today }, new[] { "Old note", before }, new[] { "Later note", after } })
+                DataStore.ExecuteNonQueryUpdate("INSERT INTO Note (Title, [Date]) VALUES ('" + note[0] + "', '" + note[1] + "')");
+
+            Panel tasks = new Panel(), notes = new Panel();
+            CgetActivityData.GetData(tasks, "day", "Tasks", today);
+            CgetActivityData.GetData(notes, "week", "Notes", today);
+            Assert.Equal(new[] { "Due today", "Running" }, tasks.Controls.Cast<UC_TodoMainform>().Select(c => c._Title).OrderBy(t => t).ToArray());
+            Assert.Equal(new[] { "Week note" }, notes.Controls.Cast<UC_NoteMainform>().Select(c => c._Title).ToArray());
         }
 
         // --- Helpers: rows entered and read through DataStore, private handlers by reflection ---
