@@ -16,8 +16,8 @@ namespace FentaTec.Tests
 {
     /// <summary>
     /// The crm part's jobs through the program's own code: the reminder SMS through a gateway, the
-    /// income groups, contact subgroups, the group rows of CloadGroup, the CRM report list and the activity
-    /// cards of CgetActivityData.
+    /// income groups, contact subgroups, the group rows of CloadGroup, the CRM report list and the
+    /// activity cards of CgetActivityData.
     /// </summary>
     [Collection("program")]
     public class CrmTests
@@ -197,9 +197,6 @@ namespace FentaTec.Tests
         [Fact]
         public void ActivityCardsListTheTasksOfTheDayWithTheOngoingOnesAndTheNotesOfTheWeek()
         {
-            // The tables the searches read, which DB/schema.sql doesn't hold yet.
-            DataStore.ExecuteNonQueryUpdate("CREATE TABLE IF NOT EXISTS Task (IdTask INTEGER PRIMARY KEY AUTOINCREMENT, Priority TEXT, Title TEXT, EndDate TEXT, EndTime TEXT, Status TEXT, Progress INTEGER, StartDate TEXT, showTimer TEXT)");
-            DataStore.ExecuteNonQueryUpdate("CREATE TABLE IF NOT EXISTS Note (IdNote INTEGER PRIMARY KEY AUTOINCREMENT, Title TEXT, [Date] TEXT)");
             string today = Cdate.Today(), before = Cdate.AddToDate(today, -30, "day"), after = Cdate.AddToDate(today, 30, "day");
             foreach (string[] task in new[] { new[] { "Due today", today, "new" }, new[] { "Next month", after, "new" }, new[] { "Running", before, "ongoing" } })
                 DataStore.ExecuteNonQueryUpdate("INSERT INTO Task (Priority, Title, EndDate, Status, Progress, StartDate) VALUES ('1', '" + task[0] + "', '" + task[1] + "', '" + task[2] + "', 0, '" + task[1] + "')");

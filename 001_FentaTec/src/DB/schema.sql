@@ -959,6 +959,35 @@ CREATE TABLE "tbl_Voucher_List" (
     "Item_Id" TEXT
 );
 
+-- 002/CgetActivityData.cs (its columns are read by position, in the order of Brilatra_DataBase.Cenum)
+CREATE TABLE "Task" (
+    "IdTask" INTEGER PRIMARY KEY AUTOINCREMENT,
+    "Priority" TEXT,
+    "Title" TEXT,
+    "EndDate" TEXT,
+    "EndTime" TEXT,
+    "Status" TEXT,
+    "Progress" INTEGER DEFAULT 0,
+    "StartDate" TEXT,
+    "showTimer" TEXT
+);
+
+-- 002/CgetActivityData.cs
+CREATE TABLE "Note" (
+    "IdNote" INTEGER PRIMARY KEY AUTOINCREMENT,
+    "Title" TEXT,
+    "Date" TEXT
+);
+
+-- 002/CgetActivityData.cs
+CREATE TABLE "Record" (
+    "IdRecord" INTEGER PRIMARY KEY AUTOINCREMENT,
+    "Title" TEXT,
+    "Date" TEXT,
+    "Done" TEXT,
+    "Report" TEXT
+);
+
 -- CgetActivityData.cs
 CREATE TABLE "tblCalendar" (
     "Id" INTEGER PRIMARY KEY AUTOINCREMENT,
