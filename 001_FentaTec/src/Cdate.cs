@@ -362,10 +362,10 @@ namespace FentaTec
         public static string[] GetCurrentMonth(string _Year, string _Month)
         {
             dateRange = new string[5];
-            int lastDay = 31;
+            int lastDay = Pcal.GetDaysInMonth(_Year.ToInt(), _Month.ToInt());
             // The list check compares text, so it matches only the two-digit forms. The padding
             // below runs after both checks.
-            if (Array.IndexOf("07,08,09,10,11,12".Split(','), _Month) >= 0) lastDay = 30;
+            if (Array.IndexOf("07,08,09,10,11".Split(','), _Month) >= 0) lastDay = 30;
             if (Gen.ToByte(_Month) < 7) lastDay = 31;
             if (_Month.Length == 1) _Month = "0" + _Month;
             dateRange[0] = _Year.ConvertToStr("/", _Month, "/01");
@@ -382,14 +382,14 @@ namespace FentaTec
         }
 
         /// <summary>
-        /// Produces the same month range as GetCurrentMonth. Months from 7 up keep day 31 here.
+        /// Produces the same month range as GetCurrentMonth.
         /// </summary>
         public static string[] GetCurrentWeek(string _Date)
         {
             dateRange = new string[5];
             string month = GetMonth(_Date);
             string year = GetYear(_Date);
-            int lastDay = 31;
+            int lastDay = Pcal.GetDaysInMonth(year.ToInt(), month.ToInt());
             if (Gen.ToByte(month) < 7) lastDay = 31;
             dateRange[0] = year.ConvertToStr("/", month, "/01");
             string[] range = dateRange;

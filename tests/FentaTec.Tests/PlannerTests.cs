@@ -262,6 +262,7 @@ namespace FentaTec.Tests
         [InlineData("1403", "01", "1403/01/31")]
         [InlineData("1404", "6", "1404/06/31")]
         [InlineData("1403", "07", "1403/07/30")]
+        [InlineData("1404", "12", "1404/12/29")]
         public void AMonthGivenWithItsYearRunsToItsLastDay(string year, string month, string last)
         {
             string[] range = Cdate.GetCurrentMonth(year, month);
@@ -269,10 +270,13 @@ namespace FentaTec.Tests
             Assert.Equal(last, range[1]);
         }
 
-        [Fact]
-        public void TheWeekRangeOfAFirstHalfMonthRunsToDay31()
+        [Theory]
+        [InlineData("1403/02/10", "1403/02/31")]
+        [InlineData("1403/08/10", "1403/08/30")]
+        [InlineData("1404/12/10", "1404/12/29")]
+        public void TheWeekRangeRunsToTheMonthsLastDay(string date, string last)
         {
-            Assert.Equal(new[] { "1403/02/01", "1403/02/31" }, Cdate.GetCurrentWeek("1403/02/10").Take(2));
+            Assert.Equal(new[] { last.Substring(0, 8) + "01", last }, Cdate.GetCurrentWeek(date).Take(2));
         }
 
         // ---- The 24-hour reminders' time left (UC_Reminder24) ----
