@@ -110,13 +110,12 @@ namespace FentaTec
                 {
                     return absDays.ToStr();
                 }
-                // Two or more days give "N روز". Zero days fall to the next branch and exactly one
-                // day returns "امروز".
-                if (absDays > 1)
+                // One or more days give "N روز", and the same day returns "امروز".
+                if (absDays > 0)
                 {
                     return absDays.ToStr() + " روز";
                 }
-                if (absDays < 1)
+                if (absDays < 0)
                 {
                     int value = Math.Abs(absDays);
                     return value.ToStr() + " Hour";
@@ -138,35 +137,35 @@ namespace FentaTec
         /// </summary>
         public static string DateDiffFull(string _Date2, string _Date1)
         {
-            // The Day, Month and Year read below are the Gregorian parts of the converted dates,
-            // so borrowing follows Gregorian month lengths. Example: start 2023-08-20 and end
-            // 2024-05-10. The day borrows from April (30), giving 30-10=20 days and months -1. The
-            // month wraps, giving 12-3=9, so months is 8 and years -1. Then years += 1, which
-            // makes 0. The result is "8 ماه و 20 روز".
+            // The day, month and year read below are the Persian parts of the dates, so borrowing
+            // follows Persian month lengths. Example: start 1402/05/20 and end 1403/02/10. The day
+            // borrows from month 1 (31), giving 31-10=21 days and months -1. The month wraps,
+            // giving 12-3=9, so months is 8 and years -1. Then years += 1, which makes 0. The
+            // result is "8 ماه و 21 روز".
             DateTime start = ParseDate(_Date1);
             DateTime end = ParseDate(_Date2);
             int days = 0;
             int months = 0;
             int years = 0;
             string result;
-            if ((end.Day < start.Day ? 1 : 0) == 0)
+            if ((Pcal.GetDayOfMonth(end) < Pcal.GetDayOfMonth(start) ? 1 : 0) == 0)
             {
-                days = end.Day - start.Day;
+                days = Pcal.GetDayOfMonth(end) - Pcal.GetDayOfMonth(start);
             }
             else
             {
-                DateTime previousMonth = end.AddMonths(-1);
-                int daysInMonth = DateTime.DaysInMonth(previousMonth.Year, previousMonth.Month);
-                days = daysInMonth - (start.Day - end.Day);
+                DateTime previousMonth = Pcal.AddMonths(end, -1);
+                int daysInMonth = Pcal.GetDaysInMonth(Pcal.GetYear(previousMonth), Pcal.GetMonth(previousMonth));
+                days = daysInMonth - (Pcal.GetDayOfMonth(start) - Pcal.GetDayOfMonth(end));
                 months -= 1;
             }
-            if ((end.Month < start.Month ? 1 : 0) == 0)
+            if ((Pcal.GetMonth(end) < Pcal.GetMonth(start) ? 1 : 0) == 0)
             {
-                months += end.Month - start.Month;
+                months += Pcal.GetMonth(end) - Pcal.GetMonth(start);
             }
             else
             {
-                months += 12 - (start.Month - end.Month);
+                months += 12 - (Pcal.GetMonth(start) - Pcal.GetMonth(end));
                 years -= 1;
             }
             // The day borrow can leave months at -1 when the months are equal, so take a year
@@ -176,7 +175,7 @@ namespace FentaTec
                 months += 12;
                 years -= 1;
             }
-            years += end.Year - start.Year;
+            years += Pcal.GetYear(end) - Pcal.GetYear(start);
             // Parts that are zero are left out. Equal dates return an empty string, and " و "
             // joins only the parts that are present.
             result = "";

@@ -279,6 +279,15 @@ namespace FentaTec.Tests
             Assert.Equal(new[] { last.Substring(0, 8) + "01", last }, Cdate.GetCurrentWeek(date).Take(2));
         }
 
+        [Fact]
+        public void DateDistancesInWordsCountPersianDaysAndMonths()
+        {
+            Assert.Equal("امروز", Cdate.DiffDay("1403/05/05", "1403/05/05"));
+            Assert.Equal("1 روز", Cdate.DiffDay("1403/05/06", "1403/05/05"));
+            Assert.Equal("1 ماه", Cdate.DateDiffFull("1403/02/15", "1403/01/15"));
+            Assert.Equal("8 ماه و 21 روز", Cdate.DateDiffFull("1403/02/10", "1402/05/20"));
+        }
+
         // ---- The 24-hour reminders' time left (UC_Reminder24) ----
 
         [Fact]
