@@ -612,13 +612,13 @@ namespace FentaTec
             // characters drops into the catch and counts as 00:00.
             try
             {
-                digit = TaTime[4];
-                string firstDigit = digit.ToStr();
                 digit = TaTime[3];
+                string firstDigit = digit.ToStr();
+                digit = TaTime[4];
                 minutes = (firstDigit + digit.ToStr()).ToInt();
-                digit = TaTime[1];
-                string secondDigit = digit.ToStr();
                 digit = TaTime[0];
+                string secondDigit = digit.ToStr();
+                digit = TaTime[1];
                 hours = (secondDigit + digit.ToStr()).ToInt();
             }
             catch
@@ -626,19 +626,21 @@ namespace FentaTec
                 minutes = 0;
                 hours = 0;
             }
-            baseValue = 0;
+            // Whole days from the target date to AzDate: positive when the target has passed.
+            baseValue = (ParseDate(AzDate) - ParseDate(TaDate)).Days;
             DateTime now;
             try
             {
-                long scaledBase = baseValue * 9460800;
+                // Nested units: hours, then minutes, then seconds from the target to now.
+                long scaledBase = baseValue * 24;
                 now = DateTime.Now;
-                minutesText = (scaledBase + now.Minute - minutes).ToStr();
-                long scaledMinutes = minutesText.ToLong() * 9460800;
+                hoursText = (scaledBase + now.Hour - hours).ToStr();
+                long scaledHours = hoursText.ToLong() * 60;
                 now = DateTime.Now;
-                hoursText = (scaledMinutes + now.Hour - hours).ToStr();
-                double scaledHours = hoursText.ToDouble() * 9460800;
+                minutesText = (scaledHours + now.Minute - minutes).ToStr();
+                double scaledMinutes = minutesText.ToDouble() * 60;
                 now = DateTime.Now;
-                secondsText = (scaledHours + now.Second).ToStr();
+                secondsText = (scaledMinutes + now.Second).ToStr();
             }
             catch { }
             try
@@ -648,9 +650,10 @@ namespace FentaTec
                 hoursText = hoursText.Replace(".", "");
             }
             catch { }
-            total = secondsText.ToDouble();
-            first = Math.Floor(total / 60.0);
-            firstRest = total % 60;
+            // Works on the absolute gap. Direction is given below from text ordering.
+            total = Math.Abs(secondsText.ToDouble());
+            first = Math.Floor(total / (60.0 * 60.0));
+            firstRest = total % (60.0 * 60.0);
             firstText = first.ToStr();
             second = Math.Floor(firstRest / 60.0);
             secondRest = total % 60;
@@ -676,7 +679,7 @@ namespace FentaTec
             if (minuteNow.Length == 1) minuteNow = "0" + minuteNow;
             // The "from" text is built from the current clock, not from Aztime. The ordering below
             // is a plain text comparison with TaDate+TaTime.
-            fromText = AzDate.ConvertToStr(minuteNow, ":", hourNow);
+            fromText = AzDate.ConvertToStr(hourNow, ":", minuteNow);
             toText = targetDate.ConvertToStr(TaTime);
             if (toText.CompareTo(fromText) == -1) text = text.ConvertToStr(" گذشته  ");
             if (toText.CompareTo(fromText) == 1) text = text.ConvertToStr(" مانده  ");

@@ -288,6 +288,18 @@ namespace FentaTec.Tests
             Assert.Equal("8 ماه و 21 روز", Cdate.DateDiffFull("1403/02/10", "1402/05/20"));
         }
 
+        [Fact]
+        public void TheTimeLeftToADateAndTimeReadsItsClockAndDays()
+        {
+            if (DateTime.Now.Second >= 58) System.Threading.Thread.Sleep(2500); // all in one clock minute
+            DateTime now = DateTime.Now;
+            string Left(DateTime at) => Cdate.ZamanBaghimande(Cdate.Today(), Cdate.Time(), Cdate.ConvertMiladiToShamsi(at), at.ToString("HH:mm"));
+            // This minute tomorrow: a day less the seconds gone in this minute.
+            Assert.Matches("^(23ساعت59دقیقه|24ساعت) مانده  $", Left(now.AddDays(1)));
+            Assert.EndsWith(" گذشته  ", Left(now.AddMinutes(-1)));
+            Assert.EndsWith(" مانده  ", Left(now.AddMinutes(1)));
+        }
+
         // ---- The 24-hour reminders' time left (UC_Reminder24) ----
 
         [Fact]
