@@ -35,7 +35,7 @@ public static class CtaghvimKochk
             azDate[1] = "This event..";
 
         // A Friday replaces the second element, even when the lookup found holiday text.
-        string dayOWeek = Cdate.GetDayOfWeek(date, "false");
+        string dayOWeek = Cdate.GetDayOfWeek(date, "فارسی");
         if (dayOWeek == "جمعه")
             azDate[1] = "جمعه";
 
@@ -144,7 +144,7 @@ public static class CtaghvimKochk
 
 
 
-        string dayOWeek = Cdate.GetDayOfWeek(tr._TarikhShamsi, "false");
+        string dayOWeek = Cdate.GetDayOfWeek(tr._TarikhShamsi, "فارسی");
         // This check comes after the event lookup, so on a Friday the day name replaces any event
         // text.
         if (dayOWeek == "جمعه" )

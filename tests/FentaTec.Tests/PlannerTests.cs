@@ -300,6 +300,12 @@ namespace FentaTec.Tests
             Assert.EndsWith(" مانده  ", Left(now.AddMinutes(1)));
         }
 
+        [Fact]
+        public void TheSmallCalendarMarksAFridayAsAHoliday()
+        {
+            Assert.Equal("جمعه", CtaghvimKochk.ShowMonasebatbaTatil("1404/01/01")[1]);
+        }
+
         // ---- The 24-hour reminders' time left (UC_Reminder24) ----
 
         [Fact]
