@@ -110,13 +110,12 @@ namespace FentaTec
                 {
                     return absDays.ToStr();
                 }
-                // Two or more days give "N روز". Zero days fall to the next branch and exactly one
-                // day returns "امروز".
-                if (absDays > 1)
+                // One or more days give "N روز", and the same day returns "امروز".
+                if (absDays > 0)
                 {
                     return absDays.ToStr() + " روز";
                 }
-                if (absDays < 1)
+                if (absDays < 0)
                 {
                     int value = Math.Abs(absDays);
                     return value.ToStr() + " Hour";
@@ -138,35 +137,35 @@ namespace FentaTec
         /// </summary>
         public static string DateDiffFull(string _Date2, string _Date1)
         {
-            // The Day, Month and Year read below are the Gregorian parts of the converted dates,
-            // so borrowing follows Gregorian month lengths. Example: start 2023-08-20 and end
-            // 2024-05-10. The day borrows from April (30), giving 30-10=20 days and months -1. The
-            // month wraps, giving 12-3=9, so months is 8 and years -1. Then years += 1, which
-            // makes 0. The result is "8 ماه و 20 روز".
+            // The day, month and year read below are the Persian parts of the dates, so borrowing
+            // follows Persian month lengths. Example: start 1402/05/20 and end 1403/02/10. The day
+            // borrows from month 1 (31), giving 31-10=21 days and months -1. The month wraps,
+            // giving 12-3=9, so months is 8 and years -1. Then years += 1, which makes 0. The
+            // result is "8 ماه و 21 روز".
             DateTime start = ParseDate(_Date1);
             DateTime end = ParseDate(_Date2);
             int days = 0;
             int months = 0;
             int years = 0;
             string result;
-            if ((end.Day < start.Day ? 1 : 0) == 0)
+            if ((Pcal.GetDayOfMonth(end) < Pcal.GetDayOfMonth(start) ? 1 : 0) == 0)
             {
-                days = end.Day - start.Day;
+                days = Pcal.GetDayOfMonth(end) - Pcal.GetDayOfMonth(start);
             }
             else
             {
-                DateTime previousMonth = end.AddMonths(-1);
-                int daysInMonth = DateTime.DaysInMonth(previousMonth.Year, previousMonth.Month);
-                days = daysInMonth - (start.Day - end.Day);
+                DateTime previousMonth = Pcal.AddMonths(end, -1);
+                int daysInMonth = Pcal.GetDaysInMonth(Pcal.GetYear(previousMonth), Pcal.GetMonth(previousMonth));
+                days = daysInMonth - (Pcal.GetDayOfMonth(start) - Pcal.GetDayOfMonth(end));
                 months -= 1;
             }
-            if ((end.Month < start.Month ? 1 : 0) == 0)
+            if ((Pcal.GetMonth(end) < Pcal.GetMonth(start) ? 1 : 0) == 0)
             {
-                months += end.Month - start.Month;
+                months += Pcal.GetMonth(end) - Pcal.GetMonth(start);
             }
             else
             {
-                months += 12 - (start.Month - end.Month);
+                months += 12 - (Pcal.GetMonth(start) - Pcal.GetMonth(end));
                 years -= 1;
             }
             // The day borrow can leave months at -1 when the months are equal, so take a year
@@ -176,7 +175,7 @@ namespace FentaTec
                 months += 12;
                 years -= 1;
             }
-            years += end.Year - start.Year;
+            years += Pcal.GetYear(end) - Pcal.GetYear(start);
             // Parts that are zero are left out. Equal dates return an empty string, and " و "
             // joins only the parts that are present.
             result = "";
@@ -362,10 +361,10 @@ namespace FentaTec
         public static string[] GetCurrentMonth(string _Year, string _Month)
         {
             dateRange = new string[5];
-            int lastDay = 31;
+            int lastDay = Pcal.GetDaysInMonth(_Year.ToInt(), _Month.ToInt());
             // The list check compares text, so it matches only the two-digit forms. The padding
             // below runs after both checks.
-            if (Array.IndexOf("07,08,09,10,11,12".Split(','), _Month) >= 0) lastDay = 30;
+            if (Array.IndexOf("07,08,09,10,11".Split(','), _Month) >= 0) lastDay = 30;
             if (Gen.ToByte(_Month) < 7) lastDay = 31;
             if (_Month.Length == 1) _Month = "0" + _Month;
             dateRange[0] = _Year.ConvertToStr("/", _Month, "/01");
@@ -382,14 +381,14 @@ namespace FentaTec
         }
 
         /// <summary>
-        /// Produces the same month range as GetCurrentMonth. Months from 7 up keep day 31 here.
+        /// Produces the same month range as GetCurrentMonth.
         /// </summary>
         public static string[] GetCurrentWeek(string _Date)
         {
             dateRange = new string[5];
             string month = GetMonth(_Date);
             string year = GetYear(_Date);
-            int lastDay = 31;
+            int lastDay = Pcal.GetDaysInMonth(year.ToInt(), month.ToInt());
             if (Gen.ToByte(month) < 7) lastDay = 31;
             dateRange[0] = year.ConvertToStr("/", month, "/01");
             string[] range = dateRange;
@@ -613,13 +612,13 @@ namespace FentaTec
             // characters drops into the catch and counts as 00:00.
             try
             {
-                digit = TaTime[4];
-                string firstDigit = digit.ToStr();
                 digit = TaTime[3];
+                string firstDigit = digit.ToStr();
+                digit = TaTime[4];
                 minutes = (firstDigit + digit.ToStr()).ToInt();
-                digit = TaTime[1];
-                string secondDigit = digit.ToStr();
                 digit = TaTime[0];
+                string secondDigit = digit.ToStr();
+                digit = TaTime[1];
                 hours = (secondDigit + digit.ToStr()).ToInt();
             }
             catch
@@ -627,19 +626,21 @@ namespace FentaTec
                 minutes = 0;
                 hours = 0;
             }
-            baseValue = 0;
+            // Whole days from the target date to AzDate: positive when the target has passed.
+            baseValue = (ParseDate(AzDate) - ParseDate(TaDate)).Days;
             DateTime now;
             try
             {
-                long scaledBase = baseValue * 9460800;
+                // Nested units: hours, then minutes, then seconds from the target to now.
+                long scaledBase = baseValue * 24;
                 now = DateTime.Now;
-                minutesText = (scaledBase + now.Minute - minutes).ToStr();
-                long scaledMinutes = minutesText.ToLong() * 9460800;
+                hoursText = (scaledBase + now.Hour - hours).ToStr();
+                long scaledHours = hoursText.ToLong() * 60;
                 now = DateTime.Now;
-                hoursText = (scaledMinutes + now.Hour - hours).ToStr();
-                double scaledHours = hoursText.ToDouble() * 9460800;
+                minutesText = (scaledHours + now.Minute - minutes).ToStr();
+                double scaledMinutes = minutesText.ToDouble() * 60;
                 now = DateTime.Now;
-                secondsText = (scaledHours + now.Second).ToStr();
+                secondsText = (scaledMinutes + now.Second).ToStr();
             }
             catch { }
             try
@@ -649,9 +650,10 @@ namespace FentaTec
                 hoursText = hoursText.Replace(".", "");
             }
             catch { }
-            total = secondsText.ToDouble();
-            first = Math.Floor(total / 60.0);
-            firstRest = total % 60;
+            // Works on the absolute gap. Direction is given below from text ordering.
+            total = Math.Abs(secondsText.ToDouble());
+            first = Math.Floor(total / (60.0 * 60.0));
+            firstRest = total % (60.0 * 60.0);
             firstText = first.ToStr();
             second = Math.Floor(firstRest / 60.0);
             secondRest = total % 60;
@@ -677,7 +679,7 @@ namespace FentaTec
             if (minuteNow.Length == 1) minuteNow = "0" + minuteNow;
             // The "from" text is built from the current clock, not from Aztime. The ordering below
             // is a plain text comparison with TaDate+TaTime.
-            fromText = AzDate.ConvertToStr(minuteNow, ":", hourNow);
+            fromText = AzDate.ConvertToStr(hourNow, ":", minuteNow);
             toText = targetDate.ConvertToStr(TaTime);
             if (toText.CompareTo(fromText) == -1) text = text.ConvertToStr(" گذشته  ");
             if (toText.CompareTo(fromText) == 1) text = text.ConvertToStr(" مانده  ");

@@ -262,6 +262,7 @@ namespace FentaTec.Tests
         [InlineData("1403", "01", "1403/01/31")]
         [InlineData("1404", "6", "1404/06/31")]
         [InlineData("1403", "07", "1403/07/30")]
+        [InlineData("1404", "12", "1404/12/29")]
         public void AMonthGivenWithItsYearRunsToItsLastDay(string year, string month, string last)
         {
             string[] range = Cdate.GetCurrentMonth(year, month);
@@ -269,10 +270,41 @@ namespace FentaTec.Tests
             Assert.Equal(last, range[1]);
         }
 
-        [Fact]
-        public void TheWeekRangeOfAFirstHalfMonthRunsToDay31()
+        [Theory]
+        [InlineData("1403/02/10", "1403/02/31")]
+        [InlineData("1403/08/10", "1403/08/30")]
+        [InlineData("1404/12/10", "1404/12/29")]
+        public void TheWeekRangeRunsToTheMonthsLastDay(string date, string last)
         {
-            Assert.Equal(new[] { "1403/02/01", "1403/02/31" }, Cdate.GetCurrentWeek("1403/02/10").Take(2));
+            Assert.Equal(new[] { last.Substring(0, 8) + "01", last }, Cdate.GetCurrentWeek(date).Take(2));
+        }
+
+        [Fact]
+        public void DateDistancesInWordsCountPersianDaysAndMonths()
+        {
+            Assert.Equal("امروز", Cdate.DiffDay("1403/05/05", "1403/05/05"));
+            Assert.Equal("1 روز", Cdate.DiffDay("1403/05/06", "1403/05/05"));
+            Assert.Equal("1 ماه", Cdate.DateDiffFull("1403/02/15", "1403/01/15"));
+            Assert.Equal("8 ماه و 21 روز", Cdate.DateDiffFull("1403/02/10", "1402/05/20"));
+        }
+
+        [Fact]
+        public void TheTimeLeftToADateAndTimeReadsItsClockAndDays()
+        {
+            if (DateTime.Now.Second >= 58) System.Threading.Thread.Sleep(2500); // all in one clock minute
+            DateTime now = DateTime.Now;
+            string Left(DateTime at) => Cdate.ZamanBaghimande(Cdate.Today(), Cdate.Time(), Cdate.ConvertMiladiToShamsi(at), at.ToString("HH:mm"));
+            // This minute tomorrow: a day less the seconds gone in this minute.
+            Assert.Matches("^(23ساعت59دقیقه|24ساعت) مانده  $", Left(now.AddDays(1)));
+            Assert.EndsWith(" گذشته  ", Left(now.AddMinutes(-1)));
+            Assert.EndsWith(" مانده  ", Left(now.AddMinutes(1)));
+        }
+
+        [Fact]
+        public void TheSmallCalendarMarksAFridayAsAHoliday()
+        {
+            Assert.Equal("جمعه", CtaghvimKochk.ShowMonasebatbaTatil("1404/01/01")[1]);
+            Assert.Equal("1", CoCalendar.ShowMonasebatbaTatil("1404/01/01")[2]);
         }
 
         // ---- The 24-hour reminders' time left (UC_Reminder24) ----
