@@ -34,7 +34,7 @@ namespace FentaTec
             String[] T_td_mon = new string[31 * 12 * 2];
             T_td_mon = Ccalendar.GetEventDesXml(_ord);
             if (Convert.ToString(T_td_mon[0]) == "") { T_td_mon[1] = "مناسبت:  --"; }
-            string _ocs = Cdate.GetDayOfWeek(_ord, "فارسی");
+            string _ocs = Cdate.GetDayOfWeek(_ord, "day");
             if (_ocs == "جمعه") { T_td_mon[2] = "1"; }
             return T_td_mon;
         }

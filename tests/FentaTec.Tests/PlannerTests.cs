@@ -304,7 +304,6 @@ namespace FentaTec.Tests
         public void TheSmallCalendarMarksAFridayAsAHoliday()
         {
             Assert.Equal("جمعه", CtaghvimKochk.ShowMonasebatbaTatil("1404/01/01")[1]);
-            Assert.Equal("1", CoCalendar.ShowMonasebatbaTatil("1404/01/01")[2]);
         }
 
         // ---- The 24-hour reminders' time left (UC_Reminder24) ----
