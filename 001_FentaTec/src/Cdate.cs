@@ -361,11 +361,8 @@ namespace FentaTec
         public static string[] GetCurrentMonth(string _Year, string _Month)
         {
             dateRange = new string[5];
+            // The month's own length, as in GetCurrentMonth(_Date).
             int lastDay = Pcal.GetDaysInMonth(_Year.ToInt(), _Month.ToInt());
-            // The list check compares text, so it matches only the two-digit forms. The padding
-            // below runs after both checks.
-            if (Array.IndexOf("07,08,09,10,11".Split(','), _Month) >= 0) lastDay = 30;
-            if (Gen.ToByte(_Month) < 7) lastDay = 31;
             if (_Month.Length == 1) _Month = "0" + _Month;
             dateRange[0] = _Year.ConvertToStr("/", _Month, "/01");
             string[] range = dateRange;
@@ -389,7 +386,6 @@ namespace FentaTec
             string month = GetMonth(_Date);
             string year = GetYear(_Date);
             int lastDay = Pcal.GetDaysInMonth(year.ToInt(), month.ToInt());
-            if (Gen.ToByte(month) < 7) lastDay = 31;
             dateRange[0] = year.ConvertToStr("/", month, "/01");
             string[] range = dateRange;
             int index = 1;
